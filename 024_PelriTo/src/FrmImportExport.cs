@@ -297,7 +297,7 @@ namespace PelriTo
         private void BtnBrowse_Click(object sender, EventArgs e)
         {
             OpFl.Multiselect = false;
-            OpFl.Filter = "*.zip | Zip Files";
+            OpFl.Filter = "Zip Files (*.zip)|*.zip";
             OpFl.FileName = "*.zip";
 
             if (OpFl.ShowDialog() == DialogResult.Cancel) { return; }
@@ -362,6 +362,7 @@ namespace PelriTo
                             break;
                         }
                     }
+                    Ionic_zip.Dispose();
                 }
 
                 XmlTextReader objXmlTR = new XmlTextReader(stream);
@@ -448,6 +449,11 @@ namespace PelriTo
             SqlDataAdapter sda = new SqlDataAdapter("SELECT * FROM tbl_co_AppDatabases WHERE DataBaseNm = @DataBaseNm", ConStr);
             sda.SelectCommand.Parameters.AddWithValue("@DataBaseNm", sSD ?? string.Empty);
             sda.Fill(dt);
+            if (dt.Rows.Count == 0)
+            {
+                MessageBox.Show("Database entry not found !", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
             DataRow dr = dt.Rows[0];
 
             String COU_File_Name = "soft" + Convert.ToInt16(dr["SoftId"]).ToString("00") + ((Convert.ToInt16(dr["COUOption"]) == 0 ? "" : "_" + dr["COUOption"].ToString())) + ".cou";
@@ -629,14 +635,14 @@ namespace PelriTo
                 {
                     new Ionic.Zip.ZipFile(sFileVPath) { Password = "pwdexpfl" }.ExtractAll(backupFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                 }
-                catch (Exception ex0) { ErrorMessageBox.Show(ex0); return; }
+                catch (Exception ex0) { ErrorMessageBox.Show(ex0); PaneOptions.Enabled = PaneProceed.Enabled = PaneImport.Enabled = true; return; }
             }
 
 
 
 
             string[] ImportFiles = Directory.GetFiles(backupFolder, "*.zip");
-            if (ImportFiles.Length == 0) { ErrorMessageBox.Show(new Exception("No zip file(s) found after extract input file.")); return; }
+            if (ImportFiles.Length == 0) { ErrorMessageBox.Show(new Exception("No zip file(s) found after extract input file.")); PaneOptions.Enabled = PaneProceed.Enabled = PaneImport.Enabled = true; return; }
 
             try
             {
@@ -742,7 +748,8 @@ namespace PelriTo
             }
             catch (Exception)
             {
-                new Ionic.Zip.ZipFile(sFileVPath) { Password = "pwdexpfl" }.ExtractAll(backupFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+                using (Ionic.Zip.ZipFile ionicZip = new Ionic.Zip.ZipFile(sFileVPath) { Password = "pwdexpfl" })
+                    ionicZip.ExtractAll(backupFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
             }
 
             string[] impCodes = importCodes.Contains("|") ? importCodes.Split('|') : importCodes.Split(',');
@@ -754,6 +761,7 @@ namespace PelriTo
                 lblImporting.Text = "Importing " + (I + 1).ToString() + " Of " + impCodes.Length.ToString();
                 Application.DoEvents();
                 string partyCode = impCodes[I];
+                sMsg = string.Empty;
 
                 string restoreFile = partyCode + "_Backup.xml";
                 string ResMaster = partyCode + "_Master.xml";
@@ -1064,7 +1072,9 @@ namespace PelriTo
 
                 if (_exportForDelete)
                 {
-                    for (int i = 2007; i <= 2017; i++)
+                    object maxYear = dtConnection.Compute("Max(year)", string.Empty);
+                    int lastYear = (maxYear == null || maxYear == DBNull.Value) ? 2017 : Convert.ToInt32(maxYear);
+                    for (int i = 2007; i <= lastYear; i++)
                     {
                         Array.Resize(ref all_softyrs_arr, all_softyrs_arr.Length + 1);
                         all_softyrs_arr[all_softyrs_arr.Length - 1] = i;
@@ -1179,7 +1189,7 @@ namespace PelriTo
                         if (!_exportForDelete) { PB2.Value = I + 1; }
                     }
 
-                    if (exportFailed) { break; }
+                    if (exportFailed) { DiscardZip(zipOutStrm, tempPath); break; }
 
                     if (TblExportUser.Rows.Count != 0)
                     {
@@ -1205,6 +1215,7 @@ namespace PelriTo
 
                         File.Move(tempPath, Path.Combine(backupFolder, GetExportFileName(SwId, iYear)));
                     }
+                    else { DiscardZip(zipOutStrm, tempPath); }
                 }
 
 
@@ -1244,7 +1255,7 @@ namespace PelriTo
                             if (!_exportForDelete) { CreateFolderZip(backupFolder, Path.Combine(Path.GetTempPath(), "Export.zip"), TblExportUser, PB1, lblImpInfo1); }
                             else { CreateFolderZip(backupFolder, Path.Combine(Path.GetTempPath(), "Export.zip"), TblExportUser, null, null); }
                         }
-                        catch (Exception ex) { MessageBox.Show("Error Occured While Zipping Export File(s).\\r\\n" + ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error); zipCreated = false; }
+                        catch (Exception ex) { MessageBox.Show("Error Occured While Zipping Export File(s).\r\n" + ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error); zipCreated = false; }
                         #endregion
 
                         if (zipCreated)
@@ -1403,9 +1414,9 @@ namespace PelriTo
                             case "CompuCHK": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "aso"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 9; break;
                             case "CompuXBRL": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "scn"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 10; break;
                             case "CompuPay": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "pay"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 11; break;
-                            case "CyleTec (Rajasthan)": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "vat"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 6; break;
-                            case "CyleTec (Uttar Pradesh)": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "vat"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 6; break;
-                            case "CyleTec (Madhya Pradesh)": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "vat"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 6; break;
+                            case "CyleTec (Rajasthan)": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "vat"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 61; break;
+                            case "CyleTec (Uttar Pradesh)": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "vat"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 62; break;
+                            case "CyleTec (Madhya Pradesh)": Array.Resize(ref swnames, swnames.Length + 1); swnames[swnames.Length - 1] = "vat"; Array.Resize(ref swids, swids.Length + 1); swids[swids.Length - 1] = 63; break;
                             default: break;
                         }
                     }
@@ -1672,6 +1683,7 @@ namespace PelriTo
                 if (File.Exists(tempPath)) { File.Delete(tempPath); }
                 #endregion
             }
+            else { DiscardZip(zipOutStrm, tempPath); }
 
             PaneExport.Enabled = true;
             PaneOptions.Enabled = true;
@@ -1680,6 +1692,14 @@ namespace PelriTo
             DataTable dt = (DataTable)GrdExport.DataSource;
             foreach (DataRow dr in dt.Rows) { dr["Tick"] = DBNull.Value; }
             dt.AcceptChanges();
+        }
+
+        private void DiscardZip(ZipOutputStream zipStream, string zipPath)
+        {
+            try { zipStream.Close(); }
+            catch { }
+            try { if (File.Exists(zipPath)) { File.Delete(zipPath); } }
+            catch { }
         }
 
         private bool IsDatabaseExists(int SwId, int ExportYear, out string DbName)
