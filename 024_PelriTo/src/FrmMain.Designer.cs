@@ -782,7 +782,7 @@ namespace PelriTo
             // BttnCleanUp
             // 
             this.BttnCleanUp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BttnCleanUp.Location = new System.Drawing.Point(369, 52);
+            this.BttnCleanUp.Location = new System.Drawing.Point(369, 147);
             this.BttnCleanUp.Name = "BttnCleanUp";
             this.BttnCleanUp.Size = new System.Drawing.Size(171, 28);
             this.BttnCleanUp.TabIndex = 11;
