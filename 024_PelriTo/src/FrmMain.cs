@@ -1133,7 +1133,7 @@ namespace PelriTo
                 { }
             }
             TxtPassword = Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(TxtPassword.Trim()));
-            xData = string.Format("<?xml version=\"1.0\"?><parameters><user>{0}</user><password>{1}</password><email>{2}</email><proxy>{3}</proxy><frequency>{4}</frequency></parameters>", TxtUserName, TxtPassword, TxtEMailId, Proxy, wkday);
+            xData = string.Format("<?xml version=\"1.0\"?><parameters><user>{0}</user><password>{1}</password><email>{2}</email><proxy>{3}</proxy><frequency>{4}</frequency></parameters>", SecurityElement.Escape(TxtUserName), TxtPassword, SecurityElement.Escape(TxtEMailId), SecurityElement.Escape(Proxy), wkday);
             StreamWriter tw = new StreamWriter(path);
             tw.Write(xData);
             tw.Close();
@@ -1355,7 +1355,7 @@ namespace PelriTo
         }
         private void bgw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MessageBox.Show(this, "All Reset Work has been done", "Re-Set", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(this, e.Error != null ? e.Error.Message : "All Reset Work has been done", "Re-Set", MessageBoxButtons.OK, e.Error != null ? MessageBoxIcon.Error : MessageBoxIcon.Information);
             FrmMain_Load(null, null);
             Application.DoEvents();
             System.IO.File.WriteAllText(Path.Combine(AppStartupPath, "ResetAllDate.txt"), DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss ttt"));
@@ -1408,13 +1408,13 @@ namespace PelriTo
         {
             bgw.ReportProgress(0, "Stopping SQL Server");
             System.Threading.Thread.Sleep(1000);
-            StartStopService(BttnSqlServerStop, e);
+            this.Invoke(new Action(() => StartStopService(BttnSqlServerStop, e)));
             bgw.ReportProgress(0, "Stopping CoMonitor");
             System.Threading.Thread.Sleep(1000);
-            StartStopService(BttnCoMonitorStop, e);
+            this.Invoke(new Action(() => StartStopService(BttnCoMonitorStop, e)));
             bgw.ReportProgress(0, "Stopping CoServer");
             System.Threading.Thread.Sleep(1000);
-            StartStopService(BttnCoServerStop, e);
+            this.Invoke(new Action(() => StartStopService(BttnCoServerStop, e)));
             bgw.ReportProgress(0, "Removing Root Folder");
             System.Threading.Thread.Sleep(5000);
             if (WindowInfo.GetOSName().Equals("Windows XP"))
@@ -1443,13 +1443,13 @@ namespace PelriTo
 
             bgw.ReportProgress(0, "Starting SQL Server");
             System.Threading.Thread.Sleep(1000);
-            StartStopService(BttnSqlServerStart, e);
+            this.Invoke(new Action(() => StartStopService(BttnSqlServerStart, e)));
             bgw.ReportProgress(0, "Starting CoMonitor");
             System.Threading.Thread.Sleep(1000);
-            StartStopService(BttnCoMonitorStart, e);
+            this.Invoke(new Action(() => StartStopService(BttnCoMonitorStart, e)));
             bgw.ReportProgress(0, "Starting CoServer");
             System.Threading.Thread.Sleep(1000);
-            StartStopService(BttnCoServerStart, e);
+            this.Invoke(new Action(() => StartStopService(BttnCoServerStart, e)));
             bgw.ReportProgress(0, "Re-Set IE Setting");
             System.Threading.Thread.Sleep(1000);
             try
@@ -1492,7 +1492,7 @@ namespace PelriTo
                             }
                             else if (xm.LocalName.ToLower() == "password")
                             {
-                                belvanex = Encoding.ASCII.GetString(Convert.FromBase64String(xm.InnerText));
+                                belvanex = Encoding.Default.GetString(Convert.FromBase64String(xm.InnerText));
                             }
                             if (userid.Trim() != string.Empty && belvanex.Trim() != string.Empty)
                             { break; }
