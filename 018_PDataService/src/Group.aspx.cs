@@ -50,14 +50,12 @@ public partial class MelveVo_Group : System.Web.UI.Page
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
             {
-                // Convert.ToInt16 throws OverflowException if the id does not fit in a 16-bit
-                // integer.
                 SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
                 SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"])
-                       + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                       + " AND AssId=" + Convert.ToInt32(Session["AssId"]) + " ";
             }
         }
 
@@ -74,6 +72,7 @@ public partial class MelveVo_Group : System.Web.UI.Page
 
         int GroupIndex = 1;
         int CellIndex = 0;
+        int FirstGroupId = 1;
 
         if (dsGroups != null && dsGroups.Tables.Count > 0)
         {
@@ -108,6 +107,7 @@ public partial class MelveVo_Group : System.Web.UI.Page
                 if (GroupIndex == 1)
                 {
                     hdnGroupId.Value = dr["GroupId"].ToString();
+                    FirstGroupId = Convert.ToInt32(dr["GroupId"]);
                     TblGroup.Rows[RowindexNo].Cells[CellIndex].Style.Add("border", "solid 1px black");
                     TblGroup.Rows[RowindexNo + 1].Cells[CellIndex].Style.Add("font-weight", "bold");
                 }
@@ -117,7 +117,7 @@ public partial class MelveVo_Group : System.Web.UI.Page
             }
         }
 
-        LoadGroupMembers(1);
+        LoadGroupMembers(FirstGroupId);
     }
 
     private int AddRowToTable()
