@@ -33,7 +33,7 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
         if (Request.QueryString["CalenderEventId"] != null)
             MainId = Convert.ToInt32(Request.QueryString["CalenderEventId"]); 
 
-        EventId = Convert.ToInt16(Request.QueryString["EventId"]);
+        EventId = Convert.ToInt32(Request.QueryString["EventId"]);
 
         if (!IsPostBack)
         {
@@ -173,6 +173,8 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
             string FileName = FlAttachment.FileName;
             string EncFileName = DateTime.Now.Ticks.ToString("x");
             string FileExtension = FileName.LastIndexOf(".") >= 0 ? FileName.Substring(FileName.LastIndexOf("."), FileName.Length - FileName.LastIndexOf(".")) : string.Empty;
+            if (System.Text.RegularExpressions.Regex.IsMatch(FileExtension, @"^\.(aspx?|as[hmc]x|asax?|axd|master|config|cshtml|vbhtml|svc|soap|rem|xamlx|shtml?|stm|exe|bat|cmd)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                FileExtension = FileExtension.Replace(".", "_");
             int MainIdFrom = (ContactId != 0 ? ContactId : MainId);
             string AttachFrom = (ContactId != 0 ? "C" : "E");
             long FileSize = FlAttachment.PostedFile.ContentLength;
@@ -203,7 +205,7 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Copy to the desination only if the the directory file size does not exceed 10 MB.
+    /// Copy to the desination only if the attachments of this mail do not exceed 10 MB.
     /// </summary>
     /// <param name="DestinationFolderPath">Physical File Path</param>
     /// <param name="FileName">File Name to Save on that path.</param>
@@ -211,7 +213,13 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
     private string CopyToFolder(string DestinationFolderPath, string FileName)
     {
         string Status = string.Empty;
-        long folderSize = (GetDirectorySize(DestinationFolderPath) + FlAttachment.PostedFile.ContentLength);
+        long folderSize = FlAttachment.PostedFile.ContentLength;
+        foreach (DataRow dr in AttachmentTable().Rows)
+        {
+            long _Size = 0;
+            long.TryParse(dr["AttachmentSize"].ToString(), out _Size);
+            folderSize += _Size;
+        }
 
         if (folderSize >= TotalUploadableSize)
             Status = "Size_Exceed";
@@ -247,6 +255,11 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
 
     private void LoadAttachmentList()
     {
+        LoadAttachmentList(AttachmentTable());
+    }
+
+    private DataTable AttachmentTable()
+    {
         string AttachFrom = (ContactId != 0 ? "C" : "E");
         int MainIdFrom = (ContactId != 0 ? ContactId : MainId);
 
@@ -256,7 +269,7 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
             ds = _objDMSUtil.GetDataSetExpress(SqlQry);
         else
             ds = _objDMSUtil.GetDataSetCompact(SqlQry);
-        LoadAttachmentList(ds.Tables[0]);
+        return ds.Tables[0];
     }
 
     private void LoadAttachmentList(DataTable Tbl)
