@@ -192,7 +192,7 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
     }
     protected void lnkAccept_Click(object sender, EventArgs e)
     {
-        int RequestId = Convert.ToInt16(((LinkButton)sender).Attributes["RequestId"]);
+        int RequestId = Convert.ToInt32(((LinkButton)sender).Attributes["RequestId"]);
         ShareContacts(RequestId, HdnShareContacts.Value);
     }
     private static string SqlText(string Value)
@@ -211,7 +211,7 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
     }
     protected void lnkReject_Click(object sender, EventArgs e)
     {
-        int RequestId = Convert.ToInt16(((LinkButton)sender).Attributes["RequestId"]);
+        int RequestId = Convert.ToInt32(((LinkButton)sender).Attributes["RequestId"]);
         RejectRequest(RequestId);
     }
     private void RejectRequest(int RequestId)
@@ -226,7 +226,7 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
     }
     protected void lnkResend_Click(object sender, EventArgs e)
     {
-        int RequestId = Convert.ToInt16(((LinkButton)sender).Attributes["RequestId"]);
+        int RequestId = Convert.ToInt32(((LinkButton)sender).Attributes["RequestId"]);
         EditRequest(RequestId);
         HdnUpdateFlag.Value = "False"; HdnRequestId.Value = "";
         BttnSend.Text = "Send Request";
@@ -234,12 +234,12 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
 
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
-        int RequestId = Convert.ToInt16(((LinkButton)sender).Attributes["RequestId"]);
+        int RequestId = Convert.ToInt32(((LinkButton)sender).Attributes["RequestId"]);
         DeleteRequest(RequestId);
     }
     protected void lnkEdit_Click(object sender, EventArgs e)
     {
-        int RequestId = Convert.ToInt16(((LinkButton)sender).Attributes["RequestId"]);
+        int RequestId = Convert.ToInt32(((LinkButton)sender).Attributes["RequestId"]);
         EditRequest(RequestId);
     }
     private void DeleteRequest(int RequestId)
@@ -275,8 +275,11 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
     protected void BttnSend_Click(object sender, EventArgs e)
     {
         if (HdnUpdateFlag.Value == "True")
-        { UpdateRequest(Convert.ToInt16(HdnRequestId.Value), TxtRequestMessage.Text.Trim()); return; }
-        sWebResponse = objWebService.InsertContactSharingRequest(sDocManToken, UserId, Convert.ToInt16(HdnRequestedUserId.Value), TxtRequestMessage.Text.Trim());
+        { UpdateRequest(Convert.ToInt32(HdnRequestId.Value), TxtRequestMessage.Text.Trim()); return; }
+        int RequestTo_UserId;
+        if (!int.TryParse(HdnRequestedUserId.Value, out RequestTo_UserId))
+        { WriteError("Please validate the login id before sending the request."); return; }
+        sWebResponse = objWebService.InsertContactSharingRequest(sDocManToken, UserId, RequestTo_UserId, TxtRequestMessage.Text.Trim());
         if (!sWebResponse.Equals("OK"))
         { WriteError(sWebResponse); return; }
         CancelRequest();
