@@ -103,7 +103,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
                 SqlQry = SqlQry + " c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                SqlQry = SqlQry + " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+                SqlQry = SqlQry + " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt32(Session["AssId"]) + " AND ";
         }
 
         SqlQry = SqlQry + " c.ShowInContact = 1 ORDER BY c.FullName";
@@ -155,7 +155,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
 
         string SqlQry = "DECLARE @GrpId VARCHAR(MAX) " +
                         "SET @GrpId = '' " +
-                        "SELECT @GrpId = @GrpId + Convert(varchar(4),g.GroupId) + '#' " +
+                        "SELECT @GrpId = @GrpId + Convert(varchar(12),g.GroupId) + '#' " +
                         "FROM tbl_DMS_GroupContacts g WHERE g.ContactId=" + ContactId + " AND g.UserId=" + Session["UserId"].ToString() + "; " +
                         "SELECT @GrpId AS GroupIds";
 
@@ -488,25 +488,25 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             UserId = Convert.ToInt32(Session["ParentId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
             UserId = Convert.ToInt32(Session["UserId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
             UserId = Convert.ToInt32(Session["ParentId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
             UserId = Convert.ToInt32(Session["ParentId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         #endregion ~ Find UserId & AssId & AddById ~
@@ -590,6 +590,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
             catch (Exception ex)
             {
                 ex.Message.Replace("'", "`").Replace("\r", "").Replace("\n", "");
+                _ContactFound = false;
             }
             //if file doesnt have contact.xml its not valid export package
             s.Close();
@@ -601,6 +602,8 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
                 return;
             }
         }
+
+        System.IO.File.Delete(sSavePath);
 
         XmlReaderSettings _xmlSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
 
@@ -630,10 +633,11 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
 
         if (dsGroup.Tables.Count > 0 && dsGroup.Tables[0].Rows.Count > 0)
         {
+            SetUserId(Session, out UserId, out AssId, out AddById);
             foreach (DataRow _dr in dsGroup.Tables[0].Rows)
             {
                 string _GroupName = _dr["GroupName"].ToString();
-                SqlQry = "SELECT Count(*) FROM tbl_DMS_Group WHERE GroupName='" + _GroupName.Replace("'", "''") + "'";
+                SqlQry = "SELECT Count(*) FROM tbl_DMS_Group WHERE GroupName='" + _GroupName.Replace("'", "''") + "' AND UserId=" + UserId;
                 object _value = null;
                 _objDMSUtil = new dmsutil();
                 if (Session["SoftLevel"].ToString().Equals("Express"))
@@ -746,25 +750,25 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             UserId = Convert.ToInt32(Session["ParentId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
             UserId = Convert.ToInt32(Session["UserId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
             UserId = Convert.ToInt32(Session["ParentId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
             UserId = Convert.ToInt32(Session["ParentId"]);
-            AssId = Convert.ToInt16(Session["AssId"]);
+            AssId = Convert.ToInt32(Session["AssId"]);
             AddById = Convert.ToInt32(Session["UserId"]);
         }
 
@@ -961,7 +965,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
                 SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt32(Session["AssId"]) + " ";
         }
         SqlQry = SqlQry + "Order By GroupId";
 
@@ -993,7 +997,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
                 SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt32(Session["AssId"]) + " ";
         }
         SqlQry = SqlQry + "Order By GroupId";
 
@@ -1022,7 +1026,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         HiddenField _HdnGroupId = (HiddenField)e.Item.FindControl("HdnGroupId");
         Label _LblGroupName = (Label)e.Item.FindControl("LblGroupName");
 
-        ImgGroupLogo.ImageUrl = "GetImage.aspx?GroupId=" + _HdnGroupId.Value + "&GroupName=" + _LblGroupName.Text;
+        ImgGroupLogo.ImageUrl = "GetImage.aspx?GroupId=" + HttpUtility.UrlEncode(_HdnGroupId.Value) + "&GroupName=" + HttpUtility.UrlEncode(_LblGroupName.Text);
 
         #endregion ~ GROUP LOGO ~
 
