@@ -81,6 +81,17 @@ public partial class MelveVo_MailConfig : System.Web.UI.Page
     protected void BttnVerify_Click(object sender, EventArgs e) // Send E-Mail Of Verification
     {
         frn = new frontEndFunctions();
+        MailAddress to;
+        try
+        {
+            to = new MailAddress(TxtEMail.Text);
+        }
+        catch (Exception E)
+        {
+            dvInfo.InnerHtml = "E-Mail Account Verfication Mail Sending Failed !";
+            dvInfo.Attributes.Add("title", E.Message);
+            return;
+        }
         int iTransId = SaveUpdateConfig("2"); // Save/Update EMail Config
         if (iTransId <= 0) return;
         string MailTo = TxtEMail.Text;
@@ -99,7 +110,6 @@ public partial class MelveVo_MailConfig : System.Web.UI.Page
         body = body + " On behalf of DocMan.";
         body = body + "</Body></Html>";
         MailAddress from = new MailAddress("donotreply@dms-portal.example", "DocMan");
-        MailAddress to = new MailAddress(MailTo);
         MailMessage message = new MailMessage(from, to);
         message.Subject = Subject;
         message.IsBodyHtml = true;
@@ -130,6 +140,11 @@ public partial class MelveVo_MailConfig : System.Web.UI.Page
             dvInfo.InnerHtml = "E-Mail Account Verfication Mail Sending Failed !";
             String Msg = E.Message + ((E.InnerException != null && E.InnerException.Message != null) ? "." + E.InnerException.Message : "");
             dvInfo.Attributes.Add("title", Msg);
+        }
+        finally
+        {
+            message.Dispose();
+            SmtpMail.Dispose();
         }
         if (OK)
         {
