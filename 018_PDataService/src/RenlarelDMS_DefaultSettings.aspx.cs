@@ -44,18 +44,21 @@ public partial class RenlarelDMS_DefaultSettings : System.Web.UI.Page
         {
             if (!System.Text.RegularExpressions.Regex.IsMatch(FieldName, "^[A-Za-z_][A-Za-z0-9_]*$"))
                 throw new ArgumentException("Invalid field name");
+            if (!FieldName.Equals("EventTime") && !FieldName.Equals("AlertTime") && !FieldName.Equals("AlertBeforeDays"))
+                throw new ArgumentException("Invalid field name");
             int iRowId = Convert.ToInt32(AutoId);
-            if (FieldType.Equals("S")) SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "='" + FieldValue.Replace("'", "''") + "' WHERE AutoId=" + iRowId;
+            string sOwner = " AND AddById=" + Convert.ToInt32(Session["UserId"]);
+            if (FieldType.Equals("S")) SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "='" + FieldValue.Replace("'", "''") + "' WHERE AutoId=" + iRowId + sOwner;
             else if (FieldType.Equals("D"))
             {
-                if (FieldValue.Equals(string.Empty)) SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "=NULL WHERE AutoId=" + iRowId;
-                else SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "='" + Convert.ToDateTime(FieldValue).ToString("dd-MMM-yyyy") + "' WHERE AutoId=" + iRowId;
+                if (FieldValue.Equals(string.Empty)) SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "=NULL WHERE AutoId=" + iRowId + sOwner;
+                else SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "='" + Convert.ToDateTime(FieldValue).ToString("dd-MMM-yyyy") + "' WHERE AutoId=" + iRowId + sOwner;
             }
             else if (FieldType.Equals("N"))
             {
                 int n;
                 bool isNumeric = int.TryParse(FieldValue, out n);
-                SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "=" + n + " WHERE AutoId=" + iRowId;
+                SqlQry = "UPDATE tbl_DMS_DefaultSettings SET " + FieldName + "=" + n + " WHERE AutoId=" + iRowId + sOwner;
             }
             if (Session["SoftLevel"].ToString() == "Express")
                 _objDMSUtil.UpdateDataExpress(SqlQry);
@@ -90,25 +93,25 @@ public partial class RenlarelDMS_DefaultSettings : System.Web.UI.Page
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             iUserId = Convert.ToInt32(Session["ParentId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
             iUserId = Convert.ToInt32(Session["UserId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
             iUserId = Convert.ToInt32(Session["ParentId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
             iUserId = Convert.ToInt32(Session["ParentId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
 
@@ -120,6 +123,6 @@ public partial class RenlarelDMS_DefaultSettings : System.Web.UI.Page
         TxtEventTime.Time = Dr["EventTime"].ToString();
         TxtAlertTime.Time = Dr["AlertTime"].ToString();
         TxtBeforeDays.Text = Dr["AlertBeforeDays"].ToString();
-        iAutoId = Convert.ToInt16(Dr["AutoId"]);
+        iAutoId = Convert.ToInt32(Dr["AutoId"]);
     }
 }
