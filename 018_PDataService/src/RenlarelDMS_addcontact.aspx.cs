@@ -139,7 +139,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
             else if (Request.QueryString["AttachGroup"] != null)
             {
                 int AttachContactId = Convert.ToInt32(Request.QueryString["AttachContactId"]);
-                int AttachGroupId = Convert.ToInt16(Request.QueryString["AttachGroupId"]);
+                int AttachGroupId = Convert.ToInt32(Request.QueryString["AttachGroupId"]);
                 if (Request.QueryString["Attach"] != null)
                     AttachDeattachContactWithGroup(AttachGroupId, AttachContactId, true);
                 else
@@ -495,7 +495,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
         Image ImgGroupLogo = (Image)e.Item.FindControl("ImgGroupLogo");
         HiddenField HdnGroupId = (HiddenField)e.Item.FindControl("HdnGroupId");
         Label LblGroupName = (Label)e.Item.FindControl("LblGroupName");
-        ImgGroupLogo.ImageUrl = "GetImage.aspx?GroupId=" + HdnGroupId.Value + "&GroupName=" + LblGroupName.Text ;
+        ImgGroupLogo.ImageUrl = "GetImage.aspx?GroupId=" + HttpUtility.UrlEncode(HdnGroupId.Value) + "&GroupName=" + HttpUtility.UrlEncode(LblGroupName.Text) ;
         CheckBox ChkSelect = (CheckBox)e.Item.FindControl("ChkSelect");
         ChkSelect.Attributes.Add("onClick", "return AttachToGroup(" + HdnGroupId.Value + ");");
         if (objGroupList.Contains(HdnGroupId.Value))
