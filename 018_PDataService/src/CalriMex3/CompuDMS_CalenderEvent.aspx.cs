@@ -271,7 +271,7 @@ namespace CalriMex3
             Image ImgGroupLogo = (Image)e.Item.FindControl("ImgGroupLogo");
             HiddenField HdnGroupId = (HiddenField)e.Item.FindControl("HdnGroupId");
             Label LblGroupName = (Label)e.Item.FindControl("LblGroupName");
-            ImgGroupLogo.ImageUrl = "GetImage.aspx?GroupId=" + HdnGroupId.Value + "&GroupName=" + LblGroupName.Text;
+            ImgGroupLogo.ImageUrl = "GetImage.aspx?GroupId=" + HttpUtility.UrlEncode(HdnGroupId.Value) + "&GroupName=" + HttpUtility.UrlEncode(LblGroupName.Text);
             if (e.Item.ItemIndex >= 0)
             {
                 HtmlTableRow Tr = (HtmlTableRow)e.Item.FindControl("Tr");
