@@ -89,7 +89,7 @@ public partial class Master_Reports_frmSelectDateRange : System.Web.UI.Page
         MasterReporting.clstaxprint CompanyInfo = new MasterReporting.clstaxprint();
         string qstr = "";
         string salpha;
-        salpha = txtdatefrom.Text + "~" + txtdateto.Text + "~" + Convert_Date(txtdatefrom.Text) + "~" + Convert_Date(txtdateto.Text) + " 23:58:58 ";
+        salpha = txtdatefrom.Text + "~" + txtdateto.Text + "~" + Convert_Date(txtdatefrom.Text) + "~" + Convert_Date(txtdateto.Text) + " 23:59:59 ";
         if (smsflag ==0)
         {
             string printUsersIP = "0";
