@@ -176,4 +176,30 @@ namespace Tests.Part018
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("TDS payment Pay by the 9th Bank")), day);
         }
     }
+
+    // The groups page (MelveVo/Group.aspx) of a user whose first group is gone (its own fixture: the group ids above
+    // count from the office's first group).
+    public class GroupPageTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        public GroupPageTests(WebAppFixture app) { this.app = app; }
+
+        // The group outlined on the first load is the one whose members are listed.
+        [Fact]
+        public void TheFirstGroupListedShowsItsMembers()
+        {
+            app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_Group (UserId, AssId, GroupName) VALUES (1, 0, 'Partners')");
+            app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_Group (UserId, AssId, GroupName) VALUES (1, 0, 'Auditors')");
+            app.Sql.Scalar("compudms", "DELETE FROM tbl_DMS_Group WHERE GroupName = 'Partners'");
+            app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_ContactMaster (UserId, AssId, FirstName, LastName, MobileNo1) VALUES (1, 0, 'Meera', 'Iyer', '9811122233')");
+            app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_GroupContacts (GroupId, ContactId, UserId) SELECT g.GroupId, c.ContactId, 1 FROM tbl_DMS_Group g, tbl_DMS_ContactMaster c WHERE g.GroupName = 'Auditors' AND c.FirstName = 'Meera'");
+
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            string groups = b.DownloadString(app.Host.Url("/MelveVo/Group.aspx"));
+            Assert.Contains(">Auditors</a>", groups);
+            Assert.Matches("<tr id=\"[^\"]*_Tr_0\"[^>]*>\\s*<td>1</td><td>Meera Iyer</td><td>9811122233</td>", groups);
+        }
+    }
 }

@@ -90,5 +90,21 @@ namespace Tests.Part018
                 Assert.Equal(0, Convert.ToInt32(new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM tbl_DMS_SMSPack", c).ExecuteScalar()));
             }
         }
+
+        // A mail account (MelveVo/EmailSetup.aspx, the mail templates' accounts) whose POP port was typed with a letter O
+        // for the zero is saved without that port, as one left empty.
+        [Fact]
+        public void AMailAccountWhosePortIsNoNumberIsSavedWithoutIt()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            Uri page = app.Host.Url("/MelveVo/EmailSetup.aspx");
+            string html = DocumentSearchTests.PostBack(b, page, b.DownloadString(page), "TxtAccName", "Office mail", "TxtEmailId", "office@mail.example",
+                "TxtBelvanex", "secret", "DdlSProvider", "5", "TxtIserver", "pop.mail.example", "TxtIPort", "11O", "TxtOserver", "smtp.mail.example",
+                "TxtOPort", "25", "BttnSave", "Save");
+            Assert.Contains("office@mail.example", html);
+            Assert.Equal("0/25", app.Sql.Scalar("compudms", "SELECT CAST(popport AS varchar(10)) + '/' + CAST(smtpport AS varchar(10)) FROM tbl_dms_emailsetup WHERE EmailId = 'office@mail.example'"));
+        }
     }
 }
