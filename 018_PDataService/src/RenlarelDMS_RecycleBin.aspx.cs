@@ -123,7 +123,7 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
         }
         HdnRowNumber.Value = "";
         fillGrid();
-        ScriptManager.RegisterStartupScript(Page, GetType(), "JsScroll", "SetScrollAmt(" + PaneGrid.ClientID + "," + HdnScrollAmount.Value + "," + HdnScrollLeft.Value + ");", true);
+        ScriptManager.RegisterStartupScript(Page, GetType(), "JsScroll", "SetScrollAmt(" + PaneGrid.ClientID + "," + ScrollNum(HdnScrollAmount.Value) + "," + ScrollNum(HdnScrollLeft.Value) + ");", true);
     }
     //---------------------Functions----------------------
     private void RestoreDoc(int DocId)
