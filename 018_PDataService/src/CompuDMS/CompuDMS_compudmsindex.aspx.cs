@@ -1442,7 +1442,12 @@ namespace CompuDMS
             SetAsPerSetupMain(false);
             LoadDoc();
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsScroll",
-                 "SetScrollAmt(" + Pnlgrid.ClientID + "," + HdnScrollAmount.Value + "," + HdnScrollLeft.Value + ");", true);
+                 "SetScrollAmt(" + Pnlgrid.ClientID + "," + ScrollNum(HdnScrollAmount.Value) + "," + ScrollNum(HdnScrollLeft.Value) + ");", true);
+        }
+        private static string ScrollNum(string v)
+        {
+            double d;
+            return double.TryParse(v, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d.ToString(System.Globalization.CultureInfo.InvariantCulture) : "0";
         }
         /// <summary>
         /// The method used to load the grid when it wants to repostback to the page.
