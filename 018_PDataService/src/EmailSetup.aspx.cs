@@ -292,10 +292,10 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
 
     protected void BttnEdit_Click(object sender, EventArgs e)
     {
-        LoadAccountData(Convert.ToInt16(HdnAutoId.Value));
+        LoadAccountData(Convert.ToInt32(HdnAutoId.Value));
     }
 
-    private void LoadAccountData(Int16 AccountId)
+    private void LoadAccountData(int AccountId)
     {
         EnableDisableDetail(true);
         obj = new dmsutil();
@@ -361,7 +361,7 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
         int.TryParse(TxtOPort.Text.Trim(), out smtp_port);
         string smtp_server = TxtOserver.Text.Trim();
         bool issl = chkssl.Checked;
-        int AccountId = Convert.ToInt16(HdnAutoId.Value);
+        int AccountId = Convert.ToInt32(HdnAutoId.Value);
 
         if (TxtBelvanex.Text.Trim() == "")
             belvanex = Session["pw" + AccountId].ToString();
@@ -393,7 +393,7 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
     protected void BttnRemove_Click(object sender, EventArgs e)
     {
 
-        Int16 AccountId = Convert.ToInt16(HdnAutoId.Value);
+        int AccountId = Convert.ToInt32(HdnAutoId.Value);
         SqlQry = "DELETE FROM tbl_dms_emailsetup WHERE AutoId=" + AccountId;
         obj = new dmsutil();
         if (Session["SoftLevel"].ToString() == "Express")
