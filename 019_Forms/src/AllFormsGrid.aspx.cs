@@ -79,7 +79,7 @@ public class CompuForms_Forms_AllFormsGrid : System.Web.UI.Page
         int.TryParse(Request.QueryString["FormId"].ToString(), out FormId);
         int.TryParse(Request.QueryString["Id"].ToString(), out Id);
         if (Request.QueryString["EntryID"] != null)
-            EntryID = Convert.ToInt16(Request.QueryString["EntryID"]);
+            EntryID = Convert.ToInt32(Request.QueryString["EntryID"]);
         else
             EntryID = 1;
         Hdn_FormId.Value = FormId.ToString();
