@@ -51,7 +51,7 @@ public class MireBex_Forms_AllFormsGrid_ajax : System.Web.UI.Page, System.Web.Se
         // Non-numeric EntryID throws here, while FormId and Id fall back to 0. The entry defaults
         // to 1 when EntryID is absent.
         if (Request.QueryString["EntryID"] != null)
-            EntryID = Convert.ToInt16(Request.QueryString["EntryID"]);
+            EntryID = Convert.ToInt32(Request.QueryString["EntryID"]);
         else
             EntryID = 1;
         Hdn_FormId_Value = FormId.ToString();
