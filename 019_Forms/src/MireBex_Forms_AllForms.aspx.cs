@@ -87,8 +87,7 @@ public partial class MireBex_Forms_AllForms : System.Web.UI.Page
 
                 if (qStr["EntryID"] != null)
                 {
-                    // EntryID is parsed as a 16-bit integer, so ids above 32767 fail here.
-                    EntryID = Convert.ToInt16(qStr["EntryID"]);
+                    EntryID = Convert.ToInt32(qStr["EntryID"]);
                     SetModifedData();
                 }
                 else
