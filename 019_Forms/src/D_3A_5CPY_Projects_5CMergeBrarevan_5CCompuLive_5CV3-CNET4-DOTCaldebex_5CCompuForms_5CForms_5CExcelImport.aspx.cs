@@ -92,10 +92,10 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
 
             if (Request.QueryString["FormId"] != null)
 
-                sFormId = Convert.ToInt16(Request.QueryString["FormId"]);
+                sFormId = Convert.ToInt32(Request.QueryString["FormId"]);
             if (Request.QueryString["EntryID"] != null)
 
-                EntryID = Convert.ToInt16(Request.QueryString["EntryID"]);
+                EntryID = Convert.ToInt32(Request.QueryString["EntryID"]);
 
 
             if (Request.QueryString["FormNo"] != null)
