@@ -68,7 +68,7 @@ public partial class MireBex_Forms_AllFormsPage : System.Web.UI.Page
 
                 if (qStr["EntryID"] != null)
                 {
-                    EntryID = Convert.ToInt16(qStr["EntryID"]);
+                    EntryID = Convert.ToInt32(qStr["EntryID"]);
 
                     SetModifedData();
                 }
