@@ -655,7 +655,7 @@ public partial class MireBex_Forms_AllFormsPage : System.Web.UI.Page
                                 Cbo1.DataBind();
                                 Cbo1.SelectedValue = E["ElementData"].ToString();
 
-                                Hdn1.ID = E["ElementName"].ToString();
+                                Hdn1.ID = "Hdn_" + E["ElementName"].ToString();
 
                                 tdVal.Controls.Add(Cbo1);
                                 tdVal.Controls.Add(Hdn1);
