@@ -758,7 +758,7 @@ public partial class MireBex_Forms_AllFormsPage : System.Web.UI.Page
 
                                 Lbl.ID = "Lbl_FileUpload" + r.ToString();
                                 Lbl.Attributes.Add("name", "Lbl_" + E["ElementName"].ToString());
-                                Lbl.Text = E["ElementData"].ToString();
+                                Lbl.Text = HttpUtility.HtmlEncode(E["ElementData"].ToString());
                                 Fil.CssClass = "fileUpload";
 
                                 Hdn1.ID = "Hdn_" + E["ElementName"].ToString();
