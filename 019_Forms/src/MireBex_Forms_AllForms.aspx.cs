@@ -934,7 +934,7 @@ public partial class MireBex_Forms_AllForms : System.Web.UI.Page
 
                                 LblBrowse.ID = "Lbl_FileUpload" + count.ToString();
                                 LblBrowse.Attributes.Add("name", "Lbl_" + rw["ElementName"].ToString());
-                                LblBrowse.Text = rw["ElementData"].ToString();
+                                LblBrowse.Text = HttpUtility.HtmlEncode(rw["ElementData"].ToString());
 
                                 browse.CssClass = "fileUpload";
 
