@@ -990,7 +990,6 @@ public partial class MireBex_Forms_AllForms : System.Web.UI.Page
                                         } 
                                         else TxtBox.Attributes.Add(subAttr1[0], subAttr1[1].Replace("@", "'"));
                                     }
-                                    else clicks1 += subAttr1[1].Replace("@", "'");
                                 }
                             }
                         }
