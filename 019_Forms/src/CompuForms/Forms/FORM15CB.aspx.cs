@@ -375,7 +375,7 @@ namespace CompuForms.Forms
             string PagePath = "";
             string valErr = "";
             int pos = e.Message.IndexOf("The value '") + 11;
-            valErr = e.Message.Substring(pos, e.Message.IndexOf("'", pos) - pos);
+            valErr = (e.Message.IndexOf("The value '") < 0) ? "" : e.Message.Substring(pos, e.Message.IndexOf("'", pos) - pos);
 
             if (e.Message.IndexOf("The value '") < 0)
             {
