@@ -142,7 +142,7 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
     }
 
     protected void BtnAddAddrs_Click(object sender, EventArgs e)
-    { Response.Redirect("../../Master/Forms/FrmAddress.aspx?CodeNo=" + Session["FormsPartyCode"].ToString() + "&GoToPage=~/CompuForms/Forms/Form15CA.aspx?" + Request.QueryString.ToString()); }
+    { Response.Redirect("../../Master/Forms/FrmAddress.aspx?CodeNo=" + Session["FormsPartyCode"].ToString() + "&GoToPage=" + HttpUtility.UrlEncode("~/CompuForms/Forms/Form15CA.aspx?" + Request.QueryString.ToString())); }
 
     protected void btn15XmlImp_Click(object sender, EventArgs e)
     {
