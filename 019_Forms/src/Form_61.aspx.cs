@@ -193,7 +193,7 @@ public partial class CompuForms_Forms_FORM61 : System.Web.UI.Page
           
             else
             {
-                Response.Write("{ \"status\": \"success\", \"UserId\": \"" + userId + "\", \"Password\":\"" + userPassword + "\"}");
+                Response.Write("{ \"status\": \"success\", \"UserId\": \"" + HttpUtility.JavaScriptStringEncode(userId) + "\", \"Password\":\"" + HttpUtility.JavaScriptStringEncode(userPassword) + "\"}");
             }
         }
 
