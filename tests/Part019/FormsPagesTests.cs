@@ -453,6 +453,66 @@ namespace Tests.Part019
             Assert.Matches("ColId=\"Amount\"[^>]*>7000.00<", html);
         }
 
+        // Entries are numbered on as they accumulate: a form's pages open on an entry numbered above 32767 (issue 171).
+        [Fact]
+        public void FormsPagesOpenOnAnEntryNumberedAbove32767()
+        {
+            Run("DELETE FROM frm_Forms WHERE FormId = 94");
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 94");
+            Run("DELETE FROM tbl_frm_AllFormatTabs WHERE FormId = 94");
+            Run("DELETE FROM tbl_frm_AllFormatData WHERE EntryID = 40000");
+            Run("INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (94, 'FORM NO. 10BD', 'Statement of donations', 0)");
+            Run("INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (94, 'Donations', 1)");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (94, 9, 'Donations', 1, 'VerPlace', 'Place', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (94, 10, 'Donations', 2, 'Donors', 'Details of donors', 'btn', 'btngrid', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (94, 11, 10, 1, 'DonorName', 'Name of the donor', 'text', 'text', 'true')");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 94, @EntryID = 40000, @Id = 9, @ElementName = 'VerPlace', @ElementData = 'JAIPUR', @ElementText = 'JAIPUR'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 94, @EntryID = 40000, @Id = 11, @ParentID = 10, @RowIndex = 1, @ElementName = 'DonorName', @ElementData = 'MOHAN LAL'");
+
+            Assert.Contains("value=\"JAIPUR\" name=\"VerPlace\"", Get("/CompuForms/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010BD&FormId=94&EntryID=40000"));
+            Assert.Matches("ColId=\"DonorName\"[^>]*>MOHAN LAL<", Get("/CompuForms/Forms/AllFormsGrid.aspx?FormId=94&EntryID=40000&Id=10"));
+            Assert.Contains("value=\"MOHAN LAL\" name=\"DonorName\"", Get("/CompuForms/Forms/AllFormsGridRow.aspx?FormId=94&EntryID=40000&ParentID=10&ERI=1"));
+            // The grid's Excel Import and its import page.
+            Assert.Contains("Download Excel", Get("/CompuForms/Forms/ExcelDownImp.aspx?FormId=94&FormNo=FORM%20NO.%2010BD&EntryID=40000&Id=10"));
+            Assert.DoesNotContain("Error occured", Get("/CompuForms/Forms/ExcelImport.aspx?Import=1&FormId=94&FormNo=FORM%20NO.%2010BD&EntryID=40000&Id=10"));
+        }
+
+        // A 15CB XML as the utility writes it (the remittee's address with its zip code, the accountant's with its PIN), here
+        // without a bank code, fills Part C of the new screen of Form 15CA with the accountant's PIN (issue 171).
+        [Fact]
+        public void NewScreenForm15CAPartCTakesTheAccountantsPinFromA15CBXmlWithoutABankCode()
+        {
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 62, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            string xml = "<FORM15CB:FORM15CB xmlns:FORM15CB=\"http://incometaxindiaefiling.gov.in/FORM15CAB\" xmlns:Form=\"http://incometaxindiaefiling.gov.in/common\">" +
+                "<FORM15CB:RemitteeDetls><FORM15CB:NameRemittee>HOOLI GMBH</FORM15CB:NameRemittee><FORM15CB:RemitteeAddrs>" +
+                "<FORM15CB:TownCityDistrict>BERLIN</FORM15CB:TownCityDistrict><FORM15CB:ZipCode>10115</FORM15CB:ZipCode><Form:State>99</Form:State>" +
+                "</FORM15CB:RemitteeAddrs></FORM15CB:RemitteeDetls><FORM15CB:AcctntDetls><FORM15CB:NameAcctnt>ANIL SHARMA</FORM15CB:NameAcctnt>" +
+                "<FORM15CB:AcctntAddrs><FORM15CB:TownCityDistrict>JAIPUR</FORM15CB:TownCityDistrict><FORM15CB:Pincode>302001</FORM15CB:Pincode>" +
+                "<Form:State>08</Form:State></FORM15CB:AcctntAddrs></FORM15CB:AcctntDetls></FORM15CB:FORM15CB>";
+
+            string path = "/CompuForms/Forms/FORM15CANew.aspx?EntryID=" + entry;
+            string answer = PostBack(path, Get(path), new NameValueCollection { { "btn15XmlImp", "Import 15CB XML" } }, "flUp15Cb", "Form15CB.xml", Encoding.UTF8.GetBytes(xml));
+
+            Assert.Contains("Import Successfully", answer);
+            Assert.Equal("HOOLI GMBH", Run("SELECT CA_RemitteeNm FROM tbl_Frm_Form15CANew WHERE RecID = " + entry));
+            Assert.Equal("302001", Run("SELECT CA_AcntPin FROM tbl_Frm_Form15CANew WHERE RecID = " + entry));
+        }
+
+        // Import's list of the party's remittees (Form 15CA's new screen) gives a state by its name where a code is kept,
+        // and a state typed as text as it was typed (issue 171).
+        [Fact]
+        public void RemitteesListedForImportShowTheirStatesName()
+        {
+            Run("DELETE FROM tbl_Frm_Form15CANew WHERE RecID IN (39001, 39002)");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, A_RemiteeNm, A_RemiteeState) VALUES (39001, 'F001', '2024-2025', 'GLOBEX INDIA', '08')");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, A_RemiteeNm, A_RemiteeState) VALUES (39002, 'F001', '2024-2025', 'INITECH GMBH', 'BAVARIA')");
+
+            string html = Get("/CompuForms/Forms/SelectGridRow.aspx?FormID=62&ActionTyp=1&EntryID=39001");
+
+            Assert.Matches("GLOBEX INDIA</td>(\\s*<td>[^<]*</td>){6}\\s*<td>Rajasthan</td>", html);
+            Assert.Matches("INITECH GMBH</td>(\\s*<td>[^<]*</td>){6}\\s*<td>BAVARIA</td>", html);
+        }
+
         // Posts a page's form back with its state fields, and a file where one is given.
         string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
         {
