@@ -201,6 +201,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     }
     void REMOVEATCH()
     {
+        lock (MM.Att.attLock) {
         DataTable atchTble = MM.Att.tblAttachment;
         DataRow[] ItemRows = atchTble.Select("pgId='" + q["pgid"].ToString().Replace("'", "''")
             + "' and attguid='"
@@ -210,6 +211,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
             MM.Att.tblAttachment.Rows.Remove(ItemRows[i]);
         }
         MM.Att.tblAttachment.AcceptChanges();
+        }
     }
     void ATCHLIST()
     {
@@ -336,8 +338,10 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     }
     void GETTEMPDETAIL()
     {
+        lock (MM.Att.attLock) {
         DataRow[] oldRows = MM.Att.tblAttachment.Select("pgId='" + Convert.ToString(q["pgId"]).Replace("'", "''") + "'");
         for (int i = 0; i < oldRows.Length; i++) { MM.Att.tblAttachment.Rows.Remove(oldRows[i]); }
+        }
         DataSet ds = dcn.FillDataset("usp_mail_Address", "@QryTyp~@TempID", 9, q["TEMPID"]);
         for (int i = 0; i < ds.Tables[1].Rows.Count; i++)
         {
