@@ -91,7 +91,7 @@ public partial class MailManager_CreateTemplate : System.Web.UI.Page
             else
             {
 
-                DataView dv8 = MM.Att.tblAttachment.DefaultView;
+                DataView dv8 = new DataView(MM.Att.tblAttachment);
                 dv8.RowFilter = "pgId='" + hdnpgId.Value + "'";
 
                 DataTable dt = dv8.ToTable();

@@ -215,7 +215,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     }
     void ATCHLIST()
     {
-        DataView dv = MM.Att.tblAttachment.DefaultView;
+        DataView dv = new DataView(MM.Att.tblAttachment);
         dv.RowFilter = "pgId='" + q["pgid"].ToString().Replace("'", "''") + "'";
         DataTable dt = dv.ToTable();
         dt.TableName = "TblAttchment";
