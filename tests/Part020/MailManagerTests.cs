@@ -181,6 +181,42 @@ namespace Tests.Part020
             Assert.DoesNotContain(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
         }
 
+        // Issue 171: a user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
+        // mailbox's lists and the templates answered.
+        [Fact]
+        public void UserNumberedPast32767HasTheMailboxListed()
+        {
+            web.Query("SET IDENTITY_INSERT tblUsers ON; INSERT INTO tblUsers (userid, username, password, FirstName, UserLevel, ParentId) "
+                + "VALUES (40000, 'nisha', @p, 'Nisha', 2, 1); SET IDENTITY_INSERT tblUsers OFF", "@p", CalriMex.OfficeUserLocal.Encrypt("nishapw"));
+            var nisha = new Browser();
+            nisha.DownloadString(web.App.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", nisha.DownloadString(web.App.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=nisha&PassWd=nishapw&_=1")));
+            Assert.Contains("\"UserId\":40000,\"UserName\":\"nisha\"", nisha.DownloadString(web.App.Host.Url("/GetDataByAjax.aspx?ReqType=GETACCOUNTS")));
+            Assert.StartsWith("{\"Table0\":[", nisha.DownloadString(web.App.Host.Url("/MailManager/GetAjxData.aspx?ReqType=GETTEMPLATELIST")));
+        }
+
+        // Issue 171: a template opened in the templates' window leaves the files attached to a mail being written.
+        [Fact]
+        public void TemplateOpenedLeavesTheAttachmentsOfAMailBeingWritten()
+        {
+            string pgId = "mail" + Guid.NewGuid().ToString("N"), path = "/MailManager/frmSendMail_Attachment.aspx?pgId=" + pgId;
+            web.PostBack(path, web.Get(path), new NameValueCollection { { "hdnPageId", pgId }, { "btnUploadFile", "Upload" } }, "flUpload", "notes.pdf", Pdf);
+            web.Browser.Headers.Remove(HttpRequestHeader.ContentType);
+            int template = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_Template (TmplTitle, TmplBody, ParentUsrID) VALUES ('Greeting', 'Dear Sir', 1); SELECT SCOPE_IDENTITY()").Rows[0][0]);
+            Assert.Contains("Greeting", Ajax("ReqType=GETTEMPDETAIL&TEMPID=" + template + "&pgId=tmpl" + Guid.NewGuid().ToString("N")));
+            Assert.Contains("\"filename\":\"notes.pdf\"", web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId));
+        }
+
+        // Issue 171: pages opened for a mail, a contact, a user or a signature that is no longer there answer without a server error.
+        [Fact]
+        public void PagesOpenedForWhatIsGoneAnswer()
+        {
+            Assert.Contains("<form", web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=987654"));
+            Assert.Contains("\"Table0\":[]", Ajax("ReqType=GETADDRESSDETAIL&AddressID=987654"));
+            Assert.Contains("<form", web.Get("/MailManager/Setup/frmModifyUser.aspx?UserId=987654"));
+            Assert.Contains("<form", web.Get("/MailManager/Setup/frmSignatureSetup.aspx?ActType=FILL&objId=987654&objType=3"));
+        }
+
         string Ajax(string query)
         {
             return web.Get("/MailManager/GetAjxData.aspx?" + query);
