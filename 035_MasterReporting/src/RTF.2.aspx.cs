@@ -89,7 +89,8 @@ public partial class Master_RTF : System.Web.UI.Page
         Response.AddHeader("Content-Disposition", "attachment; filename=\"" + sFilename + "\"");
         Response.Flush();
 
-        Response.BinaryWrite(retval);
+        if (retval != null)
+            Response.BinaryWrite(retval);
         Response.End();
     }
 
