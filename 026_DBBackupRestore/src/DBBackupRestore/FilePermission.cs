@@ -25,7 +25,7 @@ namespace DBBackupRestore
                     catch { }
                     try
                     {
-                        FileSecurity fs = new FileSecurity();
+                        FileSecurity fs = File.GetAccessControl(FilePath);
                         fs.AddAccessRule(new FileSystemAccessRule(WI.User, FileSystemRights.FullControl, AccessControlType.Allow));
                         File.SetAccessControl(FilePath, fs);
                     }
