@@ -66,7 +66,7 @@ public partial class Master_Forms_DeleteParty : System.Web.UI.Page
         String OldCode = "";
         String NewCode = "";
         string remarks = "";
-        int newcodeseqno = Convert.ToInt16(dcn.FillDataset("usp_Mst_MaxDeleteCode").Tables[0].Rows[0][0]);
+        int newcodeseqno = Convert.ToInt32(dcn.FillDataset("usp_Mst_MaxDeleteCode").Tables[0].Rows[0][0]);
         if (Session["SoftType"] != null)
         {
             if (Session["SoftType"].ToString().Trim().ToUpper() == "ONLINE")
