@@ -40,9 +40,8 @@ namespace ImportSoftwareData
             dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             MakeConnectionFox(SoftWarePath + "\\database\\datagn");
             // The stored procedure gives the highest deletion number used so far, and
-            // GetDeleteCode counts up from it. Convert.ToInt16 throws once the value is above
-            // 32767.
-            maxNo = Convert.ToInt16(dcn.FillDataset("usp_Mst_MaxDeleteCode").Tables[0].Rows[0][0]);
+            // GetDeleteCode counts up from it.
+            maxNo = Convert.ToInt32(dcn.FillDataset("usp_Mst_MaxDeleteCode").Tables[0].Rows[0][0]);
             DataSet ds = new DataSet();
             // Only rows with no newcode are picked up, so rows stamped by AddInOldDb are skipped
             // on the next run until ReImportOldDb clears newcode.
