@@ -633,7 +633,8 @@ namespace PelriTo
             {
                 try
                 {
-                    new Ionic.Zip.ZipFile(sFileVPath) { Password = "pwdexpfl" }.ExtractAll(backupFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+                    using (Ionic.Zip.ZipFile ionicZip = new Ionic.Zip.ZipFile(sFileVPath) { Password = "pwdexpfl" })
+                        ionicZip.ExtractAll(backupFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                 }
                 catch (Exception ex0) { ErrorMessageBox.Show(ex0); PaneOptions.Enabled = PaneProceed.Enabled = PaneImport.Enabled = true; return; }
             }
