@@ -586,9 +586,7 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
                  "<proxy>{3}</proxy>" +
                  "<frequency>{4}</frequency>" +
                  "</parameters>";
-        // Values are inserted without XML escaping, so characters such as "<" or "&" in a value
-        // would produce invalid XML.
-        sFile = string.Format(sFile, user, password, email, pXy, frequency);
+        sFile = string.Format(sFile, System.Security.SecurityElement.Escape(user), password, System.Security.SecurityElement.Escape(email), System.Security.SecurityElement.Escape(pXy), frequency);
 
         StreamWriter sw = new StreamWriter(sWebUpdateXml);
         sw.Write(sFile);
@@ -1361,7 +1359,7 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
                  "<proxy>{3}</proxy>" +
                  "<frequency>{4}</frequency>" +
                  "</parameters>";
-        sFile = string.Format(sFile, user, password, email, pXy, frequency);
+        sFile = string.Format(sFile, System.Security.SecurityElement.Escape(user), password, System.Security.SecurityElement.Escape(email), System.Security.SecurityElement.Escape(pXy), frequency);
 
         // Unlike WriteCmsWUFile, this always overwrites WebUpdate.xml and does not set the
         // Application flag.
