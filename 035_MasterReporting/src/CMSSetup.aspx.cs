@@ -317,7 +317,7 @@ public partial class Master_Forms_CMSSetup : System.Web.UI.Page
         byte[] bytesToEncode = Encoding.Default.GetBytes(lpassword.Trim());
         lpassword = Convert.ToBase64String(bytesToEncode);
         strContents = "<?xml version=\"1.0\"?><parameters><user>{0}</user><password>{1}</password><email>{2}</email><proxy>{3}</proxy><frequency>{4}</frequency></parameters>";
-        strContents = String.Format(strContents, luser, lpassword, lemail, proxypwd, lfrequency);
+        strContents = String.Format(strContents, System.Security.SecurityElement.Escape(luser), lpassword, System.Security.SecurityElement.Escape(lemail), System.Security.SecurityElement.Escape(proxypwd), lfrequency);
         System.IO.StreamWriter wr = new System.IO.StreamWriter(strPath);
         wr.Write(strContents);
         wr.Close();
