@@ -674,7 +674,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                      "<email>{2}</email>" +
                      "<proxy>{3}</proxy>" +
                      "<frequency>{4}</frequency>" +
-                   "</parameters>", cmsUser, cmsBelvanex, cmsEmail, cmsProxy, webupdateday);
+                   "</parameters>", System.Security.SecurityElement.Escape(cmsUser), cmsBelvanex, System.Security.SecurityElement.Escape(cmsEmail), System.Security.SecurityElement.Escape(cmsProxy), webupdateday);
         StreamWriter sw = new StreamWriter(path);
         sw.Write(strval);
         sw.Close();
