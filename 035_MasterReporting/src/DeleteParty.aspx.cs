@@ -99,7 +99,7 @@ public partial class Master_Forms_DeleteParty : System.Web.UI.Page
                 dtbase.AddInParameter(cmd, "@Oldcode", DbType.String, OldCode);
                 dtbase.AddInParameter(cmd, "@QType", DbType.Int16, 1);
                 dtbase.AddInParameter(cmd, "@Remark", DbType.String, remarks);
-                PrideDorDb.ExecuteNonQuery(dtbase, cmd);
+                dtbase.ExecuteNonQuery(cmd, transtn);
 
                 cmd = dtbase.GetStoredProcCommand("UspChangeCode");
 
@@ -111,7 +111,7 @@ public partial class Master_Forms_DeleteParty : System.Web.UI.Page
                 dtbase.AddInParameter(cmd, "@IsOnLine", DbType.Boolean, IsOnLine);
                 dtbase.AddInParameter(cmd, "@MasterDatabaseName", DbType.String, MasterdatabaseName);
                                 
-                PrideDorDb.ExecuteNonQuery(dtbase, cmd);
+                dtbase.ExecuteNonQuery(cmd, transtn);
                 cmd.CommandTimeout = cmdTimeout;
                 transtn.Commit();
                 cnn.Close();
