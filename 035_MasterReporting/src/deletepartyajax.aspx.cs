@@ -89,7 +89,7 @@ public partial class Master_Forms_deletepartyajax : System.Web.UI.Page
                     database.AddInParameter(command, "@Oldcode", DbType.String, code);
                     database.AddInParameter(command, "@QType", DbType.Int16, 1);
                     database.AddInParameter(command, "@Remark", DbType.String, name);
-                    COfficeDb.ExecuteNonQuery(database, command);
+                    database.ExecuteNonQuery(command, transation);
                     
                     command = database.GetStoredProcCommand("UspChangeCode");
                     int timeouta= command.CommandTimeout;
@@ -100,7 +100,7 @@ public partial class Master_Forms_deletepartyajax : System.Web.UI.Page
                     database.AddInParameter(command, "@NewCodeHash", DbType.String, codehash);
                     database.AddInParameter(command, "@MasterDatabaseName", DbType.String, curdb);
                     database.AddInParameter(command, "@IsTempl", DbType.Boolean, CoSettings.IsTMPLApplicable);
-                    COfficeDb.ExecuteNonQuery(database, command);
+                    database.ExecuteNonQuery(command, transation);
                     
                     command.CommandTimeout = timeouta;
 
