@@ -96,5 +96,13 @@ namespace Tests.Part022
             browser.DownloadString(host.Url("/SetRtf.aspx?name=x.rtf&bytes=1&text=%7B%5Crtf1+raw%7D"));
             Assert.Equal("{\\rtf1 raw}", browser.DownloadString(host.Url("/MivaTia/RTF.aspx?dispatch=ajax&action=ws_binary")));
         }
+
+        [Fact]
+        public void ExcelOpenWithNoWorkbookPendingSendsAnEmptyFile()
+        {
+            var browser = new Browser();
+            Assert.Equal("", browser.DownloadString(host.Url("/MivaTia/RTF.aspx?excelopen=1")));
+            Assert.Equal("attachment; filename=\"clt.xls\"", browser.LastResponse.Headers["Content-Disposition"]);
+        }
     }
 }
