@@ -163,6 +163,35 @@ namespace Tests.Part024
         }
 
         [Fact]
+        public void DatabaseCopierRefusesToCopyADatabaseOntoItself()
+        {
+            Exec("master", "CREATE DATABASE Copy24Self");
+            Exec("Copy24Self", "CREATE TABLE Party (Code varchar(10), Name varchar(50)); INSERT INTO Party VALUES ('C1', 'First')");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(CopyTables), out string output, "Copy24Self", "Copy24Self");
+            Assert.True(rc == 0, output);
+            Assert.True(output.Contains("msg: Source And Destination Database Should Be Different !"), output);
+            Assert.Equal("First", Scalar("Copy24Self", "SELECT Name FROM Party WHERE Code = 'C1'"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("Copy24Self", "SELECT COUNT(*) FROM Party")));
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void DeletePartyGivesTheTickedPartyADeletedCodeAndKeepsTheReason()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('D024', 'D024', 'Closing Traders', '3')");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(DeleteParty), out string output, "D024");
+            Assert.True(rc == 0, output);
+            Assert.True(output.Contains("01~Success") && output.Contains("msg: Process Completed !"), output);
+            Assert.StartsWith("ZZXX", (string)Scalar("CalriMex", "SELECT codeno FROM pmnam WHERE name = 'Closing Traders'"));
+            Assert.Equal("Deleted from PelriTo", Scalar("CalriMex", "SELECT Remark FROM tbl_mst_DeletedParty WHERE Oldcode = 'D024'"));
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void DataMigrationOfATickedPartyStopsAtTheCloudsRefusalBeforeTouchingLocalData()
         {
             Exec("CalriMex", "INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('M024', 'M024', 'Migrating Traders', '3')");
@@ -270,6 +299,23 @@ namespace Tests.Part024
             ProgramHost.Field<CheckBox>(form, "ChkFlush").Checked = true;
             Application.DoEvents();
             ProgramHost.Call(form, "BttnStartCopy_Click", form, EventArgs.Empty);
+            return 0;
+        }
+
+        /// <summary>args: party code. The Delete Party Code window: ticks the party, proceeds and waits for the deletion to end.</summary>
+        public static int DeleteParty(string[] args)
+        {
+            AnswerDialogs(null);
+            var form = new PelriTo.FrmDeleteParty();
+            form.Show();
+            var proceed = ProgramHost.Field<Button>(form, "btnProceed");
+            for (int i = 0; i < 600 && !proceed.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            foreach (DataRow r in ((DataTable)ProgramHost.Field<DataGridView>(form, "GrdExport").DataSource).Rows)
+                r["Tick"] = r["CodeNo"].ToString() == args[0];
+            ProgramHost.Call(form, "btnProceed_Click", form, EventArgs.Empty);
+            var wait = ProgramHost.Field<PictureBox>(form, "picWait"); // hidden as the deletion ends, before its message
+            for (int i = 0; i < 600 && wait.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            Console.WriteLine(ProgramHost.Field<TextBox>(form, "txtLog").Text);
             return 0;
         }
 
