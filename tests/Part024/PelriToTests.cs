@@ -140,6 +140,36 @@ namespace Tests.Part024
         }
 
         [Fact]
+        public void CopyDatabaseGoingOnPastATableThatFailsEndsWithErrors()
+        {
+            // The source as an older version left it: a party code twice, which the current version keys on.
+            Exec("master", "CREATE DATABASE Books2407");
+            Exec("Books2407", "CREATE TABLE Party (Code varchar(10), Name varchar(50)); CREATE TABLE Receipt (Code varchar(10), Amount decimal(18,2))");
+            Exec("Books2407", "INSERT INTO Party VALUES ('C1', 'First client'); INSERT INTO Party VALUES ('C1', 'First client'); INSERT INTO Receipt VALUES ('C1', 10)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm, COUOption) VALUES (7, 2024, 'Books2407', 0)");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+            Directory.CreateDirectory(Path.Combine(dir, "cou_files"));
+            using (var zip = new ZipOutputStream(File.Create(Path.Combine(dir, "cou_files", "soft07.cou"))))
+            {
+                zip.Password = "COU_ZIP_PASSWORD_PLACEHOLDER";
+                foreach (var entry in new[] { new[] { "DBVER", "12" }, new[] { "01_tables.sql",
+                    "CREATE TABLE tblObjectVersions (OBJECT_NAME varchar(100), Object_Type varchar(2), Object_TDVersion int)\nGO\n" +
+                    "CREATE TABLE Party (Code varchar(10) PRIMARY KEY, Name varchar(50))\nGO\nCREATE TABLE Receipt (Code varchar(10), Amount decimal(18,2))" } })
+                {
+                    zip.PutNextEntry(new ZipEntry(entry[0]));
+                    byte[] b = System.Text.Encoding.UTF8.GetBytes(entry[1]);
+                    zip.Write(b, 0, b.Length);
+                }
+            }
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(CopyDatabase), out string output, "Books2407", "continue on error");
+            Assert.True(rc == 0, output);
+            Assert.True(output.Contains("Party=-1") && output.Contains("Receipt=1"), output);
+            Assert.Contains("msg: Process Complete With Error(s).", output);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void DatabaseCopierCopiesTheTablesIntoAnotherDatabaseAfterBackingItUp()
         {
             Exec("master", "CREATE DATABASE Copy24From; CREATE DATABASE Copy24To");
@@ -268,7 +298,7 @@ namespace Tests.Part024
             return 0;
         }
 
-        /// <summary>args: database. The Copy Database window: picks the database, starts and waits for the copy to end.</summary>
+        /// <summary>args: database[, anything to tick Continue On Error]. The Copy Database window: picks the database, starts and waits for the copy to end.</summary>
         public static int CopyDatabase(string[] args)
         {
             AnswerDialogs(null);
@@ -277,6 +307,7 @@ namespace Tests.Part024
             Application.DoEvents();
             var cbo = ProgramHost.Field<ComboBox>(form, "CboSourceDB");
             cbo.SelectedIndex = ((string[])cbo.DataSource).ToList().IndexOf(args[0]);
+            ProgramHost.Field<CheckBox>(form, "chkOnError").Checked = args.Length > 1;
             var start = ProgramHost.Field<Button>(form, "btnStart");
             ProgramHost.Call(form, "btnStart_Click", form, EventArgs.Empty);
             for (int i = 0; i < 600 && !start.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
