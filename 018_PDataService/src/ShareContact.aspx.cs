@@ -54,7 +54,7 @@ public partial class CompuDMS_ShareContact : System.Web.UI.Page
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt32(Session["AssId"]) + " ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             {
@@ -91,7 +91,7 @@ public partial class CompuDMS_ShareContact : System.Web.UI.Page
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                SqlQry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+                SqlQry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt32(Session["AssId"]) + " AND ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             {
