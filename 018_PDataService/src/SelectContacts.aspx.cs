@@ -77,7 +77,7 @@ public partial class MelveVo_ImportContacts : System.Web.UI.Page
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
                 Qry += " c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                Qry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+                Qry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt32(Session["AssId"]) + " AND ";
 
         Qry += " c.ShowInContact = 1 AND c.ContactId NOT IN(SELECT f.FamilyMemberId FROM tbl_DMS_ContactFamilyDetail f WHERE f.ContactId=" + ContactId + ") AND c.ContactId != " + ContactId + " ORDER BY c.FullName";
         dmsutil utl = new dmsutil();
