@@ -38,7 +38,7 @@ public partial class CompuDMS_DeleteContacts : System.Web.UI.Page
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            strSql = strSql + " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+            strSql = strSql + " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt32(Session["AssId"]) + " AND ";
         }
         strSql = strSql + " c.ShowInContact = 1 ORDER BY c.FullName";
 
