@@ -89,25 +89,25 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             iUserId = Convert.ToInt32(Session["ParentId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
             iUserId = Convert.ToInt32(Session["UserId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
             iUserId = Convert.ToInt32(Session["ParentId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
             iUserId = Convert.ToInt32(Session["ParentId"]);
-            iAssId = Convert.ToInt16(Session["AssId"]);
+            iAssId = Convert.ToInt32(Session["AssId"]);
             iAddById = Convert.ToInt32(Session["UserId"]);
         }
     }
