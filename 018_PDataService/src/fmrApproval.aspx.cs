@@ -189,13 +189,13 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             {
                 divpreview.Style[HtmlTextWriterStyle.Display] = "block";
                 Pnlgrid.Style[HtmlTextWriterStyle.Height] = "140px";
-                img3_1.Attributes["alt"] = "Show Document";
+                img3_1.Attributes["alt"] = "Hide Document";
             }
             else if (HdnShowDoc.Value == "NO")
             {
                 divpreview.Style[HtmlTextWriterStyle.Display] = "none";
                 Pnlgrid.Style[HtmlTextWriterStyle.Height] = "280px";
-                img3_1.Attributes["alt"] = "Hide Document";
+                img3_1.Attributes["alt"] = "Show Document";
             }
             //Set Template
             try
@@ -931,7 +931,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
                 else if (CerPath != "" && File.Exists(CerPath))
                     iframeViewDoc.Attributes.Add("src", "frmLoadOtherDoc.aspx");
                 else
-                    iframeViewDoc.Attributes.Add("src", Server.MapPath(Session["flpath"].ToString()));
+                    iframeViewDoc.Attributes.Add("src", Session["flpath"].ToString());
             else
                 iframeViewDoc.Attributes.Add("src", "#");
         }
@@ -956,7 +956,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         HdnRowNumberAt.Value = "";
         iframeViewDoc.Attributes.Add("src", "#");
         Grd_DocDetail.SelectedIndex = Convert.ToInt16(HdnRowNumber.Value);
-        int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         CmdText = "SELECT * FROM tbl_DMS_DocumentMain where Doc_id=" + DocId + " and Doc_Versionid=" + DocVer;
         DataTable dt = null;
@@ -1125,7 +1125,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     private void openAttachment()
     {
         GrdAttach.SelectedIndex =  Convert.ToInt16(HdnRowNumberAt.Value);
-        int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
         string flnm = "Attach_" + userid.ToString() + "_" + DocId.ToString() + "_" + AttachId.ToString();
         string ext = Convert.ToString(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachExt")).Value);
@@ -1142,7 +1142,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         {
             string privateKeyText = File.ReadAllText(CerPath);
             MemoryStream ss = new dmsutil().DecryptFile(Server.MapPath("Attachmnet/" + flnm), privateKeyText, Session["UserNm"].ToString().PadRight(8, 'a'));
-            bytes = ss.GetBuffer();
+            bytes = ss.ToArray();
         }
         else
             bytes = File.ReadAllBytes(sPath);
@@ -1169,7 +1169,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
                     else
                         flnm = flname + ext;
 
-                Response.Redirect("OpenFile.aspx?flnm=" + flnm, true);
+                Response.Redirect("OpenFile.aspx?flnm=" + HttpUtility.UrlEncode(flnm), true);
             }
         }
         else
@@ -1181,7 +1181,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
                     flnm = flname.Substring(0, flname.LastIndexOf(".")) + ext;
                 else
                     flnm = flname + ext;
-            Response.Redirect("OpenFile.aspx?flnm=" + flnm, true);
+            Response.Redirect("OpenFile.aspx?flnm=" + HttpUtility.UrlEncode(flnm), true);
         }
         PanAttach.Style[HtmlTextWriterStyle.Display] = "block";
         LnkShowAttach.Text = "Hide Attachments";
@@ -1226,7 +1226,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     private void SaveData(bool refreshPg)
     {
         SetVisibleScanBrowse(false);
-        int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         UpdateData(DocId, DocVer, refreshPg);
         fillGrid(false);
@@ -1252,7 +1252,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     }
     private void InsertAttach()
     {
-        int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         #region Max Attach
         int MaxId = 0;
         CmdText = "SELECT CASE WHEN MAX(Attach_Id) IS NULL THEN 0 ELSE MAX(Attach_Id) END FROM tbl_dms_DocAttachment where Attach_PId=" + DocId;
@@ -1337,9 +1337,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             {
                 if (File.Exists(savepath + flnm + HdnFileExt.Value))
                     File.Delete(savepath + flnm + HdnFileExt.Value);
-                FileStream st = new FileStream(CopyDestPath + "/" + HdnRandomId.Value + HdnFileExt.Value, FileMode.Open, FileAccess.Read);
-                cExtractText = obj.GetOcrText(st, HdnFileExt.Value).Replace("'", "`");
-                st.Close();
+                using (FileStream st = new FileStream(CopyDestPath + "/" + HdnRandomId.Value + HdnFileExt.Value, FileMode.Open, FileAccess.Read))
+                    cExtractText = obj.GetOcrText(st, HdnFileExt.Value).Replace("'", "`");
                 if (CerPath != "" && File.Exists(CerPath))
                     obj.EncryptFile(CopyDestPath + "/" + HdnRandomId.Value + HdnFileExt.Value, savepath + flnm + HdnFileExt.Value, privateKeyText, Session["UserNm"].ToString().PadRight(8, 'a'));
                 else
@@ -1355,9 +1354,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             {
                 if (File.Exists(savepath + flnm + HdnFileExt.Value))
                     File.Delete(savepath + flnm + HdnFileExt.Value);
-                FileStream st = new FileStream(CopyDestPath + "/" + Session.SessionID.ToString() + HdnFileExt.Value, FileMode.Open, FileAccess.Read);
-                cExtractText = obj.GetOcrText(st, HdnFileExt.Value).Replace("'", "`");
-                st.Close();
+                using (FileStream st = new FileStream(CopyDestPath + "/" + Session.SessionID.ToString() + HdnFileExt.Value, FileMode.Open, FileAccess.Read))
+                    cExtractText = obj.GetOcrText(st, HdnFileExt.Value).Replace("'", "`");
                 if (CerPath != "" && File.Exists(CerPath))
                     obj.EncryptFile(CopyDestPath + "/" + Session.SessionID.ToString() + HdnFileExt.Value, savepath + flnm + HdnFileExt.Value, privateKeyText, Session["UserNm"].ToString().PadRight(8, 'a'));
                 else
@@ -1525,6 +1523,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     }
     protected void lnkdel_ServerClick(object sender, EventArgs e)
     {
+        if (!UserPermission.GetSw(3, 12))
+            return;
         DeleteRecords();
     }
     private void DeleteRecords()
@@ -1532,7 +1532,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         for (int i = 0; i < Grd_DocDetail.Rows.Count; i++)
             if (((CheckBox)Grd_DocDetail.Rows[i].FindControl("ChkApprove")).Checked)
             {
-                int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)i].FindControl("HdnDocID")).Value);
+                int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)i].FindControl("HdnDocID")).Value);
                 int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)i].FindControl("HdnVersion")).Value);
                 CmdText = "update tbl_DMS_DocumentMain set Doc_IsRecycled=1,Doc_DeleteDt='" + System.DateTime.Now.ToString("dd/MMM/yyyy") + "'   where Doc_id=" + DocId + " and Doc_Versionid=" + DocVer;
                 if (Session["SoftLevel"].ToString() == "Express")
@@ -1608,7 +1608,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     {
         #region Delete Old Doc File
         string path = Server.MapPath("TempUploadedFiles/");
-        string FlPath = HdnRandomId.Value + HdnFileExt.Value;
+        string FlPath = Path.GetFileName(HdnRandomId.Value + HdnFileExt.Value);
         if (FlPath != "")
             File.Delete(path + FlPath);
         FlPath = Session.SessionID.ToString() + HdnFileExt.Value;
@@ -1652,9 +1652,11 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     }
     protected void lnkApprov_ServerClick(object sender, EventArgs e)
     {
+        if (!UserPermission.GetSw(5, 12))
+            return;
         if (HdnRowNumber.Value != "")
         {
-            int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             if (DocId > 0)
                 UpdateData(DocId, DocVer,true);
@@ -1663,7 +1665,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         {
             if (((CheckBox)Grd_DocDetail.Rows[i].FindControl("ChkApprove")).Checked)
             {
-                int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)i].FindControl("HdnDocID")).Value);
+                int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)i].FindControl("HdnDocID")).Value);
                 int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)i].FindControl("HdnVersion")).Value);
                 CmdText = "update tbl_DMS_DocumentMain set Doc_IsApprove=1 where Doc_id=" + DocId + " and Doc_Versionid=" + DocVer;
                 if (Session["SoftLevel"].ToString() == "Express")
@@ -1766,7 +1768,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         {
             string privateKeyText = File.ReadAllText(CerPath);
             MemoryStream ss = new dmsutil().DecryptFile(sPath, privateKeyText, Session["UserNm"].ToString().PadRight(8,'a'));
-            bytes = ss.GetBuffer();
+            bytes = ss.ToArray();
         }
         else
             bytes = File.ReadAllBytes(sPath);
@@ -1810,7 +1812,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     protected void LnkDelAttach_Click(object sender, EventArgs e)
     {
         GrdAttach.SelectedIndex = Convert.ToInt16(HdnRowNumberAt.Value);
-        int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
         CmdText = "update tbl_dms_DocAttachment set Isdeleted=1,DeleteDt='" + System.DateTime.Now.ToString("dd/MMM/yyyy") + "' where Attach_PId=" + DocId + " and Attach_Id=" + AttachId;
         if (Session["SoftLevel"].ToString() == "Express")
@@ -1878,7 +1880,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         {
             string privateKeyText = File.ReadAllText(CerPath);
             MemoryStream ss = new dmsutil().DecryptFile(sPath, privateKeyText, Session["UserNm"].ToString().PadRight(8, 'a'));
-            bytes = ss.GetBuffer();
+            bytes = ss.ToArray();
         }
         else
             bytes = File.ReadAllBytes(sPath);
@@ -1886,6 +1888,6 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         string flnm = "Dmsdoc" + ext;
         if (Session["flnm"] != null && Session["flnm"].ToString() != "")
             flnm = Session["flnm"].ToString() + ext;
-        Response.Redirect("OpenFile.aspx?flnm=" + flnm, true);
+        Response.Redirect("OpenFile.aspx?flnm=" + HttpUtility.UrlEncode(flnm), true);
     }
 }
