@@ -279,5 +279,36 @@ namespace Tests.Part018
                 Assert.Equal(pdf, content.ToArray());
             }
         }
+
+        // A document numbered past 32767 (a store that has grown) is loaded and approved on the approval page, and loaded
+        // on the search page.
+        [Fact]
+        public void ADocumentNumberedPast32767IsLoadedApprovedAndFound()
+        {
+            Browser b = EnterDms();
+            DmsSetupTests.Approval(app, b, true);
+            object id = null;
+            try
+            {
+                Upload(b, "Deed Pillai.pdf", Pdf("Deed of partition"));
+                id = Scalar("SELECT Doc_id FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Deed Pillai'");
+                Scalar("UPDATE tbl_DMS_DocumentMain SET Doc_id = 40000 WHERE Doc_Title = 'Deed Pillai'");
+
+                Uri approval = app.Host.Url("/MelveVo/fmrApprovel.aspx");
+                string page = PostBack(b, approval, Get(b, approval.PathAndQuery), "HdnRowNumber", "0", "BtnLoadDoc", "");
+                Assert.Matches("value=\"Deed Pillai\" name=\"[^\"]*TxtTitle1\"", page);
+                page = PostBack(b, approval, Get(b, approval.PathAndQuery), "ChkApprove", "on", "__EVENTTARGET", "lnkApprov");
+                Assert.DoesNotContain("Deed Pillai", page);
+
+                Uri search = app.Host.Url("/MelveVo/frmsearch.aspx?Findin=Pillai");
+                page = PostBack(b, search, Get(b, search.PathAndQuery), "HdnRowNumber", "0", "HdnShowDoc", "YES", "BtnLoadDoc", "");
+                Assert.Contains("src=\"doc1.aspx\"", page);
+            }
+            finally
+            {
+                if (id != null) Scalar("UPDATE tbl_DMS_DocumentMain SET Doc_id = " + id + " WHERE Doc_id = 40000");
+                DmsSetupTests.Approval(app, b, false);
+            }
+        }
     }
 }
