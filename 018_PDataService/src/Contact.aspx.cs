@@ -33,7 +33,7 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
                     else if (Request.Params["FieldValue"] != null)
                         FieldValue = Request.Params["FieldValue"].ToString().Trim();
                     string FieldType = Request.QueryString["FieldType"].ToString().Trim().ToUpper();
-                    ContactId = Convert.ToInt16(Request.QueryString["ContactId"].ToString());
+                    ContactId = Convert.ToInt32(Request.QueryString["ContactId"].ToString());
                     // The update is written (and its value checked) before a new contact is made: a value refused leaves
                     // no contact behind that the page does not know of.
                     string UpdQry;
@@ -88,7 +88,7 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
 
                         if (Request.QueryString["MainContactId"] != null)
                         {
-                            int MainContactId = Convert.ToInt16(Request.QueryString["MainContactId"]);
+                            int MainContactId = Convert.ToInt32(Request.QueryString["MainContactId"]);
                             Qry += "INSERT INTO tbl_DMS_ContactFamilyDetail(ContactId,FamilyMemberId) VALUES(" + MainContactId + ",@NewCntId);";
                         }
                         Qry += "SELECT @NewCntId AS ContactId";
@@ -120,7 +120,7 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
                     CheckFieldName(FieldName);
                     string FieldValue = Request.Params["FieldValue"].ToString().Trim();
                     string FieldType = Request.Params["FieldType"].ToString().Trim().ToUpper();
-                    AddressId = Convert.ToInt16(Request.QueryString["ContactId"].ToString());
+                    AddressId = Convert.ToInt32(Request.QueryString["ContactId"].ToString());
                     if (FieldType.Equals("N"))
                     {
                         if (FieldValue.Equals(string.Empty))
@@ -134,7 +134,7 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
                         if (FieldValue.Trim().Equals(string.Empty))
                             Qry = "UPDATE tbl_DMS_AddressMaster SET " + FieldName + "=Null WHERE ContactId=" + AddressId;
                         else
-                            Qry = "UPDATE tbl_DMS_AddressMaster SET " + FieldName + "='" + Convert.ToDateTime(FieldValue).ToString("dd-MMM-yyyy") + "' WHERE ContactId=" + AddressId;
+                            Qry = "UPDATE tbl_DMS_AddressMaster SET " + FieldName + "='" + Convert.ToDateTime(FieldValue).ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture) + "' WHERE ContactId=" + AddressId;
                     }
                     else
                         Qry = "UPDATE tbl_DMS_AddressMaster SET " + FieldName + "='" + FieldValue.Replace("'", "''") + "' WHERE ContactId=" + AddressId;
