@@ -407,7 +407,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
 
       
 
-        if (FlUpload.HasFile)
+        if (FlUpload.HasFile && !CompuDMS.Compudmsindex.IsServerScriptExt(Path.GetExtension(FlUpload.FileName)))
         {
             string fname = FlUpload.FileName;
             string asyr = HdnLinkDocYr.Value;

@@ -1437,7 +1437,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
     protected void LinkButton1_Click(object sender, EventArgs e)
     {
          
-        if (FlUpload.HasFile)
+        if (FlUpload.HasFile && !CompuDMS.Compudmsindex.IsServerScriptExt(Path.GetExtension(FlUpload.FileName)))
         {
             string sFlName = FlUpload.FileName;
             string yr = HdnLinkDocYr.Value;

@@ -708,7 +708,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
 
     protected void LinkButton1_Click(object sender, EventArgs e)
     {
-        if (!FlUpload.HasFile) return;
+        if (!FlUpload.HasFile || CompuDMS.Compudmsindex.IsServerScriptExt(System.IO.Path.GetExtension(FlUpload.FileName))) return;
         string fileNm = FlUpload.FileName ;        
         string uploadYr = HdnLinkDocYr.Value;
         string newDocId = HdnLinkDocId.Value;

@@ -716,7 +716,7 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
     }
     protected void LinkButton1_Click(object sender, EventArgs e)
     {       
-        if (!FlUpload.HasFile)
+        if (!FlUpload.HasFile || CompuDMS.Compudmsindex.IsServerScriptExt(Path.GetExtension(FlUpload.FileName)))
             return;
         string fileName = FlUpload.FileName;
         string yr= HdnLinkDocYr.Value;
