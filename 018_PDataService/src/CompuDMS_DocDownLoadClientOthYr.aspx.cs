@@ -242,7 +242,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
         dataConnSQL clsDBConnSql = new dataConnSQL(12, 0);
         DataSet dsDocExcel = new DataSet();
 
-        string[] doclist = Request.QueryString["DocList"].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+        string[] doclist = (Request.QueryString["DocList"] ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         string codeno = Request.QueryString["codeno"];
         if (doclist.Length > 0)
         {
@@ -300,6 +300,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
                 Response.AddHeader("Content-Disposition", "attachment; filename=\"Documents.zip\"");
                 Response.BinaryWrite(fileData);
                 Response.Flush();
+                Response.End();
             }
             else
             {

@@ -1119,7 +1119,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
 
 
 
-        string[] dlist = sDocList.Split(',');
+        string[] dlist = (sDocList ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         if (dlist.Length > 0)
         {
             byte[] buf = new byte[4096];

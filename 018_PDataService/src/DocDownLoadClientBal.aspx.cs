@@ -485,7 +485,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
         DataSet ds = new DataSet();
         string DocList = Request.QueryString["DocList"];
         string codeno = Request.QueryString["codeno"];
-        string[] arrDocList = DocList.Split(',');
+        string[] arrDocList = (DocList ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
         if (arrDocList.Length > 0)
         {

@@ -414,7 +414,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
 
         string DocList = Request.QueryString["DocList"];
         string codeno = Request.QueryString["codeno"];
-        String[] Docs = DocList.Split(',');
+        String[] Docs = (DocList ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         if (Docs.Length > 0)
         {
             byte[] TempBuff = new byte[4096];
