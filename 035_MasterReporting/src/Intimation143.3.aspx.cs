@@ -3009,7 +3009,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                             {
                                 iTextSharp.text.pdf.PdfEncryptor.Encrypt(firstPaymentReader, msTemp, true, null, null,
                                     iTextSharp.text.pdf.PdfWriter.ALLOW_PRINTING | iTextSharp.text.pdf.PdfWriter.ALLOW_COPY);
-                                byte[] arrTr = msTemp.GetBuffer();
+                                byte[] arrTr = msTemp.ToArray();
                                 Session["sIndData"] = arrTr;
                                 GJurn = Convert.ToBase64String(arrTr);
                             }

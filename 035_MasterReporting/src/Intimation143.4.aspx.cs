@@ -371,7 +371,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
                         else
                         {
                             PdfEncryptor.Encrypt(reader, ms, true, null, null, 2068);
-                            byte[] strres = ms.GetBuffer();
+                            byte[] strres = ms.ToArray();
                             Session["sIndData"] = (byte[])strres;
                             str = System.Convert.ToBase64String(strres);
                         }                    

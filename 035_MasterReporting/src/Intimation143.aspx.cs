@@ -455,7 +455,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
                     else
                     {
                         PdfEncryptor.Encrypt(reader, newFileStream, true, null, null, PdfWriter.ALLOW_PRINTING + PdfWriter.ALLOW_COPY);
-                        byte[] data1 = newFileStream.GetBuffer();
+                        byte[] data1 = newFileStream.ToArray();
                         Session["sIndData"] = data1;
                         Imgstring = Convert.ToBase64String(data1);
                     }

@@ -378,7 +378,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
                             else
                             {
                                 PdfEncryptor.Encrypt(pr, outStream, true, null, null, PdfWriter.AllowPrinting | PdfWriter.AllowCopy);
-                                Byte[] EncBytes = outStream.GetBuffer();
+                                Byte[] EncBytes = outStream.ToArray();
                                 Session["sIndData"] = EncBytes;
                                 CType = Convert.ToBase64String(EncBytes);
                             }
@@ -386,7 +386,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
                         else
                         {
                             PdfEncryptor.Encrypt(pr, outStream, true, null, null, PdfWriter.AllowPrinting | PdfWriter.AllowCopy);
-                            Byte[] EncBytes = outStream.GetBuffer();
+                            Byte[] EncBytes = outStream.ToArray();
                             Session["sIndData"] = EncBytes;
                             CType = Convert.ToBase64String(EncBytes);
                         }

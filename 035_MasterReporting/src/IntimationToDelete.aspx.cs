@@ -324,7 +324,7 @@ public partial class Master_OfficeAssistance_IntimationToDelete : System.Web.UI.
                         else
                         {
                             iTextSharp.text.pdf.PdfEncryptor.Encrypt(reader, outStream, true, null, null, iTextSharp.text.pdf.PdfWriter.AllowCopy | iTextSharp.text.pdf.PdfWriter.AllowPrinting);
-                            encBuffer = outStream.GetBuffer();
+                            encBuffer = outStream.ToArray();
 
                             base64string = System.Convert.ToBase64String(encBuffer);
                         }
