@@ -19,7 +19,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         if (Session["UserId"] == null) Response.Redirect("SessionExpire.aspx");
 
         Response.Cache.SetCacheability(HttpCacheability.Server);
-        RequestId = Convert.ToInt16(Request.QueryString["RequestId"]);
+        RequestId = Convert.ToInt32(Request.QueryString["RequestId"]);
         UserId = Convert.ToInt32(Session["UserId"]);
 
         if (!IsPostBack) LoadResponse();
@@ -61,7 +61,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         DsRes.Tables[1].TableName = "tbl_DMS_ContactMaster";
 
         foreach (DataRow drow in DsRes.Tables[1].Rows)
-            drow["Groups"] = GetContactGroups(Convert.ToInt16(drow["ContactId"]));
+            drow["Groups"] = GetContactGroups(Convert.ToInt32(drow["ContactId"]));
 
         DataTable newTbl = DsRes.Tables[1];
 
@@ -96,7 +96,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         DsRes.Tables[0].TableName = "tbl_DMS_ContactMaster";
 
         foreach (DataRow drow in DsRes.Tables[0].Rows)
-            drow["Groups"] = GetContactGroups(Convert.ToInt16(drow["ContactId"]));
+            drow["Groups"] = GetContactGroups(Convert.ToInt32(drow["ContactId"]));
 
 
         DataTable tblMainContact = DsRes.Tables[0];
@@ -125,7 +125,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
                    string currGrp = drow["Groups"].ToString().Trim().ToUpper();
                    if (currGrp.IndexOf(HdnGroupName.Value.Trim().ToUpper()) >= 0)
                    {
-                       currGrp = currGrp.Replace(HdnGroupName.Value.Trim().ToUpper(), GroupName);
+                       currGrp = ReplaceGroupName(currGrp, HdnGroupName.Value.Trim().ToUpper(), GroupName);
                        drow["Groups"] = currGrp;
                    }
                 }
@@ -138,7 +138,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
                    string currGrp = drow["Groups"].ToString().Trim().ToUpper();
                    if (currGrp.IndexOf(HdnGroupName.Value.Trim().ToUpper()) >= 0)
                    {
-                       currGrp = currGrp.Replace(HdnGroupName.Value.Trim().ToUpper(), "");
+                       currGrp = ReplaceGroupName(currGrp, HdnGroupName.Value.Trim().ToUpper(), "");
                        drow["Groups"] = currGrp;
                    }
                 }
@@ -269,6 +269,14 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
             chkImportGroup.Attributes["onClick"] = chkImportNormal.Attributes["onClick"] = "document.getElementById('" + CboGroup.ClientID + "').setAttribute('disabled','true');";
             chkMergeContact.Attributes["onClick"] = "document.getElementById('" + CboGroup.ClientID + "').removeAttribute('disabled');";
         }
+    }
+
+    private static string ReplaceGroupName(string groups, string oldName, string newName)
+    {
+        string[] parts = groups.Split('+');
+        for (int i = 0; i < parts.Length; i++)
+            if (parts[i].Trim() == oldName) parts[i] = newName;
+        return string.Join("+", parts);
     }
 
     private DataTable GetGroupList()
