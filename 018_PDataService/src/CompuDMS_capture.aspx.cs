@@ -360,7 +360,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         }
         if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt64(Session["UserLavel"].ToString()) == 3)
         {
-            CmdText = CmdText + " and ( Doc_UserId= " + userid + " or Doc_ClientAccessAll=1 or (Doc_ClientAccess=1 and Doc_Clientid='" + cName + "' ) )";
+            CmdText = CmdText + " and ( Doc_UserId= " + userid + " or Doc_ClientAccessAll=1 or (Doc_ClientAccess=1 and Doc_Clientid='" + SqlText(cName) + "' ) )";
         }
         else
         {
@@ -1439,7 +1439,10 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             Grd_DocDetail.SelectedIndex = Convert.ToInt32(HdnRowNumber.Value);
         SetAsPerSetupMain(false);
         LoadDoc();
-        ScriptManager.RegisterStartupScript(Page, this.GetType(), "JsScroll", "SetScrollAmt(" + Pnlgrid.ClientID + "," + HdnScrollAmount.Value + "," + HdnScrollLeft.Value + ");", true);
+        double scrollTop, scrollLeft;
+        double.TryParse(HdnScrollAmount.Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out scrollTop);
+        double.TryParse(HdnScrollLeft.Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out scrollLeft);
+        ScriptManager.RegisterStartupScript(Page, this.GetType(), "JsScroll", "SetScrollAmt(" + Pnlgrid.ClientID + "," + scrollTop.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + scrollLeft.ToString(System.Globalization.CultureInfo.InvariantCulture) + ");", true);
         Grd_DocDetail.SelectedRow.BackColor = System.Drawing.Color.FromName("#b2e1ff");
     }
 
@@ -1751,7 +1754,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         string file = "Attach_" + userid.ToString() + "_" + docid.ToString() + "_" + atid.ToString();
         string strext = Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt32(HdnRowNumberAt.Value)].FindControl("HdnAttachExt")).Value);
         string strOriName = Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt32(HdnRowNumberAt.Value)].FindControl("HdnAttachNm")).Value);
-        file = Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt32(HdnRowNumberAt.Value)].FindControl("HdnAttachDesc")).Value);
+        file = Path.GetFileName(Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt32(HdnRowNumberAt.Value)].FindControl("HdnAttachDesc")).Value));
         file = file + strext;
         string strimgFrompath = Server.MapPath("Attachmnet/" + file);
         if (!File.Exists(strimgFrompath))
@@ -1764,7 +1767,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         {
             string pfx = File.ReadAllText(CerPath);
             MemoryStream ms = new dmsutil().DecryptFile(Server.MapPath("Attachmnet/" + file), pfx, Session["UserNm"].ToString().PadRight(8, 'a'));
-            buffer = ms.GetBuffer();
+            buffer = ms.ToArray();
         }
         else
             buffer = File.ReadAllBytes(strimgFrompath);
@@ -1871,7 +1874,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         }
         catch(Exception ex)
         {
-            File.WriteAllText(Server.MapPath("abc.txt"), ex.Message.ToString() + Environment.NewLine + ex.StackTrace.ToString());
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"Unable to open the document for editing.\")", true);
         }
     }
     private void SaveData(bool refreshPg)
@@ -2050,6 +2053,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             {
                 if (HdnScanOrBrowse.Value == "Folder")
                 {
+                    HdnFileNm.Value = Path.GetFileName(HdnFileNm.Value);
                     if (File.Exists(fileuploadpathTemp + "/" + HdnFileNm.Value))
                     {
                         if (File.Exists(fileuploadpath + flnm + HdnFileExt.Value))
@@ -2220,7 +2224,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         CmdText = "update tbl_DMS_DocumentMain set  Doc_Tempid= " + Convert.ToInt64(ddlTemplate.SelectedValue) + ""
             + ", Doc_CreateDt= '" + System.DateTime.Now.ToString("dd-MMM-yyyy") + "'"
             + ", Doc_CaptureBy= " + userid
-            + ", Doc_CaptureBynm= '" + Session["UserNm"].ToString() + "'"
+            + ", Doc_CaptureBynm= '" + SqlText(Session["UserNm"].ToString()) + "'"
             + ", Doc_DepttLevel= " + ((ddlDepType.Items.Count > 0) ? Convert.ToInt32(ddlDepType.SelectedValue) : 0)
             + ", Doc_Type= " + Convert.ToInt32(ddldoctyp1.SelectedValue)
             + ", DocSoftCode= '" + SqlText(DDLSoft.SelectedValue) + "'"
@@ -2278,7 +2282,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
 
         if (Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
         {
-            CmdText = "update tbl_DMS_DocumentMain set  Doc_Clientid= '" + Session["UserNm"].ToString() + "', Doc_Clientnm= '" + SqlText(TxtClintNm1.Text) + "', Doc_ClientAccess= 1, Doc_ClientAccessAll= 1  where Doc_id=" + docid + " and Doc_Versionid=" + docver;
+            CmdText = "update tbl_DMS_DocumentMain set  Doc_Clientid= '" + SqlText(Session["UserNm"].ToString()) + "', Doc_Clientnm= '" + SqlText(TxtClintNm1.Text) + "', Doc_ClientAccess= 1, Doc_ClientAccessAll= 1  where Doc_id=" + docid + " and Doc_Versionid=" + docver;
             if (Session["SoftLevel"].ToString() == "Express")
                 obj.UpdateDataExpress(CmdText);
             else
@@ -2354,6 +2358,9 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         long docid = Convert.ToInt64(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt32(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         long docver = Convert.ToInt64(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt32(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);        
         if (docid <= 0)
+            return;
+        fillGrid(true);
+        if (TblGrd.Select("Doc_id=" + docid + " and Doc_Versionid=" + docver).Length == 0)
             return;
         CmdText = "update tbl_DMS_DocumentMain set Doc_IsRecycled=1,Doc_DeleteDt='" + System.DateTime.Now.ToString("dd/MMM/yyyy") + "' where Doc_id=" + docid + " and Doc_Versionid=" + docver;        
         if (Session["SoftLevel"].ToString() == "Express")
@@ -2651,7 +2658,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         {
             string pfx = File.ReadAllText(CerPath);
             MemoryStream ms = new dmsutil().DecryptFile(path, pfx, Session["UserNm"].ToString().PadRight(8, 'a'));
-            buffer = ms.GetBuffer();
+            buffer = ms.ToArray();
         }
         else
             buffer = File.ReadAllBytes(path);
@@ -2710,7 +2717,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         {
             string pfx = File.ReadAllText(CerPath);
             MemoryStream ms = new dmsutil().DecryptFile(path, pfx, Session["UserNm"].ToString().PadRight(8, 'a'));
-            buffer = ms.GetBuffer();
+            buffer = ms.ToArray();
         }
         else
             buffer = File.ReadAllBytes(path);
@@ -2790,7 +2797,9 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             FileInfo[] Files = d.GetFiles();
             foreach (FileInfo file in Files)
             {
-                if (file.Extension.ToUpper() == ".EML" && file.Name.Substring(0, 4) != "PROC")
+                if (file.Name.StartsWith("PROC", StringComparison.Ordinal))
+                    continue;
+                if (file.Extension.ToUpper() == ".EML")
                     new ReadMails().reademail(file.FullName);
                 File.Move(Server.MapPath("InComingMail/") + file.Name, Server.MapPath("InComingMail/PROC") + file.Name);
             }
@@ -2833,7 +2842,10 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             CmdText = CmdText + " where UserId=" + Session["ParentId"].ToString();
         else if (Session["STYPE"].ToString() == "DMS")
             CmdText = CmdText + " where UserId=" + userid;
-        dtset = obj.GetDataSetExpress(CmdText).Tables[0];
+        if (Session["SoftLevel"].ToString() == "Express")
+            dtset = obj.GetDataSetExpress(CmdText).Tables[0];
+        else
+            dtset = obj.GetDataSetCompact(CmdText).Tables[0];
         CmdText = "SELECT * FROM tbl_DMS_UserColSetting where UserId=" + userid + " and SettingType=2";
         if (Session["SoftLevel"].ToString() == "Express")
             dt = obj.GetDataSetExpress(CmdText).Tables[0];
@@ -3119,7 +3131,10 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             CmdText = CmdText + " where UserId=" + Session["ParentId"].ToString();
         else if (Session["STYPE"].ToString() == "DMS")
             CmdText = CmdText + " where UserId=" + userid;
-        dtset = obj.GetDataSetExpress(CmdText).Tables[0];
+        if (Session["SoftLevel"].ToString() == "Express")
+            dtset = obj.GetDataSetExpress(CmdText).Tables[0];
+        else
+            dtset = obj.GetDataSetCompact(CmdText).Tables[0];
         CmdText = "";
         CmdText = "SELECT * FROM tbl_DMS_UserColSetting where UserId=" + userid + " and SettingType=3";
         if (Session["SoftLevel"].ToString() == "Express")
