@@ -179,7 +179,6 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         catch (Exception ex)
         {
 
-            File.WriteAllText(Server.MapPath("abc.txt"), ex.Message.ToString() + Environment.NewLine + ex.StackTrace.ToString());
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Unable to open document for editing');", true);
         }
 
