@@ -57,7 +57,16 @@ public partial class MelveVo_ContactList : System.Web.UI.Page
             Msg = "ErrAjx#User Profile can not be deleted !";
         else
         {
-            Qry = "IF EXISTS(SELECT * FROM tbl_DMS_ContactFamilyDetail WHERE FamilyMemberId=" + ContactId + ")";
+            string Owner = string.Empty;
+            string SType = Session["STYPE"].ToString().ToLower().Trim();
+            if (SType.Equals("dms"))
+                Owner = " AND UserId=" + Convert.ToInt32(Session["UserId"]);
+            else if (SType.Equals("tmpl"))
+                Owner = " AND UserId=" + Convert.ToInt32(Session["ParentId"]) +
+                    " AND AssId=" + Convert.ToInt32(Session["AssId"]);
+
+            Qry = "IF EXISTS(SELECT * FROM tbl_DMS_ContactMaster WHERE ContactId=" + ContactId + Owner + ") BEGIN ";
+            Qry += "IF EXISTS(SELECT * FROM tbl_DMS_ContactFamilyDetail WHERE FamilyMemberId=" + ContactId + ")";
 
             Qry += " BEGIN ";
             Qry += "UPDATE tbl_DMS_ContactMaster SET ShowInContact=0 WHERE ContactId=" + ContactId;
@@ -67,6 +76,7 @@ public partial class MelveVo_ContactList : System.Web.UI.Page
             Qry += "DELETE FROM tbl_DMS_ContactMaster WHERE ContactId=" + ContactId + ";";
 
             Qry += "DELETE FROM tbl_DMS_ContactFamilyDetail WHERE ContactId=" + ContactId + ";";
+            Qry += " END ";
             Qry += " END ";
 
             try
