@@ -107,12 +107,16 @@ public class RenlarelDMS_GroupInfo : System.Web.UI.Page
     private void LoadGroupInfo()
     {
         String strGrp = "SELECT * FROM tbl_DMS_Group WHERE GroupId=" + EditGroupId;
+        if (Session["STYPE"].ToString().ToLower() == "dms")
+            strGrp += " AND UserId=" + Session["UserId"].ToString();
         DataSet dsGrp = null;
         if (Session["SoftLevel"].ToString() == "Express")
             dsGrp = _objDMSUtil.GetDataSetExpress(strGrp);
         else 
             dsGrp = _objDMSUtil.GetDataSetCompact(strGrp);
 
+        if (dsGrp.Tables[0].Rows.Count == 0)
+            return;
         TxtGroupName.Text = dsGrp.Tables[0].Rows[0]["GroupName"].ToString();
         TxtGroupDetail.Text = dsGrp.Tables[0].Rows[0]["GroupDetail"].ToString();
         imgGroupIcon.Src = "GetImage.aspx?GroupId=" + dsGrp.Tables[0].Rows[0]["GroupId"].ToString()+"&GroupName="+dsGrp.Tables[0].Rows[0]["GroupName"].ToString();
@@ -130,7 +134,7 @@ public class RenlarelDMS_GroupInfo : System.Web.UI.Page
 
         if (!FlGrpImage.FileName.Equals(string.Empty))
         {
-            string strExtn = FlGrpImage.FileName.Substring(FlGrpImage.FileName.LastIndexOf('.'));
+            string strExtn = FlGrpImage.FileName.LastIndexOf('.') < 0 ? string.Empty : FlGrpImage.FileName.Substring(FlGrpImage.FileName.LastIndexOf('.'));
             fName = DateTime.Now.Ticks.ToString("x");
 
             FlGrpImage.SaveAs(Server.MapPath("images/" + fName + strExtn));
@@ -146,6 +150,8 @@ public class RenlarelDMS_GroupInfo : System.Web.UI.Page
                 Query = "UPDATE tbl_DMS_Group SET GroupName='" + GroupName + "',GroupDetail='" + GroupDetail + "' WHERE GroupId=" + EditGroupId;
             else
                 Query = "UPDATE tbl_DMS_Group SET GroupName='" + GroupName + "',GroupDetail='" + GroupDetail + "',GroupIcon='" + GroupIcon + "' WHERE GroupId=" + EditGroupId;
+            if (Session["STYPE"].ToString().ToLower() == "dms")
+                Query += " AND UserId=" + Session["UserId"].ToString();
         }
         else
         {
