@@ -175,6 +175,32 @@ namespace Tests.Part018
                 "ctl00$ContentPlaceHolder1$rdoDWM", "D", "ctl00$ContentPlaceHolder1$ChkAll", "on");
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("TDS payment Pay by the 9th Bank")), day);
         }
+
+        // Issue 171: an office past 32767 contacts makes a contact and saves its later fields (its id read as 32-bit);
+        // a first field refused (a date that is none) answers the error alone and leaves no contact behind.
+        [Fact]
+        public void AContactNumberedPast32767IsSavedAndABadFirstFieldMakesNone()
+        {
+            Browser b = EnterDms();
+            Func<string, object> scalar = sql =>
+            {
+                using (var c = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("compudms")))
+                {
+                    c.Open();
+                    return new System.Data.SqlClient.SqlCommand(sql, c).ExecuteScalar();
+                }
+            };
+            scalar("SET IDENTITY_INSERT tbl_DMS_ContactMaster ON; INSERT INTO tbl_DMS_ContactMaster (ContactId, ShowInContact) VALUES (40000, 0); SET IDENTITY_INSERT tbl_DMS_ContactMaster OFF");
+            string created = SaveField(b, 0, "FirstName", "Meera");
+            Assert.Matches("^Cnt_Id#4[0-9]{4}$", created);
+            int id = int.Parse(created.Substring("Cnt_Id#".Length));
+            Assert.Equal("", SaveField(b, id, "LastName", "Iyer"));
+            Assert.Contains("<td>Meera Iyer</td>", Get(b, "/MelveVo/ContactList.aspx"));
+
+            object count = scalar("SELECT COUNT(*) FROM tbl_DMS_ContactMaster");
+            Assert.StartsWith("ErrAjx#System.FormatException", SaveField(b, 0, "BirthDate", "31/02/1985", "D"));
+            Assert.Equal(count, scalar("SELECT COUNT(*) FROM tbl_DMS_ContactMaster"));
+        }
     }
 
     // The groups page (MelveVo/Group.aspx) of a user whose first group is gone (its own fixture: the group ids above
