@@ -269,5 +269,36 @@ namespace Tests.Part018
             Assert.Equal(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 st3")),
                 Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?OpenDoc=Y&Soft=SERV&codeno=C0059&AssYear=2015&hdnCheckAX=true&rowid=" + LastDoc("C0059", "SERV")));
         }
+
+        // Issue 171: a client with no GST registration of the year (no row of tbl_gst_ginfo) has his GST documents' page,
+        // with a regular taxpayer's returns.
+        [Fact]
+        public void TheGstPageOfAClientNotRegisteredForTheYearOpens()
+        {
+            Browser b = app.SignedIn();
+            Client("C0063", "2023");
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=GST&DocMaster=Y&CodeNo=C0063&Year=2023");
+            Assert.EndsWith("/DocDownLoadClientGST.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">Reguler</option>", page);
+        }
+
+        // Issue 171: documents downloaded together come as their zip alone, nothing of the page after it.
+        [Fact]
+        public void DocumentsDownloadedTogetherComeAsTheirZipAlone()
+        {
+            Browser b = app.SignedIn();
+            File.WriteAllText(Path.Combine(Client("C0064", "2024"), "ITRV_C0064.pdf"), "%PDF-1.4 itrv");
+            byte[] zip;
+            try { zip = b.DownloadData(app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?DownloadMulti=Y&codeno=C0064&DocList=2~2024")); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+            // the zip's end record (no comment) closes the answer
+            Assert.Equal(new byte[] { 0x50, 0x4b, 5, 6 }, zip.Skip(zip.Length - 22).Take(4).ToArray());
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zip)))
+            {
+                Assert.Equal(1L, z.Count);
+                Assert.Equal("ITRV_2024_1.pdf", z[0].Name);
+                Assert.Equal("%PDF-1.4 itrv", new StreamReader(z.GetInputStream(z[0])).ReadToEnd());
+            }
+        }
     }
 }
