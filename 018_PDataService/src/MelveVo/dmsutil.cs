@@ -200,7 +200,7 @@ namespace MelveVo
                     aes.IV = iv;
                     using (var cs = new CryptoStream(fs, aes.CreateDecryptor(), CryptoStreamMode.Read)) cs.CopyTo(ms);
                 }
-                // Every caller sends GetBuffer(): the buffer holds the document and nothing after it.
+                // Some callers send GetBuffer() (others ToArray()): the buffer holds the document and nothing after it.
                 ms.Capacity = (int)ms.Length;
                 ms.Position = 0;
                 return ms;
