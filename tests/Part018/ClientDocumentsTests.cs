@@ -300,5 +300,26 @@ namespace Tests.Part018
                 Assert.Equal("%PDF-1.4 itrv", new StreamReader(z.GetInputStream(z[0])).ReadToEnd());
             }
         }
+
+        // Issue 171: a service-tax client's documents of a kind of the user's, downloaded together, are the files linked to it.
+        [Fact]
+        public void ServiceTaxDocumentsOfAKindOfTheUsersAreDownloadedTogether()
+        {
+            Browser b = app.SignedIn();
+            Client("C0066", "2015");
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=SERV&RowId=&ColIndex=1&colId=CategoryName&cellText=Agreements&DataType=string");
+            try
+            {
+                string page = Get(b, "/MelveVo/Default.aspx?comefrom=SERV&DocMaster=Y&CodeNo=C0066&Year=2015");
+                UploadFor(b, b.LastResponse.ResponseUri, page, "%PDF-1.4 lease", "HdnLinkDocYr", "2015", "HdnLinkDocId", id, "HdnLinkDocPrd", "2");
+                byte[] zip = b.DownloadData(app.Host.Url("/MelveVo/DocDownLoadClientServe.aspx?DownloadMulti=Y&codeno=C0066&DocList=" + id + "~2015~2"));
+                using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zip)))
+                {
+                    Assert.Equal(1L, z.Count);
+                    Assert.Equal("%PDF-1.4 lease", new StreamReader(z.GetInputStream(z[0])).ReadToEnd());
+                }
+            }
+            finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=SERV&RowId=" + id + "&ColIndex=1"); }
+        }
     }
 }
