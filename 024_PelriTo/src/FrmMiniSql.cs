@@ -158,6 +158,15 @@ namespace PelriTo
             TxtResult.ForeColor = Color.Black;
             DtSet = new DataSet();
             tabResults.Controls.Clear();
+            if (tPanel != null)
+            {
+                foreach (Control ctl in tPanel.Controls)
+                {
+                    ctl.Font.Dispose();
+                }
+                tPanel.Dispose();
+                tPanel = null;
+            }
             // Lets the cleared grids and text repaint before Fill blocks the UI thread.
             Application.DoEvents();
             if (TxtQuery.Text.Trim().Equals(""))
@@ -309,6 +318,15 @@ namespace PelriTo
         private void CboDbList_SelectedIndexChanged(object sender, EventArgs e)
         {
             DatabaseName = CboDbList.Text;
+            if (Con != null)
+            {
+                Con.Dispose();
+                Con = null;
+            }
+            if (CboDbList.SelectedIndex < 0)
+            {
+                return;
+            }
            
             try
             {
@@ -335,6 +353,11 @@ namespace PelriTo
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && Con != null)
+            {
+                Con.Dispose();
+                Con = null;
             }
             base.Dispose(disposing);
         }
