@@ -171,6 +171,11 @@ namespace PelriTo
         {
             var tblName = new ArrayList();
             var strQuery = string.Empty;
+            if (CboDbList.SelectedValue == null)
+            {
+                MessageBox.Show("Please select database from list.", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             var strDatabase = ((DataRowView)CboDbList.SelectedValue).Row.ItemArray[0].ToString();
             foreach (DataGridViewRow row in GrdList.Rows)
             {
@@ -284,6 +289,7 @@ namespace PelriTo
             {
                 MessageBox.Show(@"No table are selected to restore." + Environment.NewLine + Environment.NewLine, "CalriMex Online",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
+                sqlCon.Close();
                 return;
             }
             //<---Create table backup, before restoring it
@@ -315,6 +321,7 @@ namespace PelriTo
                
                 if (strSqlQuery.Equals(""))
                 {
+                    sqlCon.Close();
                     return;
                 }
                 var dataAdapter = new SqlDataAdapter(new SqlCommand(strSqlQuery, sqlCon));
@@ -361,6 +368,7 @@ namespace PelriTo
             {
                 MessageBox.Show(@"Error occured while creating table backup before restoration. Error#" + ex.Message, "CalriMex Online",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                sqlCon.Close();
                 return;
             }
             //<--Backup Completed Here
@@ -395,7 +403,7 @@ namespace PelriTo
                         //<--Creating Insert Query Dynamically
                         var strColumn = string.Empty;
                         var strValues = string.Empty;
-                        var cmdTableInsert = new SqlCommand();
+                        var cmdTableInsert = new SqlCommand { Connection = sqlCon };
                         foreach (DataColumn column in dataSetDb.Tables[strTblName].Columns)
                         {
                             if (!column.DataType.FullName.Equals("System.Byte[]"))//--Avoid Image Data With Binary (0x)
@@ -422,7 +430,7 @@ namespace PelriTo
                         //<--
                         //Restore Table Data
                         RestoreTableData(DtSet.Tables[strTblName], dataSetDb.Tables[strTblName], sqlCon, objTransaction);
-                        dcDataAdapter.ContinueUpdateOnError = true;
+                        dcDataAdapter.ContinueUpdateOnError = false;
                         dcDataAdapter.Update(dataSetDb, strTblName);
                         //<--End Restore Table Data
                         //To Insert Data With Identity Columns
@@ -454,6 +462,7 @@ namespace PelriTo
             {
                 PBRestore.Value = 0;
                 LblRestoreTbl.Text = "";
+                sqlCon.Close();
             }
         }
 
@@ -495,7 +504,7 @@ namespace PelriTo
                             }
                             else
                             {
-                                drow[col.ColumnName] = dbView[0]["definition"];
+                                drow[col.ColumnName] = DBNull.Value;
                             }
                         }
                         else
@@ -689,6 +698,11 @@ namespace PelriTo
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && objCon != null)
+            {
+                objCon.Dispose();
+                objCon = null;
             }
             base.Dispose(disposing);
         }
