@@ -396,6 +396,12 @@ namespace PelriTo
             // result holds { id, year, table list }. A null table list means the id and year pair
             // has no entry in tbl_co_AppDatabases. DBId and DBYr stay set for the importers and
             // for setNextDB.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.Close();
+                return;
+            }
             object[] result = (object[])e.Result;
             DBId = Convert.ToInt16(result[0]);
             DBYr = Convert.ToInt16(result[1]);
@@ -499,7 +505,7 @@ namespace PelriTo
             // This applies only to product id 2 with a real year. It reuses viewSWInfo[0], so it
             // depends on the RowFilter still being the one set for this same id and year in
             // bgw_DoWork.
-            if (DBId > 0 && DBYr > 0 && DBId == 2)
+            if (DBId > 0 && DBYr > 0 && DBId == 2 && viewSWInfo.Count > 0)
             {
                 string connstr = viewSWInfo[0]["DataBaseNm"]?.ToString() ?? "";
                 using (SqlConnection conn = new SqlConnection(string.Format(Constants.CloudSQLConnectionString, connstr)))
@@ -587,7 +593,7 @@ namespace PelriTo
             DataRow[] rowArr = this.DBTable.Select("Table = '" + e.TableName + "'");
             DataRow row = rowArr[0];
             int index = Convert.ToInt16(row["Id"]) - 1;
-            this.dataGridView["ColumnRowsCopied", index].Value = "Started";
+            this.setRowsCopiedCell(index, "Started");
 
             TableImportAsync tia = (TableImportAsync)sender;
             // Key and Query come from that table's row in the list. They are set on the importer
@@ -600,14 +606,24 @@ namespace PelriTo
         {
             DataRow[] rowArr = this.DBTable.Select("Table = '" + e.TableName + "'");
             int index = Convert.ToInt16(rowArr[0]["Id"]) - 1;
-            this.dataGridView["ColumnRowsCopied", index].Value = e.RowsCopied;
+            this.setRowsCopiedCell(index, e.RowsCopied);
+        }
+
+        private void setRowsCopiedCell(int index, object value)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action<int, object>(this.setRowsCopiedCell), index, value);
+                return;
+            }
+            this.dataGridView["ColumnRowsCopied", index].Value = value;
         }
 
         private void TIA_OnComplete(TableRowsCopyCompleteEventArgs e)
         {
             DataRow[] rowArr = this.DBTable.Select("Table = '" + e.TableName + "'");
             int index = Convert.ToInt16(rowArr[0]["Id"]) - 1;
-            this.dataGridView["ColumnRowsCopied", index].Value = "Completed";
+            this.setRowsCopiedCell(index, "Completed");
 
             // completed is reset for each database in StartBulkCopyProc. totaltables is the size
             // of the current database's table list.
