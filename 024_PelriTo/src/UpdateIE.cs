@@ -193,7 +193,8 @@ namespace PelriTo
 
         private string GetWindowVersionString()
         {
-            Process process = new Process();
+            using (Process process = new Process())
+            {
             ProcessStartInfo info1 = new ProcessStartInfo();
             info1.FileName = "Cmd.exe";
             info1.Arguments = "/c ver";
@@ -203,7 +204,10 @@ namespace PelriTo
             info1.RedirectStandardError = true;
             process.StartInfo = info1;
             process.Start();
-            return process.StandardOutput.ReadToEnd();
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return output;
+            }
         }
 
         private void InitializeComponent()
@@ -362,20 +366,23 @@ namespace PelriTo
                 this.lblSysInfo.Text = "System type : 32-bit Operating System";
             }
             string str3 = string.Empty;
-            RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft");
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft"))
+            using (RegistryKey ieKey = key.OpenSubKey(@"Internet Explorer"))
+            {
             try
             {
-                str3 = key.OpenSubKey(@"Internet Explorer").GetValue("svcVersion").ToString();
+                str3 = ieKey.GetValue("svcVersion").ToString();
             }
             catch
             {
-                str3 = key.OpenSubKey(@"Internet Explorer").GetValue("Version").ToString();
+                str3 = ieKey.GetValue("Version").ToString();
+            }
             }
             this.lblIEInfo.Text = "Internet Explorer Version : " + str3;
             int.TryParse(str3.Substring(0, str3.IndexOf(".")), out this.IeVer);
             if (this.UpdateName.Equals("Win7_SP1"))
             {
-                if (oSMajorVersion != 6)
+                if ((oSMajorVersion != 6) || (oSMinorVersion != 1))
                 {
                     this.lblSizeInfo.Text = "Could not install/update on current operating system.";
                     this.lblSizeInfo.ForeColor = Color.Red;
