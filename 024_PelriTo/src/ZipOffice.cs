@@ -94,10 +94,10 @@ namespace PelriTo
 			if (!Directory.Exists(this.OutputDirectory))
 				Directory.CreateDirectory(this.OutputDirectory);
 
-			// OutputFileName is combined with the output folder and stored back into the field. A
-			// second Start in the same form session combines an already full path again, and
-			// Path.Combine keeps the rooted second argument.
-			this.OutputFileName = Path.Combine(this.OutputDirectory, this.OutputFileName);
+			// OutputFileName is combined with the output folder and stored back into the field. Only
+			// its file name part is combined, so a second Start in the same form session uses the
+			// newly chosen folder.
+			this.OutputFileName = Path.Combine(this.OutputDirectory, Path.GetFileName(this.OutputFileName));
 			if (File.Exists(this.OutputFileName))
 			{
 				if (MessageBox.Show(Path.GetFileName(this.OutputFileName) + " already exists.\r\nDo you want to replace it?", "CalriMex Online",
@@ -112,8 +112,7 @@ namespace PelriTo
 
 			lblInfo.Text = "Preparing Initials"; WriteInfo(lblInfo.Text, true);
 			// Each stage shows its error, enables the buttons again and returns. A failure in the
-			// zip stage returns before "Starting Services", so services stopped earlier are left
-			// stopped, and COMonitor is left with start type disabled.
+			// zip stage starts the stopped services again before it returns.
 			try { this.CreateInitials(); }
 			catch (Exception ex) { WriteInfo("Error in CreateInitials() : " + ex.Message, true); MessageBox.Show(ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error); bttnClose.Enabled = bttnStart.Enabled = true; return; }
 
@@ -178,7 +177,7 @@ namespace PelriTo
 				if (Directory.GetFiles(backupDir, "*.*", SearchOption.AllDirectories).Length == 0)
 					Directory.Delete(backupDir, true);
 			}
-			catch(Exception ex) { WriteInfo("Error in CalriMexZip() : " + ex.Message, true); MessageBox.Show(ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error); bttnClose.Enabled = bttnStart.Enabled = true; return; }
+			catch(Exception ex) { WriteInfo("Error in CalriMexZip() : " + ex.Message, true); MessageBox.Show(ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error); try { this.StartStopServices(ServiceEvent.Start); } catch (Exception ex2) { WriteInfo("Error in StartStopServices() : " + ex2.Message, true); } bttnClose.Enabled = bttnStart.Enabled = true; return; }
 			lblInfo.Text = "Zipping Complete"; WriteInfo(lblInfo.Text, true);
 
 			lblInfo.Text = "Starting Services"; lblSubInfo.Text = string.Empty; WriteInfo(lblInfo.Text, true);
@@ -373,7 +372,8 @@ namespace PelriTo
 			// mixed case would never match. Any name ending in "_servicepack.exe" is also skipped,
 			// whatever folder it sits in.
 			if (Array.IndexOf(this.ExcludeFiles, new FileInfo(FullFileName).Name.ToLower()) >= 0 ||
-                FullFileName.ToLower().EndsWith("_servicepack.exe"))
+                FullFileName.ToLower().EndsWith("_servicepack.exe") ||
+                string.Equals(Path.GetFullPath(FullFileName), Path.GetFullPath(Path.Combine(this.OutputDirectory, this.FileNameWithExt)), StringComparison.OrdinalIgnoreCase))
 				return;
 
 			// The entry name is the path relative to AppPath, so the archive unpacks into the same
@@ -498,8 +498,7 @@ namespace PelriTo
 		private void CalriMexZip(string DestinationDirectory)
 		{
 			// The archive is written inside the output folder. If the user picks a folder under
-			// AppPath, the tree walk can reach the archive being written unless an exclusion name
-			// covers that folder.
+			// AppPath, the tree walk skips the archive being written.
 			using (ZipOutputStream os = new ZipOutputStream(File.Create(Path.Combine(DestinationDirectory, this.FileNameWithExt))))
 			{
 				// Level 2 trades compression for speed; the whole installation folder goes through
