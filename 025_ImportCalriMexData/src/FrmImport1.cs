@@ -152,6 +152,12 @@ namespace ImportCalriMexData
                 ImportInfo.WriteLog(e.Error.Message, false);
                 ImportInfo.WriteLog(e.Error.StackTrace, false);
                 ShowInfo(e.Error.Message);
+                BtnProceed.Enabled = true;
+            }
+
+            else if (e.Result is bool && !(bool)e.Result)
+            {
+                BtnProceed.Enabled = true;
             }
 
             else
@@ -310,8 +316,10 @@ namespace ImportCalriMexData
 
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            e.Result = false;
             if (CheckForSQL())
             {                
+                e.Result = true;
                 OldPath = OldPath.Trim();
                 // The worker is passed in so the importer can report its own stage progress
                 // through the same handler.
@@ -378,6 +386,11 @@ namespace ImportCalriMexData
         #region Message Box Functions
         private void ShowCritical(string value)
         {
+            if (InvokeRequired)
+            {
+                Invoke((MethodInvoker)delegate { ShowCritical(value); });
+                return;
+            }
             MessageBox.Show(this, value, "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
