@@ -81,6 +81,7 @@ namespace ImportCalriMexData
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // FrmServImport
             // 
@@ -153,18 +154,25 @@ namespace ImportCalriMexData
         {
                 Import();
         }
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
         public void Import()
         {
             frn = new CalriMex.CommFunctions.frontEndFunctions();
             DataTable dtI = dvFM.Table;
-            DataTable dtD = dsO.Tables[0];
+            DataTable dtD = (dsO != null && dsO.Tables.Count > 0) ? dsO.Tables[0] : null;
 
                 for (int row = 0; row < dataGridView1.Rows.Count; ++row)
                 {
                         // Cells[0] is the hidden CategoryId of the old category, and Cells[2] is
                         // the combo's ValueMember, the new server's CategoryId.
                         String CatID = dataGridView1.Rows[row].Cells[0].Value.ToString();
-                        String MergeID = dataGridView1.Rows[row].Cells[2].Value.ToString();
+                        object MergeValue = dataGridView1.Rows[row].Cells[2].Value;
+                        if (MergeValue == null || MergeValue == DBNull.Value)
+                            continue;
+                        String MergeID = MergeValue.ToString();
                       
                         // Each row gets its own connection and its own UPDATE, so rows written
                         // before a failure stay written.
@@ -179,16 +187,24 @@ namespace ImportCalriMexData
             olecm = new OleDbCommand();
             oleda = new OleDbDataAdapter();
             dsO = new DataSet();
-            oleDL.Open();
-            olecm.Connection = oleDL;
-            oleda.UpdateCommand = olecm;
-            // OLE DB binds "?" markers by position, not by name, so the two parameters must be
-            // added in this order.
-            olecm.CommandText = "update tblCategoryMaster set Code = ? where CategoryId = ?";
-            olecm.Parameters.AddWithValue("@Code", (object)MergeId ?? DBNull.Value);
-            olecm.Parameters.AddWithValue("@CategoryId", (object)Catid ?? DBNull.Value);
-            olecm.ExecuteNonQuery();
-            oleDL.Close();
+            try
+            {
+                oleDL.Open();
+                olecm.Connection = oleDL;
+                oleda.UpdateCommand = olecm;
+                // OLE DB binds "?" markers by position, not by name, so the two parameters must be
+                // added in this order.
+                olecm.CommandText = "update tblCategoryMaster set Code = ? where CategoryId = ?";
+                olecm.Parameters.AddWithValue("@Code", (object)MergeId ?? DBNull.Value);
+                olecm.Parameters.AddWithValue("@CategoryId", (object)Catid ?? DBNull.Value);
+                olecm.ExecuteNonQuery();
+            }
+            finally
+            {
+                oleDL.Close();
+                olecm.Dispose();
+                oleda.Dispose();
+            }
             return true;
         }
 
@@ -212,7 +228,7 @@ namespace ImportCalriMexData
             AddComboBoxColumns();
 
             // Column 0 still has to exist, because Import reads the category key from it.
-            dataGridView1.Columns[0].Width = 0;
+            dataGridView1.Columns[0].Width = dataGridView1.Columns[0].MinimumWidth;
             dataGridView1.Columns[1].DefaultCellStyle.BackColor = Color.WhiteSmoke;
             dataGridView1.Columns[1].Width= 280;
             dataGridView1.AllowUserToAddRows = false;
@@ -227,7 +243,9 @@ namespace ImportCalriMexData
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 // Cells[3] is the old code column, because the combo was inserted at index 2.
-                string CatId = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                string CatId = Convert.ToString(dataGridView1.Rows[i].Cells[3].Value);
+                if (String.IsNullOrEmpty(CatId))
+                    continue;
                 // The filter is built by concatenation and compares the code as a number, so the
                 // code needs to be numeric.
                 dvServices.RowFilter = "CategoryId=" + CatId + "";
@@ -235,7 +253,7 @@ namespace ImportCalriMexData
                 if (dvServices.Count > 0)
                 {
                     DataGridViewComboBoxCell cel = (DataGridViewComboBoxCell)dataGridView1.Rows[i].Cells[(2)];
-                    cel.Items.IndexOf(CatId);
+                    cel.Value = dvServices[0]["CategoryId"];
                 }
             }
 
@@ -295,9 +313,9 @@ namespace ImportCalriMexData
                 if ((sqlDs_DlFormMaster != null) && (sqlDs_DlFormMaster.Tables.Count > 0))
                 {
                     dt = sqlDs_DlFormMaster.Tables[0];
-                    // dvServices shares this table with the combo column, so a RowFilter set on it
-                    // also changes the rows it exposes.
-                    dvServices = dt.DefaultView;
+                    // dvServices is a separate view over this table, so a RowFilter set on it
+                    // does not change the rows the combo column exposes.
+                    dvServices = new DataView(dt);
                 }
             }
 
