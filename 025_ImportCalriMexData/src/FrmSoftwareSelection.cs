@@ -26,9 +26,11 @@ namespace ImportCalriMexData
             try
             {
                 Microsoft.Win32.RegistryKey key1 = Microsoft.Win32.Registry.LocalMachine;
-                Microsoft.Win32.RegistryKey key2 = key1.OpenSubKey(@"SOFTWARE\Cyravel");
-                string s2 = key2.GetValue("").ToString();
-                txtTaxPath.Text = s2;
+                using (Microsoft.Win32.RegistryKey key2 = key1.OpenSubKey(@"SOFTWARE\Cyravel"))
+                {
+                    string s2 = key2.GetValue("").ToString();
+                    txtTaxPath.Text = s2;
+                }
             }
             catch { }
         }
@@ -65,10 +67,12 @@ namespace ImportCalriMexData
 
         private void ImportSoftwareData(int SoftId, int Yr, string SwPath)
         {
-            FrmImport1 fimp = new FrmImport1();
-            // The import is started before the dialog is shown modally.
-            fimp.ProceedImport(SoftId, Yr, SwPath);
-            fimp.ShowDialog(this);
+            using (FrmImport1 fimp = new FrmImport1())
+            {
+                // The import is started before the dialog is shown modally.
+                fimp.ProceedImport(SoftId, Yr, SwPath);
+                fimp.ShowDialog(this);
+            }
         }
 
         private void ChkTax07_CheckedChanged(object sender, EventArgs e)
