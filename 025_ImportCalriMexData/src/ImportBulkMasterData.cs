@@ -41,8 +41,8 @@ namespace ImportCalriMexData
         private string sSourcePath;
         private string sOriginalPath;
         /// <summary>
-        /// These are static, so the year, software and counters are shared by all instances, and
-        /// the counters keep growing across runs.
+        /// These are static, so the year, software and counters are shared by all instances; the
+        /// counters are reset at the start of each Import.
         /// </summary>
         private static int iSoftwareId;
         private string SessionFinancialYear = "";
@@ -180,6 +180,8 @@ namespace ImportCalriMexData
         public bool Import(string SelectedPartyCode)
         {
             bool returnValue =false ;
+            iTotalInserted = 0;
+            iTotalChanged = 0;
             ClearLog();
             CreateImportLogTable();
             
@@ -229,12 +231,13 @@ namespace ImportCalriMexData
 
         #region Methods
         /// <summary>
-        /// Closes both connections; if SetConnection never ran they are null and this throws.
+        /// Closes the connections that were created; any not yet created are skipped.
         /// </summary>
         public void Dispose()
         {
-            oleCon.Close();
-            sqlCon.Close();
+            if (oleCon != null) oleCon.Close();
+            if (oleDL != null) oleDL.Close();
+            if (sqlCon != null) sqlCon.Close();
         }
         
         private bool SetConnection()
@@ -1024,6 +1027,10 @@ namespace ImportCalriMexData
 
                 DataView dvLog = tblCh.DefaultView;
                 dvLog.RowFilter = "SoftNo=" + SoftType + " and FormNo='" + formno + "' and DeductorCode='" + sCodeForSave + "' and AssessmentYear=" + iYear.ToString() + "";
+                if (softType == sSoftwares.Tax)
+                {
+                    dvLog.RowFilter = "((SoftNo=" + SoftType + " and FormNo='" + formno + "') or (SoftNo=" + ((int)sSoftwares.TDS).ToString() + " and FormNo='281')) and DeductorCode='" + sCodeForSave + "' and AssessmentYear=" + iYear.ToString() + "";
+                }
 
                 while (dvLog.Count > 0)
                 {
@@ -1492,8 +1499,10 @@ namespace ImportCalriMexData
                         tblDLPF.Rows.Add(dro);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    WriteLog("Departmental letters for Code : " + sCodeForImport + " could not be imported : " + ex.Message);
+                    throw;
                 }
             }
         }
@@ -1664,8 +1673,9 @@ namespace ImportCalriMexData
             olecm.CommandText = "Select  * From FormMaster Where FormType = 0";
             oleda.Fill(dsO, "FormMaster");
             
-            olecm.CommandText = "Select  * From Party_Form'";
+            olecm.CommandText = "Select  * From Party_Form";
             oleda.Fill(dsO, "PartyForm");
+            oleDL.Close();
 
             ImportStatus = "Data Successfully retrived from Old Database";
             //DepartmentLetter Import End
@@ -1715,23 +1725,30 @@ namespace ImportCalriMexData
                             // with a different client (code equal but name different) makes the
                             // loop try a new code until no pmnam row has it or the same client is
                             // found.
+                            int iFallback = 0;
                             while (IsClientExist(sCodeForSave))
                             {
                                 if (isSameClient) { break; }
 
                                 // Suffixes are appended to the running code, so "AB12" becomes
                                 // "AB12XX", then "AB12XXXX". Once the code passes 10 characters it
-                                // falls back to the imported code plus "YY" or "ZZ"; if those
-                                // already exist the loop tests the same value again, because
-                                // neither fallback changes on a repeat.
+                                // falls back to the imported code plus "YY" or "ZZ"; later
+                                // fallbacks use the imported code, cut short, plus a running
+                                // number.
                                 sCodeForSave = sCodeForSave + "XX";
                                 if (sCodeForSave.Length > 10)
                                 {
+                                    iFallback++;
                                     sCodeForSave = sCodeForImport + "YY";
                                 }
                                 if (sCodeForSave.Length > 10)
                                 {
                                     sCodeForSave = sCodeForImport + "ZZ";
+                                }
+                                if (iFallback > 1)
+                                {
+                                    string sSuffix = iFallback.ToString();
+                                    sCodeForSave = sCodeForImport.Substring(0, Math.Min(sCodeForImport.Length, 10 - sSuffix.Length)) + sSuffix;
                                 }
                             }
                             // The same client (same code and name) is already in pmnam, so nothing
