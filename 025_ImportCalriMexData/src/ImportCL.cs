@@ -137,12 +137,11 @@ namespace ImportCalriMexData
                 {
                     DataRow newrow;
                     newrow = sqlTbl_CLFM.NewRow();
-                    // The cast throws if DocFile is null. The template loop has no catch, so one
-                    // bad row stops the whole import.
-                    byte[] arr = (byte[])(dtoFM.Rows[i]["DocFile"]);
+                    // A null DocFile is carried over as an empty document value.
+                    byte[] arr = dtoFM.Rows[i]["DocFile"] as byte[];
                     newrow["CategoryId"] = Convert.ToString(dtoFM.Rows[i]["CategoryID"].ToString());
                     newrow["FormId"] = Convert.ToInt32(dtoFM.Rows[i]["FormID"].ToString());
-                    newrow["bDocFile"] = arr;
+                    newrow["bDocFile"] = (object)arr ?? DBNull.Value;
                     newrow["SoftId"] = 1;
                     newrow["ItemId"] = Convert.ToInt32(dtoFM.Rows[i]["ItemID"].ToString());
                     newrow["FormName"] = Convert.ToString(dtoFM.Rows[i]["FormName"]);
