@@ -85,6 +85,8 @@ namespace ImportCalriMexData
 
             oleCon_Chln = ImportCommonFunctions.GetFoxConn(sDBPath);
             oleCon_Chln.Open();
+            try
+            {
             // Two year strings are accepted; with iSoftwareYear 2010 they are "2010-2011" and
             // "2011-2012".
             oleCmd_Chln = new OleDbCommand("select * from " + OldTblName + " where chay=? or  chay=?", oleCon_Chln);
@@ -102,9 +104,13 @@ namespace ImportCalriMexData
                     oleDv_Chln = oleTbl_Chln.DefaultView;
                 }
             }
+            }
+            finally
+            {
             // The rows are already held in oleDs_Chln, so the FoxPro connection is no longer
             // needed.
             oleCon_Chln.Close();
+            }
         }
         #endregion
 
@@ -133,6 +139,10 @@ namespace ImportCalriMexData
                     sFormNo = "TR-6 / GAR 7";
                     break;
             }
+            string sDelFilter = "SoftNo=" + sSoftNo + " and FormNo='" + sFormNo + "' and AssessmentYear=" + ImportInfo.iSoftwareYear;
+            if (ImportInfo.sSoftType == sSoftwares.Syvavia_SD || ImportInfo.sSoftType == sSoftwares.Syvavia_OD)
+                sDelFilter = "SoftNo in (" + System.Convert.ToInt32(sSoftwares.Syvavia_SD) + "," + System.Convert.ToInt32(sSoftwares.Syvavia_OD)
+                    + ") and FormNo in ('280','281') and AssessmentYear in (" + ImportInfo.iSoftwareYear + "," + (ImportInfo.iSoftwareYear + 1) + ")";
             ImportInfo.WriteLog("Total Challans :" + oleDv_Chln.Count.ToString(), false);
             // With no old challans, the existing register rows for every deductor are kept and
             // none are deleted.
@@ -150,7 +160,7 @@ namespace ImportCalriMexData
                         // Deleting from the DefaultView only marks rows as deleted; the deletes
                         // are sent in UpdateData inside the caller's transaction. Each Delete(0)
                         // drops the row from the filtered view, so the loop ends when none match.
-                        dvDel.RowFilter = "SoftNo=" + sSoftNo + " and FormNo='" + sFormNo + "' and DeductorCode='" + sCodeForSave + "' and AssessmentYear=" + ImportInfo.iSoftwareYear; ;
+                        dvDel.RowFilter = sDelFilter + " and DeductorCode='" + sCodeForSave + "'";
                         while (dvDel.Count > 0)
                             dvDel.Delete(0);
 
@@ -168,8 +178,16 @@ namespace ImportCalriMexData
                     catch (Exception exp)
                     {
                         // A failure skips only the current deductor and removes it from the log.
-                        // Rows already deleted or added for it before the exception stay staged
-                        // and are still written by UpdateData.
+                        // Rows already deleted or added for it before the exception are returned
+                        // to their earlier state, so UpdateData writes nothing for it.
+                        for (int k = sqlTbl_ChallanRegister.Rows.Count - 1; k >= 0; k--)
+                        {
+                            DataRow drUndo = sqlTbl_ChallanRegister.Rows[k];
+                            if (drUndo.RowState == DataRowState.Added && drUndo["DeductorCode"].ToString() == sCodeForSave)
+                                drUndo.RejectChanges();
+                            else if (drUndo.RowState == DataRowState.Deleted && drUndo["DeductorCode", DataRowVersion.Original].ToString() == sCodeForSave)
+                                drUndo.RejectChanges();
+                        }
                         ImportInfo.WriteLog("Errorn In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(exp.Message, false);
                         ImportInfo.WriteLog(exp.StackTrace, false);
