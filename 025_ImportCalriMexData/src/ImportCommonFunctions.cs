@@ -309,7 +309,7 @@ namespace ImportCalriMexData
         {
             FillTable();
             DataView dv = tblAlreadyImport.DefaultView;
-            dv.RowFilter = "OldCode='" + sCode.Trim() + "' and swid=" + SoftId.ToString() + "";
+            dv.RowFilter = "OldCode='" + sCode.Trim().Replace("'", "''") + "' and swid=" + SoftId.ToString() + "";
             if (dv.Count > 0)
             {
                 return dv[0]["CodeNo"].ToString();
