@@ -113,14 +113,23 @@ namespace ImportCalriMexData
             SqlTransaction trnImp1 = ImportInfo.sqlConCalriMex.BeginTransaction();
             SqlTransaction trnImp2 = ImportInfo.sqlConSoftware.BeginTransaction();
 
-            impPerm.UpdateData(trnImp1);
-            impPerm.UpdateNewDataCodeInformation(trnImp1);
-            impWTax.Update(trnImp2);
+            try
+            {
+                impPerm.UpdateData(trnImp1);
+                impPerm.UpdateNewDataCodeInformation(trnImp1);
+                impWTax.Update(trnImp2);
 
-            // The two transactions are committed one after the other, and no rollback is attempted
-            // on failure.
-            trnImp1.Commit();
-            trnImp2.Commit();
+                // The two transactions are committed one after the other. On failure, any that is
+                // not yet committed is rolled back and the error is passed on.
+                trnImp1.Commit();
+                trnImp2.Commit();
+            }
+            catch
+            {
+                if (trnImp1.Connection != null) trnImp1.Rollback();
+                if (trnImp2.Connection != null) trnImp2.Rollback();
+                throw;
+            }
             ImportInfo.ReportProgress(5, "Database Updated Successfully");
             ImportInfo.WriteLog("Database Updated Successfully", true);
         }
@@ -163,9 +172,10 @@ namespace ImportCalriMexData
             string sPartyLstBck = ImportInfo.sPartyNewList;
             // Called with an empty value before the bulk copy fills tbltmp from the import log.
             strClass.ExecNonQry("usptbltmp", "@vlu", "");
+            SqlBulkCopy bcp = null;
             try
             {
-                SqlBulkCopy bcp = new SqlBulkCopy(new CalriMex.Function.Function().GetDatabaseString(0, 0));
+                bcp = new SqlBulkCopy(new CalriMex.Function.Function().GetDatabaseString(0, 0));
                 // Int32.MaxValue seconds means the copy of a large import log is in practice never
                 // cut off by timeout.
                 bcp.BulkCopyTimeout = Int32.MaxValue;
@@ -184,6 +194,7 @@ namespace ImportCalriMexData
                 ImportInfo.WriteLog(ex.Source, false);
                 // The error is rethrown after logging, so a failed copy ends the whole Tax import
                 // before any database update starts.
+                if (bcp != null) bcp.Close();
                 throw (ex);
             }
             // From here on, sPartyNewList holds SQL text, not a list of values. Update steps that
@@ -241,7 +252,7 @@ namespace ImportCalriMexData
                     ImportInfo.WriteLog("Import Bank for Tax BSR code", true);
                     // Parameter names are separated by "~", and the values follow in the same
                     // order.
-                    str.ExecNonQry("usp_Mst_ImportBankFromMaster", "@FinYear~@SoftId", iSoftwareId, 1);
+                    str.ExecNonQry("usp_Mst_ImportBankFromMaster", "@FinYear~@SoftId", iSoftwareYear, 1);
                     ImportInfo.WriteLog("Import Bank Completed for Tax BSR code", true);
                 }
                 catch(Exception ex)
@@ -256,8 +267,8 @@ namespace ImportCalriMexData
             {
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
-                trnImp1.Rollback();
-                trnImp2.Rollback();
+                if (trnImp1.Connection != null) trnImp1.Rollback();
+                if (trnImp2.Connection != null) trnImp2.Rollback();
                 MessageBox.Show("Error in Database Updation\n\r" + ex.Message, "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -647,16 +658,30 @@ namespace ImportCalriMexData
             myOleDbCommand.CommandText = "update tblFormMaster set newcode=''";
             ImportInfo.WriteLog("Import Started RenlarelFBT; Old Records Successfully Updated" , true);
             myOleDbConnection.Open();
-            myOleDbCommand.ExecuteNonQuery();
+            try
+            {
+                myOleDbCommand.ExecuteNonQuery();
+            }
+            catch
+            {
+                myOleDbConnection.Close();
+                throw;
+            }
 
             // fname is selected a second time as name. The import reads a column with that name.
             myOleDbCommand = new OleDbCommand("Select *, fname as name from tblFormMaster", myOleDbConnection);
             DataTable tblOldTbl = new DataTable("OldTbl");
             OleDbDataAdapter myOleDbDataAdapter = new OleDbDataAdapter(myOleDbCommand);
             DataSet myDataSet = new DataSet();
-            myOleDbDataAdapter.Fill(myDataSet);
-            tblOldTbl = myDataSet.Tables[0];
-            myOleDbConnection.Close();
+            try
+            {
+                myOleDbDataAdapter.Fill(myDataSet);
+                tblOldTbl = myDataSet.Tables[0];
+            }
+            finally
+            {
+                myOleDbConnection.Close();
+            }
 
             if (tblOldTbl.Rows.Count > 0)
             {
