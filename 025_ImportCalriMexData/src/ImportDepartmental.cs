@@ -43,6 +43,7 @@ namespace ImportCalriMexData
         
         private DataView dvFM;
         private DataView dvPF;
+        private bool bOldDataFound;
      
         private void FillSQLData()
         {
@@ -141,6 +142,7 @@ namespace ImportCalriMexData
             int docId = 0;
             FillSQLData();
             if (!FillOldDlInfo()) { return; }
+            bOldDataFound = true;
             frn = new CalriMex.CommFunctions.frontEndFunctions();
 
             ImportInfo.ReportProgress(2, "Importing Departmental Letter");
@@ -157,9 +159,8 @@ namespace ImportCalriMexData
                 {
                     
                     DataRow dr = dtCForForm.NewRow();
-                    // The cast throws when DocFile is DBNull; no handler surrounds this loop, so
-                    // one bad template stops the whole import.
-                    byte[] docbyte = ((byte[])dtOForForm.Rows[i]["DocFile"]);
+                    // DocFile is copied as it is, so an empty document file stays DBNull.
+                    object docbyte = dtOForForm.Rows[i]["DocFile"];
                     dr["CategoryId"] = Convert.ToString(dtOForForm.Rows[i]["CategoryID"].ToString());
                     dr["FormId"] = Convert.ToInt32(dtOForForm.Rows[i]["FormID"].ToString());
                     dr["bDocFile"] = docbyte;
@@ -259,6 +260,7 @@ namespace ImportCalriMexData
         /// </summary>
         public bool UpdateData(SqlTransaction sqlT)
         {
+            if (!bOldDataFound) { return true; }
             ImportInfo.AssignTransaction(sqlDa_DlFormMaster, sqlT);
             ImportInfo.AssignTransaction(sqlDa_DLPartyForm, sqlT);
             SqlCommand cmdSql = new SqlCommand();
