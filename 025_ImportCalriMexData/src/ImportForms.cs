@@ -1091,7 +1091,7 @@ namespace ImportCalriMexData
                                 dr["p9"] = frn.getDateFromObj(dt1.Rows[0]["Date16"].ToString());
                             dr["p10"] = dt1.Rows[0]["Txt17"].ToString();
                             dr["p11"] = dt1.Rows[0]["Txt18"].ToString();
-                            dr["p11"] = dt1.Rows[0]["Txt19"].ToString();
+                            dr["p12"] = dt1.Rows[0]["Txt19"].ToString();
 
                             dt.Rows.Add(dr);
                         }
