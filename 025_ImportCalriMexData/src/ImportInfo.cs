@@ -57,6 +57,8 @@ namespace ImportCalriMexData
 
             if (DBNull.Value.Equals(dtErr)) return;
 
+            bool bPrevError = isErrorOccure;
+
             try
             {
                 if (dtErr.Count > 0)
@@ -86,8 +88,8 @@ namespace ImportCalriMexData
                 }
                 else
                 {
-                    // The text holds the word "Error", so WriteLog sets isErrorOccure even on this
-                    // success path.
+                    // The text holds the word "Error", so WriteLog sets isErrorOccure here; the
+                    // earlier value is restored in finally when there were no row errors.
                     WriteLog("Data Updated Successfully without no Updation Error", false);
                 }
 
@@ -100,6 +102,7 @@ namespace ImportCalriMexData
             finally
             {
                 WriteLog("Errors Reporting Ended", false);
+                if (dtErr.Count == 0) isErrorOccure = bPrevError;
             }
 
         }
