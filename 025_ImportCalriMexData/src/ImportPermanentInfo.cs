@@ -409,7 +409,7 @@ namespace ImportCalriMexData
                                     // The first address row is written only when there is some
                                     // business address text, so clients without one get no empty
                                     // address row. This check also reads an email column.
-                                    if (bunm != "" || street != "" || Area != "" || City != "" || Convert.ToString(Dro["email"]) != "")
+                                    if (bunm != "" || street != "" || Area != "" || City != "" || (Dro.Table.Columns.Contains("email") && Convert.ToString(Dro["email"]) != ""))
                                     {
                                         DataRow Dro1;
 
@@ -2089,6 +2089,7 @@ namespace ImportCalriMexData
                 oleTbl_Bank = oleDs_Bank.Tables[0];
                 oleDv_Bank = oleTbl_Bank.DefaultView;
             }
+            oleCon_Bank.Close();
         }
 
         public void ImportFBTInfo()
@@ -2521,7 +2522,7 @@ namespace ImportCalriMexData
                                     {
                                         phone1 = Convert.ToString(Dro["telno"]).Trim();
                                     }
-                                    Dro1["FaxNo"] = TaxImport.ImportTax.Cstr(Dro["FaxNo"].ToString(), 75);
+                                    Dro1["fax"] = TaxImport.ImportTax.Cstr(Dro["FaxNo"].ToString(), 75);
                                     Dro1["phone1"] = TaxImport.ImportTax.Cstr(phone1, 75);
                                     Dro1["std"] = "";
                                     Dro1["Is_SameReadd"] = false;
