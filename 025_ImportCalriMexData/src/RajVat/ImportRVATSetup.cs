@@ -63,10 +63,16 @@ namespace ImportCalriMexData.RajVat
             oleCon_AA = ImportCommonFunctions.GetMDBConn(sOldFilePath);
             
             oleCon_AA.Open();
-            oleCmd_AA = new OleDbCommand("select * from TblDefault", oleCon_AA);
-            oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
-            oleDa_AA.Fill(dtSetup);
-            oleCon_AA.Close();
+            try
+            {
+                oleCmd_AA = new OleDbCommand("select * from TblDefault", oleCon_AA);
+                oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
+                oleDa_AA.Fill(dtSetup);
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
 
         }
         public void Import()
