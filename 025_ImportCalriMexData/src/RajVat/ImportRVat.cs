@@ -162,9 +162,9 @@ namespace ImportCalriMexData.RajVat
             try
             {
                 DateTime dtObj = (DateTime)Convert.ToDateTime(dt.Trim());
-                // "31/12/9999" only parses under a day-first culture. Under month-first the
-                // exception is caught, so every input gives DBNull.
-                if (dtObj >= Convert.ToDateTime("12/12/1900") && dtObj <= Convert.ToDateTime("31/12/9999"))
+                // The upper bound 31/12/9999 is built directly, so it does not depend on the
+                // current culture.
+                if (dtObj >= Convert.ToDateTime("12/12/1900") && dtObj <= new DateTime(9999, 12, 31))
                 {
                     retvalue = dtObj.ToString("dd/MMM/yyyy");
                 }
