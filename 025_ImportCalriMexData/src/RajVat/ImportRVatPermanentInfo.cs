@@ -148,6 +148,8 @@ namespace ImportCalriMexData.RajVat
             sFile2 = ImportInfo.sSoftwareOldPath + sFile2;
 
             oleCon_AA = ImportCommonFunctions.GetMDBConn(sFile2);
+            try
+            {
             oleCon_AA.Open();
 
             #region PermanentInfo
@@ -183,8 +185,8 @@ namespace ImportCalriMexData.RajVat
 
             #region TblRvatAuditReportOutput
 
-            // Only these point numbers are loaded. After sorting by PointNo, their position
-            // decides which field in sFld each row fills during Import.
+            // Only these point numbers are loaded. During Import each row's PointNo decides
+            // which field in sFld it fills.
             oleCmd_AA2 = new OleDbCommand("select * from TblRvatAuditReportOutPut Where PointNo IN ('11','12','13c','13d','13f','18','6a','6b','6c','6d','6e','6f','6FSPEC','7','8','CANAME','FIRMNAME','MEMNO','NEWFLD')", oleCon_AA2);
             oleDa_AA2 = new OleDbDataAdapter(oleCmd_AA2);
             oleDa_AA2.Fill(dtAuditReportOutput);
@@ -215,9 +217,13 @@ namespace ImportCalriMexData.RajVat
 
             #endregion
 
-            oleCon_AA2.Close();
+            }
+            finally
+            {
+                if (oleCon_AA2 != null) { oleCon_AA2.Close(); }
 
-            oleCon_AA.Close();
+                oleCon_AA.Close();
+            }
             
         }
 
@@ -273,6 +279,7 @@ namespace ImportCalriMexData.RajVat
                     sCodeForImport = dvIImpClName[0][1].ToString();
 
                     ImportInfo.ReportProgress(3, "Importing Permanent Info Data of Client " + sCodeForImport);
+                    int iStartPInfo = sqlTbl_pInfo.Rows.Count, iStartAccBook = sqlTbl_AccBook.Rows.Count, iStartDealer = sqlTbl_Dealer.Rows.Count;
                     try
                     {
                         // Some filters compare Clientid as a number without quotes and others as
@@ -338,30 +345,32 @@ namespace ImportCalriMexData.RajVat
                                 string[] sFld = {"BusinessStyle", "BusinessStyleChg", "AccountingMethod", "AccMethodDetail", "StockValuationDetail",
                                     "GoodsOtherInfo","PAN", "CentralExciseRegNo", "ServTaxRegNo", "SSINo", "ImpExpCodeNo", "OtherRegNo",
                                     "OtherName", "DealerConstitution", "ConstitutionChg", "AudSignName", "AuditorName","AudMembershipNo", "OtherActName"};
-                                // The field is picked by row position, not by PointNo. This relies
-                                // on the sorted rows lining up with sFld. More than 19 rows would
-                                // index past the array and throw, and a missing point shifts every
-                                // later field by one.
+                                string[] sPts = {"11", "12", "13c", "13d", "13f", "18", "6a", "6b", "6c", "6d", "6e", "6f", "6FSPEC", "7", "8", "CANAME", "FIRMNAME", "MEMNO", "NEWFLD"};
+                                // The field is picked by PointNo, through its matching position
+                                // in sPts. Rows with an unlisted point are skipped.
                                 for (int j = 0; j < dvIImpAuditReportOutput.Count; j++)
                                 {
+                                    string sPt = dvIImpAuditReportOutput[j]["PointNo"].ToString().Trim();
+                                    int k = Array.FindIndex(sPts, p => string.Equals(p, sPt, StringComparison.OrdinalIgnoreCase));
+                                    if (k < 0) { continue; }
                                     // Positions 0, 2 and 13 hold free text that is mapped to
                                     // codes. An empty value stores "0" rather than an empty
                                     // string.
-                                    if (j == 0)
+                                    if (k == 0)
                                     {
-                                        newRow[sFld[j]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? GetBusinessNature(dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().ToUpper()) : "0";
+                                        newRow[sFld[k]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? GetBusinessNature(dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().ToUpper()) : "0";
                                     }
-                                    else if (j == 2)
+                                    else if (k == 2)
                                     {
-                                        newRow[sFld[j]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? GetAccountingMethod(dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().ToUpper()) : "0";
+                                        newRow[sFld[k]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? GetAccountingMethod(dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().ToUpper()) : "0";
                                     }
-                                    else if (j == 13)
+                                    else if (k == 13)
                                     {
-                                        newRow[sFld[j]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? GetDealerConstitution(dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().ToUpper()) : "0";
+                                        newRow[sFld[k]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? GetDealerConstitution(dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().ToUpper()) : "0";
                                     }
                                     else
                                     {
-                                        newRow[sFld[j]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? dvIImpAuditReportOutput[j]["OutputStr"] : "";
+                                        newRow[sFld[k]] = dvIImpAuditReportOutput[j]["OutputStr"].ToString().Trim().Length > 0 ? dvIImpAuditReportOutput[j]["OutputStr"] : "";
                                     }
 
                                 }
@@ -375,19 +384,19 @@ namespace ImportCalriMexData.RajVat
                             if (dvIImpVat10AOutput.Count > 0)
                             {
                                 // The 10A values fill DealerConstitution and BusinessStyle only
-                                // when the audit report left them empty. Rows 0, 1 and 2 are read
-                                // by position, so fewer than three 10A rows throws.
+                                // when the audit report left them empty. Each value is looked up
+                                // by its point number, so a missing point gives no value.
                                 if (newRow["DealerConstitution"] == null || newRow["DealerConstitution"].ToString() == "")
                                 {
-                                    newRow["DealerConstitution"] = GetDealerConstitution(dvIImpVat10AOutput[0]["OutPutStr"].ToString().Trim().ToUpper());
+                                    newRow["DealerConstitution"] = GetDealerConstitution(Get10AOutput(dvIImpVat10AOutput, "10A4").Trim().ToUpper());
                                 }
 
                                 if (newRow["BusinessStyle"] == null || newRow["BusinessStyle"].ToString() == "")
                                 {
-                                    newRow["BusinessStyle"] = GetBusinessNature(dvIImpVat10AOutput[1]["OutPutStr"].ToString().Trim().ToUpper()); ;
+                                    newRow["BusinessStyle"] = GetBusinessNature(Get10AOutput(dvIImpVat10AOutput, "10A6").Trim().ToUpper()); ;
                                 }
 
-                                newRow["Total_interstate_sale"] = ImportRVat.cDbl(dvIImpVat10AOutput[2]["OutPutStr"].ToString().Trim());
+                                newRow["Total_interstate_sale"] = ImportRVat.cDbl(Get10AOutput(dvIImpVat10AOutput, "PDIII").Trim());
                             }
 
                             // Whatever is still empty falls back to "0", so both columns always
@@ -486,8 +495,11 @@ namespace ImportCalriMexData.RajVat
                         ImportInfo.WriteLog(ex.StackTrace, false);
                         ImportInfo.ReportError(sCodeForImport, ex);
                         // On any error the client is logged and reported, then removed from the
-                        // import log. Rows already added to the staging tables before the failure
-                        // stay in them.
+                        // import log. Rows it added to the staging tables before the failure are
+                        // removed again.
+                        RemoveRowsFrom(sqlTbl_pInfo, iStartPInfo);
+                        RemoveRowsFrom(sqlTbl_AccBook, iStartAccBook);
+                        RemoveRowsFrom(sqlTbl_Dealer, iStartDealer);
                         ImportInfo.RemoveFromLog(sCodeForImport);
                     }
 
@@ -504,6 +516,20 @@ namespace ImportCalriMexData.RajVat
 
         #region Other Functions
 
+
+        private string Get10AOutput(DataView dv, string sPointNo)
+        {
+            for (int k = 0; k < dv.Count; k++)
+            {
+                if (string.Equals(dv[k]["PointNo"].ToString().Trim(), sPointNo, StringComparison.OrdinalIgnoreCase)) { return dv[k]["OutPutStr"].ToString(); }
+            }
+            return "";
+        }
+
+        private void RemoveRowsFrom(DataTable tbl, int iStart)
+        {
+            while (tbl.Rows.Count > iStart) { tbl.Rows.RemoveAt(tbl.Rows.Count - 1); }
+        }
 
         private string GetAccountingMethod(string Name)
         {
