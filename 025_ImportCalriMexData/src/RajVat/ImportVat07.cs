@@ -79,6 +79,8 @@ namespace ImportCalriMexData.RajVat
             oldpath = ImportInfo.sSoftwareOldPath + oldpath;
             oleCon_AA = ImportCommonFunctions.GetMDBConn(oldpath);
             oleCon_AA.Open();
+            try
+            {
             oleCmd_AA = new OleDbCommand("Select * from  TBLRVAT07", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
             oleDa_AA.Fill(oleDs_AA, "TBLRVAT07");
@@ -93,7 +95,11 @@ namespace ImportCalriMexData.RajVat
                 oleTbl_AA = oleDs_AA.Tables[0];
                 oleDv_AA = oleTbl_AA.DefaultView;
             }
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
             dsO = oleDs_AA;
         }
 
@@ -169,10 +175,12 @@ namespace ImportCalriMexData.RajVat
                 { continue; }
                 #endregion
                 #region Add Data in tbl_rvt_Reg_Vat07
+                int iRowsBefore = int.MaxValue;
                 try
                 {
 
                     tblVat07 = dvSql_07Detail.Table;
+                    iRowsBefore = tblVat07.Rows.Count;
                     // The indexes follow the fill order in FillOldVat07Info: 0 TBLRVAT07, 1
                     // TBLRVAT07DETAIL, 2 TblRvat10.
                     tblMaster = dsO.Tables[2];//TblRvat10
@@ -258,8 +266,11 @@ namespace ImportCalriMexData.RajVat
                     ImportInfo.WriteLog(Ex.StackTrace, false);
                     ImportInfo.ReportError(sCodeForImport, Ex);
                     // A failing client is logged and removed from the import log. Rows it already
-                    // added to tblVat07 before the exception stay in the table and are saved by
-                    // UpdateData.
+                    // added to tblVat07 before the exception are removed from the table.
+                    while (tblVat07 != null && tblVat07.Rows.Count > iRowsBefore)
+                    {
+                        tblVat07.Rows.RemoveAt(tblVat07.Rows.Count - 1);
+                    }
                     ImportInfo.RemoveFromLog(sCodeForImport);
                 }
                 #endregion
