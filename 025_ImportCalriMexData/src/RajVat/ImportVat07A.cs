@@ -75,6 +75,8 @@ namespace ImportCalriMexData.RajVat
             MDBPath = ImportInfo.sSoftwareOldPath + MDBPath;
             oleCon_AA = ImportCommonFunctions.GetMDBConn(MDBPath);
             oleCon_AA.Open();
+            try
+            {
             oleCmd_AA = new OleDbCommand("Select * from  TBLRVAT07A", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
             oleDa_AA.Fill(oleDs_AA, "TBLRVAT07A");
@@ -86,6 +88,11 @@ namespace ImportCalriMexData.RajVat
             oleCmd_AA = new OleDbCommand("Select * from  TblRvat10", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
             oleDa_AA.Fill(oleDs_AA, "TblRvat10");
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
 
 
             // Tables keep the order they were filled in: 0 is TBLRVAT07A, 1 is TBLRVAT07ADETAIL
@@ -169,6 +176,8 @@ namespace ImportCalriMexData.RajVat
                     sCodeForImport = dv[0][1].ToString();
                     ImportInfo.WriteLog("Importing VAT 07A Data of Client " + sCodeForImport, true);
                     ImportInfo.ReportProgress(3, "Total VAT 07A Data  [" + ImportInfo.tblImportLog.Rows.Count + "]. Importing Data of " + iLoop);
+                    int iStartRows = sqlTbl_07ADetail.Rows.Count;
+                    int iStartId = NxtEntryId;
                     try
                     {
 
@@ -224,6 +233,10 @@ namespace ImportCalriMexData.RajVat
                         ImportInfo.WriteLog(err.StackTrace, false);
                         ImportInfo.ReportError(sCodeForImport, err);
                         ImportInfo.RemoveFromLog(sCodeForImport);
+                        while (sqlTbl_07ADetail.Rows.Count > iStartRows)
+                            sqlTbl_07ADetail.Rows.RemoveAt(sqlTbl_07ADetail.Rows.Count - 1);
+                        // Form 10 queued four masters for this client all the same, so the next client starts past them.
+                        NxtEntryId = iStartId + 4;
                     }
                 }
 
