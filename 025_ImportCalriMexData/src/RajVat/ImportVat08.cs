@@ -78,7 +78,8 @@ namespace ImportCalriMexData.RajVat
 			sAccessFile = ImportInfo.sSoftwareOldPath + sAccessFile;
 			oleCon_AA = ImportCommonFunctions.GetMDBConn(sAccessFile);
 			oleCon_AA.Open();
-
+			try
+			{
 			oleCmd_AA = new OleDbCommand("Select * from  TBLRvat08New" ,oleCon_AA ) ;
 			oleDa_AA  = new OleDbDataAdapter(oleCmd_AA);
 			oleDa_AA.Fill(oleDs_AA,"TBLRvat08");
@@ -96,7 +97,11 @@ namespace ImportCalriMexData.RajVat
 				oleTbl_AA = oleDs_AA.Tables[0] ;
 				oleDv_AA = oleTbl_AA.DefaultView;
 			}
-			oleCon_AA.Close();
+			}
+			finally
+			{
+				oleCon_AA.Close();
+			}
 			dsO = oleDs_AA;
 		}
 
@@ -255,7 +260,7 @@ namespace ImportCalriMexData.RajVat
 									string[] Comma= dvolevat08[k]["data6"].ToString().Split(',');
 									if(Comma.Length >0)
 									{
-										dr["GoodsSchedule"]=(Comma[0].ToString().Trim().Length>2 ? Comma[0].ToString().Trim().Substring(0,2) : "");
+										dr["GoodsSchedule"]=(Comma[0].ToString().Trim().Length>2 ? Comma[0].ToString().Trim().Substring(0,2) : Comma[0].ToString().Trim());
 										dr["GoodsSNo"]=(Comma.Length>1 ? Comma[1].ToString().Trim() : "");
 									}
 									dr["GrossInvoiceAmt"]=ImportRVat.cDbl(dvolevat08[k]["Data7"].ToString());
