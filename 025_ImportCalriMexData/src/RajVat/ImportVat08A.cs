@@ -90,6 +90,8 @@ namespace ImportCalriMexData.RajVat
             sConnStr = ImportInfo.sSoftwareOldPath + sConnStr;
             oleCon_AA = ImportCommonFunctions.GetMDBConn(sConnStr);
             oleCon_AA.Open();
+            try
+            {
 
             oleCmd_AA = new OleDbCommand("Select * from  TBLRVAT08A", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
@@ -111,7 +113,11 @@ namespace ImportCalriMexData.RajVat
                 oleTbl_AA = oleDs_AA.Tables[0];
                 oleDv_AA = oleTbl_AA.DefaultView;
             }
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
             dsO = oleDs_AA;
         }
 
@@ -186,6 +192,8 @@ namespace ImportCalriMexData.RajVat
 
 
 
+                    int iRowsBefore = sqlTbl_08ADetail.Rows.Count;
+                    int iEntryIdBefore = NxtEntryId;
                     try
                     {
 
@@ -244,6 +252,10 @@ namespace ImportCalriMexData.RajVat
                         ImportInfo.WriteLog(exc.StackTrace, false);
                         ImportInfo.ReportError(sCodeForImport, exc);
                         ImportInfo.RemoveFromLog(sCodeForImport);
+                        while (sqlTbl_08ADetail.Rows.Count > iRowsBefore)
+                            sqlTbl_08ADetail.Rows.RemoveAt(sqlTbl_08ADetail.Rows.Count - 1);
+                        // Form 10 queued four masters for this client all the same, so the next client starts past them.
+                        NxtEntryId = iEntryIdBefore + 4;
                     }
                 }
             }
