@@ -1023,6 +1023,8 @@ namespace ImportCalriMexData.RajVat
             oleCmd_AA = null;
             oleDa_AA = null;
             oleCon_AA.Open();
+            try
+            {
             //For Reading All 10a Report Values from Access
             oleCmd_AA = new OleDbCommand("Select * from  TblRVat10ADetail where clientid=?", oleCon_AA);
             oleCmd_AA.Parameters.AddWithValue("?", sCodeForImport);
@@ -1065,7 +1067,12 @@ namespace ImportCalriMexData.RajVat
             oleDa_AA.Fill(oleDs_AA, "TblRvat10AOutput");
             if (oleDs_AA != null && oleDs_AA.Tables.Count > 0)
                 OleTbl_10A_Survey = oleDs_AA.Tables["TblRvat10AOutput"];
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+                oleCon_AA.Dispose();
+            }
         }
     }
 }
