@@ -76,6 +76,8 @@ class ImportVat12
 				Path = ImportInfo.sSoftwareOldPath + Path;
 				oleCon_AA = ImportCommonFunctions.GetMDBConn(Path);
 				oleCon_AA.Open();
+				try
+				{
 				oleCmd_AA = new OleDbCommand("Select * from  TBLRvat12", oleCon_AA);
 				oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
 				oleDa_AA.Fill(oleDs_AA, "TBLRvat12");
@@ -94,7 +96,11 @@ class ImportVat12
 						oleTbl_AA = oleDs_AA.Tables[0];
 						oleDv_AA = oleTbl_AA.DefaultView;
 						}
+				}
+				finally
+				{
 				oleCon_AA.Close();
+				}
 				dsO = oleDs_AA;
 				}
 		private string amt = "";
@@ -163,6 +169,7 @@ class ImportVat12
 								ImportInfo.WriteLog("Importing VAT 12 Data of Client " + sCodeForImport
 												, true);
 								ImportInfo.ReportProgress(3, "Total VAT 12 Data  [" + ImportInfo.tblImportLog.Rows.Count + "]. Importing Data of " + i);
+								int iRowsBefore = sqlTbl_12Detail.Rows.Count;
 
 
 								try
@@ -210,11 +217,11 @@ class ImportVat12
 													// cDbl has already turned the values into numbers,
 													// so this fallback matters only if that changes.
 													if (amt == "") amt = "0";
-													if (tax != "" && Convert.ToDouble(tax) != 0)
+													if (tax != "" && Convert.ToDouble(tax) != 0 && Convert.ToDouble(amt) != 0)
 														{
 														// Rate is tax as a percentage of the return amount.
 														// For example, 50 on 1000 gives 5. It is computed
-														// only when tax is nonzero.
+														// only when tax and amount are nonzero.
 														dr["Rate"] = Convert.ToDouble(tax) * 100 / Convert.ToDouble(amt);
 														}
 													else
@@ -231,8 +238,10 @@ class ImportVat12
 										ImportInfo.WriteLog(ex.Message, false);
 										ImportInfo.WriteLog(ex.StackTrace, false);
 										ImportInfo.ReportError(sCodeForImport, ex);
-										// A client that fails is dropped from the log, but rows it
-										// already added in this pass stay in the staged table.
+										// A client that fails is dropped from the log, and rows it
+										// already added in this pass are removed from the staged table.
+										while (sqlTbl_12Detail.Rows.Count > iRowsBefore)
+											sqlTbl_12Detail.Rows.RemoveAt(sqlTbl_12Detail.Rows.Count - 1);
 										ImportInfo.RemoveFromLog(sCodeForImport);
 
 										}
