@@ -88,7 +88,8 @@ namespace ImportCalriMexData.RajVat
             FromAccessPath = ImportInfo.sSoftwareOldPath + FromAccessPath;
             oleCon_AA = ImportCommonFunctions.GetMDBConn(FromAccessPath);
             oleCon_AA.Open();
-
+            try
+            {
             oleCmd_AA = new OleDbCommand("Select * from  TBLRvat48", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
             // Import reads these tables by position: 0 is TBLRvat48, 1 is TBLRvat48DETAIL, 2 is
@@ -108,8 +109,11 @@ namespace ImportCalriMexData.RajVat
                 oleTbl_AA = oleDs_AA.Tables[0];
                 oleDv_AA = oleTbl_AA.DefaultView;
             }
-
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
             dsO = oleDs_AA;
         }
 
@@ -185,6 +189,7 @@ namespace ImportCalriMexData.RajVat
 
                     ImportInfo.WriteLog("Importing VAT 48 Data of Client " + sCodeForImport, true);
                     ImportInfo.ReportProgress(3, "Total VAT 48 Data  [" + ImportInfo.tblImportLog.Rows.Count + "]. Importing Data of " + I);
+                    int iRowsBefore = tblvat48 == null ? 0 : tblvat48.Rows.Count;
                     try
                     {
                         tblvat48 = dvSql_48Detail.Table;
@@ -239,7 +244,10 @@ namespace ImportCalriMexData.RajVat
                         ImportInfo.WriteLog(ex.StackTrace, false);
                         ImportInfo.ReportError(sCodeForImport, ex);
                         // A failed client is taken out of the import log. Rows already added for
-                        // its earlier quarters stay in tblvat48.
+                        // it are dropped from tblvat48.
+                        if (tblvat48 != null)
+                            while (tblvat48.Rows.Count > iRowsBefore)
+                                tblvat48.Rows.RemoveAt(tblvat48.Rows.Count - 1);
                         ImportInfo.RemoveFromLog(sCodeForImport);
                     }
                 }
