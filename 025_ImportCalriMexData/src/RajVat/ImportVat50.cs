@@ -102,6 +102,8 @@ namespace ImportCalriMexData.RajVat
 
       oleCon_AA = ImportCommonFunctions.GetMDBConn(importPath);
       oleCon_AA.Open();
+      try
+      {
 
       oleCmd_AA = new OleDbCommand("Select * from  TBLRvat50", oleCon_AA);
       oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
@@ -123,7 +125,11 @@ namespace ImportCalriMexData.RajVat
         oleDv_AA = oleTbl_AA.DefaultView;
       }
 
-      oleCon_AA.Close();
+      }
+      finally
+      {
+        oleCon_AA.Close();
+      }
       dsO = oleDs_AA;
     }
 
@@ -165,11 +171,11 @@ namespace ImportCalriMexData.RajVat
 
       SqlCommand sqlCmd = new SqlCommand();
       sqlCmd.Connection = ImportInfo.sqlConSoftware;
-      // ident_current gives the last identity value issued. On an empty table it gives the seed,
-      // so one is subtracted to keep the increment before each quarter consistent: with no records
-      // and a seed of 1, the first master id is 1.
-      sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
-                           "FROM tbl_rvt_Form10_Master";
+      // ident_current gives the last identity value issued. When no identity value has been issued
+      // it gives the seed, so one is subtracted to keep the increment before each quarter consistent:
+      // with no value issued and a seed of 1, the first master id is 1.
+      sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
+                           "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
 
       sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
       sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
@@ -210,6 +216,7 @@ namespace ImportCalriMexData.RajVat
                                        ImportInfo.tblImportLog.Rows.Count +
                                        "]. Importing Data of " + k);
 
+          int rowsBefore = sqlTbl_50Detail.Rows.Count;
           try
           {
             //Dataview Declaration 
@@ -258,8 +265,10 @@ namespace ImportCalriMexData.RajVat
             ImportInfo.WriteLog(ex.StackTrace, false);
 
             ImportInfo.ReportError(sCodeForImport, ex);
-            // On failure the client is removed from the import log, but any rows already added for
-            // it stay in tblvat50 and will still be saved.
+            // On failure the client is removed from the import log, and any rows already added for
+            // it are removed from tblvat50.
+            while (sqlTbl_50Detail.Rows.Count > rowsBefore)
+              sqlTbl_50Detail.Rows.RemoveAt(sqlTbl_50Detail.Rows.Count - 1);
             ImportInfo.RemoveFromLog(sCodeForImport);
           }
         }
