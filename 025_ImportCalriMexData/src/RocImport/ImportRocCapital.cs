@@ -82,6 +82,7 @@ namespace ImportCalriMexData.RocImport
 
         string sCodeForImport;
         string sCodeForSave;
+        bool bUpdateFailed;
 
         #endregion Variables
 
@@ -283,6 +284,8 @@ namespace ImportCalriMexData.RocImport
             }
             OleDbConnection oleConSrc = ImportCommonFunctions.GetMDBConn(strSouceDBPath, ImportRocTran.RocPassword);
             oleConSrc.Open();
+            try
+            {
 
             // Single quotes are doubled so that codes containing an apostrophe stay valid inside
             // the Jet string literals below.
@@ -310,7 +313,11 @@ namespace ImportCalriMexData.RocImport
             oleDa = new OleDbDataAdapter("Select '" + sImportLiteral + "' as sCodeForImport,'" + sSaveLiteral + "' as sCodeForSave,* From tblMemberDetail", oleConSrc);
             oleDa.Fill(DSet_MemberDetail, "tblMemberDetail");
 
-            oleConSrc.Close();
+            }
+            finally
+            {
+                oleConSrc.Close();
+            }
            
 
         }
@@ -477,6 +484,8 @@ namespace ImportCalriMexData.RocImport
 
         private void ImportSubsRow(DataRow DrOld,int PreApp_no,int SubId)
         {
+            // Single quotes are doubled so that the row filter literals below stay valid.
+            string sCodeFilter = DrOld["sCodeForImport"].ToString().Replace("'", "''");
             
             if (DrOld["sCodeForSave"].ToString() == "SSMemo")
             { 
@@ -491,7 +500,7 @@ namespace ImportCalriMexData.RocImport
                 // Setting this filter moves the shared issue view. ImportIssue has already walked
                 // this view, so the change does not affect it, but any later walk over the view
                 // would see the filter.
-                DView_RocOld_Issue.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Id=" + Convert.ToInt32(DrOld["Issue_id"]);
+                DView_RocOld_Issue.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Id=" + Convert.ToInt32(DrOld["Issue_id"]);
                 // If no issued row matches, this throws. ImportSubs then logs the error and skips
                 // every remaining subscription row.
                 DataRow DrIssue = DView_RocOld_Issue[0].Row;
@@ -529,10 +538,10 @@ namespace ImportCalriMexData.RocImport
             // The member is matched by FolioNoNew first and by FolioNo only when that finds
             // nothing. IsTranNew remembers which folio matched, and the transfer search below uses
             // the same kind of folio.
-            DView_RocOld_MemberDetail.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and FolioNoNew='" + DrOld["FolioNoNew"] + "'";
+            DView_RocOld_MemberDetail.RowFilter = "sCodeForImport='" + sCodeFilter + "' and FolioNoNew='" + DrOld["FolioNoNew"] + "'";
             if (DView_RocOld_MemberDetail.Count <= 0)
             {
-                DView_RocOld_MemberDetail.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and FolioNo='" + DrOld["FolioNo"] + "'";
+                DView_RocOld_MemberDetail.RowFilter = "sCodeForImport='" + sCodeFilter + "' and FolioNo='" + DrOld["FolioNo"] + "'";
             }
             else
             {
@@ -584,11 +593,11 @@ namespace ImportCalriMexData.RocImport
             {
                 // The transfer source is an earlier row (lower Id) of the same client, type and
                 // application whose transfer folio equals this row's folio.
-                DView_RocOld_Subs.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNoNew= '" + DrOld["FolioNoNew"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
+                DView_RocOld_Subs.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNoNew= '" + DrOld["FolioNoNew"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
             }
             else
             {
-                DView_RocOld_Subs.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNo= '" + DrOld["FolioNo"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
+                DView_RocOld_Subs.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNo= '" + DrOld["FolioNo"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
             }
             
             DataRow DrTran = null;
@@ -605,11 +614,11 @@ namespace ImportCalriMexData.RocImport
                 {
                     if (IsTranNew)
                     {
-                        DView_RocOld_Subs.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNoNew= '" + DrOld["FolioNoNew"] + "' and Id<" + Convert.ToInt32(DrOld["id"]) + "  and Share_Certi_no=" + DrOld["Share_Certi_no"];
+                        DView_RocOld_Subs.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNoNew= '" + DrOld["FolioNoNew"] + "' and Id<" + Convert.ToInt32(DrOld["id"]) + "  and Share_Certi_no=" + DrOld["Share_Certi_no"];
                     }
                     else
                     {
-                        DView_RocOld_Subs.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNo= '" + DrOld["FolioNo"] + "' and Id<" + Convert.ToInt32(DrOld["id"]) + "  and Share_Certi_no=" + DrOld["Share_Certi_no"];
+                        DView_RocOld_Subs.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNo= '" + DrOld["FolioNo"] + "' and Id<" + Convert.ToInt32(DrOld["id"]) + "  and Share_Certi_no=" + DrOld["Share_Certi_no"];
                     }
                     if (DView_RocOld_Subs.Count > 0)
                     {
@@ -619,11 +628,11 @@ namespace ImportCalriMexData.RocImport
                     {
                         if (IsTranNew)
                         {
-                            DView_RocOld_Subs.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNoNew= '" + DrOld["FolioNoNew"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
+                            DView_RocOld_Subs.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNoNew= '" + DrOld["FolioNoNew"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
                         }
                         else
                         {
-                            DView_RocOld_Subs.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNo= '" + DrOld["FolioNo"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
+                            DView_RocOld_Subs.RowFilter = "sCodeForImport='" + sCodeFilter + "' and Type= " + DrOld["Type"] + " and  App_no = " + DrOld["App_no"] + " and TransFolioNo= '" + DrOld["FolioNo"] + "' and Id<" + Convert.ToInt32(DrOld["id"]);
                         }
                         int i= DView_RocOld_Subs.Count - 1;
                         DrTran = DView_RocOld_Subs[i].Row;
@@ -677,7 +686,7 @@ namespace ImportCalriMexData.RocImport
                 }
                 else
                 {
-                    DView_RocOld_PaidOther.RowFilter = "sCodeForImport='" + DrOld["sCodeForImport"] + "' and App_ID=" + DrOld["Id"];
+                    DView_RocOld_PaidOther.RowFilter = "sCodeForImport='" + sCodeFilter + "' and App_ID=" + DrOld["Id"];
                     if (DView_RocOld_PaidOther.Count > 0)
                     {
                         DataRow DrOPO = DView_RocOld_PaidOther[0].Row;
@@ -716,19 +725,20 @@ namespace ImportCalriMexData.RocImport
 
         /// <summary>
         /// The tables are written in this order, and each is cleared for the selected clients
-        /// before insertion. A failure in one table is only logged, so the method still returns
-        /// true and the caller's transaction still holds the other tables' changes.
+        /// before insertion. A failure in one table is logged and the method then returns
+        /// false, so the caller can roll back the transaction.
         /// </summary>
         public bool UpdateData(SqlTransaction sqlT)
         {
             ImportInfo.ReportProgress(3, "Commiting Capital Data");
             ImportInfo.WriteLog("Commiting Capital Data", true);
+            bUpdateFailed = false;
             UpdateAuth(sqlT);
             UpdateIssue(sqlT);
             UpdateSubs(sqlT);
             UpdateSubsDetail(sqlT);
             UpdatePaidOther(sqlT);
-            return true;
+            return !bUpdateFailed;
         }
         private void UpdateAuth(SqlTransaction sqlT)
         {
@@ -751,6 +761,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Authorised Capital Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -773,6 +784,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Issue Capital Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -795,6 +807,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Subscribed Capital Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -817,6 +830,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Subscribed Detail Capital Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -839,6 +853,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Subscribed Detail Capital Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
