@@ -54,6 +54,7 @@ namespace ImportCalriMexData.RocImport
 
         string sCodeForImport;
         string sCodeForSave;
+        bool bUpdateFailed;
 
         /// <summary>
         /// FillSQLInfo has to run first, because every Import...Row method calls NewRow on a target
@@ -90,21 +91,20 @@ namespace ImportCalriMexData.RocImport
 
         private void ImportDirectorAddressInfo()
         {
-            try
+            // Each row has its own try block, so one failing row skips only that row. A null view
+            // means no address rows were found, and the loop then does nothing.
+            for (int mn = 0; DView_RocOld_DirectorAddressDetail != null && mn < DView_RocOld_DirectorAddressDetail.Count; mn++)
             {
-                // The try wraps the whole loop, so one failing row stops all the rows after it.
-                // Rows already added stay in the target table. A null view means no address rows
-                // were found, and the loop then does nothing.
-                for (int mn = 0; DView_RocOld_DirectorAddressDetail != null && mn < DView_RocOld_DirectorAddressDetail.Count; mn++)
+                try
                 {
                     ImportDirectorAddressRow(DView_RocOld_DirectorAddressDetail[mn].Row);
                 }
-            }
-            catch (Exception ex)
-            {
-                ImportInfo.WriteLog("Error While Importing Director Address Information", true);
-                ImportInfo.WriteLog(ex.Message, false);
-                ImportInfo.WriteLog(ex.StackTrace, false);
+                catch (Exception ex)
+                {
+                    ImportInfo.WriteLog("Error While Importing Director Address Information", true);
+                    ImportInfo.WriteLog(ex.Message, false);
+                    ImportInfo.WriteLog(ex.StackTrace, false);
+                }
             }
         }
 
@@ -112,7 +112,7 @@ namespace ImportCalriMexData.RocImport
         {
             try
             {
-                // Same rule as the address loop: the first exception skips every bank row after
+                // The first exception skips every bank row after
                 // it.
                 for (int mn = 0; DView_RocOld_DirectorBankDetail != null && mn < DView_RocOld_DirectorBankDetail.Count; mn++)
                 {
@@ -131,7 +131,7 @@ namespace ImportCalriMexData.RocImport
         {
             try
             {
-                // Same rule as the address loop: the first exception skips every remaining
+                // The first exception skips every remaining
                 // personal-detail row.
                 for (int mn = 0; DView_RocOld_DirectorDetail != null && mn < DView_RocOld_DirectorDetail.Count; mn++)
                 {
@@ -421,7 +421,7 @@ namespace ImportCalriMexData.RocImport
 
             // Takes off one leading "~" and one trailing "~" and keeps the inner separators. For
             // example, "~3~7~" becomes "3~7". A value that is only "~" becomes empty after the
-            // first step, and the Substring call on the last character would then throw. When the
+            // first step and is stored empty. When the
             // source is null or blank, DirPost_id is left at its default.
             if (DrOldDir["DirPost_id"] != DBNull.Value && !DrOldDir["DirPost_id"].ToString().Trim().Equals(""))
             {
@@ -430,7 +430,7 @@ namespace ImportCalriMexData.RocImport
                 {
                     strDirPost = strDirPost.Substring(1, strDirPost.Length - 1);
                 }
-                if (strDirPost.Substring(strDirPost.Length - 1, 1).Equals("~"))
+                if (strDirPost.Length > 0 && strDirPost.Substring(strDirPost.Length - 1, 1).Equals("~"))
                 {
                     strDirPost = strDirPost.Substring(0, strDirPost.Length - 1);
                 }
@@ -450,13 +450,14 @@ namespace ImportCalriMexData.RocImport
 
         /// <summary>
         /// Writes all five tables inside sqlT. Each step catches and logs its own errors, so later
-        /// steps still run after one fails, and the method always returns true. Whether sqlT is
+        /// steps still run after one fails, and the method returns false if any step failed. Whether sqlT is
         /// committed is decided by the caller.
         /// </summary>
         public Boolean UpdateData(SqlTransaction sqlT)
         {
             ImportInfo.ReportProgress(3, "Commiting Director Data");
             ImportInfo.WriteLog("Commiting Director Data", true);
+            bUpdateFailed = false;
 
             UpdatePInfoDetail(sqlT);
             UpdateAddrsesDetail(sqlT);
@@ -464,7 +465,7 @@ namespace ImportCalriMexData.RocImport
             UpdateAppCessDetail(sqlT);
             UpdateOtherDirshipDetail(sqlT);
 
-            return true;
+            return !bUpdateFailed;
         }
 
         /// <summary>
@@ -493,6 +494,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Director Bank Information Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -519,6 +521,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Director Permanent Information Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -545,6 +548,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Director Permanent Information Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -571,6 +575,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Director Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -598,6 +603,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Director Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
