@@ -122,6 +122,8 @@ namespace ImportCalriMexData.RocImport
 
                     for (int icnt = 0; icnt < DView_RocOld_FA.Count; icnt++)
                     {
+                        try
+                        {
                         DataRow drOldFA = DView_RocOld_FA[icnt].Row;
 
                         DataRow drNewFA = sqlTbl_FA.NewRow();
@@ -163,6 +165,14 @@ namespace ImportCalriMexData.RocImport
                         drNewFA["SoldAsset"] = DBNull.Value;
 
                         sqlTbl_FA.Rows.Add(drNewFA);
+                        }
+                        catch (Exception exRow)
+                        {
+                            // A bad row is logged and skipped; the rows after it are still imported.
+                            ImportInfo.WriteLog("Error While Importing Fixed Asset Data", true);
+                            ImportInfo.WriteLog(exRow.Message, false);
+                            ImportInfo.WriteLog(exRow.StackTrace, false);
+                        }
                     }
                }
             }
@@ -321,6 +331,8 @@ namespace ImportCalriMexData.RocImport
             oDa = new OleDbDataAdapter("Select * From tblSubGroupMaster Where SubGroupName Not In(" + sAvblSubGroup + ")", oCon);
             oDa.Fill(oDs, "tblSubGroupMaster");
 
+            oCon.Close();
+
             DView_RocOld_Group = oDs.Tables["tblGroupMaster"].DefaultView;
             DView_RocOld_SubGroup = oDs.Tables["tblSubGroupMaster"].DefaultView;
         }
@@ -377,7 +389,7 @@ namespace ImportCalriMexData.RocImport
             sqlQry += " UPDATE Tbl_Roc_AssetMaster SET GroupId = B.GroupId FROM Tbl_Roc_AssetMaster A INNER JOIN Tbl_Roc_GroupMaster b ON A.GroupName = B.GroupName And A.FinYear = B.FinYear;";
             sqlQry += " UPDATE Tbl_Roc_AssetMaster SET GroupId = B.GroupId FROM Tbl_Roc_AssetMaster A INNER JOIN Tbl_Roc_GroupMaster_User b ON A.GroupName = B.GroupName And A.FinYear = B.FinYear;";
             sqlQry += " UPDATE Tbl_Roc_SubGroup SET GroupId = A.GroupId FROM Tbl_Roc_AssetMaster A INNER JOIN Tbl_Roc_SubGroup b ON A.SubGroupName=B.SubGroupName;";
-            sqlQry += " UPDATE Tbl_Roc_SubGroup SET GroupId = A.GroupId FROM Tbl_Roc_AssetMaster A INNER JOIN Tbl_Roc_GroupMaster_User b ON A.GroupName=B.GroupName;";
+            sqlQry += " UPDATE C SET GroupId = A.GroupId FROM Tbl_Roc_AssetMaster A INNER JOIN Tbl_Roc_GroupMaster_User b ON A.GroupName=B.GroupName INNER JOIN Tbl_Roc_SubGroup C ON A.SubGroupName=C.SubGroupName;";
             sqlQry += " UPDATE Tbl_Roc_AssetMaster SET SubGroupId = B.SubGroupId FROM Tbl_Roc_AssetMaster A INNER JOIN Tbl_Roc_SubGroup b ON A.SubGroupName=B.SubGroupName;";
 
             SqlCommand SqlCmd = new SqlCommand();
@@ -439,6 +451,7 @@ namespace ImportCalriMexData.RocImport
                 ImportInfo.WriteLog("Error Occured While Commiting Fixed Asset Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
+                throw;
             }
         }
 
@@ -462,6 +475,7 @@ namespace ImportCalriMexData.RocImport
                 ImportInfo.WriteLog("Error Occured While Commiting Sales Asset Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
+                throw;
             }
         }
         #endregion
