@@ -26,6 +26,7 @@ namespace ImportCalriMexData.RocImport
         private DataView dvSql_Board = new DataView();
         private DataView dvSql_AGM = new DataView();
         private DataView dvSql_EGM = new DataView();
+        private bool bUpdateFailed;
 
         public ImportRocMeetings()
         {
@@ -60,10 +61,11 @@ namespace ImportCalriMexData.RocImport
 
         public bool UpdateData(SqlTransaction sqlT)
         {
+            this.bUpdateFailed = false;
             this.UpdateDataBoard(sqlT);
             this.UpdateDataAGM(sqlT);
             this.UpdateDataEGM(sqlT);
-            return true;
+            return !this.bUpdateFailed;
         }
 
         private void FillSQLInfo(MeetingType mType)
@@ -121,6 +123,8 @@ namespace ImportCalriMexData.RocImport
         {
             OleDbDataAdapter odda = null;
             this.obj_OledbConRocTran.Open();
+            try
+            {
             if (mType == MeetingType.Board)
             {
                 odda = new OleDbDataAdapter("Select * From TblBoardMeeting Where CodeNo In(" + ImportInfo.sPartyOldList + ")", this.obj_OledbConRocTran);
@@ -136,7 +140,11 @@ namespace ImportCalriMexData.RocImport
                 odda = new OleDbDataAdapter("Select * From TblAgmEgm Where CodeNo In(" + ImportInfo.sPartyOldList + ") And AgmOrEgm = 2", this.obj_OledbConRocTran);
                 odda.Fill(this.DSet_Meeting, "TblEgm");
             }
-            this.obj_OledbConRocTran.Close();
+            }
+            finally
+            {
+                this.obj_OledbConRocTran.Close();
+            }
         }
 
         private void ImportBoard()
@@ -195,6 +203,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception exception)
             {
+                this.bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Board Meeting Data", true);
                 ImportInfo.WriteLog(exception.Message, false);
                 ImportInfo.WriteLog(exception.StackTrace, false);
@@ -262,6 +271,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception exception)
             {
+                this.bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting AGM Meeting Data", true);
                 ImportInfo.WriteLog(exception.Message, false);
                 ImportInfo.WriteLog(exception.StackTrace, false);
@@ -329,6 +339,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception exception)
             {
+                this.bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting AGM Meeting Data", true);
                 ImportInfo.WriteLog(exception.Message, false);
                 ImportInfo.WriteLog(exception.StackTrace, false);
