@@ -57,11 +57,19 @@ namespace ImportCalriMexData.RocImport
             int i = 0;
             try
             {
-                // One try block covers the whole loop, so the first bad row stops all the rows
-                // after it, including rows for other clients.
+                // A bad row is logged and skipped, and the rows after it are still imported.
                 for (i = 0; i < DView_RocOld_Member.Count; i++)
                 {
-                    ImportMemberInfo(DView_RocOld_Member[i].Row);
+                    try
+                    {
+                        ImportMemberInfo(DView_RocOld_Member[i].Row);
+                    }
+                    catch (Exception exRow)
+                    {
+                        ImportInfo.WriteLog("Error While Importing Members Detail", true);
+                        ImportInfo.WriteLog(exRow.Message, false);
+                        ImportInfo.WriteLog(exRow.StackTrace, false);
+                    }
                 }
             }
             catch (Exception ex)
@@ -178,14 +186,14 @@ namespace ImportCalriMexData.RocImport
             DrNew["PinCode"] = DrOld["Pin"];
             DrNew["Country"] = DrOld["Country"];
             // Phone values longer than 20 characters after trimming are cut to 20. Shorter values
-            // are copied as they are, without trimming.
+            // are copied trimmed.
             if (DrOld["Phone"].ToString().Trim().Length > 20)
             {
                 DrNew["Phone"] = DrOld["Phone"].ToString().Trim().Substring(0, 20);
             }
             else
             {
-                DrNew["Phone"] = DrOld["Phone"];
+                DrNew["Phone"] = DrOld["Phone"] is string ? (object)DrOld["Phone"].ToString().Trim() : DrOld["Phone"];
             }
             DrNew["Fax"] = DrOld["Fax"];
             DrNew["EMailId"] = DrOld["email"];
