@@ -48,6 +48,7 @@ namespace ImportCalriMexData.RocImport
 
         string sCodeForImport;
         string sCodeForSave;
+        bool bCommitFailed;
 
         #endregion
 
@@ -149,6 +150,8 @@ namespace ImportCalriMexData.RocImport
             // closed at the end, after all four tables are fully in memory.
             OleDbConnection odconRocMaster = ImportCommonFunctions.GetMDBConn(sMasterPath, ImportRocTran.RocPassword);
             odconRocMaster.Open();
+            try
+            {
 
             odaMaster = new OleDbDataAdapter("Select * From TblMortgageMaster", odconRocMaster);
             odaMaster.Fill(DSet_MortgageMaster, "TblMortgageMaster");
@@ -178,7 +181,11 @@ namespace ImportCalriMexData.RocImport
                 DView_RocOld_MortgageSatisfaction = DSet_MortgageSatisfaction.Tables["TblMortgageSatisfaction"].DefaultView;
             }
 
-            odconRocMaster.Close();
+            }
+            finally
+            {
+                odconRocMaster.Close();
+            }
         }
 
         private void ImportCreation()
@@ -499,6 +506,7 @@ namespace ImportCalriMexData.RocImport
         {
             ImportInfo.ReportProgress(3, "Commiting Mortgage Data");
             ImportInfo.WriteLog("Commiting Mortgage Data", true);
+            bCommitFailed = false;
             UpdateMortgageMaster(sqlT);
             UpdateMortgageModification(sqlT);
             UpdateMortgageChargehld(sqlT);
@@ -507,13 +515,13 @@ namespace ImportCalriMexData.RocImport
             // into satisfaction rows, so both tables must already be rewritten inside the same
             // transaction.
             UpdateChargehldIdInSatisfation(sqlT);
-            return true;
+            return !bCommitFailed;
         }
 
         private void UpdateMortgageMaster(SqlTransaction sqlT)
         {
-            // Failures are logged and swallowed, so UpdateData still returns true. The caller must
-            // read the log or the error track to learn that this table failed.
+            // Failures are logged and make UpdateData return false, so the caller can roll back
+            // instead of committing the delete alone.
             try
             {
                 ImportInfo.AssignTransaction(sqlDa_MortgageMaster, sqlT);
@@ -536,6 +544,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bCommitFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Mortgage Master Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
