@@ -150,6 +150,8 @@ namespace ImportCalriMexData.RocImport
 
           for (j = 0; j < DView_RocOld_Notice.Count; j++)
           {
+            try
+            {
             drSql = sqlTbl_Notice.NewRow();
             drOld = DView_RocOld_Notice[j].Row;
 
@@ -169,6 +171,14 @@ namespace ImportCalriMexData.RocImport
             drSql["BrdAgmEgm"] = drOld["BrdAgmEgm"];
             drSql["Remarks"] = drOld["Remarks"];
             sqlTbl_Notice.Rows.Add(drSql);
+            }
+            catch (Exception exRow)
+            {
+              // A bad row is logged and skipped; the rows after it are still imported.
+              ImportInfo.WriteLog("Error While Importing Notice Data", true);
+              ImportInfo.WriteLog(exRow.Message, false);
+              ImportInfo.WriteLog(exRow.StackTrace, false);
+            }
           }
         }
       }
@@ -295,6 +305,8 @@ namespace ImportCalriMexData.RocImport
       oleCon = ImportCommonFunctions.GetMDBConn(
                    strFileName, ImportRocTran.RocPassword);
       oleCon.Open();
+      try
+      {
 
       OleDa = new OleDbDataAdapter("Select * From TblResolution Where CodeNo In(" + ImportInfo.sPartyOldList + ")", oleCon);
       OleDa.Fill(DSet_Reso, "tblResolution");
@@ -305,7 +317,11 @@ namespace ImportCalriMexData.RocImport
       OleDa = new OleDbDataAdapter("Select * From TblResolutionNotice Where CodeNo In(" + ImportInfo.sPartyOldList + ")", oleCon);
       OleDa.Fill(DSet_NoticeReso, "TblResolutionNotice");
 
-      oleCon.Close();
+      }
+      finally
+      {
+        oleCon.Close();
+      }
 
       // Each view is set only when its table was filled. If one is missing, its view stays null
       // and the matching Import* method fails on its first RowFilter, which is caught and logged.
@@ -330,11 +346,12 @@ namespace ImportCalriMexData.RocImport
     /// <summary>
     /// Within the shared transaction, deletes each table's existing rows for the new client codes
     /// and then inserts the imported rows. Each table has its own catch, so one failure does not
-    /// stop the other two, and the method always returns true. Whether the work is committed is
+    /// stop the other two, and the method returns false if any of them failed. Whether the work is committed is
     /// left to the caller.
     /// </summary>
     public bool UpdateData(SqlTransaction sqlT)
     {
+      bool bResult = true;
       try
       {
         ImportInfo.AssignTransaction(sqlDa_Reso, sqlT);
@@ -352,6 +369,7 @@ namespace ImportCalriMexData.RocImport
       }
       catch (Exception ex)
       {
+        bResult = false;
         ImportInfo.WriteLog("Error Occured While Commiting Resolution Data", true);
         ImportInfo.WriteLog(ex.Message, false);
         ImportInfo.WriteLog(ex.StackTrace, false);
@@ -373,6 +391,7 @@ namespace ImportCalriMexData.RocImport
       }
       catch (Exception ex)
       {
+        bResult = false;
         ImportInfo.WriteLog("Error Occured While Commiting Notice Data", true);
         ImportInfo.WriteLog(ex.Message, false);
         ImportInfo.WriteLog(ex.StackTrace, false);
@@ -393,11 +412,12 @@ namespace ImportCalriMexData.RocImport
       }
       catch (Exception ex)
       {
+        bResult = false;
         ImportInfo.WriteLog("Error Occured While Commiting Notice Resolution Data", true);
         ImportInfo.WriteLog(ex.Message, false);
         ImportInfo.WriteLog(ex.StackTrace, false);
       }
-      return true;
+      return bResult;
     }
   }
 }
