@@ -34,11 +34,17 @@ namespace ImportCalriMexData.RocImport
             string opath = sSoftwareOldPath + @"\Database\Master\Master.cod";
             OleDbConnection obj_OledbConMaster = ImportCommonFunctions.GetMDBConn(opath);
             obj_OledbConMaster.Open();
-            foreach (DataRow Dr in ImportInfo.tblImportLog.Rows)
+            try
             {
-                this.FillOldRocInfo(Dr, obj_OledbConMaster);
+                foreach (DataRow Dr in ImportInfo.tblImportLog.Rows)
+                {
+                    this.FillOldRocInfo(Dr, obj_OledbConMaster);
+                }
             }
-            obj_OledbConMaster.Close();
+            finally
+            {
+                obj_OledbConMaster.Close();
+            }
             if ((this.DSet_Sign != null) && this.DSet_Sign.Tables.Contains("tblSign"))
             {
                 this.Tbl_RocOld_Sign = this.DSet_Sign.Tables["tblSign"];
@@ -136,6 +142,7 @@ namespace ImportCalriMexData.RocImport
                 ImportInfo.WriteLog("Error Occured While Commiting Member Data", true);
                 ImportInfo.WriteLog(exception.Message, false);
                 ImportInfo.WriteLog(exception.StackTrace, false);
+                return false;
             }
             return true;
         }
