@@ -77,7 +77,7 @@ namespace ImportCalriMexData.TDSImport
                             
                             // The filter is rebuilt for each client, so only that client's old
                             // rows are seen by the inner loop.
-                            oleDv_15Shdls.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv_15Shdls.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                             for (int r = 0; oleDv_15Shdls.Count > 0 && r < oleDv_15Shdls.Count; r++)
                             {
@@ -148,7 +148,7 @@ namespace ImportCalriMexData.TDSImport
             dbAreaTable = TDSStatic.sqlTbl_15GH;
             dbAreaview = dbAreaTable.DefaultView;
             // The filter stays on the shared DefaultView of sqlTbl_15GH after this call returns.
-            dbAreaview.RowFilter = "sCodeForImport='" + sCodeForImport + "' and FoxDeducteeId=" + FoxCode + "";
+            dbAreaview.RowFilter = "sCodeForImport='" + sCodeForImport.Replace("'", "''") + "' and FoxDeducteeId=" + FoxCode + "";
             if (dbAreaview.Count > 0)
             {
                 return dbAreaview[0]["DeducteeId"].ToString() + "~" + dbAreaview[0]["EntryID_15GH"].ToString();
