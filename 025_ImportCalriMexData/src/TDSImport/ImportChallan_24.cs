@@ -99,8 +99,8 @@ namespace ImportCalriMexData.TDSImport
             dtRowSql["BSRNo"] = dtRow["Brcodew"].ToString().Trim();
             dtRowSql["OldBSRNo"] = dtRow["Brcodew"].ToString().Trim();
             dtRowSql["ChequeNo"] = TaxImport.ImportTax.cInt(dtRow["Cheque67"].ToString());
-            // A null Book67 makes Convert.ToBoolean return false, which is stored as 0.
-            dtRowSql["BookEntry"] = Convert.ToBoolean( dtRow["Book67"])==true ? 1:0;
+            // A null Book67 is treated as false, which is stored as 0.
+            dtRowSql["BookEntry"] = !dtRow.IsNull("Book67") && Convert.ToBoolean( dtRow["Book67"])==true ? 1:0;
 
             dtRowSql["CinNo"] =dtRow["Cin67"].ToString();
             if (dtRow["Chrec"].ToString() != "")
