@@ -74,7 +74,7 @@ namespace ImportCalriMexData.TDSImport
                 }
                 else
                 {
-                    dtYNR["CreditDate"] = null;
+                    dtYNR["CreditDate"] = DBNull.Value;
                 }
 
                 if (Convert.ToDateTime(dtRow["Ded_date" + CMonth.ToString()]) > Convert.ToDateTime("01/01/1900"))
@@ -83,7 +83,7 @@ namespace ImportCalriMexData.TDSImport
                 }
                 else
                 {
-                    dtYNR["DeductionDate"] = null;
+                    dtYNR["DeductionDate"] = DBNull.Value;
                 }
                 switch (CMonth)
                 {
