@@ -250,10 +250,9 @@ namespace ImportCalriMexData.TDSImport
             row["Oldpaccno2"] = pan;
             row["Oldpaccno3"] = pan;
             row["Oldpaccno4"] = pan;
-            // Reparses the dd/MM/yyyy text using the current culture. Under a month-first culture
-            // the day and month may be swapped, or the parse may fail.
-            row["OldFinYrFrom"] = Convert.ToDateTime(row["FinYrFrom"]).ToString("dd/MM/yyyy");
-            row["OldFinYrTo"] = Convert.ToDateTime(row["FinYrTo"]).ToString("dd/MM/yyyy");
+            // Builds the same dd/MM/yyyy text as FinYrFrom and FinYrTo, independent of the culture.
+            row["OldFinYrFrom"] = "01/04/" + Convert.ToString(ImportInfo.iSoftwareYear - 1);
+            row["OldFinYrTo"] = "31/03/" + Convert.ToString(ImportInfo.iSoftwareYear);
             row["businessnm"] = Convert.ToString(dtRow["Frnm"]).Trim();
             row["ward"] = Convert.ToString(dtRow["Ward"]).Trim();
             row["range"] = Convert.ToString(dtRow["Range"]).Trim();
@@ -269,9 +268,9 @@ namespace ImportCalriMexData.TDSImport
             // enough.
             row["clientid"] = Convert.ToInt32(this.DeductorCdId + this.MaxEmpId.ToString());
             this.MaxEmpId++;
-            // Looks up this employee's Fr24A row using sCodeForSave as CodeNo. If nothing matches,
+            // Looks up this employee's Fr24A row using sCodeForImport as CodeNo. If nothing matches,
             // eReturnExclude, excelimport and the category keep their column defaults.
-            this.oleDv_Emp24.RowFilter = "CodeNo='" + this.sCodeForSave + "' and ECode='" + dtRow["CodeNo"].ToString().Trim() + "'";
+            this.oleDv_Emp24.RowFilter = "CodeNo='" + this.sCodeForImport + "' and ECode='" + dtRow["CodeNo"].ToString().Trim() + "'";
             if (this.oleDv_Emp24.Count > 0)
             {
                 row["eReturnExclude"] = Convert.ToBoolean(this.oleDv_Emp24[0]["Eretincl"]);
@@ -392,17 +391,23 @@ namespace ImportCalriMexData.TDSImport
             path = ImportInfo.sSoftwareOldPath + path;
             OleDbConnection foxConn = ImportCommonFunctions.GetFoxConn(path);
             foxConn.Open();
-            // OLE DB binds "?" placeholders by position, not by name. The parameters below must
-            // therefore stay in this order: CodeNo first, then GrpNo.
-            OleDbCommand selectCommand = new OleDbCommand(("SELECT CodeNo,Ecode,Pan,Name,Date6,Date7,'Y' Import,Frsex,Fcdes FROM fr24A.dbf WHERE CodeNo=?  AND Ecode NOT in (SELECT codeno FROM '" + OldTblName + "' WHERE GrpNo=?)"), foxConn);
-            selectCommand.Parameters.AddWithValue("@CodeNo", this.sCodeForImport);
-            selectCommand.Parameters.AddWithValue("@GrpNo", this.sCodeForImport);
-            new OleDbDataAdapter(selectCommand).Fill(dataSet, "Fr24A");
-            if ((dataSet != null) && (dataSet.Tables.Count > 0))
+            try
             {
-                defaultView = dataSet.Tables[0].DefaultView;
+                // OLE DB binds "?" placeholders by position, not by name. The parameters below must
+                // therefore stay in this order: CodeNo first, then GrpNo.
+                OleDbCommand selectCommand = new OleDbCommand(("SELECT CodeNo,Ecode,Pan,Name,Date6,Date7,'Y' Import,Frsex,Fcdes FROM fr24A.dbf WHERE CodeNo=?  AND Ecode NOT in (SELECT codeno FROM '" + OldTblName + "' WHERE GrpNo=?)"), foxConn);
+                selectCommand.Parameters.AddWithValue("@CodeNo", this.sCodeForImport);
+                selectCommand.Parameters.AddWithValue("@GrpNo", this.sCodeForImport);
+                new OleDbDataAdapter(selectCommand).Fill(dataSet, "Fr24A");
+                if ((dataSet != null) && (dataSet.Tables.Count > 0))
+                {
+                    defaultView = dataSet.Tables[0].DefaultView;
+                }
             }
-            foxConn.Close();
+            finally
+            {
+                foxConn.Close();
+            }
             return defaultView;
         }
 
