@@ -500,6 +500,7 @@ namespace ImportCalriMexData.TDSImport
                             ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                             ImportInfo.WriteLog(ex.Message, false);
                             ImportInfo.WriteLog(ex.StackTrace, false);
+                            throw;
                         }
                     }
                 }
@@ -550,7 +551,7 @@ namespace ImportCalriMexData.TDSImport
                 // the tax, surcharge and both cess parts add up to the challan amount Chala1.
                 // Otherwise the whole Fcess goes to CsAmt and HCsAmt is 0. For example, with Fcess
                 // 300, lcess 200 and Hcess 100, CsAmt is 200 and HCsAmt is 100.
-                if ((ImportTax.cDbl(dtRow["Fcess"]) == (ImportTax.cDbl(dtRow["lcess"]) + ImportTax.cDbl(dtRow["Hcess"]))))
+                if ((Convert.ToDecimal(ImportTax.cDbl(dtRow["Fcess"])) == (Convert.ToDecimal(ImportTax.cDbl(dtRow["lcess"])) + Convert.ToDecimal(ImportTax.cDbl(dtRow["Hcess"])))))
                 {
                     dtTDSRow["CsAmt"] = ImportTax.cDbl(dtRow["lcess"]);
                     dtTDSRow["HCsAmt"] = ImportTax.cDbl(dtRow["Hcess"]);
@@ -573,7 +574,7 @@ namespace ImportCalriMexData.TDSImport
 
                 dtTDSRow["BookEntry"] = Convert.ToBoolean(dtRow["Book46"]);
                 dtTDSRow["15GH"] = 0;
-                dtTDSRow["ManualCalculation"] = Convert.ToBoolean(dtRow["Autocal"]);
+                dtTDSRow["ManualCalculation"] = (Convert.ToString(dtRow["Autocal"]) == "" ? false : Convert.ToBoolean(dtRow["Autocal"]));
                 // Only the old value "A" marks a lower-deduction reason. The query maps a null
                 // Aocertno to 0, which gives 0 here.
                 dtTDSRow["LowReason"] = (Convert.ToString(dtRow["Aocertno"]) == "A" ? 1 : 0);
@@ -707,7 +708,8 @@ namespace ImportCalriMexData.TDSImport
                 }
                 // Assessop is stored one lower here. For example, an old value of 1 is stored as
                 // 0.
-                dtTDSRow1["IncomeAccess"] = (Convert.ToInt16(dtRow["Assessop"]) - 1);
+                if (Convert.ToString(dtRow["Assessop"]) != "")
+                    dtTDSRow1["IncomeAccess"] = (Convert.ToInt16(dtRow["Assessop"]) - 1);
                 dtTDSRow1["commissioner"] = (Convert.ToString(dtRow["Fcomiss"]) == "" ? "" : Convert.ToString(dtRow["Fcomiss"]));
                 dtTDSRow1["AssessOfficer"] = Convert.ToString(dtRow["Fward"]);
                 dtTDSRow1["LastAssessedPeriod"] = Convert.ToString(dtRow["Assess"]);
@@ -716,9 +718,9 @@ namespace ImportCalriMexData.TDSImport
                 
                 dtTDSRow1["BookEntry"] = Convert.ToInt16(dtRow["Book46"]);
                 // The old query turns a null Frinpadt into 0, which reads as the date 30/12/1899.
-                // Only real dates are copied. The check takes the first ten characters, so the
-                // value must print as dd/MM/yyyy with at least ten characters.
-                if (dtRow["Frinpadt"].ToString().Substring(0, 10) != "30/12/1899")
+                // Only real dates are copied. The check compares the date part, so it does not
+                // depend on how dates print.
+                if (Convert.ToDateTime(dtRow["Frinpadt"]).Date != new DateTime(1899, 12, 30))
                 {
                     dtTDSRow1["PaidDate"] = Convert.ToString(dtRow["Frinpadt"]);
                     dtTDSRow["CreditDate"] = ImportTax.cDate(dtRow["Frinpadt"]);
