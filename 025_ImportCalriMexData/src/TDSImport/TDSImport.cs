@@ -76,6 +76,7 @@ namespace ImportCalriMexData.TDSImport
             SqlBulkCopy sqlBk = new SqlBulkCopy(new CalriMex.Function.Function().GetDatabaseString(0,0));
             sqlBk.DestinationTableName = "tbltmp";
             sqlBk.ColumnMappings.Add("scodeforsave","svalue");
+            new CalriMex.CommFunctions.dataConnSQL(0, 0).ExecNonQryText("Delete from calrimex.dbo.tbltmp");
             sqlBk.WriteToServer(TDSStatic.TDSImportLog);
 
             ImportInfo.sPartyNewList = "select svalue from calrimex.dbo.tbltmp";
