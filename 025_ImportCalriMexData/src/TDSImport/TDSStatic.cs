@@ -96,6 +96,8 @@ namespace ImportCalriMexData.TDSImport
 
             olecon = ImportCommonFunctions.GetFoxConn(YearTDS);
             olecon.Open();
+            try
+            {
 
 
             olecmd = new OleDbCommand("Select * from  " + OldTblName + " ", olecon);
@@ -108,7 +110,11 @@ namespace ImportCalriMexData.TDSImport
                 dtTbl = (DataTable)dsTds.Tables[0];
                 dvTbl = dtTbl.DefaultView;
             }
-            olecon.Close();
+            }
+            finally
+            {
+                olecon.Close();
+            }
             return dvTbl;
         }
 
