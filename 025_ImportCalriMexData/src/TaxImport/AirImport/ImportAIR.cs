@@ -108,7 +108,8 @@ namespace ImportCalriMexData.TaxImport.AirImport
 
 
             oleCon = ImportCommonFunctions.GetFoxConn(strSoftware);
-
+            try
+            {
             oleCon.Open();
 
             oleCmd = new System.Data.OleDb.OleDbCommand("Select * from  " + OldTblName, oleCon);
@@ -121,7 +122,11 @@ namespace ImportCalriMexData.TaxImport.AirImport
                 tblTemp = dsTemp.Tables[0];
                 dv = tblTemp.DefaultView;
             }
-            oleCon.Close();
+            }
+            finally
+            {
+                oleCon.Close();
+            }
             return dv;
         }
 
