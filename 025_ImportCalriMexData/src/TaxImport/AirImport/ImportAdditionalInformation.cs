@@ -68,7 +68,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
             DataRow dr;
             dr = AIRStatic.sqlTbl_AdditionalInformation.NewRow();
             dr["CodeNo"] = sCodeForSave;
-            dr["JudictionCode"] = Convert.ToInt32(dataTable["Cit"]);
+            dr["JudictionCode"] = ToJudictionCode(dataTable["Cit"]);
             dr["MediumAIR"] = Convert.ToString(dataTable["Medium"]);
             dr["FillingPlace"] = Convert.ToString(dataTable["Place"]);
             dr["SignPrsnNm"] = Convert.ToString(dataTable["Filer_nm"]);
@@ -98,6 +98,22 @@ namespace ImportCalriMexData.TaxImport.AirImport
             }
 
             AIRStatic.sqlTbl_AdditionalInformation.Rows.Add(dr);
+        }
+
+        private static object ToJudictionCode(object value)
+        {
+            try
+            {
+                return Convert.ToInt32(value);
+            }
+            catch (FormatException)
+            {
+                return DBNull.Value;
+            }
+            catch (InvalidCastException)
+            {
+                return DBNull.Value;
+            }
         }
 
         public bool UpdateData(SqlTransaction sqlT)
