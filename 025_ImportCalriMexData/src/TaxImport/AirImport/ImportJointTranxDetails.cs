@@ -34,8 +34,9 @@ namespace ImportCalriMexData.TaxImport.AirImport
             {
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
-                    // A failure on one client is logged and the loop moves on, so rows already
-                    // added for that client stay in the table.
+                    // A failure on one client is logged, rows already added for that client are
+                    // removed, and the loop moves on.
+                    int iRowsBefore = AIRStatic.sqlTbl_JointTransaction.Rows.Count;
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -51,6 +52,10 @@ namespace ImportCalriMexData.TaxImport.AirImport
                     }
                     catch (Exception ex)
                     {
+                        while (AIRStatic.sqlTbl_JointTransaction.Rows.Count > iRowsBefore)
+                        {
+                            AIRStatic.sqlTbl_JointTransaction.Rows.RemoveAt(AIRStatic.sqlTbl_JointTransaction.Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
