@@ -828,21 +828,26 @@ namespace ImportCalriMexData.TaxImport
 
             oleCon_AA = ImportCommonFunctions.GetFoxConn(sOldTaxDBPath);
             oleCon_AA.Open();
-
-            // The table name is built from the year and cannot be passed as a parameter, so it is
-            // concatenated into the query.
-            oleCmd_AA = new OleDbCommand("Select * from  " + OldTblName, oleCon_AA);
-            oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
-            oleDa_AA.Fill(oleDs_AA, OldTblName);
-
-            if (oleDs_AA != null && oleDs_AA.Tables.Count > 0)
+            try
             {
-                oleTbl_AA = oleDs_AA.Tables[0];
-                oleDv_AA = oleTbl_AA.DefaultView;
+                // The table name is built from the year and cannot be passed as a parameter, so it is
+                // concatenated into the query.
+                oleCmd_AA = new OleDbCommand("Select * from  " + OldTblName, oleCon_AA);
+                oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
+                oleDa_AA.Fill(oleDs_AA, OldTblName);
+
+                if (oleDs_AA != null && oleDs_AA.Tables.Count > 0)
+                {
+                    oleTbl_AA = oleDs_AA.Tables[0];
+                    oleDv_AA = oleTbl_AA.DefaultView;
+                }
             }
-            // The connection is closed as soon as the data has been copied into the DataSet. The
-            // view then works only on the in-memory rows.
-            oleCon_AA.Close();
+            finally
+            {
+                // The connection is closed as soon as the data has been copied into the DataSet. The
+                // view then works only on the in-memory rows.
+                oleCon_AA.Close();
+            }
         }
 
         /// <summary>
