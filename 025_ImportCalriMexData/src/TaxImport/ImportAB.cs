@@ -50,8 +50,9 @@ namespace ImportCalriMexData.TaxImport
 				for (int iRow = 0; iRow < ImportInfo.tblImportLog.Rows.Count; iRow++)  
 				{
 					// A failure for one client is logged and the loop moves on to the next. Rows
-					// already added for the failing client before the exception stay in sqlTbl_AB
-					// and will be inserted.
+					// already added for the failing client before the exception are removed from
+					// sqlTbl_AB and will not be inserted.
+					int iRowsBefore = -1;
 					try
 					{
 						sCodeForImport = ImportInfo.tblImportLog.Rows[iRow]["sCodeForImport"].ToString();
@@ -80,11 +81,19 @@ namespace ImportCalriMexData.TaxImport
 						// rows.
 						if (oleDv_AB.Count > 0)
 						{
+							iRowsBefore = sqlTbl_AB.Rows.Count;
 							ImportRow(oleDv_AB[0].Row);
 						}
 					}
 					catch(Exception ex)
 					{
+						if (iRowsBefore >= 0)
+						{
+							while (sqlTbl_AB.Rows.Count > iRowsBefore)
+							{
+								sqlTbl_AB.Rows.RemoveAt(sqlTbl_AB.Rows.Count - 1);
+							}
+						}
 						ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
 						ImportInfo.WriteLog(ex.Message, false);
 						ImportInfo.WriteLog(ex.StackTrace, false);
@@ -516,19 +525,25 @@ namespace ImportCalriMexData.TaxImport
 
 			oleCon_AB = ImportCommonFunctions.GetFoxConn(sOldPath);
 			oleCon_AB.Open();
-			oleCmd_AB = new OleDbCommand("Select * from  " + OldTblName, oleCon_AB);
-			oleDa_AB = new OleDbDataAdapter(oleCmd_AB);
-			// The table is named after OldTblName in the DataSet, but Tables[0] is read below.
-			// That holds only because oleDs_AB is filled once per instance.
-			oleDa_AB.Fill(oleDs_AB, OldTblName);
-			if (oleDs_AB != null && oleDs_AB.Tables.Count > 0)
+			try
 			{
-				oleTbl_AB = oleDs_AB.Tables[0];
-				oleDv_AB = oleTbl_AB.DefaultView;
+				oleCmd_AB = new OleDbCommand("Select * from  " + OldTblName, oleCon_AB);
+				oleDa_AB = new OleDbDataAdapter(oleCmd_AB);
+				// The table is named after OldTblName in the DataSet, but Tables[0] is read below.
+				// That holds only because oleDs_AB is filled once per instance.
+				oleDa_AB.Fill(oleDs_AB, OldTblName);
+				if (oleDs_AB != null && oleDs_AB.Tables.Count > 0)
+				{
+					oleTbl_AB = oleDs_AB.Tables[0];
+					oleDv_AB = oleTbl_AB.DefaultView;
+				}
 			}
-			// The connection is closed right after Fill. The rows remain in oleDs_AB, and the
-			// later RowFilter calls work on that in-memory copy.
-			oleCon_AB.Close();
+			finally
+			{
+				// The connection is closed right after Fill. The rows remain in oleDs_AB, and the
+				// later RowFilter calls work on that in-memory copy.
+				oleCon_AB.Close();
+			}
 		}
 
 		/// <summary>
