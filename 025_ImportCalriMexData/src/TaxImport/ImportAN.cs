@@ -630,19 +630,25 @@ namespace ImportCalriMexData.TaxImport
             strDBPath = ImportInfo.sSoftwareOldPath + strPath;
             this.oleCon_AN = ImportCommonFunctions.GetFoxConn(strDBPath);
             this.oleCon_AN.Open();
-            this.oleCmd_AN = new OleDbCommand("Select * from  " + this.OldTblName, this.oleCon_AN);
-            this.oleDa_AN = new OleDbDataAdapter(this.oleCmd_AN);
-            // The whole old table is loaded for every client, then filtered per client in memory
-            // by Import.
-            this.oleDa_AN.Fill(this.oleDs_AN, this.OldTblName);
-            if ((this.oleDs_AN != null) && (this.oleDs_AN.Tables.Count > 0))
+            try
             {
-                this.oleTbl_AN = this.oleDs_AN.Tables[0];
-                this.oleDv_AN = this.oleTbl_AN.DefaultView;
+                this.oleCmd_AN = new OleDbCommand("Select * from  " + this.OldTblName, this.oleCon_AN);
+                this.oleDa_AN = new OleDbDataAdapter(this.oleCmd_AN);
+                // The whole old table is loaded for every client, then filtered per client in memory
+                // by Import.
+                this.oleDa_AN.Fill(this.oleDs_AN, this.OldTblName);
+                if ((this.oleDs_AN != null) && (this.oleDs_AN.Tables.Count > 0))
+                {
+                    this.oleTbl_AN = this.oleDs_AN.Tables[0];
+                    this.oleDv_AN = this.oleTbl_AN.DefaultView;
+                }
             }
-            // The OLE DB connection is closed once the data has been loaded into the DataSet. The
-            // filtered views need no live connection.
-            this.oleCon_AN.Close();
+            finally
+            {
+                // The OLE DB connection is closed once the data has been loaded into the DataSet. The
+                // filtered views need no live connection.
+                this.oleCon_AN.Close();
+            }
         }
 
         /// <summary>
