@@ -231,6 +231,8 @@ namespace ImportCalriMexData.TaxImport
             sPath = ImportInfo.sSoftwareOldPath + sPath;
             oleCon_Adtax = ImportCommonFunctions.GetFoxConn(sPath);
             oleCon_Adtax.Open();
+            try
+            {
             oleCmd_Adtax = new OleDbCommand("Select * from  " + OldTblName + ""
                 , oleCon_Adtax);
             oleDa_Adtax = new OleDbDataAdapter(oleCmd_Adtax);
@@ -240,7 +242,11 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_Adtax = oleDs_Adtax.Tables[0];
                 oleDv_Adtax = oleTbl_Adtax.DefaultView;
             }
-            oleCon_Adtax.Close();
+            }
+            finally
+            {
+                oleCon_Adtax.Close();
+            }
 
             OldTblName = "AN9" + iYear.ToString();
             sPath = "Database\\Data9" + iYear.ToString();
@@ -251,6 +257,8 @@ namespace ImportCalriMexData.TaxImport
             sPath = ImportInfo.sSoftwareOldPath + sPath;
             oleCon_AN = ImportCommonFunctions.GetFoxConn(sPath);
             oleCon_AN.Open();
+            try
+            {
             // Only rows of type CINA are loaded. ImportRowAN stamps that same type on the rows it
             // saves.
             oleCmd_AN = new OleDbCommand("Select * from  " + OldTblName + " where type='CINA'"
@@ -262,7 +270,11 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_AN = oleDs_AN.Tables[0];
                 oleDv_AN = oleTbl_AN.DefaultView;
             }
-            oleCon_AN.Close();
+            }
+            finally
+            {
+                oleCon_AN.Close();
+            }
         }
         private void FillOldTaxInfoNextYr()
         {
@@ -298,6 +310,8 @@ namespace ImportCalriMexData.TaxImport
             if (File.Exists(sPath + "\\" + OldTblName + ".dbf"))
             {
                 oleCon_AN_NYr.Open();
+                try
+                {
                 oleCmd_AN_NYr = new OleDbCommand("Select * from  " + OldTblName + " where type='CINA'"
                     , oleCon_AN_NYr);
                 oleDa_AN_NYr = new OleDbDataAdapter(oleCmd_AN_NYr);
@@ -307,7 +321,11 @@ namespace ImportCalriMexData.TaxImport
                     oleTbl_AN_NYr = oleDs_AN_NYr.Tables[0];
                     oleDv_AN_NYr = oleTbl_AN_NYr.DefaultView;
                 }
-                oleCon_AN_NYr.Close();
+                }
+                finally
+                {
+                    oleCon_AN_NYr.Close();
+                }
             }
         }
 
