@@ -98,10 +98,10 @@ namespace ImportCalriMexData.TaxImport
             drN["ad17"] = ImportTax.cInt(dro["ad17"]);
             drN["ad18"] = ImportTax.cInt(dro["ad18"]);
             drN["ad19"] = ImportTax.cInt(dro["ad19"]);
-            drN["addt1"] = ImportTax.cDate(dro["ad1"]);
-            drN["addt2"] = ImportTax.cDate(dro["ad1"]);
-            drN["addt3"] = ImportTax.cDate(dro["ad1"]);
-            drN["addt4"] = ImportTax.cDate(dro["ad1"]);
+            drN["addt1"] = ImportTax.cDate(dro["addt1"]);
+            drN["addt2"] = ImportTax.cDate(dro["addt2"]);
+            drN["addt3"] = ImportTax.cDate(dro["addt3"]);
+            drN["addt4"] = ImportTax.cDate(dro["addt4"]);
             drN["adam1"] = ImportTax.cInt(dro["adam1"]);
             drN["adam2"] = ImportTax.cInt(dro["adam2"]);
             drN["adam3"] = ImportTax.cInt(dro["adam3"]);
@@ -148,6 +148,8 @@ namespace ImportCalriMexData.TaxImport
             { p = "\\" + p; }
             p = ImportInfo.sSoftwareOldPath + p;
             oleCon_AD = ImportCommonFunctions.GetFoxConn(p);
+            try
+            {
             oleCon_AD.Open();
             oleCmd_AD = new OleDbCommand("Select * from  " + OldTblName + "", oleCon_AD);
             oleDa_AD = new OleDbDataAdapter(oleCmd_AD);
@@ -160,7 +162,11 @@ namespace ImportCalriMexData.TaxImport
                     oleDv_AD = oleTbl_AD.DefaultView;
                 }
             }
+            }
+            finally
+            {
             oleCon_AD.Close();
+            }
         }
 
         public bool UpdateData(SqlTransaction sqlT)
