@@ -454,6 +454,8 @@ namespace ImportCalriMexData.TaxImport
 
             oleCon_BS = ImportCommonFunctions.GetFoxConn(DataPath);
             oleCon_BS.Open();
+            try
+            {
             // Rows flagged 'N' in the import column are left out of the import.
             oleCmd_BS = new OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_BS);
             oleDa_BS = new OleDbDataAdapter(oleCmd_BS);
@@ -463,9 +465,13 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_BS = oleDs_BS.Tables[0];
                 oleDv_BS = oleTbl_BS.DefaultView;
             }
+            }
+            finally
+            {
             // The rows are already copied into oleDs_BS, so the FoxPro connection can be closed
             // before the conversion starts.
             oleCon_BS.Close();
+            }
         }
 
 
