@@ -155,17 +155,23 @@ namespace ImportCalriMexData.TaxImport
             file = ImportInfo.sSoftwareOldPath + file;
             oleCon_CG = ImportCommonFunctions.GetFoxConn(file);
             oleCon_CG.Open();
-            // Unlike the PT and OS imports, this query has no import-flag filter, so every row in
-            // the year's table is read.
-            oleCmd_CG = new OleDbCommand("Select * from  " + OldTblName, oleCon_CG);
-            oleDa_CG = new OleDbDataAdapter(oleCmd_CG);
-            oleDa_CG.Fill(oleDs_CG, OldTblName);
-            if (oleDs_CG != null && oleDs_CG.Tables.Count > 0)
+            try
             {
-                oleTbl_CG = oleDs_CG.Tables[0];
-                oleDv_CG = oleTbl_CG.DefaultView;
+                // Unlike the PT and OS imports, this query has no import-flag filter, so every row in
+                // the year's table is read.
+                oleCmd_CG = new OleDbCommand("Select * from  " + OldTblName, oleCon_CG);
+                oleDa_CG = new OleDbDataAdapter(oleCmd_CG);
+                oleDa_CG.Fill(oleDs_CG, OldTblName);
+                if (oleDs_CG != null && oleDs_CG.Tables.Count > 0)
+                {
+                    oleTbl_CG = oleDs_CG.Tables[0];
+                    oleDv_CG = oleTbl_CG.DefaultView;
+                }
             }
-            oleCon_CG.Close();
+            finally
+            {
+                oleCon_CG.Close();
+            }
         }
         /// <summary>
         /// The existing TblCG rows for the listed clients are deleted in the same transaction
