@@ -181,7 +181,7 @@ namespace ImportCalriMexData.TaxImport
             dr["CTLSBSA"] = ImportTax.cInt(dro["CTLSBSA"]);
             dr["CTLSBPA"] = ImportTax.cInt(dro["CTLSBPA"]);
             dr["CTLSDPA"] = ImportTax.cInt(dro["CTLSDPA"]);
-            dr["CTLSCGA"] = ImportTax.cInt(dro["CTLSLHA"]);
+            dr["CTLSCGA"] = ImportTax.cInt(dro["CTLSCGA"]);
             dr["CTLSLHA"] = ImportTax.cInt(dro["CTLSLHA"]);
             dr["CTLSHPA"] = ImportTax.cInt(dro["CTLSHPA"]);
             dr["CTLSSGA"] = ImportTax.cInt(dro["CTLSSGA"]);
@@ -374,7 +374,8 @@ namespace ImportCalriMexData.TaxImport
 
             oleCon_CT = ImportCommonFunctions.GetFoxConn(OldTaxDBPath);
             oleCon_CT.Open();
-
+            try
+            {
             oleCmd_CT = new OleDbCommand("Select * from  " + OldTblName, oleCon_CT);
             oleDa_CT = new OleDbDataAdapter(oleCmd_CT);
             oleDa_CT.Fill(oleDs_CT, OldTblName);
@@ -383,10 +384,13 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_CT = oleDs_CT.Tables[0];
                 oleDv_CT = oleTbl_CT.DefaultView;
             }
-
+            }
+            finally
+            {
             // The data is now held in memory, so the FoxPro connection is not needed for the
             // import itself.
             oleCon_CT.Close();
+            }
         }
 
         /// <summary>
