@@ -116,6 +116,11 @@ namespace ImportCalriMexData.TaxImport
             // give -1, -2 and -3. A single digit gives that number with MinorId 0. Otherwise the
             // first character is MinorId and the second is Type, so "21" gives Type 1 and MinorId
             // 2.
+            if (string.IsNullOrEmpty(sType))
+            {
+                ImportInfo.WriteLog("Empty DP type in Code " + sCodeForImport, false);
+                return;
+            }
             if (sType.Substring(0, 1) == "O")
                 iType = 0;
             else if (sType == "F1")
@@ -620,17 +625,23 @@ namespace ImportCalriMexData.TaxImport
 
             oleCon_DP = ImportCommonFunctions.GetFoxConn(sOldDBPath);
             oleCon_DP.Open();
-            oleCmd_DP = new OleDbCommand("Select * from  " + OldTblName, oleCon_DP);
-            oleDa_DP = new OleDbDataAdapter(oleCmd_DP);
-            oleDa_DP.Fill(oleDs_DP, OldTblName);
-            if (oleDs_DP != null && oleDs_DP.Tables.Count > 0)
+            try
             {
-                oleTbl_DP = oleDs_DP.Tables[0];
-                oleDv_DP = oleTbl_DP.DefaultView;
+                oleCmd_DP = new OleDbCommand("Select * from  " + OldTblName, oleCon_DP);
+                oleDa_DP = new OleDbDataAdapter(oleCmd_DP);
+                oleDa_DP.Fill(oleDs_DP, OldTblName);
+                if (oleDs_DP != null && oleDs_DP.Tables.Count > 0)
+                {
+                    oleTbl_DP = oleDs_DP.Tables[0];
+                    oleDv_DP = oleTbl_DP.DefaultView;
+                }
             }
-            // The source data is fully buffered by Fill, so the FoxPro connection can be closed
-            // before the import loop runs.
-            oleCon_DP.Close();
+            finally
+            {
+                // The source data is fully buffered by Fill, so the FoxPro connection can be closed
+                // before the import loop runs.
+                oleCon_DP.Close();
+            }
         }
 
         /// <summary>
