@@ -697,16 +697,22 @@ namespace ImportCalriMexData.TaxImport
             oleCon_DU = ImportCommonFunctions.GetFoxConn(PathOleDB);
 
             oleCon_DU.Open();
-            // Rows marked import = 'N' in the old file are never read.
-            oleCmd_DU = new OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_DU);
-            oleDa_DU = new OleDbDataAdapter(oleCmd_DU);
-            oleDa_DU.Fill(oleDs_DU, OldTblName);
-            if (oleDs_DU != null && oleDs_DU.Tables.Count > 0)
+            try
             {
-                oleTbl_DU = oleDs_DU.Tables[0];
-                oleDv_DU = oleTbl_DU.DefaultView;
+                // Rows marked import = 'N' in the old file are never read.
+                oleCmd_DU = new OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_DU);
+                oleDa_DU = new OleDbDataAdapter(oleCmd_DU);
+                oleDa_DU.Fill(oleDs_DU, OldTblName);
+                if (oleDs_DU != null && oleDs_DU.Tables.Count > 0)
+                {
+                    oleTbl_DU = oleDs_DU.Tables[0];
+                    oleDv_DU = oleTbl_DU.DefaultView;
+                }
             }
-            oleCon_DU.Close();
+            finally
+            {
+                oleCon_DU.Close();
+            }
         }
         #endregion
         #region UPDATE TABLE STRUCTURE
