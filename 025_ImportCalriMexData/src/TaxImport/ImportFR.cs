@@ -268,7 +268,7 @@ namespace ImportCalriMexData.TaxImport
                 sdr["PurQty"] = ImportTax.cDbl(dro["amount2"]);
                 sdr["ConsumQty"] = ImportTax.cDbl(dro["amount3"]);
                 sdr["SalesQty"] = ImportTax.cDbl(dro["amount4"]);
-                sdr["ClosingStk"] = ImportTax.cInt(dro["amount5"]);
+                sdr["ClosingStk"] = ImportTax.cDbl(dro["amount5"]);
                 sdr["Yield"] = ImportTax.cDbl(dro["amount6"]);
                 sdr["Percentage"] = dPerc;
                 sdr["Shortage"] = ImportTax.cDbl(dro["parti4"]);
@@ -289,7 +289,7 @@ namespace ImportCalriMexData.TaxImport
                 sdr["PurQty"] = ImportTax.cDbl(dro["amount2"]);
                 sdr["QtyManufactured"] = ImportTax.cDbl(dro["amount3"]);
                 sdr["SalesQty"] = ImportTax.cDbl(dro["amount4"]);
-                sdr["ClosingStk"] = ImportTax.cInt(dro["amount5"]);
+                sdr["ClosingStk"] = ImportTax.cDbl(dro["amount5"]);
                 sdr["Shortage"] = ImportTax.cDbl(dro["parti4"]);
                 sqlTbl_QD.Rows.Add(sdr);
             }
@@ -426,6 +426,8 @@ namespace ImportCalriMexData.TaxImport
             sOldPath = ImportInfo.sSoftwareOldPath + sOldPath;
             oleCon_FR = ImportCommonFunctions.GetFoxConn(sOldPath);
             oleCon_FR.Open();            
+            try
+            {
                 oleCmd_FR = new OleDbCommand("Select * from  " + OldTblName, oleCon_FR);
                 oleDa_FR = new OleDbDataAdapter(oleCmd_FR);
                 oleDa_FR.Fill(oleDs_FR, OldTblName);
@@ -434,7 +436,11 @@ namespace ImportCalriMexData.TaxImport
                     oleTbl_FR = oleDs_FR.Tables[0];
                     oleDv_FR = oleTbl_FR.DefaultView;
                 }                      
-            oleCon_FR.Close();
+            }
+            finally
+            {
+                oleCon_FR.Close();
+            }
         }
          /// <summary>
          /// Writes the staged changes inside the two transactions supplied by the caller: sqlT for
