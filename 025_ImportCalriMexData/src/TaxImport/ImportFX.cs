@@ -75,6 +75,9 @@ namespace ImportCalriMexData.TaxImport
                             {
                                 ImportRow(oleDv_FX[i].Row);
                             }
+                            // ImportRM's totals are subtracted once per client. This depends on
+                            // ImportRM having run first.
+                            TCFXCL = TCFXCL - ImportRM.TCFXRMP - ImportRM.TCFXIN;
                         }
 
                         // Updates the client's existing CT row if one exists, otherwise adds a new
@@ -156,9 +159,6 @@ namespace ImportCalriMexData.TaxImport
             {
                 TCFXCL = TCFXCL + ImportTax.cInt(dro["FXCLAG"]);
             }
-            // ImportRM's totals are subtracted once for every FX row, not once per client. Three
-            // rows therefore subtract them three times. This depends on ImportRM having run first.
-            TCFXCL = TCFXCL - ImportRM.TCFXRMP - ImportRM.TCFXIN;
             sqlTbl_FX.Rows.Add(drn);
         }
 
@@ -206,17 +206,23 @@ namespace ImportCalriMexData.TaxImport
 
 
             // Fill Master
-            oleCon_FX.Open();
-            oleCmd_FX = new OleDbCommand("Select * from  " + OldTblName, oleCon_FX);
-            oleDa_FX = new OleDbDataAdapter(oleCmd_FX);
-            oleDa_FX.Fill(oleDs_FX, OldTblName);
-
-            if (oleDs_FX != null && oleDs_FX.Tables.Count > 0)
+            try
             {
-                oleTbl_FX = oleDs_FX.Tables[0];
-                oleDv_FX = oleTbl_FX.DefaultView;
+                oleCon_FX.Open();
+                oleCmd_FX = new OleDbCommand("Select * from  " + OldTblName, oleCon_FX);
+                oleDa_FX = new OleDbDataAdapter(oleCmd_FX);
+                oleDa_FX.Fill(oleDs_FX, OldTblName);
+
+                if (oleDs_FX != null && oleDs_FX.Tables.Count > 0)
+                {
+                    oleTbl_FX = oleDs_FX.Tables[0];
+                    oleDv_FX = oleTbl_FX.DefaultView;
+                }
             }
-            oleCon_FX.Close();
+            finally
+            {
+                oleCon_FX.Close();
+            }
         }
 
         public bool UpdateData(SqlTransaction sqlT)
