@@ -90,6 +90,14 @@ namespace ImportCalriMexData.TaxImport
 					}
 					catch(Exception ex)
 					{
+						DataView dvE= sqlTbl_LG.DefaultView;
+						dvE.RowFilter="clientid='" + sCodeForSave.Replace("'", "''") + "'";
+						while (dvE.Count>0)
+							dvE.Delete(0);
+						DataView dvDE= sqlTbl_LGD.DefaultView;
+						dvDE.RowFilter="clientid='" + sCodeForSave.Replace("'", "''") + "'";
+						while (dvDE.Count>0)
+							dvDE.Delete(0);
 						ImportInfo.WriteLog("Error In Code " + sCodeForImport,true);
 						ImportInfo.WriteLog(ex.Message,false);
 						ImportInfo.WriteLog(ex.StackTrace,false);
@@ -270,6 +278,8 @@ namespace ImportCalriMexData.TaxImport
 
 			oleCon_LG =ImportCommonFunctions.GetFoxConn(sOldDbPath);
 			oleCon_LG.Open();
+			try
+			{
 			oleCmd_LG = new OleDbCommand("Select * from  " + OldTblName,oleCon_LG);
 			oleDa_LG = new OleDbDataAdapter(oleCmd_LG);
 			oleDa_LG.Fill(oleDs_LG,OldTblName);
@@ -278,7 +288,11 @@ namespace ImportCalriMexData.TaxImport
 				oleTbl_LG = oleDs_LG.Tables[0];
 				oleDv_LG = oleTbl_LG.DefaultView;
 			}  
+			}
+			finally
+			{
 			oleCon_LG.Close();
+			}
 		}
 
 		/// <summary>
