@@ -213,10 +213,11 @@ if(!ImportInfo.sSoftwareOldPath.EndsWith("\\")){Path = "\\" + Path;}Path = Impor
 
 // The connection is closed once the fill is done, because the data is then held in oleDs_LS.
 oleCon_LS = ImportCommonFunctions.GetFoxConn(Path); oleCon_LS.Open();
+try{
 oleCmd_LS = new OleDbCommand("Select * from  " + OldTblName,oleCon_LS);
 oleDa_LS = new OleDbDataAdapter(oleCmd_LS);oleDa_LS.Fill(oleDs_LS,OldTblName);
 if(oleDs_LS!=null && oleDs_LS.Tables.Count>0){oleTbl_LS = oleDs_LS.Tables[0];oleDv_LS = oleTbl_LS.DefaultView;}
-oleCon_LS.Close();
+}finally{oleCon_LS.Close();}
 }
 /// <summary>
 /// Writes the deletes and inserts inside the caller's transaction. Committing or rolling back is
