@@ -54,13 +54,13 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForSave = ImportInfo.tblImportLog.Rows[iCounterA]["sCodeForSave"].ToString();
                         //Remove Existing Data
                         DataView dv1 = TaxStatic.sqlTbl_MN.DefaultView;
-                        dv1.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dv1.Count > 0)
                         {
                             dv1.Delete(0);
                         }
 
-                        oleDv_MN.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_MN.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                         // Only the first old row matching the code is used.
                         if (oleDv_MN.Count > 0)
@@ -175,16 +175,22 @@ namespace ImportCalriMexData.TaxImport
 
             // Fill Master
             oleCon_MN.Open();
-            oleCmd_MN = new OleDbCommand("Select * from  " + OldTblName, oleCon_MN);
-            oleDa_MN = new OleDbDataAdapter(oleCmd_MN);
-            oleDa_MN.Fill(oleDs_MN, OldTblName);
-
-            if (oleDs_MN != null && oleDs_MN.Tables.Count > 0)
+            try
             {
-                oleTbl_MN = oleDs_MN.Tables[0];
-                oleDv_MN = oleTbl_MN.DefaultView;
+                oleCmd_MN = new OleDbCommand("Select * from  " + OldTblName, oleCon_MN);
+                oleDa_MN = new OleDbDataAdapter(oleCmd_MN);
+                oleDa_MN.Fill(oleDs_MN, OldTblName);
+
+                if (oleDs_MN != null && oleDs_MN.Tables.Count > 0)
+                {
+                    oleTbl_MN = oleDs_MN.Tables[0];
+                    oleDv_MN = oleTbl_MN.DefaultView;
+                }
             }
-            oleCon_MN.Close();
+            finally
+            {
+                oleCon_MN.Close();
+            }
         }
 
         public bool UpdateData(SqlTransaction sqlT)
