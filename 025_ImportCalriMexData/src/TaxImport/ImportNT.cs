@@ -287,15 +287,21 @@ namespace ImportCalriMexData.TaxImport
             FolderPath = ImportInfo.sSoftwareOldPath + FolderPath;
             oleCon_NT = ImportCommonFunctions.GetFoxConn(FolderPath);
             oleCon_NT.Open();
-            oleCmd_NT = new OleDbCommand("Select * from  " + OldTblName, oleCon_NT);
-            oleDa_NT = new OleDbDataAdapter(oleCmd_NT);
-            oleDa_NT.Fill(oleDs_NT, OldTblName);
-            if (oleDs_NT != null && oleDs_NT.Tables.Count > 0)
+            try
             {
-                oleTbl_NT = oleDs_NT.Tables[0];
-                oleDv_NT = oleTbl_NT.DefaultView;
+                oleCmd_NT = new OleDbCommand("Select * from  " + OldTblName, oleCon_NT);
+                oleDa_NT = new OleDbDataAdapter(oleCmd_NT);
+                oleDa_NT.Fill(oleDs_NT, OldTblName);
+                if (oleDs_NT != null && oleDs_NT.Tables.Count > 0)
+                {
+                    oleTbl_NT = oleDs_NT.Tables[0];
+                    oleDv_NT = oleTbl_NT.DefaultView;
+                }
             }
-            oleCon_NT.Close();
+            finally
+            {
+                oleCon_NT.Close();
+            }
 
         }
 
