@@ -255,6 +255,8 @@ namespace ImportCalriMexData.TaxImport
             file = ImportInfo.sSoftwareOldPath + file;
             oleCon_OS = ImportCommonFunctions.GetFoxConn(file);
             oleCon_OS.Open();
+            try
+            {
             oleCmd_OS = new OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_OS);
             oleDa_OS = new OleDbDataAdapter(oleCmd_OS);
             oleDa_OS.Fill(oleDs_OS, OldTblName);
@@ -263,7 +265,11 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_OS = oleDs_OS.Tables[0];
                 oleDv_OS = oleTbl_OS.DefaultView;
             }
-            oleCon_OS.Close();
+            }
+            finally
+            {
+                oleCon_OS.Close();
+            }
         }
 
         /// <summary>
