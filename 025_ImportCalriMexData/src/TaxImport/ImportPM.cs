@@ -177,8 +177,17 @@ namespace ImportCalriMexData.TaxImport
                     catch (Exception ex)
                     {
                         // The error is logged under the old code. Rows already staged for this
-                        // client before the exception stay in the tables and are written by
-                        // UpdateData.
+                        // client before the exception are removed, so UpdateData does not write
+                        // them.
+                        RemoveStaged(TaxStatic.sqlTbl_PM);
+                        RemoveStaged(TaxStatic.sqlTbl_GI);
+                        RemoveStaged(TaxStatic.sqlTbl_GID);
+                        RemoveStaged(sqlTbl_AP);
+                        RemoveStaged(sqlTbl_APD);
+                        RemoveStaged(sqlTbl_MT);
+                        RemoveStaged(sqlTbl_MTD);
+                        RemoveStaged(TaxStatic.sqlTbl_BP);
+                        RemoveStaged(sqlTbl_BPD);
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
@@ -188,6 +197,13 @@ namespace ImportCalriMexData.TaxImport
 
             ImportInfo.WriteLog("PM and BP Import Completed", true);
             return "";
+        }
+        private void RemoveStaged(DataTable tbl)
+        {
+            DataView dv = tbl.DefaultView;
+            dv.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+            while (dv.Count > 0)
+                dv.Delete(0);
         }
         /// <summary>
         /// Maps one old PM row into general info, an optional sub-company detail row, the PM row
@@ -1131,6 +1147,8 @@ namespace ImportCalriMexData.TaxImport
             sPath = ImportInfo.sSoftwareOldPath + sPath;
             oleCon_PM = ImportCommonFunctions.GetFoxConn(sPath);
             oleCon_PM.Open();
+            try
+            {
             // Only the PM columns that are listed here are loaded. Any column that ImportRow reads
             // must appear in this list, or the indexer throws for every client.
             oleCmd_PM = new OleDbCommand("Select CODENO,PMCONTROL,GRPNO,LABLE,GRNAME,NAME,FRNAME,MDNAME,LTNAME,PREFIX,FPREFIX,HNAME,FNAME,FFRNAME,FMDNAME,FLTNAME,FRNMPF,FRNM,OWST,MRT,SEX,SEXR,ADDCO,DESIG,ADDO1,ADDO2,HNO,BUNM,STREET,AREA,STATE,CITY,PIN,ADDR,HNOR,BUNMR,STREETR,AREAR,CITYR,STATER,PINR,OLDGIR,GIR,GNO,WARD,RANGE,WDNO,WDPLACE,AOCODE,AOWARD,AONAME,RMONTH,RMONTHA,STATU,RSTATU,PACCNO,AUDIT,METHOD,STVALU,NATURE,ARTIST,BIRTH,TAN,FEES,MNDTRET,MNRTRET,MNDTTIM,MNDTDES,MNRTRP,MNTELR,MNTELO,FAX,CITIZEN,NAMERT,FNAMERT,BANK,BANKAD,BANKNO,BANKTYPE,BANKMICR,CARD,CARDNO,CARDIS,PHOF2,PHOF3,PHMB,PHRS2,RESSTAT,LRAMT,US154,SONIC,REMARK,PM2C,PMLN,ASCH,STVLCH,BRNCHNO,AU44AA,ADD1,ADD2,ADD3,ADD4,ADD5,ADD6,ADD7,NMCHK,OLDNM,PRE,OLNAME,OMNAME,OFNAME,ADDCHK,OPIN,DOUB_TAX1,DOUB_TAX2,COUN_NM,WEALTH,NRI,GPSHOW,SATRGR,INCFUND,INCSALE,EQTS,PRES,SIMINS,BONDS,DEBEN,SECLOAN,UNSEC,EXTCB,FININST,SCHBANK,SALINST,DEVIINT,P12,P12NAME,P12ADD1,P12ADD2,P12PAN,P11,P13,P10A,P10B,P10C,P10D,P9OPT,P9OPT2NAME,P9OPT2ADD1,P9OPT2ADD2,P9OPT2PAN,P8,P7,P15CODE1,P15CODE2,P15CODE3,P15DESC1,P15DESC2,P15DESC3,NAMEPRT,PHSTD,EMAIL,AO1,CIT,ECT,CODE24,DESIG24,DOM,PMFBTCODE,PMBALCODE from  " + OldTblName, oleCon_PM);
@@ -1141,10 +1159,16 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_PM = oleDs_PM.Tables[0];
                 oleDv_PM = oleTbl_PM.DefaultView;
             }
-            oleCon_PM.Close();
+            }
+            finally
+            {
+                oleCon_PM.Close();
+            }
             OldTblName = "BP9" + iSoftYear.ToString();
             oleCon_BP = ImportCommonFunctions.GetFoxConn(sPath);
             oleCon_BP.Open();
+            try
+            {
             // BP rows whose import column is 'N' are left out at the source.
             oleCmd_BP = new OleDbCommand("Select * from  " + OldTblName+ " where import !='N'", oleCon_BP);
             oleDa_BP = new OleDbDataAdapter(oleCmd_BP);
@@ -1154,7 +1178,11 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_BP = oleDs_BP.Tables[0];
                 oleDv_BP = oleTbl_BP.DefaultView;
             }
-            oleCon_BP.Close();
+            }
+            finally
+            {
+                oleCon_BP.Close();
+            }
         }
 
         #endregion
