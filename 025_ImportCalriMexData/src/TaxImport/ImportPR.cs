@@ -120,7 +120,7 @@ namespace ImportCalriMexData.TaxImport
 				
 			else
 				PRPIN="";
-			if(sPra.Length>75)
+			if(sPra.Length>74)
 				sPra=sPra.Substring(0,74);
 
 			sPra=sPra.Trim().Replace("'","`");
@@ -175,6 +175,8 @@ namespace ImportCalriMexData.TaxImport
 			sMdbFile = ImportInfo.sSoftwareOldPath + sMdbFile;
             oleCon_PR = ImportCommonFunctions.GetFoxConn(sMdbFile);
 			oleCon_PR.Open();
+			try
+			{
 			oleCmd_PR = new OleDbCommand("Select * from  " + OldTblName ,oleCon_PR ) ;
 			oleDa_PR  = new OleDbDataAdapter(oleCmd_PR);
             oleDa_PR.Fill(oleDs_PR, OldTblName);
@@ -183,7 +185,11 @@ namespace ImportCalriMexData.TaxImport
 				oleTbl_PR = oleDs_PR.Tables[0] ;
 				oleDv_PR = oleTbl_PR.DefaultView;
 			}
-			oleCon_PR.Close();
+			}
+			finally
+			{
+				oleCon_PR.Close();
+			}
 		}													
 
 		public bool UpdateData(SqlTransaction sqlT)
