@@ -188,6 +188,8 @@ namespace ImportCalriMexData.TaxImport
             file = ImportInfo.sSoftwareOldPath + file;
             oleCon_PT = ImportCommonFunctions.GetFoxConn(file);
             oleCon_PT.Open();
+            try
+            {
             // Old rows whose import flag is 'N' are left out.
             oleCmd_PT = new OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_PT);
             oleDa_PT = new OleDbDataAdapter(oleCmd_PT);
@@ -197,7 +199,11 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_PT = oleDs_PT.Tables[0];
                 oleDv_PT = oleTbl_PT.DefaultView;
             }
-            oleCon_PT.Close();
+            }
+            finally
+            {
+                oleCon_PT.Close();
+            }
         }
         /// <summary>
         /// The caller supplies the transaction. The old rows for every client in sPartyNewList are
