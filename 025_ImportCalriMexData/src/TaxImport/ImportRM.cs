@@ -188,6 +188,8 @@ namespace ImportCalriMexData.TaxImport
 
                 oleCon_RM = ImportCommonFunctions.GetFoxConn(tYearOin9xx);
                 oleCon_RM.Open();
+                try
+                {
 
                 oleCmd_RM = new OleDbCommand("Select * from  " + OldTblName, oleCon_RM);
                 oleDa_RM = new OleDbDataAdapter(oleCmd_RM);
@@ -199,9 +201,13 @@ namespace ImportCalriMexData.TaxImport
                     oleDv_RM = oleTbl_RM.DefaultView;
                 }
 
+                }
+                finally
+                {
                 // All rows are in the DataSet by this point, so closing the connection doesn't
                 // affect the later filtering.
                 oleCon_RM.Close();
+                }
         }
 
         public bool UpdateData(SqlTransaction sqlT)
