@@ -50,10 +50,9 @@ namespace ImportCalriMexData.TaxImport
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
-                        // F5Str starts empty in Import, so the first pass makes it 142 'N'
-                        // characters, one per form field. PadRight only adds characters up to that
-                        // length; it never shortens the string or clears any 'Y' already in it.
-                        F5Str = F5Str.PadRight(142, 'N');
+                        // Each client starts from a fresh string of 142 'N' characters, one per
+                        // form field, so no 'Y' carries over from an earlier client.
+                        F5Str = "".PadRight(142, 'N');
                         // The filter narrows the old table's view to the rows of this one client.
                         // The old code is inserted into the filter text exactly as read from the
                         // import log.
@@ -163,7 +162,7 @@ namespace ImportCalriMexData.TaxImport
  
             String[] oldtaxheadsF5Pos= {"BSAmt1a","BSAmt1b1","BSAmt1b2","BSAmt1b3","BSAmt1b4","BSAmt2a1","BSAmt2a2a","BSAmt2a2b","BSAmt2b1","BSAmt2b2","BSAmt3",
                                         "BSAmtA1a","BSAmtA1b","BSAmtA1d","BSAmtA2a1","BSAmtA2a2","BSAmtA2b1","BSAmtA2b2","BSAmtA2b3","BSAmtA3a1a","BSAmtA3a1b",
-                                        "BSAmtA3a1c","BSAmtA3a1d","BsAmtA3a2","BsAmtA3a3a","BsAmtA3a3b","BsAmtA3a4","BsAmtA3b1","BsAmtA3b2","BsAmtA3b3",
+                                        "BSAmtA3a1c","BSAmtA3a1d","BSAmtA3a2","BSAmtA3a3a","BSAmtA3a3b","BSAmtA3a4","BSAmtA3b1","BSAmtA3b2","BSAmtA3b3",
                                         "BSAmtA3d1a","BSAmtA3d1b","BSAmtA3d1c","BSAmtA3d1d","BSAmtA3d2a","BSAmtA3d2b","BSAmtA3d2c","BSAmtA3d2d","BSAmtA3d2e",
                                         "BSAmtA4a","BSAmtA4b","BSAmtA4c","BSAmtA6a","BSAmtA6b","BSAmtA6c","BSAmtA6d",
                                         "PLAmt1","PLAmt2A","PLAmt2B","PLAmt2C","PLAmt2D","PLAmt3a","PLAmt3b","PLAmt3c","PLAmt3d","PLAmt3e","PLAmt3f",
