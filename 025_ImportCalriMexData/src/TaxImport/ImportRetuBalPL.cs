@@ -67,12 +67,12 @@ namespace ImportCalriMexData.TaxImport
 
                         if (oleDv_retubl.Count > 0)
                         {
+                            // One list per client means the duplicate-type check in ImportRow
+                            // sees every type already added for this client, so a later row
+                            // with a repeated type is skipped.
+                            Arr = new ArrayList();
                             for (int ie = 0; ie < oleDv_retubl.Count; ie++)
                             {
-                                // A fresh list for each source row means the duplicate-type check
-                                // in ImportRow only sees types added for this row. A later row
-                                // with a type already imported for the client is still added.
-                                Arr = new ArrayList();
                                 ImportRow(oleDv_retubl[ie].Row);
                             }
                         }
@@ -430,17 +430,23 @@ namespace ImportCalriMexData.TaxImport
             sDatabaseName = ImportInfo.sSoftwareOldPath + sDatabaseName;
             oleCon_retubl = ImportCommonFunctions.GetFoxConn(sDatabaseName);
             oleCon_retubl.Open();
-            oleCmd_retubl = new OleDbCommand("Select * from  " + OldTblName, oleCon_retubl);
-            oleDa_retubl = new OleDbDataAdapter(oleCmd_retubl);
-            // The whole old table is loaded once and the connection closed. Later per-client
-            // filtering is done in memory through the DataView, not by further queries.
-            oleDa_retubl.Fill(oleDs_retubl, OldTblName);
-            if (oleDs_retubl != null && oleDs_retubl.Tables.Count > 0)
+            try
             {
-                oleTbl_retubl = oleDs_retubl.Tables[0];
-                oleDv_retubl = oleTbl_retubl.DefaultView;
+                oleCmd_retubl = new OleDbCommand("Select * from  " + OldTblName, oleCon_retubl);
+                oleDa_retubl = new OleDbDataAdapter(oleCmd_retubl);
+                // The whole old table is loaded once and the connection closed. Later per-client
+                // filtering is done in memory through the DataView, not by further queries.
+                oleDa_retubl.Fill(oleDs_retubl, OldTblName);
+                if (oleDs_retubl != null && oleDs_retubl.Tables.Count > 0)
+                {
+                    oleTbl_retubl = oleDs_retubl.Tables[0];
+                    oleDv_retubl = oleTbl_retubl.DefaultView;
+                }
             }
-            oleCon_retubl.Close();
+            finally
+            {
+                oleCon_retubl.Close();
+            }
         }
 
         /// <summary>
