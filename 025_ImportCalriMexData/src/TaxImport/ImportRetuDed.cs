@@ -310,15 +310,21 @@ namespace ImportCalriMexData.TaxImport
 
 			oleCon_retuded =ImportCommonFunctions.GetFoxConn(sOldDbPath);
 			oleCon_retuded.Open();
-			oleCmd_retuded = new OleDbCommand("Select * from  " + OldTblName,oleCon_retuded);
-			oleDa_retuded = new OleDbDataAdapter(oleCmd_retuded);
-			oleDa_retuded.Fill(oleDs_retuded,OldTblName);
-			if ((oleDs_retuded!= null) && (oleDs_retuded.Tables.Count >0))
-			{ 
-				oleTbl_retuded = oleDs_retuded.Tables[0];
-				oleDv_retuded = oleTbl_retuded.DefaultView;
-			}  
-			oleCon_retuded.Close();
+			try
+			{
+				oleCmd_retuded = new OleDbCommand("Select * from  " + OldTblName,oleCon_retuded);
+				oleDa_retuded = new OleDbDataAdapter(oleCmd_retuded);
+				oleDa_retuded.Fill(oleDs_retuded,OldTblName);
+				if ((oleDs_retuded!= null) && (oleDs_retuded.Tables.Count >0))
+				{ 
+					oleTbl_retuded = oleDs_retuded.Tables[0];
+					oleDv_retuded = oleTbl_retuded.DefaultView;
+				}  
+			}
+			finally
+			{
+				oleCon_retuded.Close();
+			}
 		}
 
 		/// <summary>
