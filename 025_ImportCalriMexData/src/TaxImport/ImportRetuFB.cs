@@ -200,20 +200,25 @@ namespace ImportCalriMexData.TaxImport
             sOldPath = ImportInfo.sSoftwareOldPath + sOldPath;
 
             oleCon_retufb = ImportCommonFunctions.GetFoxConn(sOldPath);
-            // The FoxPro connection is opened for this one read and closed at the end. If the fill
-            // throws, the close is not reached.
+            // The FoxPro connection is opened for this one read and closed at the end, even if
+            // the fill throws.
             oleCon_retufb.Open();
-
-            //retufb Records  
-            oleCmd_retufb = new OleDbCommand("Select * from  " + OldTblName, oleCon_retufb);
-            oleDa_retufb = new OleDbDataAdapter(oleCmd_retufb);
-            oleDa_retufb.Fill(oleDs_retufb, OldTblName);
-            if (oleDs_retufb != null && oleDs_retufb.Tables.Count > 0)
+            try
             {
-                oleTbl_retufb = oleDs_retufb.Tables[0];
-                oleDv_retufb = oleTbl_retufb.DefaultView;
+                //retufb Records  
+                oleCmd_retufb = new OleDbCommand("Select * from  " + OldTblName, oleCon_retufb);
+                oleDa_retufb = new OleDbDataAdapter(oleCmd_retufb);
+                oleDa_retufb.Fill(oleDs_retufb, OldTblName);
+                if (oleDs_retufb != null && oleDs_retufb.Tables.Count > 0)
+                {
+                    oleTbl_retufb = oleDs_retufb.Tables[0];
+                    oleDv_retufb = oleTbl_retufb.DefaultView;
+                }
             }
-            oleCon_retufb.Close();
+            finally
+            {
+                oleCon_retufb.Close();
+            }
         }
 
         /// <summary>
