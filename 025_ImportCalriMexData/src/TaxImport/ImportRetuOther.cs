@@ -337,6 +337,8 @@ namespace ImportCalriMexData.TaxImport
             DbPath = ImportInfo.sSoftwareOldPath + DbPath;
             oleCon_retuoth = ImportCommonFunctions.GetFoxConn(DbPath);
             oleCon_retuoth.Open();
+            try
+            {
             oleCmd_retuoth = new OleDbCommand("Select * from  " + OldTblName, oleCon_retuoth);
             oleDa_retuoth = new OleDbDataAdapter(oleCmd_retuoth);
             oleDa_retuoth.Fill(oleDs_retuoth, OldTblName);
@@ -345,9 +347,13 @@ namespace ImportCalriMexData.TaxImport
                 oleTbl_retuoth = oleDs_retuoth.Tables[0];
                 oleDv_retuoth = oleTbl_retuoth.DefaultView;
             }
-            // All the source data is now held in oleDs_retuoth, so the FoxPro connection is not
-            // needed while rows are imported.
+            }
+            finally
+            {
+            // The source data is held in oleDs_retuoth once the fill has run, so the FoxPro
+            // connection is not needed while rows are imported and is closed in every case.
             oleCon_retuoth.Close();
+            }
         }
         /// <summary>
         /// Returns true whenever no exception is thrown. Deletes, inserts and commit or rollback
