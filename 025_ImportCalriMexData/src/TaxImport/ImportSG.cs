@@ -240,6 +240,8 @@ namespace ImportCalriMexData.TaxImport
             p = ImportInfo.sSoftwareOldPath + p;
             oleCon_SG = ImportCommonFunctions.GetFoxConn(p);
             oleCon_SG.Open();
+            try
+            {
             oleCmd_SG = new OleDbCommand("Select * from  " + OldTblName, oleCon_SG);
             oleDa_SG = new OleDbDataAdapter(oleCmd_SG);
             oleDa_SG.Fill(oleDs_SG, OldTblName);
@@ -251,8 +253,12 @@ namespace ImportCalriMexData.TaxImport
                     oleDv_SG = oleTbl_SG.DefaultView;
                 }
             }
+            }
+            finally
+            {
             // The source rows stay in oleDs_SG after the connection closes.
             oleCon_SG.Close();
+            }
         }
 
         public bool UpdateData(SqlTransaction sqlT)
