@@ -216,15 +216,21 @@ namespace ImportCalriMexData.TaxImport
             FolderPath = ImportInfo.sSoftwareOldPath + FolderPath;
             oleCon_SH = ImportCommonFunctions.GetFoxConn(FolderPath);
             oleCon_SH.Open();
-            oleCmd_SH = new OleDbCommand("Select * from  " + OldTblName, oleCon_SH);
-            oleDa_SH = new OleDbDataAdapter(oleCmd_SH);
-            oleDa_SH.Fill(oleDs_SH, OldTblName);
-            if (oleDs_SH != null && oleDs_SH.Tables.Count > 0)
+            try
             {
-                oleTbl_SH = oleDs_SH.Tables[0];
-                oleDv_SH = oleTbl_SH.DefaultView;
+                oleCmd_SH = new OleDbCommand("Select * from  " + OldTblName, oleCon_SH);
+                oleDa_SH = new OleDbDataAdapter(oleCmd_SH);
+                oleDa_SH.Fill(oleDs_SH, OldTblName);
+                if (oleDs_SH != null && oleDs_SH.Tables.Count > 0)
+                {
+                    oleTbl_SH = oleDs_SH.Tables[0];
+                    oleDv_SH = oleTbl_SH.DefaultView;
+                }
             }
-            oleCon_SH.Close();
+            finally
+            {
+                oleCon_SH.Close();
+            }
             OldTblName = "SS9" + Yr;
             oleCon_SS = ImportCommonFunctions.GetFoxConn(FolderPath);
             oleCon_SS.Open();
