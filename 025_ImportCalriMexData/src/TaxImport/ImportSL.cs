@@ -78,6 +78,12 @@ namespace ImportCalriMexData.TaxImport {
                         {
                             dv1.Delete(0);
                         }
+                        DataView dv2 = new DataView(TaxStatic.sqlTbl_TBLSALOTHER);
+                        dv2.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "' and HeadType='Other'";
+                        while (dv2.Count > 0)
+                        {
+                            dv2.Delete(0);
+                        }
 
                         // This filter replaces the one left by the previous client. The save code
                         // and the old code can differ, so the SQL side filters on sCodeForSave and
@@ -685,17 +691,23 @@ namespace ImportCalriMexData.TaxImport {
             strDb = ImportInfo.sSoftwareOldPath + strDb;
             oleCon_SL = ImportCommonFunctions.GetFoxConn(strDb);
             oleCon_SL.Open();
-            oleCmd_SL = new System.Data.OleDb.OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_SL);
-            oleDa_SL = new System.Data.OleDb.OleDbDataAdapter(oleCmd_SL);
-            oleDa_SL.Fill(oleDs_SL, OldTblName);
-            if (oleDs_SL != null && oleDs_SL.Tables.Count > 0)
+            try
             {
-                oleTbl_SL = oleDs_SL.Tables[0];
-                oleDv_SL = oleTbl_SL.DefaultView;
+                oleCmd_SL = new System.Data.OleDb.OleDbCommand("Select * from  " + OldTblName + " where import !='N'", oleCon_SL);
+                oleDa_SL = new System.Data.OleDb.OleDbDataAdapter(oleCmd_SL);
+                oleDa_SL.Fill(oleDs_SL, OldTblName);
+                if (oleDs_SL != null && oleDs_SL.Tables.Count > 0)
+                {
+                    oleTbl_SL = oleDs_SL.Tables[0];
+                    oleDv_SL = oleTbl_SL.DefaultView;
+                }
             }
-            // The data is already in oleDs_SL, so the connection can be closed while rows are
-            // still read from the view.
-            oleCon_SL.Close();
+            finally
+            {
+                // The data is already in oleDs_SL, so the connection can be closed while rows are
+                // still read from the view.
+                oleCon_SL.Close();
+            }
 
         }
         /// <summary>
