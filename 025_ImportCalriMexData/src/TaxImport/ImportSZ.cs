@@ -152,6 +152,7 @@ namespace ImportCalriMexData.TaxImport
             }
             stDB = ImportInfo.sSoftwareOldPath + stDB;
             oleCon_SZ = ImportCommonFunctions.GetFoxConn(stDB);
+            try
             {
                 oleCon_SZ.Open();
                 oleCmd_SZ = new OleDbCommand("Select * from  " + OldTblName, oleCon_SZ);
@@ -162,6 +163,9 @@ namespace ImportCalriMexData.TaxImport
                     oleTbl_SZ = oleDs_SZ.Tables[0];
                     oleDv_SZ = oleTbl_SZ.DefaultView;
                 }
+            }
+            finally
+            {
                 // The data is held in the DataSet, so the connection is closed straight after
                 // filling.
                 oleCon_SZ.Close();
