@@ -208,12 +208,16 @@ namespace ImportCalriMexData.TaxImport
 
             string ClientCode;
             SqlCommand sqlcmd;
+            try
+            {
             for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
             {
                 ClientCode = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
                 ImportInfo.ReportProgress(6, "Setting Tables: " + ClientCode);
 
                 sqlcmd = new SqlCommand();
+                try
+                {
                 // The timeout is set to the largest value so a slow procedure on a large client is
                 // not cut off.
                 sqlcmd.CommandTimeout = Int32.MaxValue;
@@ -224,10 +228,17 @@ namespace ImportCalriMexData.TaxImport
                 sqlcmd.Parameters.AddWithValue("@SoftId", ImportInfo.iSoftwareId);
                 sqlcmd.Parameters.AddWithValue("@AYear", ImportInfo.iSoftwareYear);
                 sqlcmd.ExecuteNonQuery();
+                }
+                finally
+                {
                 sqlcmd.Dispose();
+                }
             } 
-
+            }
+            finally
+            {
             sqlcon.Close();
+            }
         }
 
         /// <summary>
