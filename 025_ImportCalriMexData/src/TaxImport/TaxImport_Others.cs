@@ -177,6 +177,8 @@ namespace ImportCalriMexData.TaxImport
 			oleCon_LC = ImportCommonFunctions.GetFoxConn(sConnPath);
 
 			oleCon_LC.Open();
+			try
+			{
             oleCmd_LC = new OleDbCommand("Select * from  " + OldTblName, oleCon_LC);
             oleDa_LC = new OleDbDataAdapter(oleCmd_LC);
             oleDa_LC.Fill(oleDs_LC, OldTblName);
@@ -185,7 +187,11 @@ namespace ImportCalriMexData.TaxImport
 				oleTbl_LC = oleDs_LC.Tables[0];
 				oleDv_LC  = oleTbl_LC.DefaultView;
 			}
-			oleCon_LC.Close();
+			}
+			finally
+			{
+				oleCon_LC.Close();
+			}
 		}
 
 		public bool UpdateData(SqlTransaction sqlT)
@@ -553,6 +559,8 @@ namespace ImportCalriMexData.TaxImport
 			oleCon_HP = ImportCommonFunctions.GetFoxConn(sConnPath);
 
 			oleCon_HP.Open();
+			try
+			{
 			// Old rows flagged import = 'N' are left out when the data is read.
 			oleCmd_HP = new OleDbCommand("Select * from  " + OldTblName+" where import !='N'",oleCon_HP);
 			oleDa_HP = new OleDbDataAdapter(oleCmd_HP);
@@ -562,7 +570,11 @@ namespace ImportCalriMexData.TaxImport
 				oleTbl_HP = oleDs_HP.Tables[0];
 				oleDv_HP  = oleTbl_HP.DefaultView;
 			}
-			oleCon_HP.Close();
+			}
+			finally
+			{
+				oleCon_HP.Close();
+			}
 		}
 
 		public bool UpdateData(SqlTransaction sqlT)
