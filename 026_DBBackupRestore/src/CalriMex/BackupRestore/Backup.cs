@@ -84,15 +84,15 @@ namespace CalriMex.BackupRestore
         }
 
         /// <summary>
-        /// The last-write date is taken in UTC but compared with local today. Near midnight, a file
-        /// written the same local day can therefore count as another day.
+        /// The last-write date is taken in local time and compared with local today. A file
+        /// written earlier on the same local day therefore counts as today.
         /// </summary>
         private bool IsFileCreatedToday(string file)
         {
             if (!File.Exists(file))
                 return false;
             FileInfo f = new FileInfo(file);
-            var y = f.LastWriteTimeUtc.ToString("ddMMyy");
+            var y = f.LastWriteTime.ToString("ddMMyy");
             var t = DateTime.Now.ToString("ddMMyy");
             return y == t;
         }
@@ -199,8 +199,8 @@ namespace CalriMex.BackupRestore
                     }
                     catch (System.Exception ex)
                     {
-                        // Four attempts in total. CreateStructure appends to the .sql files, so a
-                        // retry after a partial write may repeat table scripts.
+                        // Four attempts in total. CreateStructure clears the .sql files first, so a
+                        // retry after a partial write starts from empty files.
                         if (i > 3)
                             throw new Exception("Failed to create table(s) script. " + ex.Message);
                     }
@@ -321,15 +321,18 @@ namespace CalriMex.BackupRestore
                 WArray[i] = new BackgroundWorker();
                 WArray[i].RunWorkerCompleted += new RunWorkerCompletedEventHandler(b_RunWorkerCompleted);
                 WArray[i].DoWork += new DoWorkEventHandler(b_DoWork);
-                if (DBTables.Count > 0)
-                    WArray[i].RunWorkerAsync(DBTables.Pop());
+                lock("WAIT_TABLE")
+                {
+                    if (DBTables.Count > 0)
+                        WArray[i].RunWorkerAsync(DBTables.Pop());
+                }
                 // The short pause spreads out the first five bcp starts.
                 System.Threading.Thread.Sleep(100);
             }
             // The caller blocks here until the stack is empty and every worker is idle. Both
             // conditions are needed because a completed handler may pop the last table just after
             // the stack is checked.
-            while (DBTables.Count > 0 || isWorkersBusy())
+            while (isWorkPending())
                 System.Threading.Thread.Sleep(500);
             
             WriteLog("has-error: " + hasError.ToString() + ", error-table-count: " + errorTables.Count.ToString());
@@ -352,9 +355,25 @@ namespace CalriMex.BackupRestore
                         WArray[i].RunWorkerAsync(DBTables.Pop());
                     System.Threading.Thread.Sleep(100);
                 }
-                while (DBTables.Count > 0 || isWorkersBusy())
+                while (isWorkPending())
                     System.Threading.Thread.Sleep(500);
             }
+        }
+
+        private bool isWorkPending()
+        {
+            lock("WAIT_TABLE")
+            {
+                return DBTables.Count > 0 || isWorkersBusy();
+            }
+        }
+
+        private string bcpAuthArgs()
+        {
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder(this._connetionString);
+            if (csb.IntegratedSecurity)
+                return "-T";
+            return "-U \"" + csb.UserID + "\" -P \"" + csb.Password + "\"";
         }
 
         private bool isWorkersBusy()
@@ -380,14 +399,14 @@ namespace CalriMex.BackupRestore
         }
 
         /// <summary>
-        /// A worker records an exception by putting it in e.Result, and b_DoWork only ever stores
-        /// exactly Exception, so the exact type is compared. The worker that just finished is
+        /// A worker records an exception by putting it in e.Result, and b_DoWork may store any
+        /// exception type, so any Exception counts. The worker that just finished is
         /// reused for the next table.
         /// </summary>
         void b_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Object _data = e.Result;
-            if (_data != null && _data.GetType() == (new Exception()).GetType())
+            if (_data is Exception)
             {
                 Exception ex = (Exception)_data;
                 this.hasError = true;
@@ -453,7 +472,7 @@ namespace CalriMex.BackupRestore
                         DeleteFile(f1);
                         while (true)
                         {
-                            process_args = "[" + this._dbName + "].[dbo].[" + TABLE_NAME + "] format nul -f \"" + t1 + "\" -N -T -S" + this.sServerName;
+                            process_args = "[" + this._dbName + "].[dbo].[" + TABLE_NAME + "] format nul -f \"" + t1 + "\" -N " + bcpAuthArgs() + " -S" + this.sServerName;
                             log0(file, process_args);
                             //timeout = 60000 * counter = 60 (sec) * 1000 (ms) * counter (1, 2, 3, ...)
                             p = new System.Diagnostics.Process();
@@ -519,7 +538,7 @@ namespace CalriMex.BackupRestore
                         // below has a path to watch from the first poll.
                         File.Create(t3).Close();
                         // bcp "DBName"."dbo"."tableName" out "fileName" -N -T -S.\SERVERNAME
-                        process_args = "[" + this._dbName + "].[dbo].[" + TABLE_NAME + "] out \"" + t3 + "\" -N -T -S" + this.sServerName;
+                        process_args = "[" + this._dbName + "].[dbo].[" + TABLE_NAME + "] out \"" + t3 + "\" -N " + bcpAuthArgs() + " -S" + this.sServerName;
                         log0(file, process_args);
                         p = new System.Diagnostics.Process();
                         p.StartInfo.FileName = this.Bcp_exe;
@@ -603,7 +622,7 @@ namespace CalriMex.BackupRestore
                 {
                     // Every failure queues the table for the single-worker retry pass, including
                     // the attempt that is then retried here because of a lock.
-                    errorTables.Push(TABLE_NAME);
+                    lock (errorTables) errorTables.Push(TABLE_NAME);
                     if (!skip)
                     {
                         string locking_pids = string.Empty;
@@ -612,7 +631,7 @@ namespace CalriMex.BackupRestore
                             // The locked file is guessed from the last bcp argument string: .fm0
                             // means the format step and .bc0 means the data step. process_args is
                             // null if the failure came before any bcp command was built.
-                            string lockedFileName = process_args.Contains(".fm0") ? t1: (process_args.Contains(".bc0") ? t3 : null);
+                            string lockedFileName = process_args == null ? null : (process_args.Contains(".fm0") ? t1: (process_args.Contains(".bc0") ? t3 : null));
                             if (!string.IsNullOrEmpty(lockedFileName))
                             {
                                 this.CloudBackup_log("File \"" + lockedFileName + "\" is locked");
@@ -859,6 +878,8 @@ namespace CalriMex.BackupRestore
 
             DataView _tableView = _tablesList.DefaultView;
             DataTable tables = _tableView.ToTable(true, new string[] { "TABLE_NAME" });
+            foreach (string oldFile in Directory.GetFiles(sPath, "*.sql", SearchOption.TopDirectoryOnly))
+                DeleteFile(oldFile);
 
             int tblNoFileNo = 1;    // table no based file name 
             int tblCount = 0;
