@@ -300,7 +300,8 @@ namespace CalriMex.BackupRestore
             OneZettaByte = OneExaByte * 1024;
             OneYottaByte = OneZettaByte * 1024;
             OneBrontoByte = OneYottaByte * 1024;
-            OneGeopByte = OneBrontoByte * 1024;
+            // OneGeopByte (1024 BrontoBytes) exceeds decimal's range, so it is left unset and
+            // GetFileSize divides by OneBrontoByte and then by 1024 instead.
             // The log goes in the "Backup" folder beside the entry executable.
             sLog = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), string.Format("Backup\\{0}",LogName));
             if (File.Exists(sLog))
@@ -339,7 +340,7 @@ namespace CalriMex.BackupRestore
                 case FileSize.GeopBytes:
                     // The results are decimal quotients, not rounded. For example, 5,242,880 bytes
                     // in MegaBytes gives 5, and 1,536 bytes in KiloBytes gives 1.5.
-                    result = size / OneGeopByte;
+                    result = size / OneBrontoByte / 1024;
                     break;
                 case FileSize.BrontoBytes:
                     result = size / OneBrontoByte;
@@ -408,7 +409,7 @@ namespace CalriMex.BackupRestore
             }
             catch
             {
-                
+                throw;
             }
         }
 
@@ -418,8 +419,7 @@ namespace CalriMex.BackupRestore
         /// <param name="DropExisting">Drop exists database</param>
         protected void RenameDatabase(string DbName, string DbNewName, bool DropExisting)
         {
-            // A failed drop is silent, so sp_rename can still fail on a name that is already
-            // taken.
+            // A failed drop reaches the caller before sp_rename is attempted.
             if (IsDatabaseExists(DbNewName) == true)
             {
                 if (DropExisting == true)
@@ -437,7 +437,7 @@ namespace CalriMex.BackupRestore
                 RestoreDatabase restoreDatabase = new RestoreDatabase();
                 // Renaming needs the database free of other sessions.
                 restoreDatabase.KillActiveConnections(this.sServerName, DbName, this.sUserId, this.sPassword, this.bIntegratedSecurity, "System.Data.SqlClient");
-                // Unlike DropDatabase, errors here reach the caller.
+                // As in DropDatabase, errors here reach the caller.
                 SqlCommand cmd = new SqlCommand("exec sp_rename @objname, @newname, 'DATABASE'", conn);
                 cmd.Parameters.AddWithValue("@objname", DbName);
                 cmd.Parameters.AddWithValue("@newname", DbNewName);
@@ -476,8 +476,8 @@ namespace CalriMex.BackupRestore
             }
             catch
             {
-                // Any connection or query error is reported as "does not exist".
-                result = null;
+                // Any connection or query error reaches the caller.
+                throw;
             }
             int id = 0;
             int.TryParse((result == null ? "" : result.ToString()), out id);
