@@ -241,8 +241,11 @@ namespace CalriMex.BackupRestore
                             WArray[i] = new BackgroundWorker();
                             WArray[i].RunWorkerCompleted += new RunWorkerCompletedEventHandler(Restore_RunWorkerCompleted);
                             WArray[i].DoWork += new DoWorkEventHandler(Restore_DoWork);
-                            if (BCPFiles.Count > 0)
-                                WArray[i].RunWorkerAsync(BCPFiles.Pop());
+                            lock ("WAIT_TABLE")
+                            {
+                                if (BCPFiles.Count > 0)
+                                    WArray[i].RunWorkerAsync(BCPFiles.Pop());
+                            }
 
                             Thread.Sleep(100);
                         }
@@ -425,17 +428,18 @@ namespace CalriMex.BackupRestore
             // Arguments: native-format data (-N) in batches of 5000 rows under a table lock, with
             // no tolerated errors (-m 0). Errors and output go to per-table logs in the log
             // folder. For table "Orders" these are Orders_error_in.log and Orders_output_in.log.
-            sArgs = _dbName + ".dbo." + sTableName + " in \"" + sData + "\" -b 5000 -h \"TABLOCK\" -m 0 -N -e \"" + sErrorInFile + "\" -o \"" + sOutputInFile + "\" -T -S" + sServerName + " -f\"" + sFormatFile + "\"";
+            sArgs = _dbName + ".dbo." + sTableName + " in \"" + sData + "\" -b 5000 -h \"TABLOCK\" -m 0 -N -e \"" + sErrorInFile + "\" -o \"" + sOutputInFile + "\"" + (bIntegratedSecurity ? " -T" : " -U\"" + sUserId + "\" -P\"" + sPassword + "\"") + " -S" + sServerName + " -f\"" + sFormatFile + "\"";
 
-            Process process = new Process();
+            using (Process process = new Process())
+            {
+                process.StartInfo.FileName = Bcp_exe;
+                process.StartInfo.CreateNoWindow = true;
+                process.StartInfo.UseShellExecute = false;
+                process.StartInfo.Arguments = sArgs;
 
-            process.StartInfo.FileName = Bcp_exe;
-            process.StartInfo.CreateNoWindow = true;
-            process.StartInfo.UseShellExecute = false;
-            process.StartInfo.Arguments = sArgs;
-
-            process.Start();
-            process.WaitForExit();
+                process.Start();
+                process.WaitForExit();
+            }
 
             WriteLog(string.Format("Execution complete"));
         }
@@ -457,9 +461,9 @@ namespace CalriMex.BackupRestore
         void Restore_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             object oResult = e.Result;
-            // Only a result whose type is exactly Exception is logged; the type comparison does
-            // not match subclasses such as SqlException.
-            if ((oResult) != null && oResult.GetType() == (new Exception()).GetType())
+            // Any result that is an Exception, including subclasses such as SqlException, is
+            // logged.
+            if ((oResult) != null && oResult is Exception)
             {
                 Exception exObj = (Exception)oResult;
                 WriteLog(exObj.Message);
@@ -476,17 +480,20 @@ namespace CalriMex.BackupRestore
 
         private bool isWorkersBusy()
         {
-            foreach (BackgroundWorker obj in WArray)
+            lock ("WAIT_TABLE")
             {
-                if (obj != null)
+                foreach (BackgroundWorker obj in WArray)
                 {
-                    if (obj.IsBusy)
+                    if (obj != null)
                     {
-                        return true;
+                        if (obj.IsBusy)
+                        {
+                            return true;
+                        }
                     }
                 }
+                return false;
             }
-            return false;
         }
 
         private void executeCommandBySqlUtility(string UtilityName, string DbName, string SqlFile)
