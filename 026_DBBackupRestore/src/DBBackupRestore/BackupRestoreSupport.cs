@@ -87,9 +87,9 @@ namespace DBBackupRestore
                 {
                     // Several errors can arrive in one message; each is appended on its own line.
                     if (CommandStatus != string.Empty)
-                        CommandStatus = CommandStatus + e.Message + Environment.NewLine;
+                        CommandStatus = CommandStatus + error.Message + Environment.NewLine;
                     else
-                        CommandStatus = e.Message + Environment.NewLine;
+                        CommandStatus = error.Message + Environment.NewLine;
                 }
             }
         }
