@@ -56,9 +56,11 @@ namespace DBBackupRestore
                     {
                         try
                         {
-                            EventLog eventLog = new EventLog();
-                            eventLog.Source = "CalriMex Online";
-                            eventLog.WriteEntry("File \"" + SourceFilePath + "\" missing", EventLogEntryType.Error);
+                            using (EventLog eventLog = new EventLog())
+                            {
+                                eventLog.Source = "CalriMex Online";
+                                eventLog.WriteEntry("File \"" + SourceFilePath + "\" missing", EventLogEntryType.Error);
+                            }
                         }
                         catch
                         {
@@ -515,8 +517,10 @@ namespace DBBackupRestore
             if (objMyMethodInfo == null)
                 throw new Exception("method \"" + MethodName + "\" not found.");
 
-            // Only the type is updated. The current object stays as it was.
-            localClassType = objMyType;
+            // The type becomes current only when there is no current object, so the current type
+            // and object always belong to the same class.
+            if (localClassObject == null)
+                localClassType = objMyType;
 
             Object objResult = null;
             if (ParametersValue != null && ParametersValue.Length != 0)
