@@ -1508,9 +1508,9 @@ namespace DBBackupRestore
                     Application.DoEvents();
                 }
 
-                // rDs and dsMaster are passed in the positions of the master and software datasets
+                // dsMaster and rDs are passed in the positions of the master and software datasets
                 // respectively.
-                retVal = RestoreData(drCode, year, Convert.ToInt16(sw), rDs, dsMaster);
+                retVal = RestoreData(drCode, year, Convert.ToInt16(sw), dsMaster, rDs);
 
             }
             catch (Exception ex)
