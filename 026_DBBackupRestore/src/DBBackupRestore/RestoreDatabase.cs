@@ -23,8 +23,8 @@ namespace DBBackupRestore
         { }
 
         /// <summary>
-        /// Opens the connection at once and keeps it for every later call on this instance, so a
-        /// bad server or login fails here.
+        /// Opens the connection at once to check it, so a bad server or login fails here; later
+        /// calls on this instance reopen it as needed.
         /// </summary>
         public RestoreDatabase(string ServerName, string UserId, string Password, bool IntegratedSecurity)
         {
@@ -39,6 +39,7 @@ namespace DBBackupRestore
             sqlCon.FireInfoMessageEventOnUserErrors = true;
             sqlCon.InfoMessage += new SqlInfoMessageEventHandler(OnInfoMessage);
             sqlCon.Open();
+            sqlCon.Close();
             
             ConnectionString = ConStr;
         }
@@ -221,6 +222,7 @@ namespace DBBackupRestore
                 // Here SwNameFrom and LogFile act as the logical data and log names, and
                 // Co_Db_Path is joined by plain concatenation, so it must end with a separator.
                 str.AppendFormat("RESTORE DATABASE [{0}] FROM  DISK = N'{1}' WITH  FILE = {2},  MOVE N'{3}' TO N'{4}',  MOVE N'{5}' TO N'{6}',  NOUNLOAD,  REPLACE,  STATS = 1", EscapeIdentifier(SwNameTo), EscapeLiteral(BakFilePath), Position, EscapeLiteral(SwNameFrom), EscapeLiteral(Co_Db_Path + MdfFile), EscapeLiteral(LogFile), EscapeLiteral(Co_Db_Path + LdfFile));
+                sqlCon.Open();
                 sqlCmd = new SqlCommand(str.ToString(), sqlCon);
                 sqlCmd.CommandTimeout = 10000;
                 sqlCmd.ExecuteNonQuery();
@@ -232,6 +234,10 @@ namespace DBBackupRestore
             {
                 // Rethrowing this way resets the stack trace to this method.
                 throw ex;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 
@@ -255,6 +261,7 @@ namespace DBBackupRestore
                 CommandStatus = string.Empty;
                 str.AppendFormat("RESTORE DATABASE [{0}] FROM  DISK = N'{1}' WITH  FILE = {2},  MOVE N'{3}' TO N'{4}',  MOVE N'{5}' TO N'{6}',  NOUNLOAD,  REPLACE,  STATS = 1", 
                     EscapeIdentifier(SwNameTo), EscapeLiteral(BakFilePath), Position, EscapeLiteral(LogicalNameMdf), EscapeLiteral(Path.Combine(Co_Db_Path,MdfFile)), EscapeLiteral(LogicalNameLdf), EscapeLiteral(Path.Combine(Co_Db_Path,LdfFile)));
+                sqlCon.Open();
                 sqlCmd = new SqlCommand(str.ToString(), sqlCon);
                 sqlCmd.CommandTimeout = 10000;
                 sqlCmd.ExecuteNonQuery();
@@ -266,6 +273,10 @@ namespace DBBackupRestore
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
     }
