@@ -242,6 +242,17 @@ namespace DBBackupRestore
                 // generate TDS temporary gloval tables before take any backup data
                 coRef.Run<int>("CalriMex.CommFunctions.dataConnSQL", "ExecNonQry", new object[] { (int)Sw, BackUpYear }, new Type[] { typeof(string), typeof(string), typeof(object[]) }
                              , new object[] { "usp_Tds_GenQueries", "@QryTyp~@DeductorCode", new object[] { 100, ClientCode } });
+
+                object LastError = coRef.GetObjectFieldValue<string>("LastError");
+                if (!string.IsNullOrEmpty((string)LastError))
+                {
+                    string Msg = (string)LastError;
+                    ReplaceSpecialChars(ref Msg);
+
+                    throw new ExportException(@"Error While Executing Command" +
+                                                    @" [Exec usp_Tds_GenQueries @QryTyp=100, @DeductorCode=`" + ClientCode + "`" +
+                                                    @"].\n" + Msg);
+                }
             }
             else if (Sw == SoftwareforBackup.Bal)
             {
@@ -775,6 +786,8 @@ namespace DBBackupRestore
             }
 
             SqlConnection sqlCon = new SqlConnection(ConnString);
+            try
+            {
 
             if (lblOverallProgress != null)
             {
@@ -795,8 +808,12 @@ namespace DBBackupRestore
                 nVal = nVal + insertFromTable(dstt.Tables[i], sw, Year, sqlCon);
             }
 
-            // Close Connection
-            sqlCon.Close();
+            }
+            finally
+            {
+                // Close Connection
+                sqlCon.Close();
+            }
 
             return nVal;
         }
@@ -900,10 +917,10 @@ namespace DBBackupRestore
 
                 recCount = dttbl.Rows.Count;
 
-                // SqlBulkCopy opens its own connection from the connection string and keeps source
+                // SqlBulkCopy uses the shared open connection and keeps source
                 // nulls. Only columns whose names match the target list, ignoring case, are
                 // mapped. Others are dropped.
-                using (SqlBulkCopy sbc = new SqlBulkCopy(sqlCon.ConnectionString, SqlBulkCopyOptions.KeepNulls))
+                using (SqlBulkCopy sbc = new SqlBulkCopy(sqlCon, SqlBulkCopyOptions.KeepNulls, null))
                 {
                     sbc.DestinationTableName = DbNameFrom + ".dbo." + QuoteIdentifier(dttbl.TableName);
                     string[] sSrcFields = new string[] { };
@@ -943,13 +960,19 @@ namespace DBBackupRestore
                 // with the table name.
                 if (ex.Message.Contains("The given value of type") && ex.Message.Contains("from the data source cannot be converted to type") && ex.Message.Contains("of the specified target column"))
                 {
+                    string sPrevDb = sqlCon.Database;
                     try
                     {
+                        sqlCon.ChangeDatabase(DbNameFrom);
                         insertFromTableUsingAdapter(dttbl, sqlCon, fieldsToBeCopy);
                     }
                     catch (Exception)
                     {
                         throw new Exception("Table Name : " + sqlCon.Database + ".dbo." + dttbl.TableName + ", " + ex.Message);
+                    }
+                    finally
+                    {
+                        sqlCon.ChangeDatabase(sPrevDb);
                     }
                 }
                 else
