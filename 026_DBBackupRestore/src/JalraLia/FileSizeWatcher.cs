@@ -14,7 +14,7 @@ namespace JalraLia
         long size;
         public long Size
         {
-            get { return size; }
+            get { return System.Threading.Interlocked.Read(ref size); }
         }
 
         public FileSizeWatcher(string file, double interval)
@@ -48,7 +48,7 @@ namespace JalraLia
             if (File.Exists(file))
             {
                 FileInfo fi = new FileInfo(file);
-                this.size = fi.Length;
+                System.Threading.Interlocked.Exchange(ref this.size, fi.Length);
             }
         }
 
