@@ -147,34 +147,35 @@ namespace ZipUnzipFileFolder
         }
 
         /// <summary>
-        /// Output holds every stdout line, each ending with a newline. It is read only after
-        /// WaitForExit, so a child that fills the output pipe before exiting could block both
-        /// processes.
+        /// Output holds every stdout line, each ending with a newline. It is read to the end
+        /// before WaitForExit, so the child never stalls on a full output pipe.
         /// </summary>
         private static int StartProcess(string FileName, string Arguments, out string Output)
         {
             Output = string.Empty;
             //
-            System.Diagnostics.Process process = new System.Diagnostics.Process();
-            process.StartInfo.CreateNoWindow = true;
-            process.StartInfo.Arguments = Arguments;
-            process.StartInfo.FileName = FileName;
-            process.StartInfo.WorkingDirectory = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
-            process.StartInfo.UseShellExecute = false;
-            process.StartInfo.RedirectStandardOutput = true;
-            //
-            process.Start();
-            process.WaitForExit();
-            using (StreamReader reader = process.StandardOutput)
+            using (System.Diagnostics.Process process = new System.Diagnostics.Process())
             {
-                string line = string.Empty;
-                while ((line = reader.ReadLine()) != null)
+                process.StartInfo.CreateNoWindow = true;
+                process.StartInfo.Arguments = Arguments;
+                process.StartInfo.FileName = FileName;
+                process.StartInfo.WorkingDirectory = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
+                process.StartInfo.UseShellExecute = false;
+                process.StartInfo.RedirectStandardOutput = true;
+                //
+                process.Start();
+                using (StreamReader reader = process.StandardOutput)
                 {
-                    Output += string.Format("{0}{1}", line, Environment.NewLine);
+                    string line = string.Empty;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        Output += string.Format("{0}{1}", line, Environment.NewLine);
+                    }
                 }
+                process.WaitForExit();
+                //
+                return process.ExitCode;
             }
-            //
-            return process.ExitCode;
         }
         #endregion
     }
