@@ -59,7 +59,7 @@ namespace ZipUnzipFileFolder
                         }
                     }
                     // Any existing file of the same name is overwritten.
-                    if (entryFileName != String.Empty)
+                    if (entry.IsFile)
                     {
                         using (FileStream streamWriter = File.Create(entryFileName))
                         {
@@ -180,7 +180,7 @@ namespace ZipUnzipFileFolder
                                             // Values above Maximum are skipped rather than
                                             // clamped, so the bar may stall until the final read
                                             // sets it to 100.
-                                            if (Convert.ToInt16(CalVal[0]) <= PBar.Maximum)
+                                            if (percentage_progress <= PBar.Maximum)
                                             {
                                                 PBar.Value = Convert.ToInt16(CalVal[0]);
                                                 lblPercentage.Text = PBar.Value.ToString() + " %";
@@ -548,30 +548,30 @@ namespace ZipUnzipFileFolder
                 for (int i = 0; i < file.Count; i++)
                 {
                     // Any failure on one entry is swallowed and the loop moves to the next, so a
-                    // partial restore reports no error. A name shorter than the Substring length
-                    // throws here and is skipped.
+                    // partial restore reports no error. An entry that fails to extract is
+                    // skipped.
                     try
                     {
                         var entry = file[i];
 
                         // Items in ArrRstSwId are compared by boxed value, so they must be int; a
                         // stored short or string would never match.
-                        if (entry.Name.Substring(0, 13).Equals("Root\\Database") && ArrRstSwId.Contains(1))
+                        if (entry.Name.StartsWith("Root\\Database", StringComparison.Ordinal) && ArrRstSwId.Contains(1))
                         {
                             cnt = cnt + 1;
                             ExtractEntryFromZipEx(AppPath, file, entry);
                         }
-                        else if (entry.Name.Substring(0, 13).Equals("Root\\RenlarelRoc") && ArrRstSwId.Contains(7))
+                        else if (entry.Name.StartsWith("Root\\RenlarelRoc", StringComparison.Ordinal) && ArrRstSwId.Contains(7))
                         {
                             cnt = cnt + 1;
                             ExtractEntryFromZipEx(AppPath, file, entry);
                         }
-                        else if (entry.Name.Substring(0, 13).Equals("Root\\RenlarelDms") && ArrRstSwId.Contains(12))
+                        else if (entry.Name.StartsWith("Root\\RenlarelDms", StringComparison.Ordinal) && ArrRstSwId.Contains(12))
                         {
                             cnt = cnt + 1;
                             ExtractEntryFromZipEx(AppPath, file, entry);
                         }
-                        else if (entry.Name.Substring(0, 26).Equals("Root\\TDS\\Intimation\\Linked") && ArrRstSwId.Contains(2))
+                        else if (entry.Name.StartsWith("Root\\TDS\\Intimation\\Linked", StringComparison.Ordinal) && ArrRstSwId.Contains(2))
                         {
                             cnt = cnt + 1;
                             ExtractEntryFromZipEx(AppPath, file, entry);
