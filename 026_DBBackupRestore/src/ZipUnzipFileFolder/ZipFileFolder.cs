@@ -28,20 +28,22 @@ namespace ZipUnzipFileFolder
 
         /// <summary>
         /// Creates dstFolderPath\dstFileName.zip holding one entry, the source file under its bare
-        /// name. The existence check and delete look at strZipFileName relative to the current
-        /// directory, not in dstFolderPath. File.Create truncates any existing archive anyway.
+        /// name. The existence check and delete look at strZipFileName in dstFolderPath.
+        /// File.Create truncates any existing archive anyway.
         /// </summary>
         public string CreateFileZip(string srcFileName, string dstFileName, string dstFolderPath)
         {
             string strZipFileName = dstFileName + ".zip";
-            if (File.Exists(strZipFileName))
+            if (File.Exists(dstFolderPath + @"\" + strZipFileName))
             {
-                File.SetAttributes(strZipFileName, FileAttributes.Normal);
-                File.Delete(strZipFileName);
+                File.SetAttributes(dstFolderPath + @"\" + strZipFileName, FileAttributes.Normal);
+                File.Delete(dstFolderPath + @"\" + strZipFileName);
             }
 
             ZipOutputStream zis;
             zis = new ZipOutputStream(File.Create(dstFolderPath + @"\" + strZipFileName));
+            try
+            {
             zis.SetLevel(4); //Compression Level
 
             if (setPassword != string.Empty)  //============ Password 
@@ -67,6 +69,11 @@ namespace ZipUnzipFileFolder
 
             zis.Finish();
             zis.Close();
+            }
+            finally
+            {
+                ((IDisposable)zis).Dispose();
+            }
             return strZipFileName;
         }
         /// <summary>
@@ -172,10 +179,10 @@ namespace ZipUnzipFileFolder
                             // read. For example, a 5000-byte file gives 4096*2/5000*100 = 163.84.
                             // The Maximum check stops that from reaching the bar. A zero-length
                             // file gives infinity or NaN and is blocked by length > 0.
-                            double percentage = (double)((fileByte.Length) * cnt) / (double)length * 100;
-                            // Keeps the text before the decimal point, so 42.7 gives "42". This
-                            // depends on the culture printing '.' as the separator.
-                            string newbal = percentage.ToString().Split(new Char[] { '.' })[0];
+                            double percentage = (double)((long)(fileByte.Length) * cnt) / (double)length * 100;
+                            // Keeps the text before the decimal point, so 42.7 gives "42". The
+                            // invariant culture always prints '.' as the separator.
+                            string newbal = percentage.ToString(System.Globalization.CultureInfo.InvariantCulture).Split(new Char[] { '.' })[0];
 
                             if (PBar.Value < 100 && length > 0 && percentage <= PBar.Maximum)
                             {
@@ -333,12 +340,12 @@ namespace ZipUnzipFileFolder
             fAttachCounter = 0;
         }
         /// <summary>
-        /// Maps the day abbreviation to 1=Monday through 7=Sunday. It depends on English "ddd"
-        /// names. Under another culture it returns 0, which never matches a configured day.
+        /// Maps the day abbreviation to 1=Monday through 7=Sunday. It reads the invariant-culture
+        /// "ddd" names, so the current culture does not change the result.
         /// </summary>
         private int GetDayIndex(DateTime date) 
         {
-            string day = date.ToString("ddd").ToLower();
+            string day = date.ToString("ddd", System.Globalization.CultureInfo.InvariantCulture).ToLower();
             int intDay = 0;
             switch (day)
             {
@@ -585,7 +592,8 @@ namespace ZipUnzipFileFolder
                 }
                 catch
                 {
-
+                    // The log is best effort: a web page has no entry assembly, and the backup goes on.
+                    try { File.AppendAllText(Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location), "Corrupt_dir_file.txt"), SourceDirectory + Environment.NewLine); } catch { }
                 }
                 
                 for (int i = 0; i < strSubSubFiles.Length; i++)
