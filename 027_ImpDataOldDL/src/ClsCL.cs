@@ -30,7 +30,7 @@ public class ClsCL
         if(IsStream == 1)
         {
             Stream AttachmentStream = (Stream)FilePath_Obj;
-            cm_MailMgt.AddAttachment(AttachmentStream, FileName, "application/word");
+            cm_MailMgt.AddAttachment(AttachmentStream, FileName, "application/msword");
         }
         else
         {
@@ -90,7 +90,7 @@ public class ClsCL
     }
     public static string ocrword(byte[] bt)
     {
-        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/abc.doc");
+        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
         FileStream fs = new FileStream(Path, FileMode.Create, FileAccess.ReadWrite);
         fs.Write(bt, 0, bt.Length);
         fs.Close();
@@ -136,7 +136,7 @@ public class ClsCL
 
     public static string GetWordToPdfFile(byte[] bt)
     {
-        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/abc.doc");
+        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
         FileStream fs = new FileStream(Path, FileMode.Create, FileAccess.ReadWrite);
         fs.Write(bt, 0, bt.Length);
         fs.Close();
@@ -147,6 +147,8 @@ public class ClsCL
 
         string PathDoc = Path.Replace(".doc", ".pdf");
         doc.SaveToPdf(PathDoc);
+        if (File.Exists(Path))
+            File.Delete(Path);
         textStreamOutput.Position = 0;
         return PathDoc;
     }
@@ -187,6 +189,7 @@ public class ClsCL
         PdfReader pdfReader = new PdfReader(strpath);
         MemoryStream pdfMS = new MemoryStream();
         PdfStamper pdfStamper = new PdfStamper(pdfReader, pdfMS);
+        pdfStamper.Writer.CloseStream = false;
         pdfStamper.Close();
         return pdfMS;
     }
