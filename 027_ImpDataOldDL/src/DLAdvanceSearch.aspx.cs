@@ -94,7 +94,7 @@ public class DepartmentalLetter_DLAdvanceSearch : System.Web.UI.Page
                 ActiveXVersion.Value = "1";
 
 
-            TxtSearch.Text = Request.QueryString["SearchText"].ToString();
+            TxtSearch.Text = Request.QueryString["SearchText"] ?? "";
             if (TxtSearch.Text.Length > 0)
                 FillGrid();
 
