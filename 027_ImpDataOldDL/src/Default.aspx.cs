@@ -19,10 +19,13 @@ public partial class _OldDefault : System.Web.UI.Page
     {
 
         dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
-        // This runs on every load, postbacks included. A category click handler runs after
+        // This runs on the first load only. A category click handler runs after
         // Page_Load and rebinds and recolours over this default.
-        fillTemplats(1);       
-        Btn154Application.BackColor = System.Drawing.Color.FromName("Yellow");
+        if (!IsPostBack)
+        {
+            fillTemplats(1);       
+            Btn154Application.BackColor = System.Drawing.Color.FromName("Yellow");
+        }
 
     }
 
