@@ -33,7 +33,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "CheckAX('" + hdnCheckAX.ClientID + "');", true);
-        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "CheckAX('" + IsActiveX.ClientID + "');", true);
+        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID + "_IsActiveX", "CheckAX('" + IsActiveX.ClientID + "');", true);
 
 
         dcn = new dataConnSQL(0, 0);
@@ -111,13 +111,13 @@ public partial class Dpt_Default : System.Web.UI.Page
             DataRow drP;
             drP = mDcn.FillDeductorFromArray(sCodeNo, 7, HdnUserId.Value);
             LblPartyCode.Text = HttpUtility.HtmlEncode(sCodeNo);
-            LblPartyName.Text = drP["Name"].ToString();
+            LblPartyName.Text = HttpUtility.HtmlEncode(drP["Name"].ToString());
 
             if (this.LblAddress.Text == "")
             {
                 drP = mDcn.FillDeductorFromArray(sCodeNo, 2, HdnUserId.Value);
                 LblPartyCode.Text = HttpUtility.HtmlEncode(sCodeNo);
-                LblPartyName.Text = drP["Name"].ToString();
+                LblPartyName.Text = HttpUtility.HtmlEncode(drP["Name"].ToString());
             }
 
             CalriMex.Pridedor f = new CalriMex.Pridedor();
@@ -128,7 +128,7 @@ public partial class Dpt_Default : System.Web.UI.Page
 
             if (drP != null)
             {
-                this.LblAddress.Text = Convert.ToString(drP["FullAddress"]);
+                this.LblAddress.Text = HttpUtility.HtmlEncode(Convert.ToString(drP["FullAddress"]));
                 string addNo = drP["AddressId"].ToString();
                 string addTy = drP["Addresstyp"].ToString();
                 IDataReader dr1;
@@ -150,6 +150,8 @@ public partial class Dpt_Default : System.Web.UI.Page
 
                     LblEMail.Text = em;
                 }
+                dr1.Close();
+                dr1.Dispose();
             }
 
             RadioButtonListSoft.SelectedIndex = Convert.ToInt16(Session["DLSoftOption"]);
@@ -249,7 +251,7 @@ public partial class Dpt_Default : System.Web.UI.Page
         }
 
         j = 2000;
-        t = 2024;
+        t = Math.Max(2024, DateTime.Now.Year + 1);
 
         for (int i = j; i <= t; i++)
         {
@@ -1072,11 +1074,10 @@ public partial class Dpt_Default : System.Web.UI.Page
 
                     byte[] bytes = File.ReadAllBytes(filePath);
 
-
-                    PriviewPDF(bytes);
-
                     if (File.Exists(filePath))
                         File.Delete(filePath);
+
+                    PriviewPDF(bytes);
                        
                 }
                 else
@@ -1085,11 +1086,10 @@ public partial class Dpt_Default : System.Web.UI.Page
 
                     byte[] bytes = File.ReadAllBytes(filePath);
 
-
-                    PriviewPDF(bytes);
-
                     if (File.Exists(filePath))
                         File.Delete(filePath);
+
+                    PriviewPDF(bytes);
                 }
             }
             else
@@ -1153,7 +1153,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void BtnAdvSearch_Click(object sender, EventArgs e)
     {
         SetSession();
-        Response.Redirect("DLAdvanceSearch.aspx?SearchText=" + TxtSearch.Text);
+        Response.Redirect("DLAdvanceSearch.aspx?SearchText=" + HttpUtility.UrlEncode(TxtSearch.Text));
     }
     #region Mail Sending
     protected void BtnEMail_Click(object sender, EventArgs e)
