@@ -53,10 +53,16 @@ public partial class DepartmentalLetter_Default : System.Web.UI.Page
             UserId = Request.QueryString["UserId"].ToString();
         Name = PartyCode;
 
+        myData = (byte[])Session["DLBT"];
+        if (myData == null)
+        {
+            Response.StatusCode = 404;
+            Response.End();
+            return;
+        }
+
         Response.AddHeader("Content-Disposition", "attachment; filename=\"" + Name + "\"");
         Response.Flush();
-
-        myData = (byte[])Session["DLBT"];
 
         Response.OutputStream.Write(myData, 0, myData.Length); Response.End();
     }
