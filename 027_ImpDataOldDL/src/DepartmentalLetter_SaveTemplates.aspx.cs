@@ -63,7 +63,7 @@ public partial class DepartmentalLetter_SaveTemplates : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         string sQry = "";
-        CatId = Convert.ToInt16(Session["CatId"].ToString());
+        CatId = Convert.ToInt16(Session["DLCatId"].ToString());
         sQry = "update [tbl_dpt_FormMaster] set DocFile='" + SqlText(FCKeditor1.Value) + "' WHERE FormName='" + SqlText(DropDownList1.SelectedItem.Text) + "' and FormID=" + DropDownList1.SelectedItem.Value+" and CategoryID= "+CatId+" and Softid="+SoftId;
         int iErr = dcn.ExecNonQryText(sQry);
         if (iErr !=1)
