@@ -30,6 +30,12 @@ public class DepartmentalLetter_FormDLSaveLetter : System.Web.UI.Page
         ButtonExit.Attributes.Add("onclick", "flg=true;");
         if (!IsPostBack)
         {
+            if (Session["DLAssYear"] == null || Session["DLUserId"] == null || Session["DLEditFormId"] == null
+                || Session["DLPartyCode"] == null || Session["DLFormId"] == null)
+            {
+                Response.Redirect("DefaultDL.aspx");
+                return;
+            }
             HdnAssYear.Value = Session["DLAssYear"].ToString();
             HdnUserId.Value = Session["DLUserId"].ToString();
             HdnEditFormId.Value = Session["DLEditFormId"].ToString();
@@ -116,8 +122,14 @@ public class DepartmentalLetter_FormDLSaveLetter : System.Web.UI.Page
         dNow = interMedDate.ToString();
         dNow = Convert.ToDateTime(dNow).ToString("dd-MMM-yyyy");
 
+        if (Session["DLAssYear"] == null || Session["DLUserId"] == null || Session["DLEditFormId"] == null
+            || Session["DLPartyCode"] == null || Session["DLFormId"] == null)
+        {
+            Response.Redirect("DefaultDL.aspx");
+            return;
+        }
         string docText1 = co_rtfhtm.co_htm2rtf.convert(FCKeditor1.Value);
-        int rc = dcn.ExecNonQry("usp_dpt_PartyForm", "@UserId~@AssYear~@PartyCode~@CreationDate~@FiledDate~@FormID~@DocName~@DocFile~@DocId~@SoftId", HdnUserId.Value, HdnAssYear.Value, HdnPartyCode.Value, dNow, dNow, HdnFormId.Value, TxtLetterName.Text, docText1, HdnEditFormId.Value, HdnSoftId.Value);
+        int rc = dcn.ExecNonQry("usp_dpt_PartyForm", "@UserId~@AssYear~@PartyCode~@CreationDate~@FiledDate~@FormID~@DocName~@DocFile~@DocId~@SoftId", Session["DLUserId"].ToString(), Session["DLAssYear"].ToString(), Session["DLPartyCode"].ToString(), dNow, dNow, Session["DLFormId"].ToString(), TxtLetterName.Text, docText1, Session["DLEditFormId"].ToString(), HdnSoftId.Value);
 
         if (rc != 1)
         {
