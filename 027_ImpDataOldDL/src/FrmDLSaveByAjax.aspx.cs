@@ -146,8 +146,8 @@ public partial class DepartmentalLetter_FrmDLSaveByAjax : System.Web.UI.Page,IRe
                 else
                 {
                     CatId = Convert.ToInt16(Session["DLCatId"].ToString());
-                    FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-                    TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+                    FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+                    TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
                     string SoftIdString = Session["DLSoftId"].ToString();
                     SoftId = Convert.ToInt16(SoftIdString);
                     DataSet ds = dcn.FillDataset("Usp_dpt_FormMaster", "@FormName~@CategoryID~@ItemID~@FormID~@FormType~@SoftId~@bDocFile~@content_Data", new Object[] { TxtLetterName, CatId, ItemId, TempletId, 0, SoftIdString, decodedBytes, str_Content });
