@@ -67,7 +67,7 @@ public partial class DepartmentalLetter_FrmDLSaveByAjax : System.Web.UI.Page,IRe
                     CatId = Convert.ToInt16(Session["DLCatId"].ToString());
 
                     //Adding Page View Log
-                    if (Convert.ToInt16(TempletId) <= 0)
+                    if (Convert.ToInt32(TempletId) <= 0)
                         UserPermission.AddCodeAccessLog((int)LPage.DPDLEditor, 0, PartyCode); 
 
                     bool isNoteGetSt = false;
