@@ -118,8 +118,8 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
         {
             Lblcap.Text = "Template Name";
             CatId = Convert.ToInt16(Session["DLCatId"].ToString());
-            FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-            TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+            FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+            TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
             HdnSoftId.Value = Session["DLSoftId"].ToString();
             SoftId = Convert.ToInt16(HdnSoftId.Value);
 
@@ -171,7 +171,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
                 Page.Title = "Save Templates";
 
                 TxtLetterName.Text = Session["DL_ltrName"].ToString();
-                if (Convert.ToInt16(Session["DLEditFormId"].ToString()) == 0)
+                if (Convert.ToInt32(Session["DLEditFormId"].ToString()) == 0)
                     FillNewTemplets();
                 else
                     FillOldTemplets();

@@ -25,10 +25,10 @@ public partial class DepartmentalLetter_FrmDLSaveTemplates : System.Web.UI.Page
         Button1.Attributes.Add("onclick", "flg=true;");
         ButtonExit.Attributes.Add("onclick", "flg=true;");
         // All these session keys must be set before this page opens. A missing key throws on
-        // ToString, and each value must fit in Int16.
+        // ToString, and the category and software ids must fit in Int16.
         CatId = Convert.ToInt16(Session["DLCatId"].ToString());
-        FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-        TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+        FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+        TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
         HdnSoftId.Value = Session["SoftNo"].ToString();
         SoftId = Convert.ToInt16(Session["DLSoftId"].ToString());
         // The editor is filled only on the first load, so a postback keeps the user's edits for
@@ -37,7 +37,7 @@ public partial class DepartmentalLetter_FrmDLSaveTemplates : System.Web.UI.Page
         {
             // An edit id of 0 starts a new letter from form FormId. Any other id loads that
             // existing template instead.
-            if (Convert.ToInt16(Session["DLEditFormId"].ToString()) == 0)         
+            if (Convert.ToInt32(Session["DLEditFormId"].ToString()) == 0)         
                 FillNewTemplets();
             else
                 FillOldTemplets();

@@ -154,10 +154,10 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
         DateTime curdate = DateTime.Now;
         string strDate = curdate.ToString();
         strDate = Convert.ToDateTime(strDate).ToString("dd-MMM-yyyy");
-        if (Convert.ToInt16(_EditFormId) <= 0)
+        if (Convert.ToInt32(_EditFormId) <= 0)
             UserPermission.AddCodeAccessLog(27, 0, codeNo);
         int.TryParse(_CatId, out CatId);
-        if (Convert.ToInt16(_EditFormId) <= 0)
+        if (Convert.ToInt32(_EditFormId) <= 0)
             UserPermission.AddCodeAccessLog(27, 0, codeNo);
 
         string strWard = "";
@@ -326,7 +326,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
         }
         else
         {
-            if (Convert.ToInt16(_EditFormId) == 0)
+            if (Convert.ToInt32(_EditFormId) == 0)
                 FillNewTemplets();
             else
                 FillOldTemplets();
