@@ -110,7 +110,7 @@ public class ClsCL
 
     public static string ocrexcel(byte[] bt)
     {
-        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/abc.xls");
+        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".xls");
         FileStream fs = new FileStream(Path, FileMode.Create, FileAccess.ReadWrite);
         fs.Write(bt, 0, bt.Length);
         fs.Close();
@@ -157,7 +157,7 @@ public class ClsCL
     public static string GetExcelToPdfFile(byte[] bt)
     {
 
-        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/abc.xls");
+        string Path = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".xls");
         FileStream fs = new FileStream(Path, FileMode.Create, FileAccess.ReadWrite);
         fs.Write(bt, 0, bt.Length);
         fs.Close();
