@@ -133,13 +133,14 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
     }
     private void readpostfile_inbytearray()
     {
-        string fpath = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/abc.doc");
+        string fpath = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
         if (CatId == 6)
         {
-            fpath = HttpContext.Current.Server.MapPath("~/DepartmentalLetter/Formats/abc.xls");
+            fpath = Path.ChangeExtension(fpath, ".xls");
         }
         Request.Files[0].SaveAs(fpath);
         bt = File.ReadAllBytes(fpath);
+        File.Delete(fpath);
     }
     private void savedoc()
     {
