@@ -312,12 +312,12 @@ public class clsPdfFunction
 
 	}
 	/// <summary>
-	/// Writes the bytes to a fixed file under Formats, loads it with Aspose.Words and returns it as
-	/// HTML. All three converters share that one file name. The file is deleted afterwards.
+	/// Writes the bytes to a file of its own under Formats, loads it with Aspose.Words and returns it as
+	/// HTML. The file is deleted afterwards.
 	/// </summary>
 	public static string ocrword(byte[] bt)
 	{
-		string path = HttpContext.Current.Server.MapPath("~/ITFORMs/Formats/abc.doc");
+		string path = HttpContext.Current.Server.MapPath("~/ITFORMs/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
 		FileStream fstrm = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
 		fstrm.Write(bt, 0, bt.Length);
 		fstrm.Close();
@@ -341,7 +341,7 @@ public class clsPdfFunction
 	/// </summary>
 	public static Stream GetWord(byte[] bt)
 	{
-		string path = HttpContext.Current.Server.MapPath("~/ITFORMs/Formats/abc.doc");
+		string path = HttpContext.Current.Server.MapPath("~/ITFORMs/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
 		FileStream fstrm = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
 		fstrm.Write(bt, 0, bt.Length);
 		fstrm.Close();
@@ -366,7 +366,7 @@ public class clsPdfFunction
 	/// </summary>
 	public static string GetWordToPdfFile(byte[] bt)
 	{
-		string path = HttpContext.Current.Server.MapPath("~/ITFORMs/Formats/abc.doc");
+		string path = HttpContext.Current.Server.MapPath("~/ITFORMs/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
 		FileStream fstrm = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
 		fstrm.Write(bt, 0, bt.Length);
 		fstrm.Close();
