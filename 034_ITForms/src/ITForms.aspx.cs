@@ -319,13 +319,10 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
             {
                 string FileNameWithPath = clsPdfFunction.GetWordToPdfFile(imgByte);
                 imgByte = System.IO.File.ReadAllBytes(FileNameWithPath);
-                PriviewPDF(imgByte);
+                if (File.Exists(FileNameWithPath))
+                    File.Delete(FileNameWithPath);
 
-                if (!File.Exists(FileNameWithPath))
-                {
-                    return;
-                }
-                File.Delete(FileNameWithPath);
+                PriviewPDF(imgByte);
             }
             else
             {
