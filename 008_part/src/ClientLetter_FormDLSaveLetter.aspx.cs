@@ -24,6 +24,12 @@ public partial class ClientLetter_FormDLSaveLetter : System.Web.UI.Page
         ButtonExit.Attributes.Add("onclick", "flg=true;");
         if (!IsPostBack)
         {
+            if (Session["CLAssYear"] == null || Session["CLUserId"] == null || Session["CLEditFormId"] == null
+                || Session["CLPartyCode"] == null || Session["CLFormId"] == null || Session["CLSoftID"] == null)
+            {
+                Response.Redirect("DefaultCL.aspx");
+                return;
+            }
             HdnAssYear.Value = Session["CLAssYear"].ToString();
             HdnUserId.Value = Session["CLUserId"].ToString();
             HdnEditFormId.Value = Session["CLEditFormId"].ToString();
@@ -105,18 +111,24 @@ public partial class ClientLetter_FormDLSaveLetter : System.Web.UI.Page
         DateTime system_date = System.DateTime.Now;
         string ye = system_date.ToString();
         ye = Convert.ToDateTime(ye).ToString("dd-MMM-yyyy");
+        if (Session["CLAssYear"] == null || Session["CLUserId"] == null || Session["CLEditFormId"] == null
+            || Session["CLPartyCode"] == null || Session["CLFormId"] == null)
+        {
+            Response.Redirect("DefaultCL.aspx");
+            return;
+        }
         string s = co_htm2rtf.convert(FCKeditor1.Value);
 
         object[] obj = new object[10];
-        obj[0] = HdnUserId.Value;
-        obj[1] = HdnAssYear.Value;
-        obj[2] = HdnPartyCode.Value;
+        obj[0] = Session["CLUserId"].ToString();
+        obj[1] = Session["CLAssYear"].ToString();
+        obj[2] = Session["CLPartyCode"].ToString();
         obj[3] = ye;
         obj[4] = ye;
-        obj[5] = HdnFormId.Value;
+        obj[5] = Session["CLFormId"].ToString();
         obj[6] = TxtLetterName.Text;
         obj[7] = s;
-        obj[8] = HdnEditFormId.Value;
+        obj[8] = Session["CLEditFormId"].ToString();
         obj[9] = HdnSoftId.Value;
         int iRow = dcn.ExecNonQry("usp_cl_PartyForm", "@UserId~@AssYear~@PartyCode~@CreationDate~@FiledDate~@FormID~@DocName~@DocFile~@DocId~@SoftId", obj);
         if (iRow != 1)
