@@ -148,7 +148,7 @@ public partial class Dpt_Default : System.Web.UI.Page
                     if (em.Trim() == "" || em.IndexOf("@") <= 0 || em.IndexOf(".") <= 1)
                         em = "";
 
-                    LblEMail.Text = em;
+                    LblEMail.Text = HttpUtility.HtmlEncode(em);
                 }
                 dr1.Close();
                 dr1.Dispose();
