@@ -159,6 +159,15 @@ namespace Tests.Part027
             Assert.Equal("1", Call(() => b.DownloadString(host.Url(check))));
         }
 
+        // The year list goes on to the current year.
+        [Fact]
+        public void YearListReachesTheCurrentYear()
+        {
+            string main = Call(() => new Browser().DownloadString(host.Url(Main)));
+            int year = DateTime.Today.Year;
+            Assert.Contains(">" + year + " - " + (year + 1) + "</option>", main);
+        }
+
         [Fact]
         public void LetterWaitingForTheDmsIsWrittenToItsFolder()
         {
