@@ -159,13 +159,41 @@ namespace Tests.Part027
             Assert.Equal("1", Call(() => b.DownloadString(host.Url(check))));
         }
 
-        // The year list goes on to the current year.
+        // The year list goes on to the current year, and a search text with '&' goes whole to the advanced search.
         [Fact]
-        public void YearListReachesTheCurrentYear()
+        public void YearListReachesTheCurrentYearAndTheAdvancedSearchTakesTheWholeText()
         {
-            string main = Call(() => new Browser().DownloadString(host.Url(Main)));
+            var b = new Browser();
+            string main = Call(() => b.DownloadString(host.Url(Main)));
             int year = DateTime.Today.Year;
             Assert.Contains(">" + year + " - " + (year + 1) + "</option>", main);
+            b.FollowRedirects = false; // (the advanced search page itself does not compile under Mono)
+            Press(b, main, "BtnAdvSearch", "TxtSearch", "Rent & Tax");
+            string to = b.LastResponse.Headers["Location"];
+            Assert.Equal("Rent & Tax", System.Web.HttpUtility.ParseQueryString(to.Substring(to.IndexOf('?')))["SearchText"]);
+        }
+
+        // A template numbered past 32767, changed in the editor, is saved.
+        [Fact]
+        public void TemplateNumberedPast32767IsSavedFromTheEditor()
+        {
+            Exec("INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, bDocFile) VALUES (40000, 1, 1, 'Own request', 0, 0x7B5C72746631207D);  INSERT INTO tbl_dpt_FormMaster_user (FormID, FormName) VALUES (40000, 'Own request')");
+            try
+            {
+                var b = new Browser();
+                string main = Call(() => b.DownloadString(host.Url(Main)));
+                b.FollowRedirects = false; // (the editor's page it leads to is not needed for the save)
+                Press(b, main, "BtnTempModify", "LstRefund", "40000~0", "IsActiveX", "true");
+                string rtf = "{\\rtf1\\ansi\\pard Own request.\\par}";
+                while (rtf.Length % 3 != 2) rtf += " ";
+                b.Headers["Content-Type"] = "application/x-www-form-urlencoded";
+                string answer = Call(() => b.UploadString(host.Url("/DepartmentalLetter/FrmDLSaveByAjax.aspx"), "Own request###" + Convert.ToBase64String(Encoding.ASCII.GetBytes(rtf)).Replace('+', '#').TrimEnd('=')));
+                Assert.StartsWith("sucess", answer);
+            }
+            finally
+            {
+                Exec("DELETE FROM tbl_dpt_FormMaster WHERE FormID = 40000; DELETE FROM tbl_dpt_FormMaster_user WHERE FormID = 40000");
+            }
         }
 
         [Fact]
