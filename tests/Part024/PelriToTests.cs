@@ -77,6 +77,24 @@ namespace Tests.Part024
             Directory.Delete(dir, true);
         }
 
+        // A row of the backup that the table, changed since, no longer takes stops the restore: the table stays as it was.
+        [Fact]
+        public void RestoreOfARowTheTableNoLongerTakesLeavesTheTableAsItWas()
+        {
+            Exec("master", "IF DB_ID('Ledger2033') IS NULL CREATE DATABASE Ledger2033");
+            Exec("Ledger2033", "CREATE TABLE pmnam (Code varchar(10), Name varchar(50))");
+            Exec("Ledger2033", "INSERT INTO pmnam VALUES ('C1', 'First client')");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(TableBackup), out string output, "Ledger2033", "pmnam");
+            Assert.True(output.Contains("msg: Backup Complete."), output);
+
+            Exec("Ledger2033", "DELETE FROM pmnam; ALTER TABLE pmnam ADD Pan varchar(10) NOT NULL; INSERT INTO pmnam VALUES ('C2', 'Second client', 'ABCDE1234F')");
+            rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(TableRestore), out output, Path.Combine(dir, "TablesBackup_Ledger2033.zip"));
+            Assert.DoesNotContain("msg: Data restore completed.", output);
+            Assert.Equal("Second client", Scalar("Ledger2033", "SELECT Name FROM pmnam WHERE Code = 'C2'"));
+            Directory.Delete(dir, true);
+        }
+
         [Fact]
         public void CopyDatabaseRebuildsTheDatabaseFromItsCouKeepingItsRowsAndTheOldFiles()
         {

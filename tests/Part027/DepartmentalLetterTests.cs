@@ -177,7 +177,7 @@ namespace Tests.Part027
         [Fact]
         public void TemplateNumberedPast32767IsSavedFromTheEditor()
         {
-            Exec("INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, bDocFile) VALUES (40000, 1, 1, 'Own request', 0, 0x7B5C72746631207D);  INSERT INTO tbl_dpt_FormMaster_user (FormID, FormName) VALUES (40000, 'Own request')");
+            Exec("INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, bDocFile) VALUES (40000, 1, 1, 'Own request', 0, 0x7B5C72746631207D); INSERT INTO tbl_dpt_FormMaster_user (FormID, FormName) VALUES (40000, 'Own request')");
             try
             {
                 var b = new Browser();
