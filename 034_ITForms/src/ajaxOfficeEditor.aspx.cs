@@ -168,11 +168,12 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
     }
     void readpostfile_inbytearray()
     {
-        string str = HttpContext.Current.Server.MapPath(@"~/itforms/Formats/abc.doc");
+        string str = HttpContext.Current.Server.MapPath(@"~/itforms/Formats/" + Guid.NewGuid().ToString("N") + ".doc");
         Request.Files[0].SaveAs(str);
 
         // read the doc file into a readbuffer
         bt = File.ReadAllBytes(str);
+        File.Delete(str);
         
     }
    
