@@ -129,8 +129,15 @@ namespace DBBackupRestore
             str.AppendFormat("BACKUP DATABASE [{0}] TO  DISK = N'{1}' WITH DESCRIPTION = N'{2}', NOFORMAT, INIT, SKIP, NOREWIND, NOUNLOAD, STATS = 1", EscapeIdentifier(DatabaseName), EscapeLiteral(Path.Combine(directoryName, DatabaseName + ".bak")), EscapeLiteral(Description));
             sqlCmd = new SqlCommand(str.ToString(), sqlCon);
             sqlCmd.CommandTimeout = 10000;
-            sqlCmd.ExecuteNonQuery();
-            sqlCon.Close();
+            try
+            {
+                sqlCmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                sqlCon.Close();
+                sqlCon.Dispose();
+            }
 
 
             // Auto backups have no "id~name~year" description, so no XML entry is written for
