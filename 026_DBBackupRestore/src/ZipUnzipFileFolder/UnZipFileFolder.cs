@@ -172,9 +172,9 @@ namespace ZipUnzipFileFolder
                                     if (percentage_progress > 0)
                                     {
                                         // The whole-number part is taken by splitting the text
-                                        // form on '.'. This relies on the current culture using
-                                        // '.' as the decimal separator.
-                                        string[] CalVal = percentage_progress.ToString().Split('.');
+                                        // form on '.'. The invariant culture always prints '.'
+                                        // as the decimal separator.
+                                        string[] CalVal = percentage_progress.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                                         if (PBar.Value < PBar.Maximum)
                                         {
                                             // Values above Maximum are skipped rather than
@@ -268,7 +268,7 @@ namespace ZipUnzipFileFolder
                                         // buffer being counted as full, are ignored.
                                         if (percentage_progress < 101)
                                         {
-                                            string[] CalVal = percentage_progress.ToString().Split('.');
+                                            string[] CalVal = percentage_progress.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                                             if (PBar.Value < 100)
                                             {
                                                 PBar.Value = Convert.ToInt16(CalVal[0]);
@@ -388,7 +388,7 @@ namespace ZipUnzipFileFolder
 
                                         if (percentage_progress > 0 && percentage_progress < 101)
                                         {
-                                            string[] CalVal = percentage_progress.ToString().Split('.');
+                                            string[] CalVal = percentage_progress.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
 
                                             if (progressBar.Value < 100)
                                             {
