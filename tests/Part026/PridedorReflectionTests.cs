@@ -15,6 +15,16 @@ namespace Tests.Part026
         }
 
         [Fact]
+        public void AStaticCallKeepsTheCreatedObjectCurrent()
+        {
+            Pridedor_Reflection r = new Pridedor_Reflection();
+            r.CreateObject("CalriMex.CoMailer.MailManagement", new object[] { "office@example.com", "Office", "user", "pwd", "localhost", false, 25 });
+            r.RunStatic<string>("CalriMex.DBConnect", "GetDbName");
+            r.SetObjectPropertyValue("MailSubject", "Backup");
+            Assert.Equal("Office", r.GetObjectFieldValue<string>("sMailDisplayName"));
+        }
+
+        [Fact]
         public void UnknownClassIsReported()
         {
             var ex = Assert.ThrowsAny<System.Exception>(() => new Pridedor_Reflection().RunStatic<string>("CalriMex.NoSuchClass", "GetDbName"));
