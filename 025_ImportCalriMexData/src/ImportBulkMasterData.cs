@@ -1452,7 +1452,7 @@ namespace ImportCalriMexData
                 {
                     DataRow dro1 = tblDLFM.NewRow();
                     
-                    byte[] b1 = (byte[])tblO1.Rows[i]["DocFile"];
+                    object b1 = tblO1.Rows[i]["DocFile"];
                     dro1["CategoryId"] = Convert.ToString(tblO1.Rows[i]["CategoryID"].ToString());
                     dro1["FormId"] = Convert.ToInt32(tblO1.Rows[i]["FormID"].ToString());
                     dro1["bDocFile"] = b1;
