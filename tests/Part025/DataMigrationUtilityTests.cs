@@ -47,6 +47,21 @@ namespace Tests.Part025
             Directory.Delete(dir, true);
         }
 
+        // The program's own database missing (CODBName of its config): the check before the import tells it, and the
+        // import is not reported as completed.
+        [Fact]
+        public void DoesNotReportCompletedWhenTheDatabaseIsMissing()
+        {
+            string dir = ProgramHost.Install("025_ImportCalriMexData", "DataMigrationUtility.exe", sql.Server);
+            string cfg = Path.Combine(dir, "driver.exe.config");
+            File.WriteAllText(cfg, File.ReadAllText(cfg).Replace("\"CODBName\" value=\"CalriMex\"", "\"CODBName\" value=\"NoSuchDb025\""));
+
+            ProgramHost.Run(dir, typeof(DataMigrationUtilityTests), nameof(MigrateAndTellStatus), out string output, "SwId#2~SwYr#2012~SwPt#" + dir);
+            Assert.Contains("msg: Calrimex Database Not Available", output);
+            Assert.Contains("status: Calrimex Database Not Available", output);
+            Directory.Delete(dir, true);
+        }
+
         // ---- run in the install folder by ProgramHost ----
 
         /// <summary>args: the argument MigrationCallUtility passes. Runs the program's form until it ends itself.</summary>
@@ -54,6 +69,16 @@ namespace Tests.Part025
         {
             ProgramHost.Answer(text => DialogResult.OK);
             Application.Run(new ImportCalriMexData.FrmImport1(args[0]));
+            return 0;
+        }
+
+        /// <summary>args: as <see cref="Migrate"/>; then writes the master row's status as the window left it.</summary>
+        public static int MigrateAndTellStatus(string[] args)
+        {
+            ProgramHost.Answer(text => DialogResult.OK);
+            var form = new ImportCalriMexData.FrmImport1(args[0]);
+            Application.Run(form);
+            Console.WriteLine("status: " + ProgramHost.Field<Label>(form, "LblMasterStatus").Text);
             return 0;
         }
     }
