@@ -127,6 +127,7 @@ namespace ImportCalriMexData
             {
                 frmPartyEntry fpe = new frmPartyEntry();
                 fpe.ShowDialog(this);
+                fpe.Dispose();
             }
             DirectImport();
 
