@@ -947,7 +947,7 @@ namespace ImportCalriMexData
         /// </summary>
         private bool IsClientExist(string CodeNo)
         {
-            dvSqlPm.RowFilter = "CodeNo='" + CodeNo + @"'";
+            dvSqlPm.RowFilter = "CodeNo='" + CodeNo.Replace("'", "''") + @"'";
             if (dvSqlPm.Count > 0)
             {
                 mstDro = dvSqlPm[0].Row;
@@ -973,7 +973,7 @@ namespace ImportCalriMexData
                 DataView dvLog = tblLogDB.DefaultView;
                 // Earlier mappings for this old code and software are deleted and replaced, so
                 // each old code keeps one row per software.
-                dvLog.RowFilter = "OldCode='" + sCodeForImport + "' and swid=" + iSoftwareId.ToString() + "";
+                dvLog.RowFilter = "OldCode='" + sCodeForImport.Replace("'", "''") + "' and swid=" + iSoftwareId.ToString() + "";
                 
                 while (dvLog.Count > 0)
                 {
@@ -1026,10 +1026,10 @@ namespace ImportCalriMexData
                 sCodeForSave = tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
                 DataView dvLog = tblCh.DefaultView;
-                dvLog.RowFilter = "SoftNo=" + SoftType + " and FormNo='" + formno + "' and DeductorCode='" + sCodeForSave + "' and AssessmentYear=" + iYear.ToString() + "";
+                dvLog.RowFilter = "SoftNo=" + SoftType + " and FormNo='" + formno + "' and DeductorCode='" + sCodeForSave.Replace("'", "''") + "' and AssessmentYear=" + iYear.ToString() + "";
                 if (softType == sSoftwares.Tax)
                 {
-                    dvLog.RowFilter = "((SoftNo=" + SoftType + " and FormNo='" + formno + "') or (SoftNo=" + ((int)sSoftwares.TDS).ToString() + " and FormNo='281')) and DeductorCode='" + sCodeForSave + "' and AssessmentYear=" + iYear.ToString() + "";
+                    dvLog.RowFilter = "((SoftNo=" + SoftType + " and FormNo='" + formno + "') or (SoftNo=" + ((int)sSoftwares.TDS).ToString() + " and FormNo='281')) and DeductorCode='" + sCodeForSave.Replace("'", "''") + "' and AssessmentYear=" + iYear.ToString() + "";
                 }
 
                 while (dvLog.Count > 0)
@@ -1037,7 +1037,7 @@ namespace ImportCalriMexData
                     dvLog.Delete(0);
                 }
 
-                dvOleCh.RowFilter = "CodeNo='" + sCodeForImport + @"'";
+                dvOleCh.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + @"'";
 
 
                 if (dvOleCh.Count > 0)
@@ -1472,7 +1472,7 @@ namespace ImportCalriMexData
                 {
                     // Letters for this client are replaced: rows already in memory are removed and
                     // the database rows are deleted by PartyCode later.
-                    dvPF.RowFilter = "PartyCode='" + sCodeForSave + "'";
+                    dvPF.RowFilter = "PartyCode='" + sCodeForSave.Replace("'", "''") + "'";
                     while (dvPF.Count>0)
                     {
                         dvPF.Delete(0);
@@ -1482,7 +1482,7 @@ namespace ImportCalriMexData
                     DataTable tblo = dsO.Tables[1];
                     DataView dv = tblo.DefaultView;
                     
-                    dv.RowFilter = "CodeNo='" + sCodeForImport + @"'";
+                    dv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + @"'";
                     for (int j = 0; j < dv.Count; j++)
                     {
                         DataRow dro = tblDLPF.NewRow();
@@ -2035,9 +2035,9 @@ namespace ImportCalriMexData
                                 // Bank ids are numbered per client: the highest bankid for this
                                 // code in memory plus 1, so a new client starts at 1. A bank row
                                 // is always added, even when every bank field is empty.
-                                if (tblBnk.Compute("max(bankid)","codeno='" + sCodeForSave + @"'")!=null && (! DBNull.Value.Equals (tblBnk.Compute("max(bankid)", "codeno='" + sCodeForSave + @"'"))))
+                                if (tblBnk.Compute("max(bankid)","codeno='" + sCodeForSave.Replace("'", "''") + @"'")!=null && (! DBNull.Value.Equals (tblBnk.Compute("max(bankid)", "codeno='" + sCodeForSave.Replace("'", "''") + @"'"))))
                                 {
-                                    bnkId = (int) tblBnk.Compute("max(bankid)", "codeno='" + sCodeForSave + @"'");
+                                    bnkId = (int) tblBnk.Compute("max(bankid)", "codeno='" + sCodeForSave.Replace("'", "''") + @"'");
                                 }
                                 bnkId = bnkId + 1;
                                 

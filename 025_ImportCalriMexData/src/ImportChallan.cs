@@ -160,13 +160,13 @@ namespace ImportCalriMexData
                         // Deleting from the DefaultView only marks rows as deleted; the deletes
                         // are sent in UpdateData inside the caller's transaction. Each Delete(0)
                         // drops the row from the filtered view, so the loop ends when none match.
-                        dvDel.RowFilter = sDelFilter + " and DeductorCode='" + sCodeForSave + "'";
+                        dvDel.RowFilter = sDelFilter + " and DeductorCode='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvDel.Count > 0)
                             dvDel.Delete(0);
 
                         // CodeNo is compared with the old program's code, while new rows are saved
                         // under sCodeForSave.
-                        oleDv_Chln.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_Chln.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_Chln.Count > 0)
                         {
                             for (int j = 0; j < oleDv_Chln.Count; j++)

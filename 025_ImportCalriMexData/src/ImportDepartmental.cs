@@ -182,7 +182,7 @@ namespace ImportCalriMexData
                 try
                 {
                     //For Party Form
-                    dvPF.RowFilter = "PartyCode='" + sCodeForSave + "'";
+                    dvPF.RowFilter = "PartyCode='" + sCodeForSave.Replace("'", "''") + "'";
           
                     DataTable dtCPF = dvPF.Table;
                     DataTable dtOPF = dsO.Tables[1];
@@ -190,7 +190,7 @@ namespace ImportCalriMexData
                     DataView dvOPF = dtOPF.DefaultView;
                     // CodeNo is the client's code in the old database and PartyCode the code it is
                     // saved under in the new one.
-                    dvOPF.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                    dvOPF.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                     for (int j = 0; j < dvOPF.Count; j++)
                     {
                         DataRow drW = dtCPF.NewRow();

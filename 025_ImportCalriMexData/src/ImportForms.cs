@@ -618,7 +618,7 @@ namespace ImportCalriMexData
                 try
                 {
                     //Filtering the view to find the rows of particular Party
-                    dvFM.RowFilter = "PartyCode='" + sCodeForSave + "'";
+                    dvFM.RowFilter = "PartyCode='" + sCodeForSave.Replace("'", "''") + "'";
 
                     DataTable dtO = dsO.Tables[0];
                     DataTable dtOMaster = dsOMaster.Tables[0];
@@ -630,7 +630,7 @@ namespace ImportCalriMexData
                     // code is placed between single quotes in a DataView filter expression. A code
                     // that contains a quote makes the expression fail to parse, so that client is
                     // logged as failed.
-                    dv.RowFilter = "PartyID='" + sCodeForImport + "'";
+                    dv.RowFilter = "PartyID='" + sCodeForImport.Replace("'", "''") + "'";
                     // dtMaster is a snapshot of the filtered rows. It is indexed by k while
                     // dv.Count is the loop bound, and both hold the same rows.
                     DataTable dtMaster = dv.ToTable();

@@ -87,7 +87,7 @@ namespace ImportCalriMexData
                     {
                         // Filtering on the save code and deleting rows clears any rows this run
                         // already added for a client that shows up twice in the log.
-                        dvInve.RowFilter = "CodeNo='" + sCodeForSave + "'";
+                        dvInve.RowFilter = "CodeNo='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvInve.Count > 0)
                         {
                             dvInve.Delete(0);
@@ -95,7 +95,7 @@ namespace ImportCalriMexData
                         DataTable dtS = dvInve.Table;
                         DataTable dtN = dsO.Tables[0];
                         DataView dv = dtN.DefaultView;
-                        dv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        dv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         for (int k = 0; k < dv.Count; k++)
                         {
                             DataRow dr = dtS.NewRow();

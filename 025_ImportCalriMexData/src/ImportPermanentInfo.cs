@@ -888,7 +888,7 @@ namespace ImportCalriMexData
                         } // If Pan is Unique
                         /* Iteration Point */
 
-                        DataRow[] itersAdded = sqlTbl_PmNam.Select("CodeNo='" + sCodeForSave + "'");
+                        DataRow[] itersAdded = sqlTbl_PmNam.Select("CodeNo='" + sCodeForSave.Replace("'", "''") + "'");
                         ImportInfo.WriteLog("901 Transaction Record found :" + itersAdded.Length + " For Code " + sCodeForSave, false);
                         if (itersAdded.Length > 0 && !isNewEntry)
                         {
@@ -1353,7 +1353,7 @@ namespace ImportCalriMexData
                         } // If Pan is Unique
                         /* Iteration Point */
 
-                        DataRow[] itersAdded = sqlTbl_PmNam.Select("CodeNo='" + sCodeForSave + "'");
+                        DataRow[] itersAdded = sqlTbl_PmNam.Select("CodeNo='" + sCodeForSave.Replace("'", "''") + "'");
                         ImportInfo.WriteLog("901 Transaction Record found :"+itersAdded.Length +" For Code "+ sCodeForSave, false);
                         if (itersAdded.Length > 0 && !isNewEntry)
                         {
@@ -2739,7 +2739,7 @@ namespace ImportCalriMexData
                         }
                         else
                         {
-                            dvSql_PmNam.RowFilter = "(Paccno)='" + panno.ToUpper() + "' and codeno ='" + sCodeForImport + "'";
+                            dvSql_PmNam.RowFilter = "(Paccno)='" + panno.ToUpper() + "' and codeno ='" + sCodeForImport.Replace("'", "''") + "'";
                             if (dvSql_PmNam.Count > 0)
                             {
                                 sCodeForSave = dvSql_PmNam[0]["CodeNo"].ToString();
@@ -2786,7 +2786,7 @@ namespace ImportCalriMexData
             // The RowFilter is cleared first so a filter left over from isPanExist cannot narrow
             // this code lookup.
             dvSql_PmNam.RowFilter = "";
-            dvSql_PmNam.RowFilter = "CodeNo='" + CodeNo + "'";
+            dvSql_PmNam.RowFilter = "CodeNo='" + CodeNo.Replace("'", "''") + "'";
             if (dvSql_PmNam.Count > 0)
             {
                 mstDro = dvSql_PmNam[0].Row;
