@@ -176,6 +176,7 @@ namespace ImportCalriMexData.RajVat
                 #endregion
                 #region Add Data in tbl_rvt_Reg_Vat07
                 int iRowsBefore = int.MaxValue;
+                int iStartId = NxtEntryId;
                 try
                 {
 
@@ -271,6 +272,8 @@ namespace ImportCalriMexData.RajVat
                     {
                         tblVat07.Rows.RemoveAt(tblVat07.Rows.Count - 1);
                     }
+                    // Form 10 queued four masters for this client all the same, so the next client starts past them.
+                    NxtEntryId = iStartId + 4;
                     ImportInfo.RemoveFromLog(sCodeForImport);
                 }
                 #endregion

@@ -170,6 +170,7 @@ class ImportVat12
 												, true);
 								ImportInfo.ReportProgress(3, "Total VAT 12 Data  [" + ImportInfo.tblImportLog.Rows.Count + "]. Importing Data of " + i);
 								int iRowsBefore = sqlTbl_12Detail.Rows.Count;
+								int iStartId = NxtEntryId;
 
 
 								try
@@ -242,6 +243,8 @@ class ImportVat12
 										// already added in this pass are removed from the staged table.
 										while (sqlTbl_12Detail.Rows.Count > iRowsBefore)
 											sqlTbl_12Detail.Rows.RemoveAt(sqlTbl_12Detail.Rows.Count - 1);
+										// Form 10 queued four masters for this client all the same, so the next client starts past them.
+										NxtEntryId = iStartId + 4;
 										ImportInfo.RemoveFromLog(sCodeForImport);
 
 										}

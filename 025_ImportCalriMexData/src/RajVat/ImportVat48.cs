@@ -190,6 +190,7 @@ namespace ImportCalriMexData.RajVat
                     ImportInfo.WriteLog("Importing VAT 48 Data of Client " + sCodeForImport, true);
                     ImportInfo.ReportProgress(3, "Total VAT 48 Data  [" + ImportInfo.tblImportLog.Rows.Count + "]. Importing Data of " + I);
                     int iRowsBefore = tblvat48 == null ? 0 : tblvat48.Rows.Count;
+                    int iStartId = NxtEntryId;
                     try
                     {
                         tblvat48 = dvSql_48Detail.Table;
@@ -248,6 +249,8 @@ namespace ImportCalriMexData.RajVat
                         if (tblvat48 != null)
                             while (tblvat48.Rows.Count > iRowsBefore)
                                 tblvat48.Rows.RemoveAt(tblvat48.Rows.Count - 1);
+                        // Form 10 queued four masters for this client all the same, so the next client starts past them.
+                        NxtEntryId = iStartId + 4;
                         ImportInfo.RemoveFromLog(sCodeForImport);
                     }
                 }

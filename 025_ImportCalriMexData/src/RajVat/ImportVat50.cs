@@ -217,6 +217,7 @@ namespace ImportCalriMexData.RajVat
                                        "]. Importing Data of " + k);
 
           int rowsBefore = sqlTbl_50Detail.Rows.Count;
+          int startId = NxtEntryId;
           try
           {
             //Dataview Declaration 
@@ -269,6 +270,8 @@ namespace ImportCalriMexData.RajVat
             // it are removed from tblvat50.
             while (sqlTbl_50Detail.Rows.Count > rowsBefore)
               sqlTbl_50Detail.Rows.RemoveAt(sqlTbl_50Detail.Rows.Count - 1);
+            // Form 10 queued four masters for this client all the same, so the next client starts past them.
+            NxtEntryId = startId + 4;
             ImportInfo.RemoveFromLog(sCodeForImport);
           }
         }
