@@ -190,6 +190,7 @@ namespace ImportCalriMexData.RajVat
 					sCodeForImport = dvoleParty[0][1].ToString();
 					ImportInfo.WriteLog("Importing VAT 08 Data of Client "+sCodeForImport,true);
 					ImportInfo.ReportProgress(3,"Total VAT 08 Data  ["+ ImportInfo.tblImportLog.Rows.Count +"]. Importing Data of "+i);
+					int iRowsBefore = sqlTbl_08Detail.Rows.Count, iP3RowsBefore = sqlTbl_08P3.Rows.Count, iStartId = NxtEntryId;
 					try
 					{
 						tblvat08 = dvSql_08Detail.Table;
@@ -287,6 +288,13 @@ namespace ImportCalriMexData.RajVat
 						ImportInfo.WriteLog(ex.Message,false);
 						ImportInfo.WriteLog(ex.StackTrace,false);
 						ImportInfo.ReportError(sCodeForImport,ex);
+						// Rows the failed client added are dropped, and Form 10 queued four masters for it all the same,
+						// so the next client starts past them.
+						while(sqlTbl_08Detail.Rows.Count > iRowsBefore)
+							sqlTbl_08Detail.Rows.RemoveAt(sqlTbl_08Detail.Rows.Count - 1);
+						while(sqlTbl_08P3.Rows.Count > iP3RowsBefore)
+							sqlTbl_08P3.Rows.RemoveAt(sqlTbl_08P3.Rows.Count - 1);
+						NxtEntryId = iStartId + 4;
 						ImportInfo.RemoveFromLog(sCodeForImport);
 					}
 				}

@@ -296,6 +296,9 @@ namespace ImportCalriMexData.RajVat
                     ImportInfo.WriteLog("Importing VAT 21 Data of Client " + sCodeForImport, true);
                     ImportInfo.ReportProgress(3, "Total VAT 21 Data  [" + ImportInfo.tblImportLog.Rows.Count + "]. Importing Data of " + p);
 
+                    DataTable[] tblsFilled = { sqlTbl_21Detail, sqlTbl_21Purchase, sqlTbl_21Sale5_1, sqlTbl_21Sale5_3 };
+                    int[] iRowsBefore = Array.ConvertAll(tblsFilled, t => t.Rows.Count);
+                    int iStartId = NxtEntryId;
                     try
                     {
                         tblvat21Detail = dvSql_21Detail.Table;
@@ -421,6 +424,12 @@ namespace ImportCalriMexData.RajVat
                         ImportInfo.WriteLog(ex1.Message, false);
                         ImportInfo.WriteLog(ex1.StackTrace, false);
                         ImportInfo.ReportError(sCodeForImport, ex1);
+                        // Rows the failed client added are dropped, and Form 10 queued four masters for it all the
+                        // same, so the next client starts past them.
+                        for (int t = 0; t < tblsFilled.Length; t++)
+                            while (tblsFilled[t].Rows.Count > iRowsBefore[t])
+                                tblsFilled[t].Rows.RemoveAt(tblsFilled[t].Rows.Count - 1);
+                        NxtEntryId = iStartId + 4;
                         ImportInfo.RemoveFromLog(sCodeForImport);
                     }
 
