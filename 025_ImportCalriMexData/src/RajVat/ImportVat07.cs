@@ -136,7 +136,7 @@ namespace ImportCalriMexData.RajVat
             // Reads the row count and IDENT_CURRENT of the Form10 master in one call. Each quarter
             // below adds 1 before use, so the first quarter gets the identity plus one when the
             // table has rows.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')FROM tbl_rvt_Form10_Master";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
             sqlCmd.Parameters.Add("@NoOfRec", System.Data.SqlDbType.Int);
             sqlCmd.Parameters.Add("@Nxtidnt", System.Data.SqlDbType.Int);
             sqlCmd.Parameters["@NoOfRec"].Direction = System.Data.ParameterDirection.Output;

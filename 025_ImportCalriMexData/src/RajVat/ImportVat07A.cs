@@ -141,7 +141,7 @@ namespace ImportCalriMexData.RajVat
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
             // The output gives the row count and the current identity of tbl_rvt_Form10_Master,
             // and NxtEntryId is worked out from them to match the ids that table hands out.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" + "FROM tbl_rvt_Form10_Master";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" + "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
             sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
             sqlCmd.Parameters["@NoOfRec"].Direction = ParameterDirection.Output;

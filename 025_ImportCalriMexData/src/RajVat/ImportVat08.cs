@@ -158,8 +158,8 @@ namespace ImportCalriMexData.RajVat
 			DataView dvoleParty ;
 			SqlCommand cmdM = new SqlCommand();
 			cmdM.Connection= ImportInfo.sqlConSoftware;
-			cmdM.CommandText="SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
-				"FROM tbl_rvt_Form10_Master";
+			cmdM.CommandText="SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
+				"FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
 			cmdM.Parameters.Add("@NoOfRec",SqlDbType.Int);
 			cmdM.Parameters.Add("@Nxtidnt",SqlDbType.Int);
 			cmdM.Parameters["@NoOfRec"].Direction=ParameterDirection.Output;

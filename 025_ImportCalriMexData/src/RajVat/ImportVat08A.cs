@@ -157,8 +157,8 @@ namespace ImportCalriMexData.RajVat
             cmd.Connection = ImportInfo.sqlConSoftware;
             // A count of zero is read together with the current identity so that the next master
             // id can be predicted.
-            cmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
-                                 "FROM tbl_rvt_Form10_Master";
+            cmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
+                                 "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
             cmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             cmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
             cmd.Parameters["@NoOfRec"].Direction = ParameterDirection.Output;

@@ -835,8 +835,8 @@ namespace ImportCalriMexData.RajVat
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
             // Reads the row count and the current identity of the master table. Both are needed to
             // guess which identity the next insert will get.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
-                                           "FROM tbl_rvt_Form10_Master";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
+                                           "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
             sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
 
@@ -865,8 +865,8 @@ namespace ImportCalriMexData.RajVat
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
             // The same prediction is made for the exempted sales rows that the sales annex points
             // to.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_ExemptedSales')" +
-                                           " FROM tbl_rvt_Form10_ExemptedSales";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_ExemptedSales')" +
+                                           " FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_ExemptedSales')";
             sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
 
@@ -892,8 +892,8 @@ namespace ImportCalriMexData.RajVat
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
             // The same prediction is made for the reverse tax rows that the reverse tax annex
             // points to.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_ReverseTax')" +
-                                           " FROM tbl_rvt_Form10_ReverseTax";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_ReverseTax')" +
+                                           " FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_ReverseTax')";
             sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
 
@@ -920,8 +920,8 @@ namespace ImportCalriMexData.RajVat
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
             // The same prediction is made for the total input tax rows that the total input tax
             // annex points to.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_TotalInputTax')" +
-                                           " FROM tbl_rvt_Form10_TotalInputTax";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_TotalInputTax')" +
+                                           " FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_TotalInputTax')";
             sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
 

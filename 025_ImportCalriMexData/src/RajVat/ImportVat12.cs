@@ -139,7 +139,7 @@ class ImportVat12
 				cmd.Connection = ImportInfo.sqlConSoftware;
 				// When the table is empty, ident_current gives the seed itself, so one is taken
 				// off. The first entry then gets the seed after the increment below.
-				cmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')FROM tbl_rvt_Form10_Master";
+				cmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
 				cmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
 				cmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
 				cmd.Parameters["@NoOfRec"].Direction = ParameterDirection.Output;

@@ -256,8 +256,8 @@ namespace ImportCalriMexData.RajVat
             // ident_current gives the last identity issued, or the seed when the table has never
             // had a row. A table can be empty yet still have issued identities, so NoOfRec
             // separates the two cases.
-            cmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
-                                   "FROM tbl_rvt_Form10_Master";
+            cmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
+                                   "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
             cmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
             cmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
             cmd.Parameters["@NoOfRec"].Direction = ParameterDirection.Output;

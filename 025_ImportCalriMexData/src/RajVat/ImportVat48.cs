@@ -151,8 +151,8 @@ namespace ImportCalriMexData.RajVat
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
             // ident_current gives the last identity handed out for the table. On an empty table it
             // gives the seed itself, and the next insert uses that seed.
-            sqlCmd.CommandText = "SELECT @NoOfRec=COUNT(*),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
-                                                    "FROM tbl_rvt_Form10_Master";
+            sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
+                                                    "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
                 sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
                 sqlCmd.Parameters.Add("@Nxtidnt", SqlDbType.Int);
 
