@@ -45,7 +45,7 @@ namespace ImportCalriMexData.TDSImport
 
                         // The filter limits the old rows to one client's CodeNo for each entry in
                         // the import log.
-                        oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         for (int j = 0; oleDv.Count > 0 && j < oleDv.Count; j++)
                         {
                             ImportRow(oleDv[j].Row);

@@ -107,7 +107,7 @@ namespace ImportCalriMexData.TDSImport
 
                             // The code is put into the filter inside quotes, so a code containing
                             // a quote breaks the filter and lands in the catch below.
-                            oleDv_Challan.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv_Challan.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                             for (m = 0; oleDv_Challan.Count > 0 && m < oleDv_Challan.Count; m++)
                             {

@@ -47,7 +47,7 @@ namespace ImportCalriMexData.TDSImport
                     {
                         sCodeForImport = TDSStatic.TDSImportLog.Rows[i]["sCodeForImport"].ToString();
                         sCodeForSave = TDSStatic.TDSImportLog.Rows[i]["sCodeForSave"].ToString();
-                       oleDv_Challan_24.RowFilter = "Code='" + sCodeForImport + "'";
+                       oleDv_Challan_24.RowFilter = "Code='" + sCodeForImport.Replace("'", "''") + "'";
 
                         for (int j = 0; oleDv_Challan_24.Count > 0 && j < oleDv_Challan_24.Count; j++)
                         {

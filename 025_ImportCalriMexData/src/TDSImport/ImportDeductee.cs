@@ -70,7 +70,7 @@ namespace ImportCalriMexData.TDSImport
                             {
                                 sCodeForImport = TDSStatic.TDSImportLog.Rows[i1]["sCodeForImport"].ToString();
                                 sCodeForSave = TDSStatic.TDSImportLog.Rows[i1]["sCodeForSave"].ToString();
-                                oleDv_AMA.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                                oleDv_AMA.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                                 for (int j1 = 0; oleDv_AMA.Count > 0 && j1 < oleDv_AMA.Count; j1++)
                                 {
                                     ImportRow(oleDv_AMA[j1].Row, FormNo);

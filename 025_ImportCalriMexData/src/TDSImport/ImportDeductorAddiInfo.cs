@@ -57,7 +57,7 @@ namespace ImportCalriMexData.TDSImport
                             // The code is placed inside quotes in the filter, so a code containing
                             // a single quote makes this filter throw, and that client is logged as
                             // failed.
-                            oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                             int i1 = 0;
                            
                           // Every matching old row adds a new row, so a client with two Master

@@ -38,7 +38,7 @@ namespace ImportCalriMexData.TDSImport
                         sCodeForSave = TDSStatic.TDSImportLog.Rows[i]["sCodeForSave"].ToString();
                         // The view filter picks the old rows of one employer; a failure is logged
                         // and the loop moves to the next employer.
-                        oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         for (int j = 0; (oleDv.Count > 0) && (j < oleDv.Count); j++)
                         {
                             ImportRow(oleDv[j].Row);

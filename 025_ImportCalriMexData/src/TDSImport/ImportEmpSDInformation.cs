@@ -42,7 +42,7 @@ namespace ImportCalriMexData.TDSImport
                         sCodeForImport = TDSStatic.TDSImportLog.Rows[i]["sCodeForImport"].ToString();
                         sCodeForSave = TDSStatic.TDSImportLog.Rows[i]["sCodeForSave"].ToString();
 
-                        oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         for (int j = 0; oleDv.Count > 0 && j < oleDv.Count; j++)
                         {
                             ImportRow(oleDv[j].Row);

@@ -80,14 +80,14 @@ namespace ImportCalriMexData.TDSImport
                         this.DeductorCdId = Convert.ToString(GetDeductorCodeId(this.sCodeForSave));
                         // Year-table employees are numbered first, and Fr24A-only employees
                         // continue the same MaxEmpId sequence after them.
-                        this.oleDv_Emp.RowFilter = "Grpno='" + this.sCodeForImport + "'";
+                        this.oleDv_Emp.RowFilter = "Grpno='" + this.sCodeForImport.Replace("'", "''") + "'";
                         this.i = 0;
                         while ((this.oleDv_Emp.Count > 0) && (this.i < this.oleDv_Emp.Count))
                         {
                             this.ImportRow(this.oleDv_Emp[this.i].Row, this.FormNo);
                             this.i++;
                         }
-                        this.oleDv_Emp_24A.RowFilter = "CodeNo='" + this.sCodeForImport + "'";
+                        this.oleDv_Emp_24A.RowFilter = "CodeNo='" + this.sCodeForImport.Replace("'", "''") + "'";
                         this.i = 0;
                         while ((this.oleDv_Emp_24A.Count > 0) && (this.i < this.oleDv_Emp_24A.Count))
                         {
@@ -270,7 +270,7 @@ namespace ImportCalriMexData.TDSImport
             this.MaxEmpId++;
             // Looks up this employee's Fr24A row using sCodeForImport as CodeNo. If nothing matches,
             // eReturnExclude, excelimport and the category keep their column defaults.
-            this.oleDv_Emp24.RowFilter = "CodeNo='" + this.sCodeForImport + "' and ECode='" + dtRow["CodeNo"].ToString().Trim() + "'";
+            this.oleDv_Emp24.RowFilter = "CodeNo='" + this.sCodeForImport.Replace("'", "''") + "' and ECode='" + dtRow["CodeNo"].ToString().Trim() + "'";
             if (this.oleDv_Emp24.Count > 0)
             {
                 row["eReturnExclude"] = Convert.ToBoolean(this.oleDv_Emp24[0]["Eretincl"]);

@@ -482,7 +482,7 @@ namespace ImportCalriMexData.TDSImport
                             // The filter limits the old rows to the current company. The codes are
                             // concatenated into the filter, so a quote in a code would break the
                             // expression.
-                            oleDv_TDSEntry.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv_TDSEntry.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                             ImportInfo.WriteLog("Importing TDS Entries For DeductorCode: " + sCodeForSave, false);
                             i = 0;
@@ -820,7 +820,7 @@ namespace ImportCalriMexData.TDSImport
         private int GetDedIdOnFoxCode(int FoxCode,string sCodeImport)
         {
             DataView dvDed = TDSStatic.sqlTbl_Deductee.DefaultView;
-            dvDed.RowFilter = "FoxDeducteeId='" + FoxCode + "' and sCodeForImport='" + sCodeImport + "'";
+            dvDed.RowFilter = "FoxDeducteeId='" + FoxCode + "' and sCodeForImport='" + sCodeImport.Replace("'", "''") + "'";
             if (dvDed.Count > 0)
                 return Convert.ToInt32(dvDed[0].Row["DeducteeId"]);
 
