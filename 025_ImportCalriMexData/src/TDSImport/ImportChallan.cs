@@ -105,8 +105,8 @@ namespace ImportCalriMexData.TDSImport
                             sCodeForImport = TDSStatic.TDSImportLog.Rows[l]["sCodeForImport"].ToString();
                             sCodeForSave = TDSStatic.TDSImportLog.Rows[l]["sCodeForSave"].ToString();
 
-                            // The code is put into the filter inside quotes, so a code containing
-                            // a quote breaks the filter and lands in the catch below.
+                            // Quotes are doubled so a code containing an apostrophe still forms a
+                            // valid filter expression.
                             oleDv_Challan.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                             for (m = 0; oleDv_Challan.Count > 0 && m < oleDv_Challan.Count; m++)

@@ -54,9 +54,8 @@ namespace ImportCalriMexData.TDSImport
                         {
                             sCodeForImport = TDSStatic.TDSImportLog.Rows[i]["sCodeForImport"].ToString();
                             sCodeForSave = TDSStatic.TDSImportLog.Rows[i]["sCodeForSave"].ToString();
-                            // The code is placed inside quotes in the filter, so a code containing
-                            // a single quote makes this filter throw, and that client is logged as
-                            // failed.
+                            // Quotes are doubled so a code containing an apostrophe still forms a
+                            // valid filter expression.
                             oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                             int i1 = 0;
                            

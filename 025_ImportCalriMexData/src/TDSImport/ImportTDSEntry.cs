@@ -479,9 +479,8 @@ namespace ImportCalriMexData.TDSImport
                         {
                             sCodeForImport = TDSStatic.TDSImportLog.Rows[j]["sCodeForImport"].ToString();
                             sCodeForSave = TDSStatic.TDSImportLog.Rows[j]["sCodeForSave"].ToString();
-                            // The filter limits the old rows to the current company. The codes are
-                            // concatenated into the filter, so a quote in a code would break the
-                            // expression.
+                            // The filter limits the old rows to the current company. Quotes are
+                            // doubled so a code containing an apostrophe still forms a valid filter.
                             oleDv_TDSEntry.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                             ImportInfo.WriteLog("Importing TDS Entries For DeductorCode: " + sCodeForSave, false);
