@@ -133,7 +133,7 @@ namespace ImportCalriMexData.RajVat
             DataView dv;
             SqlCommand sqlCmd = new SqlCommand();
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
-            // Reads the row count and IDENT_CURRENT of the Form10 master in one call. Each quarter
+            // Reads whether the Form10 master has issued an identity, and IDENT_CURRENT, in one call. Each quarter
             // below adds 1 before use, so the first quarter gets the identity plus one when the
             // table has rows.
             sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
@@ -146,7 +146,7 @@ namespace ImportCalriMexData.RajVat
             int iNxtidnt = 0;
             iNoOfRec = Convert.ToInt32(sqlCmd.Parameters["@NoOfRec"].Value);
             iNxtidnt = Convert.ToInt32(sqlCmd.Parameters["@Nxtidnt"].Value);
-            // On an empty table IDENT_CURRENT gives the seed rather than an issued id, so one is
+            // Before any id is issued IDENT_CURRENT gives the seed rather than an issued id, so one is
             // taken off and the first quarter's increment lands on the seed itself. With seed 1
             // and no rows, NxtEntryId starts at 0 and the first quarter uses 1.
             if (iNoOfRec == 0)

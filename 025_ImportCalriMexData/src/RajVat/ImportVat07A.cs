@@ -139,7 +139,7 @@ namespace ImportCalriMexData.RajVat
 
             SqlCommand sqlCmd = new SqlCommand();
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
-            // The output gives the row count and the current identity of tbl_rvt_Form10_Master,
+            // The output tells whether tbl_rvt_Form10_Master has issued an identity, and its current one,
             // and NxtEntryId is worked out from them to match the ids that table hands out.
             sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" + "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
             sqlCmd.Parameters.Add("@NoOfRec", SqlDbType.Int);
@@ -152,7 +152,7 @@ namespace ImportCalriMexData.RajVat
             iRecordCount = Convert.ToInt32(sqlCmd.Parameters["@NoOfRec"].Value);
             iIdentity = Convert.ToInt32(sqlCmd.Parameters["@Nxtidnt"].Value);
 
-            // On an empty table ident_current returns the seed, which the first insert will take,
+            // Before any id is issued ident_current returns the seed, which the first insert will take,
             // so one is subtracted to balance the increment before each quarter; e.g. seed 1 gives
             // 0, then 1 for the first quarter.
             if (iRecordCount == 0)

@@ -167,7 +167,7 @@ namespace ImportCalriMexData.RajVat
             int iCnt = 0, iSeed = 0;
             iCnt = Convert.ToInt32(cmd.Parameters["@NoOfRec"].Value);
             iSeed = Convert.ToInt32(cmd.Parameters["@Nxtidnt"].Value);
-            // On an empty table, ident_current gives the seed rather than a used id. Stepping back
+            // Before any id is issued, ident_current gives the seed rather than a used id. Stepping back
             // one keeps the increment inside the quarter loop in line with the first id the table
             // will assign.
             if (iCnt == 0)

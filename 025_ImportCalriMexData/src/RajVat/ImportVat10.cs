@@ -833,7 +833,7 @@ namespace ImportCalriMexData.RajVat
 
             SqlCommand sqlCmd = new SqlCommand();
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
-            // Reads the row count and the current identity of the master table. Both are needed to
+            // Reads whether the master table has issued an identity, and its current identity. Both are needed to
             // guess which identity the next insert will get.
             sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
                                            "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
@@ -848,7 +848,7 @@ namespace ImportCalriMexData.RajVat
             int NxtIdnt = 0;
             NoOfRecords = Convert.ToInt32(sqlCmd.Parameters["@NoOfRec"].Value);
             NxtIdnt = Convert.ToInt32(sqlCmd.Parameters["@Nxtidnt"].Value);
-            // On an empty table, ident_current gives the seed, and the first insert receives the
+            // Before any id is issued, ident_current gives the seed, and the first insert receives the
             // seed itself. One is taken off so that the +1 before use lands on the seed. Example:
             // seed 1 gives 0, then 1 for the first master. On a table with rows, last identity 50
             // gives 50, then 51.

@@ -137,7 +137,7 @@ class ImportVat12
 
 				SqlCommand cmd = new SqlCommand();
 				cmd.Connection = ImportInfo.sqlConSoftware;
-				// When the table is empty, ident_current gives the seed itself, so one is taken
+				// Before any id is issued, ident_current gives the seed itself, so one is taken
 				// off. The first entry then gets the seed after the increment below.
 				cmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
 				cmd.Parameters.Add("@NoOfRec", SqlDbType.Int);

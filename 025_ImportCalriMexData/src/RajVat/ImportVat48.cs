@@ -149,7 +149,7 @@ namespace ImportCalriMexData.RajVat
 
              SqlCommand sqlCmd = new SqlCommand();
             sqlCmd.Connection = ImportInfo.sqlConSoftware;
-            // ident_current gives the last identity handed out for the table. On an empty table it
+            // ident_current gives the last identity handed out for the table. Before any is issued it
             // gives the seed itself, and the next insert uses that seed.
             sqlCmd.CommandText = "SELECT @NoOfRec=SUM(CASE WHEN last_value IS NULL THEN 0 ELSE 1 END),@Nxtidnt=ident_current ('tbl_rvt_Form10_Master')" +
                                                     "FROM sys.identity_columns WHERE object_id=OBJECT_ID('tbl_rvt_Form10_Master')";
