@@ -571,7 +571,7 @@ namespace ImportCalriMexData.TDSImport
                     dtTDSRow["HCsAmt"] = 0;
                 }
 
-                dtTDSRow["BookEntry"] = Convert.ToBoolean(dtRow["Book46"]);
+                dtTDSRow["BookEntry"] = dtRow["Book46"] != DBNull.Value && Convert.ToBoolean(dtRow["Book46"]);
                 dtTDSRow["15GH"] = 0;
                 dtTDSRow["ManualCalculation"] = (Convert.ToString(dtRow["Autocal"]) == "" ? false : Convert.ToBoolean(dtRow["Autocal"]));
                 // Only the old value "A" marks a lower-deduction reason. The query maps a null
@@ -715,7 +715,7 @@ namespace ImportCalriMexData.TDSImport
                 dtTDSRow1["AssessDate"] = Convert.ToString(dtRow["Date"]);
                 dtTDSRow1["Place"] = Convert.ToString(dtRow["Place"]);
                 
-                dtTDSRow1["BookEntry"] = Convert.ToInt16(dtRow["Book46"]);
+                dtTDSRow1["BookEntry"] = dtRow["Book46"] == DBNull.Value ? (short)0 : Convert.ToInt16(dtRow["Book46"]);
                 // The old query turns a null Frinpadt into 0, which reads as the date 30/12/1899.
                 // Only real dates are copied. The check compares the date part, so it does not
                 // depend on how dates print.
