@@ -672,6 +672,8 @@ namespace ImportCalriMexData.RajVat
             //Open Old Vat Connection 
 
             oleCon_AA.Open();
+            try
+            {
 
             //Select Query Fatching Information From Table TblRvat10
 
@@ -723,7 +725,11 @@ namespace ImportCalriMexData.RajVat
 
             // Close The Old Software Connection 
 
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
             // dsO and oleDs_AA refer to the same DataSet, so clearing one at the end of Import
             // clears both.
             dsO = oleDs_AA;
@@ -767,6 +773,8 @@ namespace ImportCalriMexData.RajVat
             oleCon_10Detail = ImportCommonFunctions.GetMDBConn(oldVatPath);
 
             oleCon_10Detail.Open();
+            try
+            {
 
             oleCmd_10Detail = new OleDbCommand("Select * from  TblVat10Detail Where clientid=?", oleCon_10Detail);
             // OleDb matches parameters by position (the "?"), so the name given here is not used
@@ -784,7 +792,11 @@ namespace ImportCalriMexData.RajVat
 
             // Close The Old Software Connection 
 
-            oleCon_10Detail.Close();
+            }
+            finally
+            {
+                oleCon_10Detail.Close();
+            }
             dso10Detail = oleDs_10Detail;
         }
 

@@ -180,6 +180,8 @@ namespace ImportCalriMexData.RajVat
             sPath = ImportInfo.sSoftwareOldPath + sPath;
             oleCon_AA = ImportCommonFunctions.GetMDBConn(sPath);
             oleCon_AA.Open();
+            try
+            {
             oleCmd_AA = new OleDbCommand("select * from TBLRVAT11", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
             // The master table is filled before the detail table, so Import can use Tables[0] as
@@ -190,7 +192,11 @@ namespace ImportCalriMexData.RajVat
             oleDa_AA.Fill(oleDs_AA, "TBLRVAT11Detail");
             // Both tables are held in memory, so the file connection is closed before any client
             // is processed.
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
             dsO = oleDs_AA;
         }
         

@@ -155,6 +155,8 @@ namespace ImportCalriMexData.RajVat
 
             oleCon_AA = ImportCommonFunctions.GetMDBConn(PathName);
             oleCon_AA.Open();
+            try
+            {
             oleCmd_AA = new OleDbCommand("Select * from  TblRVat21", oleCon_AA);
             oleDa_AA = new OleDbDataAdapter(oleCmd_AA);
             // Import reads these tables by position, so the fill order sets their indexes: 0
@@ -183,7 +185,11 @@ namespace ImportCalriMexData.RajVat
                 oleTbl_AA = oleDs_AA.Tables[0];
                 oleDv_AA = oleTbl_AA.DefaultView;
             }
-            oleCon_AA.Close();
+            }
+            finally
+            {
+                oleCon_AA.Close();
+            }
             dsO = oleDs_AA;
         }
 

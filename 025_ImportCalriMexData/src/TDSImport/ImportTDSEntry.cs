@@ -861,6 +861,8 @@ namespace ImportCalriMexData.TDSImport
 
             oleConn = ImportCommonFunctions.GetFoxConn(tdbase);
             oleConn.Open();
+            try
+            {
 
             string sSql = "";
             // Nulls in most old columns are replaced by '' or 0, so the conversions in ImportRow
@@ -891,7 +893,11 @@ namespace ImportCalriMexData.TDSImport
                 oleDv = oletbl.DefaultView;
             }
 
-            oleConn.Close();
+            }
+            finally
+            {
+                oleConn.Close();
+            }
             return oleDv;
         }
 
