@@ -198,6 +198,8 @@ namespace ImportCalriMexData.RocImport
 
                     for (int icnt = 0; icnt < DView_RocOld_SFA.Count; icnt++)
                     {
+                        try
+                        {
                         DataRow drOldSFA = DView_RocOld_SFA[icnt].Row;
 
                         DataRow drNewSFA = sqlTbl_SFA.NewRow();
@@ -213,6 +215,14 @@ namespace ImportCalriMexData.RocImport
                         drNewSFA["Profit_Loss"] = DBNull.Value;
 
                         sqlTbl_SFA.Rows.Add(drNewSFA);
+                        }
+                        catch (Exception exRow)
+                        {
+                            // A bad row is logged and skipped; the rows after it are still imported.
+                            ImportInfo.WriteLog("Error While Importing Fixed Asset Data", true);
+                            ImportInfo.WriteLog(exRow.Message, false);
+                            ImportInfo.WriteLog(exRow.StackTrace, false);
+                        }
                     }
                 }
             }
