@@ -70,8 +70,8 @@ namespace ImportCalriMexData.RocImport
 
     /// <summary>
     /// Each client's old rows are matched on CodeNo, and their ClientId is rewritten to the
-    /// client's new code. An exception is only logged, so rows added before it stay queued for
-    /// saving and later clients are skipped.
+    /// client's new code. A bad row is logged and skipped; a failing filter is only logged, so
+    /// rows added before it stay queued for saving and later clients are skipped.
     /// </summary>
     private void ImportResolution()
     {
@@ -91,6 +91,8 @@ namespace ImportCalriMexData.RocImport
 
           for (j = 0; j < DView_RocOld_Reso.Count; j++)
           {
+            try
+            {
             drSql = sqlTbl_Reso.NewRow();
             drOld = DView_RocOld_Reso[j].Row;
 
@@ -123,6 +125,14 @@ namespace ImportCalriMexData.RocImport
             drSql["ResodispatchDatePostal"] = ImportRocTran.ParseDate(drOld["ResodispatchDatePostal"]);
             drSql["sOther"] = drOld["sOther"];
             sqlTbl_Reso.Rows.Add(drSql);
+            }
+            catch (Exception exRow)
+            {
+              // A bad row is logged and skipped; the rows after it are still imported.
+              ImportInfo.WriteLog("Error While Importing Resolution Data", true);
+              ImportInfo.WriteLog(exRow.Message, false);
+              ImportInfo.WriteLog(exRow.StackTrace, false);
+            }
           }
         }
       }
@@ -206,6 +216,8 @@ namespace ImportCalriMexData.RocImport
 
           for (j = 0; j < DView_RocOld_NoticeReso.Count; j++)
           {
+            try
+            {
             drSql = sqlTbl_NoticeReso.NewRow();
             drOld = DView_RocOld_NoticeReso[j].Row;
 
@@ -220,6 +232,14 @@ namespace ImportCalriMexData.RocImport
             drSql["ResoSubId"] = drOld["ResoSubId"];
             drSql["ExpStat"] = drOld["ExpStat"];
             sqlTbl_NoticeReso.Rows.Add(drSql);
+            }
+            catch (Exception exRow)
+            {
+              // A bad row is logged and skipped; the rows after it are still imported.
+              ImportInfo.WriteLog("Error While Importing Notice Resolution Data", true);
+              ImportInfo.WriteLog(exRow.Message, false);
+              ImportInfo.WriteLog(exRow.StackTrace, false);
+            }
           }
         }
       }
