@@ -44,19 +44,25 @@ namespace ImportCalriMexData.RocImport
             ImportInfo.ReportProgress(6, "Updating Directors Detail...");
             bool blnReturn = obj_Roc_Director.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Members Detail...");
-            blnReturn = obj_Roc_Member.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_Member.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Signing Authority Detail...");
-            blnReturn = obj_Roc_SignAuth.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_SignAuth.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Meetings Detail...");
-            blnReturn = obj_Roc_Meetings.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_Meetings.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Resolution Detail...");
-            blnReturn = obj_Roc_Resolution.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_Resolution.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Capital Detail...");
-            blnReturn = obj_Roc_Capital.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_Capital.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Mortgage Detail...");
-            blnReturn = obj_Roc_Mortgage.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_Mortgage.UpdateData(sqlTransaction);
             ImportInfo.ReportProgress(6, "Updating Fixed Asset Detail...");
-            blnReturn = obj_Roc_FA.UpdateData(sqlTransaction);
+            blnReturn &= obj_Roc_FA.UpdateData(sqlTransaction);
+            // A part that failed after deleting its old rows makes the caller roll back both
+            // transactions instead of committing the deletes alone.
+            if (!blnReturn)
+            {
+                throw new Exception("Error Occured While Commiting Roc Data");
+            }
 
             obj_Roc_Director = null;
             obj_Roc_Member = null;
