@@ -569,6 +569,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bCommitFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Mortgage Modification Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -593,6 +594,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bCommitFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Mortgage Chargehld Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -617,6 +619,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bCommitFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Mortgage Satisfaction Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
