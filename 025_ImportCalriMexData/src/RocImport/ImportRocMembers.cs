@@ -24,6 +24,7 @@ namespace ImportCalriMexData.RocImport
 
         private string sCodeForImport;
         private string sCodeForSave;
+        private bool bUpdateFailed;
         #endregion
 
         #region Import
@@ -85,13 +86,14 @@ namespace ImportCalriMexData.RocImport
         {
             ImportInfo.ReportProgress(3, "Commiting Member Data");
             ImportInfo.WriteLog("Commiting Member Data", true);
+            bUpdateFailed = false;
             UpdateMemberDetail(sqlT);
-            return true;
+            return !bUpdateFailed;
         }
 
         /// <summary>
-        /// Errors here are logged and swallowed, so UpdateData still returns true and the caller's
-        /// transaction is not stopped by this step.
+        /// Errors here are logged and make UpdateData return false, so the caller can roll back
+        /// instead of committing the delete alone.
         /// </summary>
         private void UpdateMemberDetail(SqlTransaction sqlT)
         {
@@ -108,6 +110,7 @@ namespace ImportCalriMexData.RocImport
             }
             catch (Exception ex)
             {
+                bUpdateFailed = true;
                 ImportInfo.WriteLog("Error Occured While Commiting Member Data", true);
                 ImportInfo.WriteLog(ex.Message, false);
                 ImportInfo.WriteLog(ex.StackTrace, false);
@@ -209,7 +212,7 @@ namespace ImportCalriMexData.RocImport
             }
             else
             {
-                DrNew["pPhone"] = DrOld["pPhone"];
+                DrNew["pPhone"] = DrOld["pPhone"] is string ? (object)DrOld["pPhone"].ToString().Trim() : DrOld["pPhone"];
             }
             DrNew["pFax"] = DrOld["pFax"];
             DrNew["Nationality"] = DrOld["Nationality"];
