@@ -110,39 +110,37 @@ namespace ImportCalriMexData.RocImport
 
         private void ImportDirectorBankInfo()
         {
-            try
+            // Each row has its own try block, so one failing row skips only that row.
+            for (int mn = 0; DView_RocOld_DirectorBankDetail != null && mn < DView_RocOld_DirectorBankDetail.Count; mn++)
             {
-                // The first exception skips every bank row after
-                // it.
-                for (int mn = 0; DView_RocOld_DirectorBankDetail != null && mn < DView_RocOld_DirectorBankDetail.Count; mn++)
+                try
                 {
                     ImportDirectorBankRow(DView_RocOld_DirectorBankDetail[mn].Row);
                 }
-            }
-            catch (Exception ex)
-            {
-                ImportInfo.WriteLog("Error While Importing Director Bank Information", true);
-                ImportInfo.WriteLog(ex.Message, false);
-                ImportInfo.WriteLog(ex.StackTrace, false);
+                catch (Exception ex)
+                {
+                    ImportInfo.WriteLog("Error While Importing Director Bank Information", true);
+                    ImportInfo.WriteLog(ex.Message, false);
+                    ImportInfo.WriteLog(ex.StackTrace, false);
+                }
             }
         }
 
         private void ImportDirectorPInfo()
         {
-            try
+            // Each row has its own try block, so one failing row skips only that row.
+            for (int mn = 0; DView_RocOld_DirectorDetail != null && mn < DView_RocOld_DirectorDetail.Count; mn++)
             {
-                // The first exception skips every remaining
-                // personal-detail row.
-                for (int mn = 0; DView_RocOld_DirectorDetail != null && mn < DView_RocOld_DirectorDetail.Count; mn++)
+                try
                 {
                     ImportDirectorPInfoRow(DView_RocOld_DirectorDetail[mn].Row);
                 }
-            }
-            catch (Exception ex)
-            {
-                ImportInfo.WriteLog("Error While Importing Director Permanent Information", true);
-                ImportInfo.WriteLog(ex.Message, false);
-                ImportInfo.WriteLog(ex.StackTrace, false);
+                catch (Exception ex)
+                {
+                    ImportInfo.WriteLog("Error While Importing Director Permanent Information", true);
+                    ImportInfo.WriteLog(ex.Message, false);
+                    ImportInfo.WriteLog(ex.StackTrace, false);
+                }
             }
         }
 
@@ -352,8 +350,8 @@ namespace ImportCalriMexData.RocImport
             DrNew["MICRCode"] = DrOld["bankmicr"];
 
             // A null or blank ECS value becomes "N". Any other value goes through
-            // Convert.ToBoolean. A value it cannot parse throws, and that ends
-            // ImportDirectorBankInfo for all the bank rows after it.
+            // Convert.ToBoolean. A value it cannot parse throws, and ImportDirectorBankInfo
+            // then skips this bank row.
             if (DrOld["ecs"] != DBNull.Value && DrOld["ecs"].ToString().Trim() != "")
             {
                 if (Convert.ToBoolean(DrOld["ecs"]) == true)
