@@ -166,7 +166,7 @@ namespace ImportCalriMexData.RocImport
             {
                 this.sCodeForImport = Dr["sCodeForImport"].ToString();
                 this.sCodeForSave = Dr["sCodeForSave"].ToString();
-                dv.RowFilter = "CodeNo='" + this.sCodeForImport + "'";
+                dv.RowFilter = "CodeNo='" + this.sCodeForImport.Replace("'", "''") + "'";
                 int i = 0;
                 while (i < dv.Count)
                 {
@@ -229,7 +229,7 @@ namespace ImportCalriMexData.RocImport
             {
                 this.sCodeForImport = Dr["sCodeForImport"].ToString();
                 this.sCodeForSave = Dr["sCodeForSave"].ToString();
-                dv.RowFilter = "CodeNo='" + this.sCodeForImport + "'";
+                dv.RowFilter = "CodeNo='" + this.sCodeForImport.Replace("'", "''") + "'";
                 int i = 0;
                 while (i < dv.Count)
                 {
@@ -297,7 +297,7 @@ namespace ImportCalriMexData.RocImport
             {
                 this.sCodeForImport = Dr["sCodeForImport"].ToString();
                 this.sCodeForSave = Dr["sCodeForSave"].ToString();
-                dv.RowFilter = "CodeNo='" + this.sCodeForImport + "'";
+                dv.RowFilter = "CodeNo='" + this.sCodeForImport.Replace("'", "''") + "'";
                 int i = 0;
                 while (i < dv.Count)
                 {

@@ -85,9 +85,9 @@ namespace ImportCalriMexData.RocImport
           sCodeForImport = Row["sCodeForImport"].ToString();
           sCodeForSave = Row["sCodeForSave"].ToString();
 
-          // The code is concatenated into the filter expression, so a code containing a quote
-          // makes RowFilter throw and ends the loop through the catch below.
-          DView_RocOld_Reso.RowFilter = "CodeNo='" + sCodeForImport + "'";
+          // Single quotes are doubled so that a code containing a quote stays a valid filter
+          // literal.
+          DView_RocOld_Reso.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
           for (j = 0; j < DView_RocOld_Reso.Count; j++)
           {
@@ -156,7 +156,7 @@ namespace ImportCalriMexData.RocImport
           sCodeForImport = Row["sCodeForImport"].ToString();
           sCodeForSave = Row["sCodeForSave"].ToString();
 
-          DView_RocOld_Notice.RowFilter = "CodeNo='" + sCodeForImport + "'";
+          DView_RocOld_Notice.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
           for (j = 0; j < DView_RocOld_Notice.Count; j++)
           {
@@ -212,7 +212,7 @@ namespace ImportCalriMexData.RocImport
           sCodeForImport = Row["sCodeForImport"].ToString();
           sCodeForSave = Row["sCodeForSave"].ToString();
 
-          DView_RocOld_NoticeReso.RowFilter = "CodeNo='" + sCodeForImport + "'";
+          DView_RocOld_NoticeReso.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
           for (j = 0; j < DView_RocOld_NoticeReso.Count; j++)
           {
