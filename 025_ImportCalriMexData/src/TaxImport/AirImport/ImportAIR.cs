@@ -210,11 +210,12 @@ namespace ImportCalriMexData.TaxImport.AirImport
 
             if (oleDv.Count > 0)
             {
-                // Each client is handled on its own. An exception is logged, and the loop moves on
-                // to the next client. Rows already added for that client stay in the table.
+                // Each client is handled on its own. An exception is logged, rows already added for
+                // that client are removed, and the loop moves on to the next client.
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
                     {
+                        int iRowsBefore = AIRStatic.sqlTbl_PartyMaster.Rows.Count;
                         try
                         {
                             sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -228,6 +229,10 @@ namespace ImportCalriMexData.TaxImport.AirImport
                         }
                         catch (Exception Ex)
                         {
+                            while (AIRStatic.sqlTbl_PartyMaster.Rows.Count > iRowsBefore)
+                            {
+                                AIRStatic.sqlTbl_PartyMaster.Rows.RemoveAt(AIRStatic.sqlTbl_PartyMaster.Rows.Count - 1);
+                            }
                             ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                             ImportInfo.WriteLog(Ex.Message, false);
                             ImportInfo.WriteLog(Ex.StackTrace, false);
@@ -379,6 +384,9 @@ namespace ImportCalriMexData.TaxImport.AirImport
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
                     {
+                        // Rows added for a client that fails are removed again.
+                        int iRowsBefore = AIRStatic.sqlTbl_BranchMaster.Rows.Count;
+                        int iAddrsBefore = ImportTax.tblAddress.Rows.Count;
                         try
                         {
                             sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -407,6 +415,14 @@ namespace ImportCalriMexData.TaxImport.AirImport
                         }
                         catch (Exception Ex)
                         {
+                            while (ImportTax.tblAddress.Rows.Count > iAddrsBefore)
+                            {
+                                ImportTax.tblAddress.Rows.RemoveAt(ImportTax.tblAddress.Rows.Count - 1);
+                            }
+                            while (AIRStatic.sqlTbl_BranchMaster.Rows.Count > iRowsBefore)
+                            {
+                                AIRStatic.sqlTbl_BranchMaster.Rows.RemoveAt(AIRStatic.sqlTbl_BranchMaster.Rows.Count - 1);
+                            }
                             ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                             ImportInfo.WriteLog(Ex.Message, false);
                             ImportInfo.WriteLog(Ex.StackTrace, false);
@@ -532,6 +548,8 @@ namespace ImportCalriMexData.TaxImport.AirImport
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
                     {
+                        // Rows added for a client that fails are removed again.
+                        int iRowsBefore = AIRStatic.sqlTbl_Transaction.Rows.Count;
                         try
                         {
                             sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -545,6 +563,10 @@ namespace ImportCalriMexData.TaxImport.AirImport
                         }
                         catch (Exception Ex)
                         {
+                            while (AIRStatic.sqlTbl_Transaction.Rows.Count > iRowsBefore)
+                            {
+                                AIRStatic.sqlTbl_Transaction.Rows.RemoveAt(AIRStatic.sqlTbl_Transaction.Rows.Count - 1);
+                            }
                             ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                             ImportInfo.WriteLog(Ex.Message, false);
                             ImportInfo.WriteLog(Ex.StackTrace, false);
