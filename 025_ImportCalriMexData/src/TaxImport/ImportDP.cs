@@ -57,7 +57,8 @@ namespace ImportCalriMexData.TaxImport
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
                     // An exception here is logged and the next client is still processed. Rows
-                    // added before the failure stay in the table.
+                    // added for that client before the failure are removed.
+                    int iRowsBefore = -1, iRowsBeforeCL = -1;
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -80,12 +81,21 @@ namespace ImportCalriMexData.TaxImport
                         oleDv_DP.RowFilter = "CodeNo='" + sCodeForImport + "'";
                         if (oleDv_DP.Count > 0)
                         {
+                            iRowsBefore = sqlTbl_DP.Rows.Count;
+                            iRowsBeforeCL = sqlTbl_DPCL.Rows.Count;
                             for (int j = 0; j < oleDv_DP.Count; j++)
                                 ImportRow(oleDv_DP[j].Row);
                         }
                     }
                     catch (Exception ex)
                     {
+                        if (iRowsBefore >= 0)
+                        {
+                            while (sqlTbl_DP.Rows.Count > iRowsBefore)
+                                sqlTbl_DP.Rows.RemoveAt(sqlTbl_DP.Rows.Count - 1);
+                            while (sqlTbl_DPCL.Rows.Count > iRowsBeforeCL)
+                                sqlTbl_DPCL.Rows.RemoveAt(sqlTbl_DPCL.Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
