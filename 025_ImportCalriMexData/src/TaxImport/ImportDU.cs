@@ -77,10 +77,14 @@ namespace ImportCalriMexData.TaxImport
             if (oleDv_DU.Count > 0)
             {
                 // Each client runs in its own try block, so a bad row fails only that client and
-                // the loop continues with the next one. Rows added before the failure stay in the
-                // tables.
+                // the loop continues with the next one. Rows added for that client before the
+                // failure are removed from the tables.
+                DataTable[] tblsDu = { TaxStatic.sqlTbl_du, TaxStatic.sqlTbl_AnnTDS, TaxStatic.sqlTbl_Ded, TaxStatic.sqlTbl_Ann, sqlTbl_Dedsec, TaxStatic.sqlTbl_Nt, sqlTbl_RetFM };
+                int[] iRowsBefore = new int[tblsDu.Length];
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
+                    for (int t = 0; t < tblsDu.Length; t++)
+                        iRowsBefore[t] = -1;
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -125,6 +129,8 @@ namespace ImportCalriMexData.TaxImport
                         oleDv_DU.RowFilter = "CodeNo='" + sCodeForImport + "'";
                         if (oleDv_DU.Count > 0)
                         {
+                            for (int t = 0; t < tblsDu.Length; t++)
+                                iRowsBefore[t] = tblsDu[t].Rows.Count;
                             for (int rowDu = 0; rowDu < oleDv_DU.Count; rowDu++)
                             {
                                 ImportRow(oleDv_DU[rowDu].Row);
@@ -133,6 +139,11 @@ namespace ImportCalriMexData.TaxImport
                     }
                     catch (Exception e)
                     {
+                        for (int t = 0; t < tblsDu.Length; t++)
+                        {
+                            while (iRowsBefore[t] >= 0 && tblsDu[t].Rows.Count > iRowsBefore[t])
+                                tblsDu[t].Rows.RemoveAt(tblsDu[t].Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(e.Message, false);
                         ImportInfo.WriteLog(e.StackTrace, false);
