@@ -64,7 +64,8 @@ namespace ImportCalriMexData.TaxImport
                 {
                     // Each employee is isolated in its own try block, so one bad record is logged
                     // and the loop moves on to the next code. Any rows ImportRow added before the
-                    // exception stay in the tables.
+                    // exception are removed from the tables.
+                    int iRowsBefore = -1, iRowsBeforeSO = -1;
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -101,11 +102,20 @@ namespace ImportCalriMexData.TaxImport
                         oleDv_AA.RowFilter = "CodeNo='" + sCodeForImport + "'";
                         if (oleDv_AA.Count > 0)
                         {
+                            iRowsBefore = sqlTbl_AA.Rows.Count;
+                            iRowsBeforeSO = TaxStatic.sqlTbl_TBLSALOTHER.Rows.Count;
                             ImportRow(oleDv_AA[0].Row);
                         }
                     }
                     catch (Exception ex)
                     {
+                        if (iRowsBefore >= 0)
+                        {
+                            while (sqlTbl_AA.Rows.Count > iRowsBefore)
+                                sqlTbl_AA.Rows.RemoveAt(sqlTbl_AA.Rows.Count - 1);
+                            while (TaxStatic.sqlTbl_TBLSALOTHER.Rows.Count > iRowsBeforeSO)
+                                TaxStatic.sqlTbl_TBLSALOTHER.Rows.RemoveAt(TaxStatic.sqlTbl_TBLSALOTHER.Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
