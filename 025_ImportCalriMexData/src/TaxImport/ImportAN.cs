@@ -57,11 +57,15 @@ namespace ImportCalriMexData.TaxImport
             // completion message is still logged.
             if (this.oleDv_AN.Count > 0)
             {
+                DataTable[] tblsAN = { this.sqlTbl_BPDisallow, TaxStatic.sqlTbl_Ann, TaxStatic.sqlTbl_AnnTDS, this.sqlTbl_DDT, this.sqlTbl_RetuFB };
+                int[] iRowsBefore = new int[tblsAN.Length];
                 for (int i = 0; i < ImportInfo.tblImportLog.Rows.Count; i++)
                 {
                     // An error in one client is logged and skipped, so the remaining clients
-                    // continue. Rows already added for the failing client stay in the tables and
-                    // are still saved by UpdateData.
+                    // continue. Rows already added for the failing client are removed from the
+                    // tables.
+                    for (int t = 0; t < tblsAN.Length; t++)
+                        iRowsBefore[t] = -1;
                     try
                     {
                         this.sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -118,6 +122,8 @@ namespace ImportCalriMexData.TaxImport
                         this.oleDv_AN.RowFilter = "CodeNo='" + this.sCodeForImport + "'";
                         if (this.oleDv_AN.Count > 0)
                         {
+                            for (int t = 0; t < tblsAN.Length; t++)
+                                iRowsBefore[t] = tblsAN[t].Rows.Count;
                             for (int j = 0; j < this.oleDv_AN.Count; j++)
                             {
                                 this.ImportRow(this.oleDv_AN[j].Row);
@@ -130,6 +136,11 @@ namespace ImportCalriMexData.TaxImport
                     catch (Exception exception1)
                     {
                         Exception exception = exception1;
+                        for (int t = 0; t < tblsAN.Length; t++)
+                        {
+                            while (iRowsBefore[t] >= 0 && tblsAN[t].Rows.Count > iRowsBefore[t])
+                                tblsAN[t].Rows.RemoveAt(tblsAN[t].Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + this.sCodeForImport, true);
                         ImportInfo.WriteLog(exception.Message, false);
                         ImportInfo.WriteLog(exception.StackTrace, false);
