@@ -80,10 +80,14 @@ namespace ImportCalriMexData.TaxImport
                     }
 
                 }
-                // Each client is handled on its own. An exception is logged and the loop moves on
-                // to the next code, but rows already added for the failing client stay staged.
+                // Each client is handled on its own. An exception is logged, rows already added
+                // for the failing client are removed, and the loop moves on to the next code.
+                DataTable[] tblsFR = { sqlTbl_QD, sqlTbl_DDT, sqlTbl_SP, TaxStatic.sqlTbl_GID };
+                int[] iRowsBefore = new int[tblsFR.Length];
                 for (int iCounter = 0; iCounter < ImportInfo.tblImportLog.Rows.Count; iCounter++)
                 {
+                    for (int t = 0; t < tblsFR.Length; t++)
+                        iRowsBefore[t] = -1;
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[iCounter]["sCodeForImport"].ToString();
@@ -126,6 +130,8 @@ namespace ImportCalriMexData.TaxImport
                         oleDv_FR.RowFilter = "CodeNo='" + sCodeForImport + "'";
                         if (oleDv_FR.Count > 0)
                         {
+                            for (int t = 0; t < tblsFR.Length; t++)
+                                iRowsBefore[t] = tblsFR[t].Rows.Count;
                             for (int iCntr1 = 0; iCntr1 < oleDv_FR.Count; iCntr1++)
                             {
                                 ImportRow(oleDv_FR[iCntr1].Row);
@@ -134,6 +140,11 @@ namespace ImportCalriMexData.TaxImport
                     }
                     catch (Exception ex)
                     {
+                        for (int t = 0; t < tblsFR.Length; t++)
+                        {
+                            while (iRowsBefore[t] >= 0 && tblsFR[t].Rows.Count > iRowsBefore[t])
+                                tblsFR[t].Rows.RemoveAt(tblsFR[t].Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
