@@ -51,6 +51,7 @@ namespace ImportCalriMexData.TaxImport
                 {
                     // Each client is wrapped on its own, so one bad record is logged under its
                     // code and the loop moves on to the next client.
+                    int iRowsBefore = -1, iRowsBeforeD = -1;
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -80,6 +81,8 @@ namespace ImportCalriMexData.TaxImport
                        
                         if (oleDv_BS.Count > 0)
                         {
+                            iRowsBefore = sqlTbl_BS.Rows.Count;
+                            iRowsBeforeD = sqlTbl_BSD.Rows.Count;
                             for (int j = 0; j < oleDv_BS.Count; j++)
                             {
                                 this.ImportRowBS(this.oleDv_BS[j].Row);
@@ -88,7 +91,14 @@ namespace ImportCalriMexData.TaxImport
                     }
                     catch (Exception ex)
                     {
-
+                        // Rows already added for the failing client are removed.
+                        if (iRowsBefore >= 0)
+                        {
+                            while (sqlTbl_BS.Rows.Count > iRowsBefore)
+                                sqlTbl_BS.Rows.RemoveAt(sqlTbl_BS.Rows.Count - 1);
+                            while (sqlTbl_BSD.Rows.Count > iRowsBeforeD)
+                                sqlTbl_BSD.Rows.RemoveAt(sqlTbl_BSD.Rows.Count - 1);
+                        }
                         ImportInfo.WriteLog("Error In Code " + this.sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
