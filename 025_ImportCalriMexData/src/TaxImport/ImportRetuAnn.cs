@@ -836,17 +836,23 @@ namespace ImportCalriMexData.TaxImport
             sOldPath = ImportInfo.sSoftwareOldPath + sOldPath;
             oleCon_retuann = ImportCommonFunctions.GetFoxConn(sOldPath);
             oleCon_retuann.Open();
-            oleCmd_retuann = new OleDbCommand("Select * from  " + OldTblName, oleCon_retuann);
-            oleDa_retuann = new OleDbDataAdapter(oleCmd_retuann);
-            oleDa_retuann.Fill(oleDs_retuann, OldTblName);
-            if (oleDs_retuann != null && oleDs_retuann.Tables.Count > 0)
+            try
             {
-                oleTbl_retuann = oleDs_retuann.Tables[0];
-                oleDv_retuann = oleTbl_retuann.DefaultView;
+                oleCmd_retuann = new OleDbCommand("Select * from  " + OldTblName, oleCon_retuann);
+                oleDa_retuann = new OleDbDataAdapter(oleCmd_retuann);
+                oleDa_retuann.Fill(oleDs_retuann, OldTblName);
+                if (oleDs_retuann != null && oleDs_retuann.Tables.Count > 0)
+                {
+                    oleTbl_retuann = oleDs_retuann.Tables[0];
+                    oleDv_retuann = oleTbl_retuann.DefaultView;
+                }
             }
-            // The data has already been copied into oleDs_retuann, so the rest of the import reads
-            // from memory after the FoxPro connection closes.
-            oleCon_retuann.Close();
+            finally
+            {
+                // The data has already been copied into oleDs_retuann, so the rest of the import reads
+                // from memory after the FoxPro connection closes.
+                oleCon_retuann.Close();
+            }
         }
 
         /// <summary>

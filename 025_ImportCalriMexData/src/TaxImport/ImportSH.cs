@@ -234,15 +234,21 @@ namespace ImportCalriMexData.TaxImport
             OldTblName = "SS9" + Yr;
             oleCon_SS = ImportCommonFunctions.GetFoxConn(FolderPath);
             oleCon_SS.Open();
-            oleCmd_SS = new OleDbCommand("Select * from  " + OldTblName, oleCon_SS);
-            oleDa_SS = new OleDbDataAdapter(oleCmd_SS);
-            oleDa_SS.Fill(oleDs_SS, OldTblName);
-            if (oleDs_SS != null && oleDs_SS.Tables.Count > 0)
+            try
             {
-                oleTbl_SS = oleDs_SS.Tables[0];
-                oleDv_SS = oleTbl_SS.DefaultView;
+                oleCmd_SS = new OleDbCommand("Select * from  " + OldTblName, oleCon_SS);
+                oleDa_SS = new OleDbDataAdapter(oleCmd_SS);
+                oleDa_SS.Fill(oleDs_SS, OldTblName);
+                if (oleDs_SS != null && oleDs_SS.Tables.Count > 0)
+                {
+                    oleTbl_SS = oleDs_SS.Tables[0];
+                    oleDv_SS = oleTbl_SS.DefaultView;
+                }
             }
-            oleCon_SS.Close();
+            finally
+            {
+                oleCon_SS.Close();
+            }
 
         }
 
