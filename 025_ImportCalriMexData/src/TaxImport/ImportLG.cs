@@ -69,16 +69,16 @@ namespace ImportCalriMexData.TaxImport
 						// repeated client leaves one copy of each. These rows were added in this
 						// run, so deleting them removes them outright.
 						DataView dv= sqlTbl_LG.DefaultView;
-						dv.RowFilter="clientid='" + sCodeForSave + "'";
+						dv.RowFilter="clientid='" + sCodeForSave.Replace("'", "''") + "'";
 						while (dv.Count>0)
 							dv.Delete(0);
 
 						DataView dvD= sqlTbl_LGD.DefaultView;
-						dvD.RowFilter="clientid='" + sCodeForSave + "'";
+						dvD.RowFilter="clientid='" + sCodeForSave.Replace("'", "''") + "'";
 						while (dvD.Count>0)
 							dvD.Delete(0);
 
-						oleDv_LG.RowFilter ="CodeNo='" + sCodeForImport + "'";
+						oleDv_LG.RowFilter ="CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 						if(oleDv_LG.Count>0)
 						{
 							for(int roun =0;roun<oleDv_LG.Count;roun++)

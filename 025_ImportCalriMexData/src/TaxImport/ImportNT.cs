@@ -47,14 +47,14 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForImport = ImportInfo.tblImportLog.Rows[ctr]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[ctr]["sCodeForSave"].ToString();
                         DataView DvNotes = sqlTbl_Notes.DefaultView;
-                        DvNotes.RowFilter = "clientid='" + sCodeForSave + "'";
+                        DvNotes.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // Clears notes already staged for this client so a repeated code in the
                         // import log is not imported twice.
                         while (DvNotes.Count > 0)
                         {
                             DvNotes.Delete(0);
                         }
-                        oleDv_NT.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_NT.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_NT.Count > 0)
                         {
                              // Only the first matching old row per client is used; any further
@@ -206,7 +206,7 @@ namespace ImportCalriMexData.TaxImport
 
                 // The Nt table holds at most one row per client: an existing row is overwritten,
                 // otherwise a new one is created and added at the end.
-                DataRow[] drs = TaxStatic.sqlTbl_Nt.Select("clientid='" + sCodeForSave + "'");
+                DataRow[] drs = TaxStatic.sqlTbl_Nt.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
                 DataRow sdr;
                 if (drs.Length >= 1)
                 {

@@ -64,20 +64,20 @@ namespace ImportCalriMexData.TaxImport
                         // Both target tables are cleared for this save code, so a repeated code in
                         // the import log does not produce duplicate rows.
                         DataView d1 = sqlTbl_OS.DefaultView;
-                        d1.RowFilter = "clientid='" + sCodeForSave + "'";
+                        d1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (d1.Count > 0)
                         {
                             d1.Delete(0);
                         }
 
                         DataView d2 = sqlTbl_OSD.DefaultView;
-                        d2.RowFilter = "clientid='" + sCodeForSave + "'";
+                        d2.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (d2.Count > 0)
                         {
                             d2.Delete(0);
                         }
 
-                        oleDv_OS.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_OS.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_OS.Count > 0)
                         {
                             for (int j = 0; j < oleDv_OS.Count; j++)

@@ -121,50 +121,50 @@ namespace ImportCalriMexData.TaxImport
                         // removes it outright, so a re-listed client ends up with one set of rows
                         // rather than two.
                         dvSql_PM = TaxStatic.sqlTbl_PM.DefaultView;
-                        dvSql_PM.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_PM.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_PM.Count > 0)
                             dvSql_PM.Delete(0);
                         dvSql_GI = TaxStatic.sqlTbl_GI.DefaultView;
-                        dvSql_GI.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_GI.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_GI.Count > 0)
                             dvSql_GI.Delete(0);
                         dvSql_GID = TaxStatic.sqlTbl_GID.DefaultView;
-                        dvSql_GID.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_GID.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_GID.Count > 0)
                             dvSql_GID.Delete(0);
                         // AP must be cleared before ImportRowBP runs. The "T" branch reuses the
                         // first AP row for this client, and a row left from an earlier pass would
                         // be updated instead of a fresh one.
                         dvSql_AP = sqlTbl_AP.DefaultView;
-                        dvSql_AP.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_AP.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_AP.Count > 0)
                             dvSql_AP.Delete(0);
                         dvSql_APD = sqlTbl_APD.DefaultView;
-                        dvSql_APD.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_APD.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_APD.Count > 0)
                             dvSql_APD.Delete(0);
                         dvSql_MT = sqlTbl_MT.DefaultView;
-                        dvSql_MT.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_MT.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_MT.Count > 0)
                             dvSql_MT.Delete(0);
                         dvSql_MTD = sqlTbl_MTD.DefaultView;
-                        dvSql_MTD.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_MTD.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_MTD.Count > 0)
                             dvSql_MTD.Delete(0);
                         dvSql_BP = TaxStatic.sqlTbl_BP.DefaultView;
-                        dvSql_BP.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_BP.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_BP.Count > 0)
                             dvSql_BP.Delete(0);
                         dvSql_BPD = sqlTbl_BPD.DefaultView;
-                        dvSql_BPD.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_BPD.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_BPD.Count > 0)
                             dvSql_BPD.Delete(0);
 
                         #region Filtering Old Tax RecordS
                         // The old tables are keyed by CodeNo, which is the import code. The SQL
                         // rows are written under sCodeForSave, which is the new client id.
-                        oleDv_PM.RowFilter = "CodeNo='" + sCodeForImport + "'";
-                        oleDv_BP.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_PM.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
+                        oleDv_BP.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         #endregion
                         // Only the first PM row for a code is used. Every BP row for the code is
                         // imported, and each one adds its own schedule rows.
@@ -487,7 +487,7 @@ namespace ImportCalriMexData.TaxImport
             // When no such row exists, a new AP row is created and added.
             if (sBptype.Length >= 1 && sBptype.Substring(0, 1) == "T")
             {
-                DataRow[] drs = sqlTbl_AP.Select("clientid='" + sCodeForSave + "'");
+                DataRow[] drs = sqlTbl_AP.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
 
                 if (drs.Length >= 1)
                     drC = drs[0];

@@ -42,10 +42,10 @@ namespace ImportCalriMexData.TaxImport
 						sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 						DataView dv = sqlTbl_PR.DefaultView ;
 				
-						dv.RowFilter = "clientid='"+ sCodeForSave +"'" ;
+						dv.RowFilter = "clientid='"+ sCodeForSave.Replace("'", "''") +"'" ;
 						while(dv.Count>0)  dv.Delete(0); 
 
-						oleDv_PR.RowFilter = "CodeNo='"+ sCodeForImport +"'";
+						oleDv_PR.RowFilter = "CodeNo='"+ sCodeForImport.Replace("'", "''") +"'";
 						if(oleDv_PR.Count>0) 
 						{
 							prid = 0;
@@ -73,7 +73,7 @@ namespace ImportCalriMexData.TaxImport
 				ImportRowPR(dro,i);					
 			} 
 
-			DataRow[] drsGI = TaxStatic.sqlTbl_GI.Select("clientid='"+sCodeForSave+"'");
+			DataRow[] drsGI = TaxStatic.sqlTbl_GI.Select("clientid='"+sCodeForSave.Replace("'", "''")+"'");
 			DataRow dr;
 			if(drsGI.Length >= 1)
 			{

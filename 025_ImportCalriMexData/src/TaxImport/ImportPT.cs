@@ -61,13 +61,13 @@ namespace ImportCalriMexData.TaxImport
                         // twice in the import log keeps only the last pass. All rows here are
                         // newly added, so Delete removes them from the table outright.
                         DataView d1 = sqlTbl_PT.DefaultView;
-                        d1.RowFilter = "clientid='" + sCodeForSave + "'";
+                        d1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (d1.Count > 0)
                         {
                             d1.Delete(0);
                         }
 
-                        oleDv_PT.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_PT.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_PT.Count > 0)
                         {
                             // Only the first matching old row is used for a client.

@@ -52,12 +52,12 @@ namespace ImportCalriMexData.TaxImport
                             DvRMSql=sqlTbl_RM.DefaultView;
                             // Old in-memory rows for the client are cleared so that an earlier
                             // entry for the same client isn't saved twice.
-                            DvRMSql.RowFilter = "clientid='"+sCodeForSave+"'";
+                            DvRMSql.RowFilter = "clientid='"+sCodeForSave.Replace("'", "''")+"'";
                             
                             while(DvRMSql.Count>0)
                                 DvRMSql.Delete(0);
 
-                            oleDv_RM.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv_RM.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                             
                             // The totals are reset for each client and hold only the last client's
                             // values when the loop ends.

@@ -54,9 +54,8 @@ namespace ImportCalriMexData.TaxImport
                         // form field, so no 'Y' carries over from an earlier client.
                         F5Str = "".PadRight(142, 'N');
                         // The filter narrows the old table's view to the rows of this one client.
-                        // The old code is inserted into the filter text exactly as read from the
-                        // import log.
-                        oleDv_retuann.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        // Apostrophes in the old code are doubled so that the filter stays valid.
+                        oleDv_retuann.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_retuann.Count > 0)
                         {
                             for (int j = 0; j < oleDv_retuann.Count; ++j)
@@ -67,7 +66,7 @@ namespace ImportCalriMexData.TaxImport
                             // in-memory sqlTbl_retubl, which must already be loaded. Clients with
                             // no old rows are skipped at the check above, so their rows are not
                             // changed here.
-                            DataRow[] drs = TaxStatic.sqlTbl_retubl.Select("clientid='" + sCodeForSave + "'");
+                            DataRow[] drs = TaxStatic.sqlTbl_retubl.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
                             if (drs.Length >= 1)
                             {
                                 foreach (DataRow dr in drs)
@@ -97,7 +96,7 @@ namespace ImportCalriMexData.TaxImport
             cstatus = 1;
             // The client's status is looked up again for every imported row. When several rows
             // exist, only the first match is used.
-            DataRow[] drps = TaxStatic.sqlTbl_PM.Select("clientid='" + sCodeForSave + "'");
+            DataRow[] drps = TaxStatic.sqlTbl_PM.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
             if (drps.Length >= 1)
             {
                 cstatus = ImportTax.cInt(drps[0]["CStatus"]);

@@ -53,17 +53,16 @@ namespace ImportCalriMexData.TaxImport
                         // Removes any rows already built for this client, so running the import
                         // again for the same code never leaves duplicate rows in memory.
                         DataView dvtmpDel = TaxStatic.sqlTbl_retubl.DefaultView;
-                        dvtmpDel.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvtmpDel.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // Deleting a row drops it from the filtered view, so index 0 always points
                         // at the next remaining match until the view is empty.
                         while (dvtmpDel.Count > 0)
                         {
                             dvtmpDel.Delete(0);
                         }
-                        // The client codes are put straight into the filter text. A code that
-                        // contains a quote would break the filter expression, and the catch block
-                        // would then skip that client.
-                        oleDv_retubl.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        // Apostrophes in the client codes are doubled so that a code containing a
+                        // quote still forms a valid filter expression.
+                        oleDv_retubl.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                         if (oleDv_retubl.Count > 0)
                         {
@@ -100,7 +99,7 @@ namespace ImportCalriMexData.TaxImport
             DataRow[] drCStatus;
             // Looks up this client's status in the shared party table. If the client is not there,
             // the status stays 0 and the else branches below are used.
-            drCStatus = TaxStatic.sqlTbl_PM.Select("clientid='" + sCodeForSave + "'");
+            drCStatus = TaxStatic.sqlTbl_PM.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
             if (drCStatus.Length >= 1)
             {
                 iCStatus = ImportTax.cInt(drCStatus[0]["CStatus"]);

@@ -67,13 +67,13 @@ namespace ImportCalriMexData.TaxImport
 						// in this run. Deleting an added row removes it outright, which is why
 						// index 0 keeps moving to the next match until the view is empty.
 						DataView dv= sqlTbl_BP10.DefaultView;
-						dv.RowFilter="clientid='" + sCodeForSave + "'";
+						dv.RowFilter="clientid='" + sCodeForSave.Replace("'", "''") + "'";
 						while (dv.Count>0)
 							dv.Delete(0);
 
 						// Client codes differ between the systems. CodeNo holds the old code, and
 						// the rows are saved under sCodeForSave.
-						oleDv_retuded.RowFilter ="CodeNo='" + sCodeForImport + "'";
+						oleDv_retuded.RowFilter ="CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 						if(oleDv_retuded.Count>0)
 						{
 							for(int roun =0;roun<oleDv_retuded.Count;roun++)
@@ -215,7 +215,7 @@ namespace ImportCalriMexData.TaxImport
 				// place so its other columns are kept, and a new row is created only when none
 				// matches.
 				DataRow drL;
-				DataRow[] drDed=TaxStatic.sqlTbl_Ded.Select("clientid='"+ sCodeForSave +"' and minorid=0");
+				DataRow[] drDed=TaxStatic.sqlTbl_Ded.Select("clientid='"+ sCodeForSave.Replace("'", "''") +"' and minorid=0");
 				if(drDed.Length>=1)
 				{
 					drL=drDed[0];

@@ -56,13 +56,13 @@ namespace ImportCalriMexData.TaxImport
                         // sqlTbl_retufb comes from a schema-only fill, so this clear only removes
                         // rows staged earlier in this run for the same client.
                         DataView dvClear = sqlTbl_retufb.DefaultView;
-                        dvClear.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvClear.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvClear.Count > 0)
                         {
                             dvClear.Delete(0);
                         }
 
-                        oleDv_retufb.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_retufb.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                         if (oleDv_retufb.Count > 0)
                         {

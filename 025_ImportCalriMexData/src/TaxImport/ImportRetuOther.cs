@@ -51,10 +51,9 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
                         DataView dv_sql_roth = sqlTbl_retuoth.DefaultView;
-                        // The filter is built by string concatenation, so a code containing a
-                        // quote breaks the expression. The resulting exception is caught per
-                        // client below.
-                        dv_sql_roth.RowFilter = "clientid='" + sCodeForSave + "'";
+                        // Apostrophes are doubled so that a code containing a quote still forms a
+                        // valid filter expression.
+                        dv_sql_roth.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dv_sql_roth.Count > 0)
                         {
                             dv_sql_roth.Delete(0);
@@ -63,7 +62,7 @@ namespace ImportCalriMexData.TaxImport
 
                         // The source view is filtered to one client at a time. Clients listed in
                         // the import log but absent from the old table add nothing.
-                        oleDv_retuoth.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_retuoth.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_retuoth.Count > 0)
                         {
                             // The filtered view is read in place. ImportRow only appends to the
@@ -255,7 +254,7 @@ namespace ImportCalriMexData.TaxImport
                 // The general-info table is shared through TaxStatic and is not written by
                 // UpdateData here. An existing row for the client is updated in place, and a new
                 // row is added only when none is found.
-                DataRow[] drgi = TaxStatic.sqlTbl_GI.Select("clientid='" + sCodeForSave + "'");
+                DataRow[] drgi = TaxStatic.sqlTbl_GI.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
                 if (drgi.Length >= 1)
                     dragims = drgi[0];
                 else

@@ -62,18 +62,18 @@ namespace ImportCalriMexData.TaxImport
                         // these deletes only drop rows added earlier in this run for the same save
                         // code, which stops a repeated save code from adding its rows twice.
                         DataView dvTmp = sqlTbl_SG.DefaultView;
-                        dvTmp.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvTmp.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // Each delete shrinks the filtered view, so the loop always removes index
                         // 0 until the view is empty.
                         while (dvTmp.Count > 0)
                         { dvTmp.Delete(0); }
 
                         dvTmp = sqlTbl_SGD.DefaultView;
-                        dvTmp.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvTmp.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvTmp.Count > 0)
                         { dvTmp.Delete(0); }
 
-                        oleDv_SG.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_SG.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_SG.Count > 0)
                         {
                         for (int intD = 0; intD < oleDv_SG.Count; intD++)

@@ -58,15 +58,15 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForImport = ImportInfo.tblImportLog.Rows[ctr]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[ctr]["sCodeForSave"].ToString();
                         DataView sqlSh = TaxStatic.sqlTbl_SH.DefaultView;
-                        sqlSh.RowFilter = "clientid='" + sCodeForSave + "'";
+                        sqlSh.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // Clears any rows already staged for this client so a code that appears
                         // twice in the import log does not duplicate rows.
                         while (sqlSh.Count > 0)
                         {
                             sqlSh.Delete(0);
                         }
-                        oleDv_SH.RowFilter = "CodeNo='" + sCodeForImport + "'";
-                        oleDv_SS.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_SH.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
+                        oleDv_SS.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         // Remembered so SS rows continue the RowId sequence; a client with 3 SH
                         // rows gets SS RowIds 4, 5, ...
                         shctr = oleDv_SH.Count;

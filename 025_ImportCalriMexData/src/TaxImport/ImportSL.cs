@@ -62,7 +62,7 @@ namespace ImportCalriMexData.TaxImport {
                         // from earlier passes, so importing the same save code twice does not
                         // duplicate it.
                         DataView dv = sqlTbl_SL.DefaultView;
-                        dv.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // The filtered view shrinks on each delete, so this always removes index 0
                         // until the view is empty.
                         while (dv.Count > 0)
@@ -73,7 +73,7 @@ namespace ImportCalriMexData.TaxImport {
                         // The allowance table is shared through TaxStatic, so it is cleared per
                         // client in the same way before ImportRow looks rows up in it.
                         DataView dv1 = TaxStatic.sqlTbl_SA.DefaultView;
-                        dv1.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dv1.Count > 0)
                         {
                             dv1.Delete(0);
@@ -88,7 +88,7 @@ namespace ImportCalriMexData.TaxImport {
                         // This filter replaces the one left by the previous client. The save code
                         // and the old code can differ, so the SQL side filters on sCodeForSave and
                         // the old side on CodeNo.
-                        oleDv_SL.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_SL.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_SL.Count > 0)
                         {
                             for (int j = 0; j < oleDv_SL.Count; j++)
@@ -341,7 +341,7 @@ namespace ImportCalriMexData.TaxImport {
             // The lookup finds an allowance row that an earlier old row of the same client and
             // employer number already added. That row is then overwritten field by field instead
             // of being added again.
-            sqlRo = TaxStatic.sqlTbl_SA.Select("clientid='" + sCodeForSave + "' and EmployerId="+iEmployer)
+            sqlRo = TaxStatic.sqlTbl_SA.Select("clientid='" + sCodeForSave.Replace("'", "''") + "' and EmployerId="+iEmployer)
 ;
             if (sqlRo.Length >= 1)
             {

@@ -38,7 +38,7 @@ namespace ImportCalriMexData.TaxImport
                        
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
-                        oleDv_SZ.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_SZ.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_SZ.Count > 0)
                         {
                             for (int iEmpNo = 0; (iEmpNo < oleDv_SZ.Count); iEmpNo++)
@@ -78,7 +78,7 @@ namespace ImportCalriMexData.TaxImport
            
             // An existing row for the same client and employer is updated in place, so rerunning
             // keeps one row per pair.
-            DataRow[] oldSzDR = TaxStatic.sqlTbl_SA.Select("clientid='" + sCodeForSave + "' and EmployerId=" + iType);
+            DataRow[] oldSzDR = TaxStatic.sqlTbl_SA.Select("clientid='" + sCodeForSave.Replace("'", "''") + "' and EmployerId=" + iType);
             if (oldSzDR.Length >= 1)
             {
                 drS = oldSzDR[0];

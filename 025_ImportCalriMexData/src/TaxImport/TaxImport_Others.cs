@@ -60,7 +60,7 @@ namespace ImportCalriMexData.TaxImport
 						sCodeForImport=ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
 						sCodeForSave=ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 						DataView dv = sqlTbl_LC.DefaultView;
-						dv.RowFilter = "clientid='"+sCodeForSave+"'";
+						dv.RowFilter = "clientid='"+sCodeForSave.Replace("'", "''")+"'";
 
 						// Delete(0) removes the row from the filtered view, so the view shrinks
 						// each time and index 0 always reaches the next match. Rows added in this
@@ -70,10 +70,9 @@ namespace ImportCalriMexData.TaxImport
 						{
 							dv.Delete(0);
 						}
-						// The code is placed inside quotes without escaping, so a code containing
-						// an apostrophe breaks the filter expression and the client falls into the
-						// catch.
-						oleDv_LC.RowFilter="CodeNo='"+sCodeForImport+"'";
+						// Apostrophes are doubled so that a code containing a quote still forms a
+						// valid filter expression.
+						oleDv_LC.RowFilter="CodeNo='"+sCodeForImport.Replace("'", "''")+"'";
 
 						if(oleDv_LC.Count>0)
 						{
@@ -264,13 +263,13 @@ namespace ImportCalriMexData.TaxImport
 						sCodeForImport=ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
 						sCodeForSave=ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 						DataView dv = sqlTbl_HP.DefaultView;
-						dv.RowFilter = "clientid='"+sCodeForSave+"'";
+						dv.RowFilter = "clientid='"+sCodeForSave.Replace("'", "''")+"'";
 
 						while(dv.Count >0)
 						{
 							dv.Delete(0);
 						}
-						oleDv_HP.RowFilter="CodeNo='"+sCodeForImport+"'";
+						oleDv_HP.RowFilter="CodeNo='"+sCodeForImport.Replace("'", "''")+"'";
 
 						if(oleDv_HP.Count>0)
 						{
@@ -503,7 +502,7 @@ namespace ImportCalriMexData.TaxImport
 			if(MinId>0)
 			{
 				DataRow[] drMN;
-				drMN = TaxStatic.sqlTbl_MN.Select("clientid='"+ sCodeForSave+"' and MinorId="+MinId);
+				drMN = TaxStatic.sqlTbl_MN.Select("clientid='"+ sCodeForSave.Replace("'", "''")+"' and MinorId="+MinId);
 				DataRow sqlDr_MN;
 				if(drMN.Length>=1)
 				{
