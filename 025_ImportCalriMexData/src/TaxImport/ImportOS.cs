@@ -88,6 +88,18 @@ namespace ImportCalriMexData.TaxImport
                     }
                     catch (Exception ex)
                     {
+                        DataView dE = sqlTbl_OS.DefaultView;
+                        dE.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+                        while (dE.Count > 0)
+                        {
+                            dE.Delete(0);
+                        }
+                        dE = sqlTbl_OSD.DefaultView;
+                        dE.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+                        while (dE.Count > 0)
+                        {
+                            dE.Delete(0);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
@@ -100,7 +112,7 @@ namespace ImportCalriMexData.TaxImport
 
         /// <summary>
         /// Builds the TblOS row and then its TblOSOther item rows. An exception partway through
-        /// leaves the rows already added for that client in place.
+        /// makes Import remove every row already added for that client.
         /// </summary>
         private void ImportRow(DataRow dro)
         {

@@ -84,6 +84,14 @@ namespace ImportCalriMexData.TaxImport
                     }
                     catch (Exception ex)
                     {
+                        DataView dvErr = sqlTbl_SG.DefaultView;
+                        dvErr.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+                        while (dvErr.Count > 0)
+                        { dvErr.Delete(0); }
+                        dvErr = sqlTbl_SGD.DefaultView;
+                        dvErr.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+                        while (dvErr.Count > 0)
+                        { dvErr.Delete(0); }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(ex.Message, false);
                         ImportInfo.WriteLog(ex.StackTrace, false);
@@ -109,7 +117,7 @@ namespace ImportCalriMexData.TaxImport
             }
             // The first character of type is the SGID and the second is the minor id. For example,
             // "23" gives SGID 2 and MinorId 3, while "2" or "2 " gives MinorId 0. An empty type
-            // throws here, and the caller's catch then skips the rest of this code's rows.
+            // throws here, and the caller's catch then removes all of this code's rows.
             SGid = Convert.ToInt16(typ.Substring(0, 1));
 
             DataRow drN = sqlTbl_SG.NewRow();

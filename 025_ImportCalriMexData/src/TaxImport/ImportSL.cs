@@ -52,7 +52,7 @@ namespace ImportCalriMexData.TaxImport {
                 {
                     // Each client sits in its own try block, so a bad row logs the client code and
                     // the loop moves on to the next client. Rows that client already added before
-                    // the failure stay in the in-memory tables.
+                    // the failure are removed from the in-memory tables.
                     try
                     {
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
@@ -100,6 +100,24 @@ namespace ImportCalriMexData.TaxImport {
                     }
                     catch (Exception e)
                     {
+                        DataView dvE = sqlTbl_SL.DefaultView;
+                        dvE.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+                        while (dvE.Count > 0)
+                        {
+                            dvE.Delete(0);
+                        }
+                        dvE = TaxStatic.sqlTbl_SA.DefaultView;
+                        dvE.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
+                        while (dvE.Count > 0)
+                        {
+                            dvE.Delete(0);
+                        }
+                        dvE = new DataView(TaxStatic.sqlTbl_TBLSALOTHER);
+                        dvE.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "' and HeadType='Other'";
+                        while (dvE.Count > 0)
+                        {
+                            dvE.Delete(0);
+                        }
                         ImportInfo.WriteLog("Error In Code " + sCodeForImport, true);
                         ImportInfo.WriteLog(e.Message, false);
                         ImportInfo.WriteLog(e.StackTrace, false);

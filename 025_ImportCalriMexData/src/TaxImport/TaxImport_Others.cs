@@ -281,6 +281,12 @@ namespace ImportCalriMexData.TaxImport
 					}	
 					catch( Exception ex)
 					{
+						DataView dvE = sqlTbl_HP.DefaultView;
+						dvE.RowFilter = "clientid='"+sCodeForSave.Replace("'", "''")+"'";
+						while(dvE.Count >0)
+						{
+							dvE.Delete(0);
+						}
 						ImportInfo.WriteLog("Error In Code "+sCodeForImport ,true);
 						ImportInfo.WriteLog(ex.Message,false);
 						ImportInfo.WriteLog(ex.StackTrace,false);
@@ -307,7 +313,7 @@ namespace ImportCalriMexData.TaxImport
 			if(dro["type"].ToString().Length>1 && dro["type"].ToString().Substring(1,1).Trim()!="")
 			{
 				// Convert.ToInt32 throws if the first character is not a digit. The exception
-				// reaches the per-client catch, and the rest of that client's rows are not
+				// reaches the per-client catch, and none of that client's HP rows are
 				// imported.
 				MinId = Convert.ToInt32(dro["type"].ToString().Substring(0, 1));
 				HouseCode = "Hou" + dro["type"].ToString().Substring(1, 1);
