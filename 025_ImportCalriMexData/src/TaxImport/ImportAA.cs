@@ -76,7 +76,7 @@ namespace ImportCalriMexData.TaxImport
                         // for the same employee, which keeps a repeated code in the import log
                         // from being staged twice.
                         DataView dv = sqlTbl_AA.DefaultView;
-                        dv.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // Delete(0) on an Added row removes it from the table, and the filtered
                         // view shrinks with it. Index 0 is therefore always the next remaining
                         // match, and the loop ends when none are left.
@@ -89,7 +89,7 @@ namespace ImportCalriMexData.TaxImport
                         // Only the Arrear head type is cleared, because TBLSALOTHER is the shared
                         // TaxStatic table. Rows of other head types for the same employee stay as
                         // they are.
-                        dv1.RowFilter = "clientid='" + sCodeForSave + "' and HEADTYPE='Arrear'";
+                        dv1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "' and HEADTYPE='Arrear'";
                         while (dv1.Count > 0)
                         {
                             dv1.Delete(0);
@@ -99,7 +99,7 @@ namespace ImportCalriMexData.TaxImport
                         // The filter is left on the view after the loop. Only the first matching
                         // old record per code is imported, and a code with no old record is
                         // skipped silently.
-                        oleDv_AA.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_AA.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_AA.Count > 0)
                         {
                             iRowsBefore = sqlTbl_AA.Rows.Count;

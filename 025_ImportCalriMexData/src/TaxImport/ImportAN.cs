@@ -74,7 +74,7 @@ namespace ImportCalriMexData.TaxImport
                         // Because the table was filled with FMTONLY, this view normally sees only
                         // rows added earlier in this run. Clearing them lets a client code that
                         // appears twice in the import log be reimported without doubled rows.
-                        dv.RowFilter = "clientid='" + this.sCodeForSave + "' and (HeadID='BP40A' or HeadID='BP43B')";
+                        dv.RowFilter = "clientid='" + this.sCodeForSave.Replace("'", "''") + "' and (HeadID='BP40A' or HeadID='BP43B')";
                         while (dv.Count > 0)
                         {
                             // Delete(0) removes the row from the filtered view, so Count drops
@@ -90,7 +90,7 @@ namespace ImportCalriMexData.TaxImport
                         // TaxStatic.sqlTbl_Ann (the 80G cases and the DU/OSE deduction cases). A
                         // head added there but not here would be duplicated when a client code
                         // repeats.
-                        dv1.RowFilter = "clientid='" + this.sCodeForSave + "' and HeadID in('80G100W', '80G50W','80G100R','80G50R','GPF','HOUREPAY','INFRABOND','INSURANCE','MUTUALFUND','NSCCUR','PF','PPF','ULIP','OS10P1','OS10P2')";
+                        dv1.RowFilter = "clientid='" + this.sCodeForSave.Replace("'", "''") + "' and HeadID in('80G100W', '80G50W','80G100R','80G50R','GPF','HOUREPAY','INFRABOND','INSURANCE','MUTUALFUND','NSCCUR','PF','PPF','ULIP','OS10P1','OS10P2')";
                         while (dv1.Count > 0)
                         {
                             dv1.Delete(0);
@@ -98,7 +98,7 @@ namespace ImportCalriMexData.TaxImport
                         DataView dv2 = TaxStatic.sqlTbl_AnnTDS.DefaultView;
                         // This list must match every HeadId that ImportRow assigns to
                         // TaxStatic.sqlTbl_AnnTDS, including CINA and the DUTAX heads.
-                        dv2.RowFilter = "clientid='" + this.sCodeForSave + "' and HeadID in('CINA','DUTAXT','DUTAXI','DUTAXS','OSL8A8B','OS10P1','OS10P2','OS10N3B','OS115BB','OSL8A4B','OSL8A6B','OSAMT7B','OSL8A5B','OSL8A3B','OSL8A7B','OSL8A1B','OSL8A2B')";
+                        dv2.RowFilter = "clientid='" + this.sCodeForSave.Replace("'", "''") + "' and HeadID in('CINA','DUTAXT','DUTAXI','DUTAXS','OSL8A8B','OS10P1','OS10P2','OS10N3B','OS115BB','OSL8A4B','OSL8A6B','OSAMT7B','OSL8A5B','OSL8A3B','OSL8A7B','OSL8A1B','OSL8A2B')";
                         while (dv2.Count > 0)
                         {
                             dv2.Delete(0);
@@ -106,20 +106,20 @@ namespace ImportCalriMexData.TaxImport
                         DataView dv3 = this.sqlTbl_DDT.DefaultView;
                         // DDT and fringe-benefit challans are owned entirely by this importer, so
                         // every row for the client is cleared, not just certain heads.
-                        dv3.RowFilter = "clientid='" + this.sCodeForSave + "'";
+                        dv3.RowFilter = "clientid='" + this.sCodeForSave.Replace("'", "''") + "'";
                         while (dv3.Count > 0)
                         {
                             dv3.Delete(0);
                         }
                         DataView dv4 = this.sqlTbl_RetuFB.DefaultView;
-                        dv4.RowFilter = "clientid='" + this.sCodeForSave + "'";
+                        dv4.RowFilter = "clientid='" + this.sCodeForSave.Replace("'", "''") + "'";
                         while (dv4.Count > 0)
                         {
                             dv4.Delete(0);
                         }
                         // Old rows are matched on the import code, but new rows are stored under
                         // sCodeForSave. The two codes come from the same import-log row.
-                        this.oleDv_AN.RowFilter = "CodeNo='" + this.sCodeForImport + "'";
+                        this.oleDv_AN.RowFilter = "CodeNo='" + this.sCodeForImport.Replace("'", "''") + "'";
                         if (this.oleDv_AN.Count > 0)
                         {
                             for (int t = 0; t < tblsAN.Length; t++)

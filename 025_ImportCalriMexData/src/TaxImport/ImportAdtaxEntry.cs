@@ -51,7 +51,7 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForImport = ImportInfo.tblImportLog.Rows[intJ]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[intJ]["sCodeForSave"].ToString();
 
-                        oleDv_AD.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_AD.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_AD.Count > 0)
                         {
                             for (int intD = 0; intD < oleDv_AD.Count; intD++)

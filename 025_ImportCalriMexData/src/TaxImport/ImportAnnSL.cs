@@ -52,13 +52,13 @@ namespace ImportCalriMexData.TaxImport
                         // is staged only once. The staged table starts empty, so the database
                         // itself is not touched here.
                         dvDelete = sqlTbl_AnnSalary.DefaultView;
-                        dvDelete.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvDelete.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvDelete.Count > 0)
                         {
                             dvDelete.Delete(0);
                         }
 
-                        oleDv_Annsl.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_Annsl.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                         if (oleDv_Annsl.Count > 0)
                         {

@@ -61,7 +61,7 @@ namespace ImportCalriMexData.TaxImport
                         // memory, so deleting them removes them outright rather than marking them
                         // for a database delete.
                         DataView tempBS = this.sqlTbl_BS.DefaultView;
-                        tempBS.RowFilter = "clientid='" + sCodeForSave + "'";
+                        tempBS.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // Each Delete drops the row out of the filtered view and shrinks Count, so
                         // index 0 is always the next row to remove.
                         while (tempBS.Count > 0)
@@ -69,7 +69,7 @@ namespace ImportCalriMexData.TaxImport
                             tempBS.Delete(0);
                         }
                         DataView tempBSD = this.sqlTbl_BSD.DefaultView;
-                        tempBSD.RowFilter = "clientid='" + sCodeForSave + "'";
+                        tempBSD.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (tempBSD.Count > 0)
                         {
                             tempBSD.Delete(0);
@@ -77,7 +77,7 @@ namespace ImportCalriMexData.TaxImport
 
                         // The old table keys clients by CodeNo, which uses the import code; the
                         // new rows are saved under sCodeForSave.
-                        this.oleDv_BS.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        this.oleDv_BS.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                        
                         if (oleDv_BS.Count > 0)
                         {

@@ -53,13 +53,13 @@ namespace ImportCalriMexData.TaxImport
                         // Removes rows built earlier for the same save code, so a repeated code
                         // ends with a single row.
                         DataView d1 = sqlTbl_CG.DefaultView;
-                        d1.RowFilter = "clientid='" + sCodeForSave + "'";
+                        d1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (d1.Count > 0)
                         {
                             d1.Delete(0);
                         }
 
-                        oleDv_CG.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_CG.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_CG.Count > 0)
                         {
                             // Only the first old row matching the code is imported.

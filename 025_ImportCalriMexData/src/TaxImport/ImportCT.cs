@@ -63,7 +63,7 @@ namespace ImportCalriMexData.TaxImport
                         // Drops rows already added for this client earlier in the same run, so a
                         // repeated entry in the log leaves only one set of rows. The view shrinks
                         // after each delete, so index 0 is always the next match.
-                        dvSql_CT.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_CT.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_CT.Count > 0)
                         {
                             dvSql_CT.Delete(0);
@@ -71,7 +71,7 @@ namespace ImportCalriMexData.TaxImport
 
 
                         dvSql_OSSP = TaxStatic.sqlTbl_OSSP.DefaultView;
-                        dvSql_OSSP.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_OSSP.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_OSSP.Count > 0)
                         {
                             dvSql_OSSP.Delete(0);
@@ -81,7 +81,7 @@ namespace ImportCalriMexData.TaxImport
 
                         // Only the first old row with this CodeNo is imported. A client with no
                         // old row keeps nothing in either table.
-                        oleDv_CT.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_CT.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_CT.Count > 0)
                         {
                             ImportRowCT(oleDv_CT[0].Row);
@@ -253,7 +253,7 @@ namespace ImportCalriMexData.TaxImport
 
             // Only the client's parent row (minorid=0) is used, and if several match, only the
             // first counts. If there is none, no credits are taken off the net tax.
-            dra_DU_ParentRows = TaxStatic.sqlTbl_du.Select("clientid='" + sCodeForSave + "' and minorid=0");
+            dra_DU_ParentRows = TaxStatic.sqlTbl_du.Select("clientid='" + sCodeForSave.Replace("'", "''") + "' and minorid=0");
             long lngNTTax = 0;
             // Net tax is the four tax heads plus surcharge and cess, minus the five CT88 rebates.
             // For example, 10000+2000+3000+500 − 1000 − 0 − 0 − 0 − 500 + 0 + 400 = 14400.

@@ -67,18 +67,18 @@ namespace ImportCalriMexData.TaxImport
                         // The local table holds only rows added in this run. Deleting them for
                         // this client keeps a client listed twice in the import log from being
                         // written twice. Deleting an Added row removes it outright.
-                        dv.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         // The loop always deletes index 0 because each Delete drops the row from
                         // the filtered view and shifts the rest down.
                         while (dv.Count > 0)
                             dv.Delete(0);
                         DataView dv2 = sqlTbl_DPCL.DefaultView;
-                        dv2.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv2.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dv2.Count > 0)
                             dv2.Delete(0);
                         // The filter is reset for each client, so the view only ever shows that
                         // client's source records.
-                        oleDv_DP.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_DP.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_DP.Count > 0)
                         {
                             iRowsBefore = sqlTbl_DP.Rows.Count;
@@ -156,7 +156,7 @@ namespace ImportCalriMexData.TaxImport
             if (iType > 0)
             {
                 // Only the first matching row is used if several exist.
-                drsSouceBp = TaxStatic.sqlTbl_BP.Select("CLIENTID='" + sCodeForSave + "' and btype=" + iType);
+                drsSouceBp = TaxStatic.sqlTbl_BP.Select("CLIENTID='" + sCodeForSave.Replace("'", "''") + "' and btype=" + iType);
 
                 // With no matching row the rate stays 0.
                 if (drsSouceBp.Length >= 1)

@@ -91,28 +91,27 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
                         DataView dvFind = TaxStatic.sqlTbl_du.DefaultView;
                         // Rows already pending for this client are removed first, so a client
-                        // listed twice in the log is not duplicated. The filter is built by string
-                        // concatenation, so a code containing a quote breaks the filter and the
-                        // client is logged as failed.
-                        dvFind.RowFilter = "clientid='" + sCodeForSave + "'";
+                        // listed twice in the log is not duplicated. Quotes in the code are doubled
+                        // so that the filter stays valid.
+                        dvFind.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvFind.Count > 0)
                         {
                             dvFind.Delete(0);
                         }
                         dvFind = TaxStatic.sqlTbl_Ded.DefaultView;
-                        dvFind.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvFind.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvFind.Count > 0)
                         {
                             dvFind.Delete(0);
                         }
                         dvFind = sqlTbl_Dedsec.DefaultView;
-                        dvFind.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvFind.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvFind.Count > 0)
                         {
                             dvFind.Delete(0);
                         }
                         dvFind = TaxStatic.sqlTbl_Nt.DefaultView;
-                        dvFind.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvFind.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvFind.Count > 0)
                         {
                             dvFind.Delete(0);
@@ -120,13 +119,13 @@ namespace ImportCalriMexData.TaxImport
                         dvFind = sqlTbl_RetFM.DefaultView;
                         // Return filings are shared across software and years, so only this
                         // software's rows for the current year are cleared.
-                        dvFind.RowFilter = "CodeNo='" + sCodeForSave + "' and SoftwareId=1 and Yr='" + ImportInfo.sSoftwareYear + "'";
+                        dvFind.RowFilter = "CodeNo='" + sCodeForSave.Replace("'", "''") + "' and SoftwareId=1 and Yr='" + ImportInfo.sSoftwareYear + "'";
                         while (dvFind.Count > 0)
                         {
                             dvFind.Delete(0);
                         }
                         // Leaves the view filtered on the last client after the loop ends.
-                        oleDv_DU.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_DU.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_DU.Count > 0)
                         {
                             for (int t = 0; t < tblsDu.Length; t++)

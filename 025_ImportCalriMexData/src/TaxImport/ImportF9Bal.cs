@@ -84,50 +84,50 @@ namespace ImportCalriMexData.TaxImport
 
                         // Delete the client's existing rows in all balance tables.
                         DataView dvTemp = sqlTbl_Account.DefaultView;
-                        dvTemp.RowFilter = "client_id='" + sCodeForSave + "'";
+                        dvTemp.RowFilter = "client_id='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvTemp.Count > 0)
                         {
                             dvTemp.Delete(0);
                         }
 
                         DataView dvTemp1 = sqlTbl_AcSet_mast.DefaultView;
-                        dvTemp1.RowFilter = "client_id='" + sCodeForSave + "'";
+                        dvTemp1.RowFilter = "client_id='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvTemp1.Count > 0)
                         {
                             dvTemp1.Delete(0);
                         }
 
                         DataView dvTemp2 = sqlTbl_CapitalBAL.DefaultView;
-                        dvTemp2.RowFilter = "client_id='" + sCodeForSave + "'";
+                        dvTemp2.RowFilter = "client_id='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvTemp2.Count > 0)
                         {
                             dvTemp2.Delete(0);
                         }
 
                         DataView dvTemp3 = sqlTbl_CapitalPrfit.DefaultView;
-                        dvTemp3.RowFilter = "client_id='" + sCodeForSave + "'";
+                        dvTemp3.RowFilter = "client_id='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvTemp3.Count > 0)
                         {
                             dvTemp3.Delete(0);
                         }
 
                         DataView dvTemp4 = sqlTbl_Group.DefaultView;
-                        dvTemp4.RowFilter = "client_id='" + sCodeForSave + "'";
+                        dvTemp4.RowFilter = "client_id='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvTemp4.Count > 0)
                         {
                             dvTemp4.Delete(0);
                         }
 
                         // Filter the tables with the present account code
-                        oleDv_Blan.RowFilter = "CodeNo='" + sCodeForImport + "'";
-                        oleDv_NT.RowFilter = "CodeNo='" + sCodeForImport + "'";
-                        oleDv_WBL.RowFilter = "CodeNo='" + sCodeForImport + "'";
-                        oleDv_WPL.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_Blan.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
+                        oleDv_NT.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
+                        oleDv_WBL.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
+                        oleDv_WPL.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                         if (oleDv_WBL.Count > 0)
                         {                         
                             // retrieving status 
-                            DataRow[] xRow = TaxStatic.sqlTbl_PM.Select("clientid='" + sCodeForSave + "'");
+                            DataRow[] xRow = TaxStatic.sqlTbl_PM.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
                             // If no row matches, drotbl_PM keeps the previous client's row, and
                             // status and the flags set later would be written for that client. On
                             // the first client it is still null, and the catch below logs the
@@ -326,7 +326,7 @@ namespace ImportCalriMexData.TaxImport
 
                 if (strBltd != "")
                 {
-                    Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport + "' and Type = 'T" + t + "'");
+                    Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = 'T" + t + "'");
 
                     if (Findrows.Length > 0)
                     {
@@ -366,7 +366,7 @@ namespace ImportCalriMexData.TaxImport
                 //Capital transfer
                 if (strBlcp != "")
                 {
-                    Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport + "' and Type = 'C" + t + "'");
+                    Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = 'C" + t + "'");
 
                     if (Findrows.Length > 0)
                     {
@@ -434,7 +434,7 @@ namespace ImportCalriMexData.TaxImport
 
             // Profit & Loss A/c
             j = 1;
-            Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport + "' and Type = 'P1'");
+            Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = 'P1'");
             if (Findrows.Length > 0)
             {
 
@@ -456,7 +456,7 @@ namespace ImportCalriMexData.TaxImport
             }
 
             // Balance-Sheet A/c
-            Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport + "' and Type = 'B1'");
+            Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = 'B1'");
             if (Findrows.Length > 0)
             {
 
@@ -479,7 +479,7 @@ namespace ImportCalriMexData.TaxImport
             //person's Personal Profit and Loss
             if (status == 1 || status == 3)
             {
-                Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport + "' and Type = 'U1'");
+                Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = 'U1'");
                 if (Findrows.Length > 0)
                 {
 
@@ -503,7 +503,7 @@ namespace ImportCalriMexData.TaxImport
 
                 //person's Balance-Sheet
 
-                Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport + "' and Type = 'S1'");
+                Findrows = oleDv_WPL.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = 'S1'");
                 if (Findrows.Length > 0)
                 {
 
@@ -612,7 +612,7 @@ namespace ImportCalriMexData.TaxImport
                             // Annexure rows in BLAN are keyed by statement type, then a side
                             // letter and the line number. For example, trading account 3, left
                             // line 7 is "T3 A7", and the right side uses B.
-                            DataRow[] AnnexDetail = oleDv_Blan.Table.Select("Codeno = '" + sCodeForImport + "' and Type = '" + AnnexAccType + " A" + i + "'");
+                            DataRow[] AnnexDetail = oleDv_Blan.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = '" + AnnexAccType + " A" + i + "'");
 
                             // On the balance sheet the left side is liabilities, so its annexure
                             // amounts go to credit. Everywhere else the left side is debit. The
@@ -695,7 +695,7 @@ namespace ImportCalriMexData.TaxImport
                         Annex_id = Annex_id + 1;
                         AnnexID = Annex_id.ToString();
 
-                        DataRow[] AnnexDetail = oleDv_Blan.Table.Select("Codeno = '" + sCodeForImport + "' and Type = '" + AnnexAccType + " B" + i + "'");
+                        DataRow[] AnnexDetail = oleDv_Blan.Table.Select("Codeno = '" + sCodeForImport.Replace("'", "''") + "' and Type = '" + AnnexAccType + " B" + i + "'");
 
                         int param = master_ID == "3" ? 0 : 1;
                         addAnnexureDetail(AnnexDetail, master_ID, AnnexID, parentID.ToString(), param, strPartic);
@@ -759,7 +759,7 @@ namespace ImportCalriMexData.TaxImport
             if (FromAnnexure)
             {
                 //main accountid
-                DataRow[] foundrow = sqlTbl_Group.Select("Client_id='" + sCodeForSave + "' and sub_id=" + parentId + " and status=" + tmpstatus);
+                DataRow[] foundrow = sqlTbl_Group.Select("Client_id='" + sCodeForSave.Replace("'", "''") + "' and sub_id=" + parentId + " and status=" + tmpstatus);
                 if (foundrow.Length > 0)
                 {
                     DataRow drFound = foundrow[0];

@@ -97,19 +97,19 @@ namespace ImportCalriMexData.TaxImport
                         // sCodeForSave, so a code listed twice keeps only its last import. Stored
                         // rows are removed later by the DELETE statements in UpdateData.
                         DataView dvSql_QD = sqlTbl_QD.DefaultView;
-                        dvSql_QD.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_QD.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_QD.Count > 0)
                         {
                             dvSql_QD.Delete(0);
                         }
                         DataView dvSql_DDT = sqlTbl_DDT.DefaultView;
-                        dvSql_DDT.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_DDT.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_DDT.Count > 0)
                         {
                             dvSql_DDT.Delete(0);
                         }
                         DataView dvSql_SP = sqlTbl_SP.DefaultView;
-                        dvSql_SP.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dvSql_SP.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dvSql_SP.Count > 0)
                         {
                             dvSql_SP.Delete(0);
@@ -118,7 +118,7 @@ namespace ImportCalriMexData.TaxImport
                         // shared TaxStatic.sqlTbl_GID. Rows of other types for the client are
                         // kept.
                         DataView dvSql_Guest = TaxStatic.sqlTbl_GID.DefaultView;
-                        dvSql_Guest.RowFilter = "clientid='" + sCodeForSave + "' and GType in('BENEF','HOLD','BNATU')";
+                        dvSql_Guest.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "' and GType in('BENEF','HOLD','BNATU')";
                         while (dvSql_Guest.Count > 0)
                         {
                             dvSql_Guest.Delete(0);
@@ -127,7 +127,7 @@ namespace ImportCalriMexData.TaxImport
                         // read.
                         spid = 0;
                         // Loop for Data Import
-                        oleDv_FR.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_FR.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv_FR.Count > 0)
                         {
                             for (int t = 0; t < tblsFR.Length; t++)

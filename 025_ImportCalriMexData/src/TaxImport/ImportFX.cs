@@ -61,13 +61,13 @@ namespace ImportCalriMexData.TaxImport
                         sCodeForSave = ImportInfo.tblImportLog.Rows[iCounterA]["sCodeForSave"].ToString();
                         //Remove Existing Data
                         DataView dv1 = sqlTbl_FX.DefaultView;
-                        dv1.RowFilter = "clientid='" + sCodeForSave + "'";
+                        dv1.RowFilter = "clientid='" + sCodeForSave.Replace("'", "''") + "'";
                         while (dv1.Count > 0)
                         {
                             dv1.Delete(0);
                         }
 
-                        oleDv_FX.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv_FX.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         TCFXCL = 0;
                         if (oleDv_FX.Count > 0)
                         {
@@ -82,7 +82,7 @@ namespace ImportCalriMexData.TaxImport
 
                         // Updates the client's existing CT row if one exists, otherwise adds a new
                         // one. Only the first match is used.
-                        DataRow[] droCT = TaxStatic.sqlTbl_CT.Select("clientid='" + sCodeForSave + "'");
+                        DataRow[] droCT = TaxStatic.sqlTbl_CT.Select("clientid='" + sCodeForSave.Replace("'", "''") + "'");
                         DataRow drn;
                         if (droCT.Length >= 1)
                         {

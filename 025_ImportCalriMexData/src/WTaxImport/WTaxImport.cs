@@ -192,7 +192,7 @@ namespace ImportCalriMexData.WTaxImport
                 // imported.
                 try
                 {
-                    dvReturnForm.RowFilter = "ClientID='" + sCodeForSave + "'";
+                    dvReturnForm.RowFilter = "ClientID='" + sCodeForSave.Replace("'", "''") + "'";
                     // Delete(0) removes the row from the filtered view, so Count drops each pass.
                     // Rows that were only added are removed outright, so the loop ends once the
                     // view is empty.
@@ -204,7 +204,7 @@ namespace ImportCalriMexData.WTaxImport
 
                     DataTable dt = dsO.Tables[0];
                     DataView drcs = dt.DefaultView;
-                    drcs.RowFilter = " CodeNo='" + sCodeForImport + "'";
+                    drcs.RowFilter = " CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                     for (int j = 0; j < drcs.Count; j++)
                     {
@@ -232,7 +232,7 @@ namespace ImportCalriMexData.WTaxImport
                         dtDI.Rows.Add(dr);
                     }
 
-                    dvImmoveProp.RowFilter = "ClientID='" + sCodeForSave + "'";
+                    dvImmoveProp.RowFilter = "ClientID='" + sCodeForSave.Replace("'", "''") + "'";
                     while (dvImmoveProp.Count > 0)
                     {
                         dvImmoveProp.Delete(0);
@@ -245,7 +245,7 @@ namespace ImportCalriMexData.WTaxImport
                     // This strips the nine-character year suffix from Mainid to get the client
                     // code. A Mainid shorter than nine characters gives a negative length for
                     // substring, and the filter evaluation fails.
-                    drcs1.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport + "' and Tblid in (1,2)";
+                    drcs1.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport.Replace("'", "''") + "' and Tblid in (1,2)";
 
                     for (int j = 0; j < drcs1.Count; j++)
                     {
@@ -264,7 +264,7 @@ namespace ImportCalriMexData.WTaxImport
 
                     //--------------------------------------------------------------------
                     // Moveable Tbl Id = 3,4,5,6
-                    dvMoveProp.RowFilter = "ClientID='" + sCodeForSave + "'";
+                    dvMoveProp.RowFilter = "ClientID='" + sCodeForSave.Replace("'", "''") + "'";
                     while (dvMoveProp.Count > 0)
                     {
                         dvMoveProp.Delete(0);
@@ -273,7 +273,7 @@ namespace ImportCalriMexData.WTaxImport
                     DataTable dtDI12 = dvMoveProp.Table;
 
                     DataView drcs12 = dt.DefaultView;
-                    drcs12.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport + "' and Tblid in (3,4,5,6)";
+                    drcs12.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport.Replace("'", "''") + "' and Tblid in (3,4,5,6)";
                     for (int j = 0; j < drcs12.Count; j++)
                     {
                         DataRow dr1 = dtDI12.NewRow();
@@ -293,7 +293,7 @@ namespace ImportCalriMexData.WTaxImport
                     //----------------------------------------------------------------
                     //  Net wealth                  7,8,9,10 
 
-                    dvOtsNetWealth.RowFilter = "ClientID='" + sCodeForSave + "'";
+                    dvOtsNetWealth.RowFilter = "ClientID='" + sCodeForSave.Replace("'", "''") + "'";
                     while (dvOtsNetWealth.Count > 0)
                     {
                         dvOtsNetWealth.Delete(0);
@@ -303,7 +303,7 @@ namespace ImportCalriMexData.WTaxImport
                     DataTable dtDI13 = dvOtsNetWealth.Table;
 
                     DataView drcs13 = dt.DefaultView;
-                    drcs13.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport + "' and Tblid in (7,8,9,10)";
+                    drcs13.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport.Replace("'", "''") + "' and Tblid in (7,8,9,10)";
                     int iTableId = 0;
                     for (int j = 0; j < drcs13.Count; j++)
                     {
@@ -350,7 +350,7 @@ namespace ImportCalriMexData.WTaxImport
 
                     //--------------------------------------------------------------------
                     // PrepaidTax
-                    dvPrepaidtax.RowFilter = "ClientID='" + sCodeForSave + "'";
+                    dvPrepaidtax.RowFilter = "ClientID='" + sCodeForSave.Replace("'", "''") + "'";
                     while (dvPrepaidtax.Count > 0)
                     {
                         dvPrepaidtax.Delete(0);
@@ -360,7 +360,7 @@ namespace ImportCalriMexData.WTaxImport
                     DataTable dtDI14 = dvPrepaidtax.Table;
 
                     DataView drcs14 = dt.DefaultView;
-                    drcs14.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport + "' and Tblid =11";
+                    drcs14.RowFilter = " substring(Mainid,1,len(Mainid)-9)='" + sCodeForImport.Replace("'", "''") + "' and Tblid =11";
                     for (int j = 0; j < drcs14.Count; j++)
                     {
                         DataRow dr1 = dtDI14.NewRow();

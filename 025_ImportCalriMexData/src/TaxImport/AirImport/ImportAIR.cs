@@ -137,7 +137,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
         public static Int32 GetPartyId(int pCode, string CodeNo)
         {
             DataView dv = sqlTbl_PartyMaster.DefaultView;
-            dv.RowFilter = "FoxPartyId=" + pCode + " and sCodeForImport='" + CodeNo + "'";
+            dv.RowFilter = "FoxPartyId=" + pCode + " and sCodeForImport='" + CodeNo.Replace("'", "''") + "'";
             if (dv.Count > 0)
                 return Convert.ToInt32(dv[0]["PartyId"]);
             return 0;
@@ -150,7 +150,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
         public static Int32 GetTransId(string CodeNo, Int16 FoxTrNo)
         {
             DataView dv = sqlTbl_Transaction.DefaultView;
-            dv.RowFilter = "CodeNo='" + CodeNo + "' and FoxTrID=" + FoxTrNo;
+            dv.RowFilter = "CodeNo='" + CodeNo.Replace("'", "''") + "' and FoxTrID=" + FoxTrNo;
             return Convert.ToInt32(dv[0]["TransactionId"]);
         }
 
@@ -221,7 +221,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
                             sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                             sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
-                            oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                             for (int j = 0; ((oleDv.Count > 0) && (j < oleDv.Count)); j++)
                             {
                                 ImportRow(oleDv[j].Row);
@@ -392,16 +392,16 @@ namespace ImportCalriMexData.TaxImport.AirImport
                             sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                             sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
-                            oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
 
                             if (ImportTax.tblAddress.Rows.Count > 0)
                             {
                                 // Numbering carries on from the client's highest address id
                                 // already in tblAddress. If the client has none, it starts from 0,
                                 // so the first branch gets 1.
-                                if (ImportTax.tblAddress.Compute("Max(addressid)","CodeNo='" + sCodeForSave + "'").ToString()!="")
+                                if (ImportTax.tblAddress.Compute("Max(addressid)","CodeNo='" + sCodeForSave.Replace("'", "''") + "'").ToString()!="")
 
-                                    MaxAddId = Convert.ToInt16(ImportTax.tblAddress.Compute("Max(addressid)", "CodeNo='" + sCodeForSave + "'"));
+                                    MaxAddId = Convert.ToInt16(ImportTax.tblAddress.Compute("Max(addressid)", "CodeNo='" + sCodeForSave.Replace("'", "''") + "'"));
                                 else
                                     MaxAddId = 0;
                             }
@@ -440,7 +440,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
         private void InsertBranch(int NewAddrsId, int OldBranchId)
         {
             DataView dvBrnch = AIRStatic.sqlTbl_BranchMaster.DefaultView;
-            dvBrnch.RowFilter = "sCodeForImport='" + sCodeForImport + "' and OldBranch_Cd=" + OldBranchId;
+            dvBrnch.RowFilter = "sCodeForImport='" + sCodeForImport.Replace("'", "''") + "' and OldBranch_Cd=" + OldBranchId;
             if (dvBrnch.Count == 0)
             {
                 DataRow dr = AIRStatic.sqlTbl_BranchMaster.NewRow();
@@ -555,7 +555,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
                             sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                             sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
-                            oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                            oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                             for (int j = 0; ((oleDv.Count > 0) && (j < oleDv.Count)); j++)
                             {
                                 ImportRow(oleDv[j].Row);
@@ -639,7 +639,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
         private Int16 GetAddressBranchId(Int32 OldBrnchCD)
         {
             DataView dv = AIRStatic.sqlTbl_BranchMaster.DefaultView;
-            dv.RowFilter = "sCodeForImport='" + sCodeForImport + "' and OldBranch_Cd=" + OldBrnchCD;
+            dv.RowFilter = "sCodeForImport='" + sCodeForImport.Replace("'", "''") + "' and OldBranch_Cd=" + OldBrnchCD;
             return (dv.Count == 0) ? (Int16)1 : Convert.ToInt16(dv[0]["NewAddId"]);
         }
 

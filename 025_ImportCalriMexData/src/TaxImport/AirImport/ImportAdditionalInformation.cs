@@ -41,7 +41,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
-                        oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         if (oleDv.Count > 0)
                         {
                             // Only the first matching old row is used; any further rows for the
@@ -89,7 +89,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
             // DefaultView is shared, so this filter stays set on tblAddress after the method
             // returns.
             DataView dv = ImportTax.tblAddress.DefaultView;
-            dv.RowFilter = "codeno='" + sCodeForSave + "' and addresstyp=2";
+            dv.RowFilter = "codeno='" + sCodeForSave.Replace("'", "''") + "' and addresstyp=2";
             foreach (DataRowView dtr in dv)
             {
                 // The change is made in memory on tblAddress; it reaches the database only when

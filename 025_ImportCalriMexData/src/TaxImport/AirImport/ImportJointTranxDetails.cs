@@ -42,7 +42,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
                         sCodeForImport = ImportInfo.tblImportLog.Rows[i]["sCodeForImport"].ToString();
                         sCodeForSave = ImportInfo.tblImportLog.Rows[i]["sCodeForSave"].ToString();
 
-                        oleDv.RowFilter = "CodeNo='" + sCodeForImport + "'";
+                        oleDv.RowFilter = "CodeNo='" + sCodeForImport.Replace("'", "''") + "'";
                         // Only the filtered rows are visited; a client with no old rows adds
                         // nothing here.
                         for (int k = 0; oleDv.Count > 0 && k < oleDv.Count; k++)
