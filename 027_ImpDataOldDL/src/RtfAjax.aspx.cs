@@ -46,9 +46,9 @@ public class DepartmentalLetter_RtfAjax : System.Web.UI.Page
                     fname = fname.Replace(".xls", ".pdf");
                     string filpath = ClsCL.GetExcelToPdfFile(bt);
                     byte[] pdfsave = File.ReadAllBytes(filpath);
-                    PriviewPDF(pdfsave, tAyear, sCodeNo, fname);
                     if (File.Exists(filpath))
                         File.Delete(filpath);
+                    PriviewPDF(pdfsave, tAyear, sCodeNo, fname);
 
                 }
                 else
@@ -57,9 +57,9 @@ public class DepartmentalLetter_RtfAjax : System.Web.UI.Page
                     fname = fname.Replace(".doc", ".pdf");
                     string filpath = ClsCL.GetWordToPdfFile(bt);
                     byte[] pdfsave = File.ReadAllBytes(filpath);
-                    PriviewPDF(pdfsave, tAyear, sCodeNo, fname);
                     if (File.Exists(filpath))
                         File.Delete(filpath);
+                    PriviewPDF(pdfsave, tAyear, sCodeNo, fname);
                 }
 
             }

@@ -355,6 +355,8 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
 
 
             imgByte = System.IO.File.ReadAllBytes(FileNameWithPath);
+            if (File.Exists(FileNameWithPath))
+                File.Delete(FileNameWithPath);
 
             CalriMex.CoMailer.MailUtil cc = new CalriMex.CoMailer.MailUtil(sCodeNo);
             string sBody = (HdnFormName.Value).ToString();
