@@ -42,6 +42,8 @@ public partial class DepartmentalLetter_FrmDLSaveTemplates : System.Web.UI.Page
             else
                 FillOldTemplets();
         }
+        if (ViewState["DLItemId"] != null)
+            ItemId = (int)ViewState["DLItemId"];
     }
 
     private void FillNewTemplets()
@@ -76,6 +78,7 @@ public partial class DepartmentalLetter_FrmDLSaveTemplates : System.Web.UI.Page
                 string sFormContent = co_rtf2htm.convert(dst.Tables[0].Rows[0]["DocFile"].ToString());
                 FCKeditor1.Value = sFormContent;
                 ItemId = Convert.ToInt16(dst.Tables[0].Rows[0]["ItemId"].ToString());
+                ViewState["DLItemId"] = ItemId;
                 TxtLetterName.Text = dst.Tables[0].Rows[0]["FormName"].ToString();
             }
         }
