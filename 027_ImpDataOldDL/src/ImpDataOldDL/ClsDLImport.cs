@@ -39,6 +39,10 @@ namespace ImpDataOldDL
         {
             frn = new CalriMex.CommFunctions.frontEndFunctions(2);
             bool bRet = true;
+            if (ConOldDL.State != ConnectionState.Open)
+                ConOldDL.Open();
+            try
+            {
             Cmd = ConOldDL.CreateCommand();
 
             Cmd.CommandText = "Select  * From Party_Form Where CodeNo = ?";
@@ -102,6 +106,11 @@ namespace ImpDataOldDL
             }
 
             return bRet;
+            }
+            finally
+            {
+                ConOldDL.Close();
+            }
         }
 
     }
