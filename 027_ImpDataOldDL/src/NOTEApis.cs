@@ -81,7 +81,7 @@ using System.Web;
             dtNotes.Columns.Add("notetime");
             dtNotes.Columns.Add("notetext");
 
-            if (sRet.ToLower() == "nonote")
+            if (sRet.ToLower() == "nonote" || responseModified)
                 return dtNotes;
 
             string[] notes = sRet.Split('#');
@@ -272,14 +272,17 @@ using System.Web;
 
                 }
                 // Get the response.
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                {
 
                 // Get the stream containing content returned by the server.
                 Stream dataStream = response.GetResponseStream();
                 // Open the stream using a StreamReader for easy access.
-                StreamReader reader = new StreamReader(dataStream);
+                using (StreamReader reader = new StreamReader(dataStream))
+                {
                 // Read the content.
                 sData = reader.ReadToEnd();
+                }
 
 
 
@@ -298,6 +301,7 @@ using System.Web;
                 {
                     errCodeHeader = response.Headers["error_cd"];
                     WriteInLog("error_cd:" + response.Headers["error_cd"]);
+                }
                 }
             }
             catch (Exception e)
