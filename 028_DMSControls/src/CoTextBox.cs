@@ -48,6 +48,10 @@ namespace DMSControls
         {
             get
             {
+                if (this.TextMode == TextBoxMode.MultiLine)
+                {
+                    return HtmlTextWriterTag.Textarea;
+                }
                 return HtmlTextWriterTag.Input;
             }
         }
@@ -67,7 +71,7 @@ namespace DMSControls
                     {
                         // The new script runs before any handler already set in markup, because it
                         // is placed in front of it.
-                        this.Attributes[name] = value + this.Attributes[name];
+                        this.Attributes[name] = (value.TrimEnd().EndsWith(";") ? value : value + ";") + this.Attributes[name];
                     }
                 }
                 else
