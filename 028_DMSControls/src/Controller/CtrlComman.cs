@@ -49,7 +49,7 @@ namespace DMSControls.Controller
       {
         cols[0] = "All"; values[0] = "ALL";
         drp.Items.Add(new ListItem(cols[0], values[0]));
-        for (int q = 1; q < 3; q++)
+        for (int q = 1; q < 4; q++)
         {
           drp.Items.Add(new ListItem("", "ALL"));
         }
