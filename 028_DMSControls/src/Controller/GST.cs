@@ -59,7 +59,7 @@ namespace DMSControls.Controller
     {
       string FormName = FormNo == "4" || FormNo == "CMP08" ? (HandlerCommon.Finyear > 2018) ? "CMP08" : "GSTR4" : "GSTR" + FormNo;
 
-      DataRow[] drr = Repository.repsoftwaredocs.ByQuarter(SoftId.GST, docId, Quarter).Select("DocumentID=" + docId + " and SubType='" + FormName + "' and Period=" + Quarter);
+      DataRow[] drr = Repository.repsoftwaredocs.ByQuarter(SoftId.GST, docId, Quarter).Select("DocumentID=" + docId + " and SubType='" + FormName.Replace("'", "''") + "' and Period=" + Quarter);
       string fn = fu.FileName;
       string fn_ext = new FileInfo(fn).Extension;
       string dir = DMSControls.Controller.CtrlComman.pdatapath(DMSControls.Softdir.RenlarelGst, HandlerCommon.codeno, HandlerCommon.Assyear.ToString());
@@ -153,7 +153,7 @@ namespace DMSControls.Controller
       }
       else
       {
-        formtxt = " and SubType in ('" + FormName + "', 'GSTR2B')";
+        formtxt = " and SubType in ('" + FormName.Replace("'", "''") + "', 'GSTR2B')";
       }
       DataTable tbluploadeddoc = conn.FillDataset("usp_dms_softwaredocs", "@qryType~@codeno~@SoftwareId", new object[] { "SelectAlldoc", HandlerCommon.codeno, SoftId.GST.ToString() }).Tables[0];
       foreach (KeyValuePair<int, int> dm in rowlist)
@@ -171,6 +171,7 @@ namespace DMSControls.Controller
           string existdoc;
           if (tbluploadeddoc.Rows.Count > 0)
           {
+            UploadStatus = "N";
             if (tbluploadeddoc.Select("DocumentId='-1' and AssYear=" + Year + formtxt + " and Period=" + Quarter).Length > 0)
             {
               UploadStatus = "Y";
@@ -313,7 +314,7 @@ namespace DMSControls.Controller
         }
         else
         {
-          subTypeCond = " SubType='" + FormName + "' ";
+          subTypeCond = " SubType='" + FormName.Replace("'", "''") + "' ";
         }
 
         DataRow[] drs = drr.Select(subTypeCond);
