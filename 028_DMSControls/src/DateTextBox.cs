@@ -56,9 +56,9 @@ namespace DMSControls
         {
             string strDateSepRend = GetSeparator(_dateSeparator);
 
-            // Ten characters is exactly a two-digit day, two-digit month, four-digit year and two
-            // separators, as in 31/12/2024.
-            this.MaxLength = 10;
+            // Eleven characters fits a two-digit day, a three-letter month abbreviation, a four-digit
+            // year and two separators, as in 31/Dec/2024; numeric formats use ten of them.
+            this.MaxLength = _dateFormat == DateFormat.DDMMMYYYY ? 11 : 10;
             this.Columns = 11;
 
             setAttribute("onfocus", "dateonfocus('" + this.ClientID + "'," + Convert.ToInt32(this._dateFormat).ToString() + ",'" + strDateSepRend + "');");
