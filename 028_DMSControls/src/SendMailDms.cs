@@ -97,6 +97,8 @@ namespace DMSControls
                             break;
                         }
 
+                        try
+                        {
                         code = dt.Rows[i]["CodeNo"].ToString();
                         Sname = dt.Rows[i]["sname"].ToString();
                         copanno = dt.Rows[i]["panno"].ToString();
@@ -130,6 +132,12 @@ namespace DMSControls
                             int userid = 0;
                             cCon.ExecNonQry("usp_Mst_getEmail", "@sMasterD~@softid~@qtype~@ToMAIL~@subject~@DeliveryTime~@UserId~@CodeNo~@mType", "Calrimex", 12, 1, tomail, "Facility to view of documents online", DateTime.Today.ToString("dd/MMM/yyyy"), userid.ToString(), code, "");
                         }
+                        }
+                        catch (Exception exRow)
+                        {
+                            WriteLog("Error(R) in Sending Mail : " + email);
+                            WriteLog("Error(R) is : " + exRow.Message + exRow.StackTrace);
+                        }
 
                     }
                 }
@@ -157,10 +165,18 @@ namespace DMSControls
             }
             catch (Exception ex)
             {
-                // Any exception ends the whole run. The marker files removed above are then left
-                // in place.
+                // An exception outside a single row ends the whole run. The start marker is removed;
+                // the other marker files are then left in place.
                 WriteLog("Error(R) in Sending Mail : " + email);
                 WriteLog("Error(R) is : " + ex.Message + ex.StackTrace);
+                try
+                {
+                    if (File.Exists(StartFilePath))
+                    {
+                        File.Delete(StartFilePath);
+                    }
+                }
+                catch { }
             }
         }
 
