@@ -261,7 +261,12 @@ namespace DMSControls
             webRequest.Method = Method;
             // The timeout is 50000 ms, which is 50 seconds.
             webRequest.Timeout = 50000;
-            string strResponse = new StreamReader(((HttpWebResponse)webRequest.GetResponse()).GetResponseStream()).ReadToEnd();
+            string strResponse;
+            using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+            using (StreamReader reader = new StreamReader(webResponse.GetResponseStream()))
+            {
+                strResponse = reader.ReadToEnd();
+            }
             return strResponse;
         }
 
@@ -412,7 +417,11 @@ namespace DMSControls
             String response = string.Empty;
             try
             {
-                response = new StreamReader(((HttpWebResponse)boardRequest.GetResponse()).GetResponseStream()).ReadToEnd();
+                using (HttpWebResponse webResponse = (HttpWebResponse)boardRequest.GetResponse())
+                using (StreamReader reader = new StreamReader(webResponse.GetResponseStream()))
+                {
+                    response = reader.ReadToEnd();
+                }
             }
             catch (Exception ex)
             {
@@ -432,7 +441,11 @@ namespace DMSControls
             HttpWebRequest boardRequest = (HttpWebRequest)HttpWebRequest.Create(_url);
             try
             {
-                response = new StreamReader(((HttpWebResponse)boardRequest.GetResponse()).GetResponseStream()).ReadToEnd();
+                using (HttpWebResponse webResponse = (HttpWebResponse)boardRequest.GetResponse())
+                using (StreamReader reader = new StreamReader(webResponse.GetResponseStream()))
+                {
+                    response = reader.ReadToEnd();
+                }
             }
             catch (Exception ex)
             {
@@ -465,7 +478,11 @@ namespace DMSControls
                 HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(SendSMSUrl);
                 webRequest.Method = "GET";
                 webRequest.Timeout = 50000;
-                String strResponse = new StreamReader(((HttpWebResponse)webRequest.GetResponse()).GetResponseStream()).ReadToEnd();
+                using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (StreamReader reader = new StreamReader(webResponse.GetResponseStream()))
+                {
+                    String strResponse = reader.ReadToEnd();
+                }
             }
             catch { }
         }
