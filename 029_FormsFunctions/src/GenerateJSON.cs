@@ -754,7 +754,7 @@ namespace FormsFunctions
                     {
                         foreach (DataColumn column in dt.Columns)
                         {
-                            sb.Append("\"" + dr[column].ToString() + "\",");
+                            sb.Append("\"" + dr[column].ToString().Replace("\"", "\"\"") + "\",");
                         }
                         sb.AppendLine("");
                     }
@@ -1753,7 +1753,7 @@ namespace FormsFunctions
             DataSet DsJson = formGen.GetData4JsonAllForms(PartyCode, AssYear, EID, FID);
             DataTable TblParent = DsJson.Tables[0];
             DataView dvChild = DsJson.Tables[1].DefaultView;
-            string FormName = DsJson.Tables[2].Rows[0]["FormName"].ToString();
+            FormName = DsJson.Tables[2].Rows[0]["FormName"].ToString();
             FormName = FormName.Replace("(", "").Replace(")", "");
             obj.Menu1 = "e-File";
             obj.Menu2 = "Income Tax Forms";
