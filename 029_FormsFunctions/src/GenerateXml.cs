@@ -1415,9 +1415,9 @@ namespace FormsFunctions
                     InsertElement("ns5:Tan", DRow["BA_RemitterTAN"].ToString());
                     StateXmlElement("ns5:RemitterAddrs");
                     InsertElement("ns5:PremisesBuildingVillage", DRow["BA_RemitterBuild"].ToString());
-                    // In part B the city column feeds RoadStreet and the road column feeds
-                    // TownCityDistrict.
-                    InsertElement("ns5:TownCityDistrict", DRow["BA_RemitterRoad"].ToString());
+                    // In part B the city column feeds TownCityDistrict and the road column feeds
+                    // RoadStreet.
+                    InsertElement("ns5:TownCityDistrict", DRow["BA_RemitterCity"].ToString());
                     InsertElement("ns5:FlatDoorBuilding", DRow["BA_RemitterFlat"].ToString());
                     InsertElement("ns5:AreaLocality", DRow["BA_RemitterArea"].ToString());
                     InsertElement("ns5:Pincode", DRow["BA_RemitterPin"].ToString());
@@ -1425,7 +1425,7 @@ namespace FormsFunctions
 
 
 
-                    InsertElement("ns5:RoadStreet", DRow["BA_RemitterCity"].ToString());
+                    InsertElement("ns5:RoadStreet", DRow["BA_RemitterRoad"].ToString());
                     if (DRow["BA_RemitterCountry"].ToString().Trim() == "")
                     {
                         InsertXmlError("Remitter Country is Mandatory");
@@ -1738,8 +1738,8 @@ namespace FormsFunctions
                     InsertElement("ns5:CurrencySecbCode", DRow["CB_RemittanceCurrency"].ToString());
                     InsertElement("ns5:AmtPayForgnRem", DRow["CB_RemittanceAmtPybl"].ToString());
                     InsertElement("ns5:AmtPayIndRem", DRow["CB_RemittanceIndRs"].ToString());
-                    // Both "YES" and "NO" map to "Y". Any other value maps to "N".
-                    InsertElement("ns5:TaxPayGrossSecb", (DRow["CB_TaxPyblGrsUp"].ToString().ToUpper() == "YES" || DRow["CB_TaxPyblGrsUp"].ToString().ToUpper() == "NO") ? "Y" : "N");
+                    // Only "YES" maps to "Y". Any other value maps to "N".
+                    InsertElement("ns5:TaxPayGrossSecb", (DRow["CB_TaxPyblGrsUp"].ToString().ToUpper() == "YES") ? "Y" : "N");
                     InsertElement("ns5:RevPurCategory", DRow["CB_RemitancePurposeCodeRBI"].ToString());
                     InsertElement("ns5:RevPurCode", DRow["CB_RemitanceSubPurposeCodeRBI"].ToString());
                 }
@@ -1769,8 +1769,9 @@ namespace FormsFunctions
                     InsertElement("ns5:NameAcctnt", DRow["CA_AcntNm"].ToString().ToUpper());
                     InsertElement("ns5:NameFirmAcctnt", DRow["CA_AcntPropNm"].ToString().ToUpper());
                     StateXmlElement("ns5:AcctntAddrs");
-                    InsertElement("ns5:TownCityDistrict", DRow["CA_AcntFlat"].ToString());
-                    InsertElement("ns5:FlatDoorBuilding", DRow["CA_AcntBuild"].ToString());
+                    InsertElement("ns5:PremisesBuildingVillage", DRow["CA_AcntBuild"].ToString());
+                    InsertElement("ns5:TownCityDistrict", DRow["CA_AcntCity"].ToString());
+                    InsertElement("ns5:FlatDoorBuilding", DRow["CA_AcntFlat"].ToString());
                     InsertElement("ns5:AreaLocality", (DRow["CA_AcntRoad"].ToString() + " " + DRow["CA_AcntArea"].ToString()).Trim());
 
                     InsertElement("ns5:Pincode", DRow["CA_AcntPin"].ToString());
@@ -2971,8 +2972,8 @@ namespace FormsFunctions
             XmlDataString = _jString;
             if (TblError.Rows.Count == 0)
             {
-                // ASCII encoding turns any non-ASCII character into '?' before the Base64 step.
-                _jString = Convert.ToBase64String(Encoding.ASCII.GetBytes(_jString));
+                // UTF-8 encoding keeps every character before the Base64 step.
+                _jString = Convert.ToBase64String(Encoding.UTF8.GetBytes(_jString));
                 _jString = "{\"status\":\"success\", \"data\":\"" + _jString + "\"}";
             }
             else
@@ -2985,7 +2986,7 @@ namespace FormsFunctions
                 Newtonsoft.Json.JsonSerializerSettings jS = new Newtonsoft.Json.JsonSerializerSettings();
                 jS.Formatting = Newtonsoft.Json.Formatting.None;
                 jS.NullValueHandling = Newtonsoft.Json.NullValueHandling.Include;
-                string enCodeStr = Convert.ToBase64String(Encoding.ASCII.GetBytes(_jString));
+                string enCodeStr = Convert.ToBase64String(Encoding.UTF8.GetBytes(_jString));
                 _jString = "{\"status\":\"failed\", \"data\":\"" + enCodeStr + "\",\"ErrorData\":" + Newtonsoft.Json.JsonConvert.SerializeObject(dsError, jS) + "}";
             }
             return _jString;
