@@ -183,6 +183,7 @@ namespace FormsFunctions
 
             rtfFunc.DefineArray(ref colwidth, DArrwid(600, 500, 2900, 300, 300, 5400));
             AddTable();
+            strd = sd1 = "";
             if (strSecNo.Trim() != "")
             {
                 // Two boxes, showing only the first two characters of the section code.
@@ -790,6 +791,7 @@ namespace FormsFunctions
             strCell = "";
             mrtf.TypeTableText(ref strCell);
             mrtf.MoveNextRow();
+            mrtf.EndTable();
 
             rtfFunc.DefineArray(ref LeftLineRemove, 5, 6, 7, 8);
             rtfFunc.DefineArray(ref RightLineRemove, 4, 5, 6, 7);
@@ -1032,6 +1034,7 @@ namespace FormsFunctions
                     // Yes with no stored rows prints one row of blank cells under the header.
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "Other registrations", "", "", "", "", "", "", "", "");
                 }
+                mrtf.EndTable();
 
             }
             rtfFunc.DefineArray(ref LeftLineRemove, 5, 6, 7, 8);
@@ -1990,7 +1993,7 @@ namespace FormsFunctions
             else
             {
 
-                rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "Income details", "", "\\L", "", "\\L", "", "\\L", "", "\\L", "", "\\L", "", "\\L", "");
+                rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "Religious activities", "", "\\L", "", "\\L", "", "\\L", "", "\\L", "", "\\L", "");
 
             }
             mrtf.EndTable();
