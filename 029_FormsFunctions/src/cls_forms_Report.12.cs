@@ -112,6 +112,8 @@ namespace FormsFunctions
                 // Id 16 has to be read before id 20, because its value is printed right after the
                 // state name returned by return_state.
                 if (dr.Length != 0) { period = period + ", " + return_state(dr[0]["ElementData"].ToString()) + " "+ppropAdd; };
+                dr = dt_10BA.Select("id=13 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
+                if (dr.Length != 0) { rentper = return_Country(dr[0]["ElementData"].ToString()); };
                 period = period + ", " + rentper;
                 dr = dt_10BA.Select("id=23 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
                 // This is cleared so the landlord's name from ids 23 and 24 replaces the annexure
@@ -139,7 +141,7 @@ namespace FormsFunctions
                 dr = dt_10BA.Select("id=30 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
                 if (dr.Length != 0) { landannex = landannex + ", " + dr[0]["ElementData"].ToString(); };
                 dr = dt_10BA.Select("id=31 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
-                if (dr.Length != 0) { StrCon = StrCon + ", " + dr[0]["ElementData"].ToString(); };
+                if (dr.Length != 0) { landannex = landannex + ", " + dr[0]["ElementData"].ToString(); };
                 dr = dt_10BA.Select("id=32 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
                 if (dr.Length != 0) { landannex = landannex + ", " + return_state(dr[0]["ElementData"].ToString()) + " "+ppropAdd; };
                 landannex = landannex + ", " + rentper;
@@ -199,14 +201,14 @@ namespace FormsFunctions
                 mrtf.pagebreak();
                 mrtf.NewParaGraph();
                 FontSize = "12";
-                mrtf.FontName(ref fontname);
+                mrtf.FontSize(ref FontSize, ref temp);
                 rtfFunc.DefineArray(ref colwidth, new object[] { (short)10000 });
                 AddTable();
                 rtfFunc.PrintInTable(ref mrtf, new object[] { "\\B", "\\C", "Annexure \"A\"" });
                 mrtf.EndTable();
                 mrtf.NewParaGraph();
                 FontSize = "10";
-                mrtf.FontName(ref fontname);
+                mrtf.FontSize(ref FontSize, ref temp);
 
                 // Properties are numbered from 1 in the order of the distinct rowindex values.
                 for (cnt = 0; cnt < dt_propCnt.Rows.Count; cnt++)
@@ -236,6 +238,7 @@ namespace FormsFunctions
                     if (dr.Length != 0) { StrCon = dr[0]["ElementData"].ToString(); };
 
                     rtfFunc.PrintInTable(ref mrtf, new object[] { "\\L", "Payment mode", "\\B", "\\L", StrCon });
+                    rentper = "";
                     dr = dt_10BA.Select("id=13 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
                     // Id 13 is passed through return_Country and appended as the last part of the
                     // property address.
@@ -245,6 +248,7 @@ namespace FormsFunctions
                     if (dr.Length != 0) { StrCon = dr[0]["ElementData"].ToString(); };
                     dr = dt_10BA.Select("id=15 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
                     if (dr.Length != 0) { StrCon = StrCon + ", " + dr[0]["ElementData"].ToString(); };
+                    ppropAdd = "";
                     dr = dt_10BA.Select("id=16 and rowindex = " + dt_propCnt.Rows[cnt]["rowindex"].ToString());
                     // This must be read before id 20, which prints it after the state name.
                     if (dr.Length != 0) { ppropAdd = dr[0]["ElementData"].ToString(); };
