@@ -222,7 +222,7 @@ namespace FormsFunctions {
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "5.", "\\L", "Tax payable on gratuity by applying the average rate of tax [Multiply average rate of tax mentioned against item 4 with amount of gratuity mentioned against item 1]", "\\R", "\\B", ElementData);
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
-            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "6.", "\\L", "Total income of two previous years immediately preceding the previous year in which gratuity is received", "");
+            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "6.", "\\L", "Total income of three previous years immediately preceding the previous year in which gratuity is received", "");
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
             dr_rpt_CopyAnnexureIIA = tbl_rpt_CopyAnnexureIIA.Select("id=99", "");
@@ -238,10 +238,10 @@ namespace FormsFunctions {
             rtfFunc.PrintInTable(ref mrtf, "", "\\R", "(iii)", "\\R", "\\B", ElementData);
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
-            // As an example of the stored values: with gratuity of 200000, one half (100000) is
-            // added to each preceding year. If the item 9 rates were 10% and 14%, item 10 would be
-            // 12% and item 11 would be 24000.
-            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "7.", "\\L", "Add one-half of the gratuity mentioned against item 1 in the total income of each of the two preceding previous years mentioned against item 6", "");
+            // As an example of the stored values: with gratuity of 300000, one-third (100000) is
+            // added to each preceding year. If the item 9 rates were 10%, 12% and 14%, item 10 would be
+            // 12% and item 11 would be 36000.
+            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "7.", "\\L", "Add one-third of the gratuity mentioned against item 1 in the total income of each of the three preceding previous years mentioned against item 6", "");
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
             dr_rpt_CopyAnnexureIIA = tbl_rpt_CopyAnnexureIIA.Select("id=100", "");
@@ -273,8 +273,8 @@ namespace FormsFunctions {
             rtfFunc.PrintInTable(ref mrtf, "", "\\R", "(iii)", "\\R", "\\B", ElementData);
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
-            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "9.", "\\L", "Average rate of tax on the total income of each of the two preceding previous years as increased by ½ of gratuity calculated for that year as mentioned against item 7" + Environment.NewLine +
-                                                                       "[Divide the amounts mentioned against items 8(i) and 8(ii) by the amount mentioned against items 7(i) and 7(ii) respectively] ", "");
+            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "9.", "\\L", "Average rate of tax on the total income of each of the three preceding previous years as increased by one-third of gratuity calculated for that year as mentioned against item 7" + Environment.NewLine +
+                                                                       "[Divide the amounts mentioned against items 8(i), 8(ii) and 8(iii) by the amount mentioned against items 7(i), 7(ii) and 7(iii) respectively] ", "");
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
             dr_rpt_CopyAnnexureIIA = tbl_rpt_CopyAnnexureIIA.Select("id=102", "");
@@ -292,7 +292,7 @@ namespace FormsFunctions {
 
             dr_rpt_CopyAnnexureIIA = tbl_rpt_CopyAnnexureIIA.Select("id=115", "");
             ElementData = dr_rpt_CopyAnnexureIIA.Length > 0 ? dr_rpt_CopyAnnexureIIA[0]["ElementData"].ToString() : "";
-            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "10.", "\\L", "Average of average rates of tax mentioned against item 9 [Add the averages of tax mentioned against items 9(i) and (ii) and divide it by 2]", "\\B", "\\R", ElementData);
+            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "10.", "\\L", "Average of average rates of tax mentioned against item 9 [Divide by three, the total of averages of tax mentioned against items 9(i) to (iii)]", "\\B", "\\R", ElementData);
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
             dr_rpt_CopyAnnexureIIA = tbl_rpt_CopyAnnexureIIA.Select("id=116", "");
