@@ -903,6 +903,7 @@ namespace FormsFunctions
                     TotalReciepts = "";
                     PAN = "";
                     data = "";
+                    dataval = "";
 
                     // Address pieces are appended in the order Select returns the cells, each with
                     // a leading space. The id 47 text is only picked up when id 50 is reached, so
@@ -1287,12 +1288,10 @@ namespace FormsFunctions
                     "\\C", "",
                     "\\C", "",
                     "\\C", "",
-                    "\\C", "",
                     "\\C", "");
                     rtfFunc.PrintInTable(ref mrtf, 
                           "\\B", "\\C", dataValue,
                           "\\C", "",
-                    "\\C", "",
                     "\\C", "",
                     "\\C", "",
                     "\\C", "",
