@@ -130,6 +130,7 @@ namespace FormsFunctions
             {
                 emppan = dr1[0]["ElementData"].ToString();
             }
+            mrtf.EndTable();
             rtfFunc.DefineArray(ref colwidth, DArrwid((int)500, (int)3500, (int)6900));
             setBorder(true, true, true, true);
             AddTable();
