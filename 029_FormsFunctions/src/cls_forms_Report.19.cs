@@ -103,7 +103,7 @@ namespace FormsFunctions
             rtfFunc.PrintInTable(ref mrtf, "\\L", typestr);
 
             rw = dtnew.Select("id=4", "");
-            rtfFunc.PrintInTable(ref mrtf, "\\L", (rw[0]["ElementData"].ToString()));
+            rtfFunc.PrintInTable(ref mrtf, "\\L", (rw.Length != 0) ? rw[0]["ElementData"].ToString() : "");
             mrtf.EndTable();
 
             mrtf.NewParaGraph();
