@@ -119,7 +119,7 @@ namespace FormsFunctions
             rtfFunc.DefineArray(ref TopLineDisplay, 0);
             AddTable();
             FontSize = "9";
-            mrtf.FontName(ref fontname);
+            mrtf.FontSize(ref FontSize, ref temp);
 
             // Only the middle column changes on these rows. data and data2 keep the first row's
             // text, so the merged outer columns carry the same value on every row of the block.
@@ -129,7 +129,7 @@ namespace FormsFunctions
 
             AddTable();
             FontSize = "10";
-            mrtf.FontName(ref fontname);
+            mrtf.FontSize(ref FontSize, ref temp);
 
             data1 = "Information to be furnished for payments, chargeable to tax, to a non-resident not being a company, or to a foreign company";
 
@@ -262,8 +262,10 @@ namespace FormsFunctions
                 // Every address part was given a leading ", ", so the first two characters are cut
                 // to drop the separator before the first part. Example: Flat "12" and City "Pune"
                 // build ", 12, Pune", which prints as "12, Pune".
-                if (data2.Trim() != "")
+                if (data2.StartsWith(", "))
                     data2 = data2.Substring(2);
+                else if (data2.Trim() != "")
+                    data2 = data2.Substring(1);
 
                 rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", data, "\\L", data1, "\\B", "\\L", data2);
 
@@ -278,6 +280,9 @@ namespace FormsFunctions
                 {
                     data1 = "Residential status of remitter";
                     data2 = drM_15ca["A_RemitterResStatus"].ToString();
+                    // A code prints as its name; a status typed as text prints as stored.
+                    if (get_ResidentialStatus_of(data2) != "")
+                        data2 = get_ResidentialStatus_of(data2);
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", data, "\\L", data1, "\\B", "\\L", data2);
                 }
 
@@ -328,8 +333,10 @@ namespace FormsFunctions
                     data2 = data2 + Convert.ToChar(13).ToString() + drM_15ca["A_RemiteePhone"].ToString();
 
                 // Same separator trim as the remitter address.
-                if (data2.Trim() != "")
+                if (data2.StartsWith(", "))
                     data2 = data2.Substring(2);
+                else if (data2.Trim() != "")
+                    data2 = data2.Substring(1);
 
                 rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", data, "\\L", data1, "\\B", "\\L", data2);
 
