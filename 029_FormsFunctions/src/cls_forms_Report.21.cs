@@ -124,8 +124,10 @@ namespace FormsFunctions
             // Every address part is added with a leading ", ", so dropping the first two
             // characters removes the separator before the first part, e.g. ", 12, Main Rd" becomes
             // "12, Main Rd".
-            if (v3.Trim() != "")
+            if (v3.StartsWith(", ", StringComparison.Ordinal))
                 v3 = v3.Substring(2);
+            else if (v3.Trim() != "")
+                v3 = v3.Substring(1);
 
             rtfFunc.PrintInTable(ref mrtf, new Object[] { @"\B", @"\C", v1, @"\L", v2, @"\B", @"\L", v3 });
 
@@ -188,8 +190,10 @@ namespace FormsFunctions
                 v3 += Convert.ToChar(13).ToString() + drM_15ca["DA_RemitteePhone"].ToString();
 
             // Same separator trim as for the remitter address: each part starts with ", ".
-            if (v3.Trim() != "")
+            if (v3.StartsWith(", ", StringComparison.Ordinal))
                 v3 = v3.Substring(2);
+            else if (v3.Trim() != "")
+                v3 = v3.Substring(1);
 
             rtfFunc.PrintInTable(ref mrtf, new Object[] { @"\B", @"\C", v1, @"\L", v2, @"\B", @"\L", v3 });
 
