@@ -45,7 +45,7 @@ namespace FormsFunctions
             // "\\B" and "\\C"/"\\J"/"\\L"/"\\R" codes come before each cell's text and set bold
             // and alignment for that cell.
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "Part B");
-            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\J", "(To be filled up if the remittance is chargeable to tax under the provisions of the Income-tax Act,1961 and the remittance or the aggregate of such remittances, as the case may be, does not exceed five lakh rupees during the financial year and an order/ certificate u/s 195(2)/ 195(3)/ 197 of Income-tax Act has been obtained from the Assessing Officer.)");
+            rtfFunc.PrintInTable(ref mrtf, "\\B", "\\J", "(To be filled up if the remittance is chargeable to tax under the provisions of the Income-tax Act,1961 and the remittance or the aggregate of such remittances, as the case may be, exceeds five lakh rupees during the financial year and an order/ certificate u/s 195(2)/ 195(3)/ 197 of Income-tax Act has been obtained from the Assessing Officer.)");
             mrtf.EndTable();
 
             mrtf.NewParaGraph();
@@ -141,7 +141,7 @@ namespace FormsFunctions
                 // Each address part was added with a leading ", ", so dropping the first two
                 // characters removes the separator before the first part. For example, ", 12, MG
                 // Road, Pune" becomes "12, MG Road, Pune".
-                address1 = address1.Substring(2);
+                address1 = address1.Substring(address1.StartsWith(", ") ? 2 : 1);
             }
 
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", title, "\\L", address, "\\B", "\\L", address1);
@@ -221,7 +221,7 @@ namespace FormsFunctions
             {
                 // Same rule as the remitter address: drop the ", " that precedes the first
                 // recipient address part.
-                address1 = address1.Substring(2);
+                address1 = address1.Substring(address1.StartsWith(", ") ? 2 : 1);
             }
 
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", title, "\\L", address, "\\B", "\\L", address1);
@@ -431,7 +431,7 @@ namespace FormsFunctions
 
             // The full name is upper-cased because the form text asks for block letters.
             title = strRw + " " + drM_15ca["BVer_FullNm"].ToString().ToUpper() + " (full name in block letters), son/daughter of " + drM_15ca["BVer_FatherNm"].ToString();
-            title = title + "in the capacity of " + drM_15ca["BVer_Capacity"].ToString() + " (designation) solemnly declare that the information given above is true to the best of " + strItR.ToLower() + " ";
+            title = title + " in the capacity of " + drM_15ca["BVer_Capacity"].ToString() + " (designation) solemnly declare that the information given above is true to the best of " + strItR.ToLower() + " ";
             title = title + "knowledge and belief and no relevant information has been concealed. " + strRw + " further undertake to submit the requisite documents for enabling the income-tax authorities to determine the nature and amount of income of the recipient of the above remittance as well as documents required for determining " + strItR.ToLower() + " liability under the Income-tax Act as a person responsible for deduction of tax at source.";
 
             rtfFunc.PrintInTable(ref mrtf,"\\J",title);
