@@ -106,10 +106,12 @@ namespace FormsFunctions
 				strEmail+=Convert.ToChar(13)+drM_15ca["BA_RemitterEmail"].ToString();
 			if(drM_15ca["BA_RemitterPhone"].ToString().Trim()!="")
 				strEmail+=Convert.ToChar(13)+drM_15ca["BA_RemitterPhone"].ToString();
-			// Every address part is prefixed with ", ", so dropping two characters removes the
-			// leading separator, e.g. ", 12, MG Road" becomes "12, MG Road".
-			if(strEmail.Trim()!="")
+			// Address parts are prefixed with ", " and email/phone with a carriage return, so the
+			// leading separator is removed, e.g. ", 12, MG Road" becomes "12, MG Road".
+			if(strEmail.StartsWith(", "))
 				strEmail=strEmail.Substring(2);
+			else if(strEmail.StartsWith(Convert.ToString(Convert.ToChar(13))))
+				strEmail=strEmail.Substring(1);
 			rtfFunc.PrintInTable(ref mrtf,"\\B","\\C",strPAN,"\\L",strCity,"\\B","\\L",strEmail);
 			rtfFunc.DefineArray(ref colwidth,DArrwid(new object[]{1000,2000,2000,4000,1000}));
 			AddTable();
@@ -166,7 +168,8 @@ namespace FormsFunctions
 				strEmail+=", "+drM_15ca["BA_RemitteeArea"].ToString();
 			if(drM_15ca["BA_RemitteeCity"].ToString().Trim()!="")
 				strEmail+=", "+drM_15ca["BA_RemitteeCity"].ToString();
-            strEmail += ", " + return_state(drM_15ca["BA_RemitteeState"].ToString());
+			if(drM_15ca["BA_RemitteeState"].ToString().Trim()!="")
+                strEmail += ", " + return_state(drM_15ca["BA_RemitteeState"].ToString());
 			if(drM_15ca["BA_RemitteeCountry"].ToString().Trim()!="")
                 strEmail += ", " + return_Country(drM_15ca["BA_RemitteeCountry"].ToString());
 			if(drM_15ca["BA_RemitteeZip"].ToString().Trim()!="")
