@@ -137,7 +137,8 @@ namespace FormsFunctions
                 j += Convert.ToChar(13).ToString() + drM_15ca["CA_RemitterEmail"].ToString();
             if (drM_15ca["CA_RemitterPhone"].ToString().Trim() != "")
                 j += Convert.ToChar(13).ToString() + drM_15ca["CA_RemitterPhone"].ToString();
-            if (j.Trim() != "") j = j.Substring(2);
+            if (j.StartsWith(", ", StringComparison.Ordinal)) j = j.Substring(2);
+            else if (j.Trim() != "") j = j.Substring(1);
 
             // Holds the same postal parts in a field, without email or phone. It is not printed in
             // this method.
