@@ -744,6 +744,7 @@ namespace FormsFunctions
             // Code 1 labels the rate as under the Income-tax Act, and code 2 as under the DTAA.
             // The rate and " (%)" are then appended, so code 2 with rate 10 prints "As per DTAA 10
             // (%)".
+            cell4 = "";
             if (drM_15ca["CB_TdsRateAsPer"].ToString() == "1")
             {
                 cell4 = "As per Income-tax Act ";
