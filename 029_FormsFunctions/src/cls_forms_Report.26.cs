@@ -359,6 +359,7 @@ namespace FormsFunctions
 
             i = "11.";
             j = "Rate of TDS ";
+            s = "";
             // Code 1 labels the rate as under the Income-tax Act and code 2 as under the DTAA. The
             // percentage is appended after it.
             if (drM_15ca["BB_TdsRateAsPer"].ToString() == "1") { s = "As per Income-tax Act "; }
