@@ -119,7 +119,8 @@ namespace FormsFunctions
             if (drM_15ca["BA_RemitteeCity"].ToString().Trim() != "")
                 remitteeAddress = remitteeAddress + ", " + drM_15ca["BA_RemitteeCity"].ToString();
 
-            remitteeAddress = remitteeAddress + ", " + return_state(drM_15ca["BA_RemitteeState"].ToString());
+            if ((drM_15ca["BA_RemitteeState"].ToString().Trim() != "") && (drM_15ca["BA_RemitteeState"].ToString().Trim() != "99"))
+                remitteeAddress = remitteeAddress + ", " + return_state(drM_15ca["BA_RemitteeState"].ToString());
 
             if (drM_15ca["BA_RemitteeCountry"].ToString().Trim() != "")
                 remitteeAddress = remitteeAddress + ", " + return_Country(drM_15ca["BA_RemitteeCountry"].ToString());
@@ -273,6 +274,7 @@ namespace FormsFunctions
             AddTable();
             firstcolstr =  "";
             thirdcol = "8.";
+            sixcolstr = "";
             fifthcol = "Taxability under the provisions of the Income-tax Act (without considering DTAA)";
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", firstcolstr, "\\C", thirdcol, "\\L", fifthcol, "\\B", "\\L", sixcolstr, "\\L", sevencolstr);
            
@@ -447,6 +449,7 @@ namespace FormsFunctions
             AddTable();
             thirdcol = "11.";
             fifthcol = "Rate of TDS ";
+            sixcolstr = "";
             // "1" prefixes the Income-tax Act label and "2" the DTAA label. The rate and " (%)"
             // are appended either way, so "2" with rate 15 prints "As per DTAA 15 (%)".
             if (drM_15ca["BB_TdsRateAsPer"].ToString() == "1")
