@@ -111,6 +111,7 @@ namespace FormsFunctions
             if (_row15CB["TownCityDistrict"].ToString().Trim() != "")
                 strBeneAddrs = strBeneAddrs + ", " + _row15CB["TownCityDistrict"].ToString ();
 
+            if (_row15CB["State"].ToString().Trim() != "")
                 strBeneAddrs = strBeneAddrs + ", " + return_state(_row15CB["State"].ToString());
 
 
@@ -865,6 +866,7 @@ namespace FormsFunctions
 
             strI = "11.";
             strJ = "Rate of TDS ";
+            strF = "";
             // "1" prints the Income-tax Act basis and "2" the DTAA basis before the rate. For
             // example, flag 2 with rate 10 gives "AS PER DTAA 10 (%)".
             if (_row15CB["RateTdsSecbFlg"].ToString() == "1") strF = "AS PER INCOME-TAX ACT ";
