@@ -551,6 +551,7 @@ namespace FormsFunctions
                     cl12 = ""; cl11 = ""; cl10 = cc; cl9 = cc; cl8 = cc; cl7 = cc; cl6 = cc; cl5 = cc; cl4 = cc; cl3 = cc; cl2 = cc; tmp = cc;
                     for (j = 1; j < ch.Length; j++)
                     {
+                        cl12 = ""; cl11 = ""; cl10 = "";
                         drows1 = dsChallan.Tables[0].Select("RI=" + ch[j]);
                         if (drows1.Length > 0)
                         {
