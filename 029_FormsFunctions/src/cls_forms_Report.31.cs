@@ -111,11 +111,12 @@ namespace FormsFunctions
                     ini = dt.Rows[i]["Column1"].ToString(); 
                     pan = dt.Rows[i]["Column2"].ToString();
                     // Only rows with a non-blank assessment year are added to sumval. On such a
-                    // row, a blank or non-numeric Column2 makes Convert.ToDecimal throw a
-                    // FormatException.
+                    // row, a blank or non-numeric Column2 adds nothing.
                     if (ini.Trim() != "")
                     {
-                        sumval += Convert.ToDecimal(pan);
+                        decimal amt;
+                        if (decimal.TryParse(pan, out amt))
+                            sumval += amt;
                     }
                     nat = dt.Rows[i]["Column3"].ToString();
                     des = dt.Rows[i]["Column4"].ToString();
