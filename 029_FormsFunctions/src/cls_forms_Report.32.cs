@@ -207,7 +207,7 @@ namespace FormsFunctions
 
                         if (invdate.Trim() != "")
                         {
-                            invdate = Convert.ToDateTime(invdate).ToString("dd/MM/yyyy");
+                            invdate = DateTime.ParseExact(invdate, "dd/MM/yyyy", null).ToString("dd/MM/yyyy");
                         }
 
                         cnt2 = dt1.Rows[val]["Column17"].ToString();
