@@ -58,6 +58,7 @@ namespace FormsFunctions
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "FORM OF DECLARATION UNDER SECTION 183 OF THE FINANCE ACT, 2016, IN RESPECT OF THE INCOME DECLARATION SCHEME, 2016");
             mrtf.EndTable();
             mrtf.NewParaGraph();
+            AddTable();
             // The 8-point size set after this call applies to the rule reference line, not to the
             // "FORM NO. 1" line.
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "FORM NO. 1");               FontSize = "8";
@@ -462,6 +463,7 @@ namespace FormsFunctions
                 str = "Resident but not Ordinary resident";
             }
 
+            AddTable();
             rtfFunc.PrintInTable(ref mrtf, "\\R", "", "\\C", "(b)", "\\L", "Whether Resident/Non-Resident/Not ordinarily resident", "\\B", "\\L", str);
             mrtf.EndTable();
             mrtf.NewParaGraph();
@@ -593,6 +595,7 @@ namespace FormsFunctions
             rtfFunc.PrintInTable(ref mrtf, "\\R","\\B", "SL", "\\B","\\C", "BSR Code of Bank", "\\B", "\\C", "Date of Deposit" + Environment.NewLine + "(DD/MM/YYYY)", "\\B", "\\C", "Serial Number of" + Environment.NewLine + "Challan", "\\B", "\\C", "Amount (Rs)");
             rtfFunc.PrintInTable(ref mrtf, "\\R","\\B", "(1)", "\\B","\\C", "(2)",  "\\B","\\C", "(3)", "\\B", "\\C", "(4)", "\\B", "\\C", "(5)");
             mrtf.EndTable();
+            AddTable();
             if (dt.Rows.Count == 0)
             {
                 rtfFunc.PrintInTable(ref mrtf, "", "", "", "", "");
@@ -678,11 +681,11 @@ namespace FormsFunctions
             // finishes item (b).
             if (dr["ActType"].ToString().Trim().ToUpper() == "A")
             {
-                str += "which I had failed to furnish a return under section 139 of the Income-tax Act, 1961";
+                str += "which I had failed to furnish a return under section 139 of the Income-tax Act, 1961, has also been disclosed in this declaration;";
             }
             else if (dr["ActType"].ToString().Trim().ToUpper() == "B")
             {
-                str += "which I had failed to disclose in a return of income furnished by me before the commencement of the Scheme";
+                str += "which I had failed to disclose in a return of income furnished by me before the commencement of the Scheme, has also been disclosed in this declaration;";
             }
             else if (dr["ActType"].ToString().Trim().ToUpper() == "C")
             {
