@@ -2003,6 +2003,7 @@ namespace FormsFunctions
                    
              });
                 mrtf.EndTable();
+                AddTable();
 
 
 
@@ -2135,6 +2136,7 @@ namespace FormsFunctions
                     });
 
                 }
+                mrtf.EndTable();
                   
             }
         }
