@@ -144,7 +144,7 @@ namespace FormsFunctions
 
 			DataTable dt_annex1 = get_data_Annex_35old("10").Tables[0];
 
-			outstring = "6. Where a return has been filed by the appellant for the assessment year in connection with which the appeal is preferred, whether tax due on the income returned has been paid in full (if the answer is in the affirmative,give details of date of payment and amount paid)";
+			outstring = "6. Where the appeal relates to any tax deducted under section 195(1), the date of payment of the tax";
 
 			// With no payment rows the question prints with an empty answer cell. No annexure
 			// token is added and the counter does not move.
@@ -289,7 +289,7 @@ namespace FormsFunctions
 			rtfFunc.PrintInTable(ref mrtf,"","\\C","Signed"); //Hardcoded
 			rtfFunc.PrintInTable(ref mrtf,"","\\C","(Appellant)"); //Hardcoded
 
-			AddTable();
+			mrtf.EndTable();
 
 			mrtf.NewParaGraph();
 			mrtf.NewParaGraph();
