@@ -591,14 +591,14 @@ namespace FormsFunctions
                             {
                                 s7 = s7 + dr1[j]["ElementData"].ToString() + ((dr1[j]["ElementData"].ToString().Trim() != "") ? " " : "");
                             }
-                            if (dr1[j]["id"].ToString() == "68")
+                            if (dr1[j]["id"].ToString() == "67")
                             {
                                 s5 = dr1[j]["ElementData"].ToString();
                             }
                         }
 
                         // Service-provider columns are name (58), address (59 to 66) and
-                        // capabilities (68).
+                        // capabilities (67).
                         rtfFunc.PrintInTable(ref mrtf, new object[] { @"\L", s6, @"\L", s7, @"\L", s5 });
                     }
                 }
@@ -619,8 +619,7 @@ namespace FormsFunctions
             rtfFunc.PrintInTable(ref mrtf, new object[] { @"\R", "(vi)", @"\L", "the transfer pricing policies for allocating service costs and determining prices to be paid for intra-group services;" });
             rtfFunc.PrintInTable(ref mrtf, new object[] { "", "" });
 
-            // Id 68 is also the capabilities field read from each service-provider row above. Here
-            // it is read from the Part B rows for item (vi).
+            // Id 68 is read from the Part B rows for item (vi).
             dr = tempdt.Select("id=68", "");
             rtfFunc.PrintInTable(ref mrtf, new object[] { "", @"\L", dr[0]["ElementData"].ToString() });
             rtfFunc.PrintInTable(ref mrtf, new object[] { "", "" });
