@@ -184,14 +184,14 @@ namespace FormsFunctions
 
             text = "";
             // Two answers share one cell, joined by a carriage return so they print on separate
-            // lines. When InputOrder 2 is present, InputOrder 4 is read without a length check, so
-            // it is expected to exist as well. The same pairing applies to 6 with 7 and to 18 with
-            // 19.
+            // lines. When InputOrder 2 is present, InputOrder 4 is added only if it exists. The
+            // pairings of 6 with 7 and of 18 with 19 read 7 and 19 without a length check, so
+            // they are expected to exist as well.
             if (rows.Length != 0)
             {
                 text = rows[0]["ElementData"].ToString() + Convert.ToChar(13).ToString();
                 rows = tabData.Select("InputOrder=4", "");
-                text += rows[0]["ElementData"].ToString();
+                text += rows.Length != 0 ? rows[0]["ElementData"].ToString() : "";
             }
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "\\B", "\\R", "1.", "\\L", "(i) Name and address of the registered office of the applicant", "\\B", "\\L", text });
             // Blank spacer row. Its cell count has to match the current three-column table.
@@ -355,13 +355,13 @@ namespace FormsFunctions
 
             text = "NO";
             rows = tabData.Select("InputOrder=33", "");
-            // Patent details in InputOrder 34 are read only when flag 33 is Y. Unlike question
-            // 1(iii), 34 has no length check, so it has to exist whenever the flag is Y. The same
-            // rule applies to flag 35 with answer 36.
+            // Patent details in InputOrder 34 are read only when flag 33 is Y. As in question
+            // 1(iii), if 34 is absent, NO is still printed. Flag 35 gates answer 36 the same way,
+            // but 36 has no length check, so it has to exist whenever that flag is Y.
             if (rows.Length != 0 && rows[0]["ElementData"].ToString().Trim().ToUpper() == "Y")
             {
                 rows = tabData.Select("InputOrder=34", "");
-                text = rows[0]["ElementData"].ToString();
+                text = rows.Length != 0 ? rows[0]["ElementData"].ToString() : text;
             }
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "\\B", "\\R", "", "\\L", "Patents filed: obtained, if any, and if so, in whose name?", "\\B", "\\L", text });
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "", "", "" });
