@@ -569,7 +569,7 @@ namespace FormsFunctions
             }
             if (cunid == "50")
             {
-                @return_BankName = "JAMMU &amp) KASHMIR BANK LTD";
+                @return_BankName = "JAMMU & KASHMIR BANK LTD";
             }
             if (cunid == "51")
             {
