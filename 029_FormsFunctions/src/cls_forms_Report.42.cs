@@ -706,7 +706,7 @@ namespace FormsFunctions
             {
                 tempstr = "Yes";
             }
-            rtfFunc.PrintInTable(ref mrtf, "\\R", "", "\\L", "(iii) Is the business incidental to the attainment of its object", "\\B", "\\L", tempstr);
+            rtfFunc.PrintInTable(ref mrtf, "\\R", "", "\\L", "(iii) Whether separate books of account are maintained in respect of the business?", "\\B", "\\L", tempstr);
             rtfFunc.PrintInTable(ref mrtf, "", "", "");
 
             tempstr = "NO";
