@@ -220,7 +220,7 @@ namespace FormsFunctions
             AddTable();
             r1 = dt1.Select("InputOrder=33", "");
             OutStr = (r1.Length == 0) ? "" : r1[0]["ElementData"].ToString();
-            rtfFunc.PrintInTable(ref mrtf, new object[] { "\\L", "", "\\L", "(ii) Membership No.", "\\L", "\\B", OutStr });
+            rtfFunc.PrintInTable(ref mrtf, new object[] { "\\L", "", "\\L", "(iii) Membership No.", "\\L", "\\B", OutStr });
             mrtf.EndTable();
 
             // Question 13 goes back to a fully boxed row.
@@ -267,6 +267,7 @@ namespace FormsFunctions
                 {
                     // RowIndex starts at 0. Example: i = 0 gives the filter "RowIndex=0 and id =
                     // 35".
+                    e1 = ""; e2 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 35");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 36");
@@ -348,6 +349,7 @@ namespace FormsFunctions
                 
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = ""; e3 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 39");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 40");
@@ -419,6 +421,7 @@ namespace FormsFunctions
                 string e1 = "", e2 = "";
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = ""; e3 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 46");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 47");
@@ -482,6 +485,7 @@ namespace FormsFunctions
                 e3 = "";
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = ""; e3 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 50");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 51");
@@ -562,6 +566,7 @@ namespace FormsFunctions
                 string e1 = "", e2 = "";
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 60");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 61");
@@ -631,6 +636,7 @@ namespace FormsFunctions
                 e3 = "";
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = ""; e3 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 64");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 65");
@@ -695,6 +701,7 @@ namespace FormsFunctions
                 
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = ""; e3 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 68");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 69");
@@ -758,6 +765,7 @@ namespace FormsFunctions
                 
                 for (i = 0; i < Records; i++)
                 {
+                    e1 = ""; e2 = ""; e3 = "";
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 72");
                     if (rann.Length != 0) e1 = rann[0]["ElementData"].ToString();
                     rann = dt2.Select("RowIndex=" + i.ToString() + " and id = 73");
@@ -848,9 +856,9 @@ namespace FormsFunctions
             }
 
 
-            // InputOrder 78 is printed right after the "[full name in block letters]" text and
-            // before "son/daughter of". InputOrder 79 follows that phrase.
-            verifyname += s1 + " son/daughter of ";
+            // InputOrder 78 is printed right after "son/daughter of". InputOrder 79 follows
+            // "holding Permanent Account Number".
+            verifyname += "son/daughter of " + s1;
             r1 = dt1.Select("InputOrder=79", "");
             s1 = "";
             if (r1.Length != 0)
@@ -859,7 +867,7 @@ namespace FormsFunctions
             }
             // Each literal ends or begins with a space, so the joined declaration keeps its spaces
             // between words.
-            verifyname +=s1+ " holding Permanent Account Number "+
+            verifyname += " holding Permanent Account Number " + s1 + " " +
             "solemnly declare that to the best of my knowledge and belief, the information given "+
 "in the form is correct and complete and that the other particulars shown therein are truly"+
             " stated. I further declare that I am submitting this form in my capacity as ";
