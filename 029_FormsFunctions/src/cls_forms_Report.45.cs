@@ -460,7 +460,7 @@ namespace FormsFunctions
                             // The cells are printed in heading order, not id order, so any change
                             // here must be made to the heading row as well. The amount is
                             // right-aligned.
-                            rtfFunc.PrintInTable(ref mrtf, "\\C", row_no, "\\L", name, "\\L", assessee, "\\L", Aadhaarpdf, "\\L", Detailspdf, "\\L", insitu, "\\L", outdoor, "\\R", total);
+                            rtfFunc.PrintInTable(ref mrtf, "\\C", row_no, "\\L", name, "\\L", assessee, "\\L", Aadhaarpdf, "\\L", insitu, "\\L", outdoor, "\\L", Detailspdf, "\\R", total);
                         }
                         mrtf.EndTable();
                     }
