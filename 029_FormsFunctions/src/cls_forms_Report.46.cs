@@ -72,8 +72,8 @@ namespace FormsFunctions
             valtoprint = dr1[0]["ElementData"].ToString();
             dr1 = dt2.Select("InputOrder=3", "");
             // Char 13 ends the first line inside the cell, so the address parts from InputOrder 6
-            // to 12 follow on the next line. The assignment replaces what the previous line read.
-            valtoprint = " (" + dr1[0]["ElementData"].ToString() + ") " + (Convert.ToChar(13)).ToString();
+            // to 12 follow on the next line. The bracketed value is appended after the name.
+            valtoprint += " (" + dr1[0]["ElementData"].ToString() + ") " + (Convert.ToChar(13)).ToString();
             // The sort argument is empty, so the parts join in the order Select returns them, not
             // by InputOrder. InputOrder 11 always goes through return_state, even when blank, and
             // blank values of the other parts are skipped.
