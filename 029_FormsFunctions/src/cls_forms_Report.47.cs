@@ -204,9 +204,9 @@ namespace FormsFunctions
                                 Name = "";
                                 Office_bearer = "";
 
-                                // The loop starts at index 1, so the row at index 0 (the lowest id
-                                // for this RowIndex) is never matched against the field ids below.
-                                for (j = 1; j < newrow.Length; j++)
+                                // The loop starts at index 0, so every row for this RowIndex is
+                                // matched against the field ids below.
+                                for (j = 0; j < newrow.Length; j++)
                                 {
                                     if (newrow[j]["id"].ToString().Trim() == "19")
                                     {
@@ -296,7 +296,7 @@ namespace FormsFunctions
                                 Name = "";
                                 Office_bearer = "";
 
-                                for (j = 1; j < newrow.Length; j++)
+                                for (j = 0; j < newrow.Length; j++)
                                 {
                                     if (newrow[j]["id"].ToString().Trim() == "36")
                                     {
@@ -390,7 +390,7 @@ namespace FormsFunctions
                                 Quantity = "";
                                 Utilization = "";
 
-                                for (j = 1; j < newrow.Length; j++)
+                                for (j = 0; j < newrow.Length; j++)
                                 {
                                     if (newrow[j]["id"].ToString().Trim() == "51")
                                     {
@@ -467,7 +467,7 @@ namespace FormsFunctions
                                 Name = "";
                                 Office_bearer = "";
 
-                                for (j = 1; j < newrow.Length; j++)
+                                for (j = 0; j < newrow.Length; j++)
                                 {
                                     if (newrow[j]["id"].ToString().Trim() == "57")
                                     {
@@ -533,11 +533,11 @@ namespace FormsFunctions
                 // Each annexure runs its own stored-procedure call on a new connection. Tables[0]
                 // below expects every call to return at least one result set, even when that set
                 // has no rows.
-                dt15 = get_data_Annex_56FF("t15");
-                dt18 = get_data_Annex_56FF("t18");
-            dt35 = get_data_Annex_56FF("t35");
-            dt50 = get_data_Annex_56FF("t50");
-            dt56 = get_data_Annex_56FF("t56");
+                dt15 = get_data_Annex_56FF("15");
+                dt18 = get_data_Annex_56FF("18");
+            dt35 = get_data_Annex_56FF("35");
+            dt50 = get_data_Annex_56FF("50");
+            dt56 = get_data_Annex_56FF("56");
               
                 // Annexures follow whatever print_data_56FF has already written to mrtf.
                 print_annexureA_56D(AnnextoPrint, dt15.Tables[0], dt18.Tables[0], dt35.Tables[0], dt50.Tables[0], dt56.Tables[0]);
