@@ -167,6 +167,8 @@ namespace FormsFunctions
                         }
                         rtfFunc.PrintInTable(ref mrtf, "", "", "\\L", drAnnex[0]["ElementData"].ToString(), "\\L", s);
                     }
+                    // The inline trustees need no listing in annexure A.
+                    drAnnex = null;
 
 
                     // An empty row showing only a top line on columns 3 and 4 closes off the
@@ -698,7 +700,6 @@ namespace FormsFunctions
             DataTable dt = dv.ToTable();
 
             DataRow[] dr = dt.Select("id=2", "");
-            dr[0]["ElementData"].ToString();
 
             dr = dt.Select("id=3", "");
 
