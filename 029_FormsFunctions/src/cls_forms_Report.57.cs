@@ -186,10 +186,16 @@ namespace FormsFunctions
                 foundRow3 = tDt.Select(expression);
                 for (Ncounter1 = 0; Ncounter1 < foundRow3.Length; Ncounter1++)
                 {
-                    // Only the reference, A and B elements are read from the record.
+                    // The reference, A, B, X and Y elements are read from the record.
                     if (foundRow3[Ncounter1]["id"].ToString() == "486") { Sch_FormNo_Appeal = foundRow3[Ncounter1]["ElementData"].ToString(); }
                     if (foundRow3[Ncounter1]["id"].ToString() == "487") { total_payable_fees_order_Litigation = foundRow3[Ncounter1]["ElementData"].ToString(); }
                     if (foundRow3[Ncounter1]["id"].ToString() == "488") { disputed_fees_Litigation_appeal = foundRow3[Ncounter1]["ElementData"].ToString(); }
+                    if (foundRow3[Ncounter1]["id"].ToString() == "489") { NonSearch_CP_Intrst_Penlty_Fees = foundRow3[Ncounter1]["ElementData"].ToString(); }
+                    if (foundRow3[Ncounter1]["id"].ToString() == "490") { Non_Search_263_264 = foundRow3[Ncounter1]["ElementData"].ToString(); }
+                    if (foundRow3[Ncounter1]["id"].ToString() == "491") { NonSearch_CP_Intrst_Penlty_Fees1 = foundRow3[Ncounter1]["ElementData"].ToString(); }
+                    if (foundRow3[Ncounter1]["id"].ToString() == "492") { Search_263_264 = foundRow3[Ncounter1]["ElementData"].ToString(); }
+                    if (foundRow3[Ncounter1]["id"].ToString() == "493") { Non_Search_263_2641 = foundRow3[Ncounter1]["ElementData"].ToString(); }
+                    if (foundRow3[Ncounter1]["id"].ToString() == "494") { Search_CP_Intrst_Penlty_Fees1 = foundRow3[Ncounter1]["ElementData"].ToString(); }
                   }
                 rtfFunc.DefineArray(ref LeftLineRemove, 0);
                 rtfFunc.DefineArray(ref RightLineRemove, 0);
