@@ -45,7 +45,7 @@ namespace FormsFunctions
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Combination : Disputed TDS/TCS + HC + Deductor/Collector");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Schedule IV. To be filled in case appeal or writ of assessee is pending before" 
-            + "High Court" 
+            + " High Court " 
              + "as on 31.01.2020 or the time for filing appeal by the assessee before High Court has not expired as on 31.01.2020");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "");
             mrtf.EndTable();
