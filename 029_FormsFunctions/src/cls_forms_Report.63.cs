@@ -137,6 +137,8 @@ namespace FormsFunctions
                 for (; loop < rows_15; loop++)
                 {
                     TICandFY = System.Convert.ToString(loop + 1);
+                    Appealobjectionrevision = ""; FilingForum = ""; WhetherAlreadyfiled = ""; LasttodateforFilingAssessee = ""; FiledBy = "";
+                    DatefilingFiledbyAssessee = ""; DatefilingFiledbyDepartment = ""; ReferencenumberFiledbyAssessee = ""; ReferencenumberFiledbyDepartment = ""; YN_DRP = "";
                     DataRow[] dr = dt.Select("RowIndex=" + (loop).ToString(), "");
                     loopIn = 0;
                     for (; loopIn < dr.Length; loopIn++)
@@ -253,6 +255,8 @@ namespace FormsFunctions
                 for (; loop < rows_15; loop++)
                 {
                     TICandFY = System.Convert.ToString(loop + 1);
+                    DRPDirections = ""; OrderByAO = ""; RevisionCase = ""; RevisionFilingDate = ""; PendingAppeal = "";
+                    PenaltyAppealRef = ""; PenaltyAuthority = ""; PenaltyAmount = ""; InterestAppealRef = ""; InterestAuthority = ""; InterestAmount = "";
                     DataRow[] dr = dt.Select("RowIndex=" + (loop).ToString(), "");
                     loopIn = 0;
                     for (; loopIn < dr.Length; loopIn++)
@@ -427,6 +431,7 @@ namespace FormsFunctions
                 for (; loop < rows_16; loop++)
                 {
                     slNo = System.Convert.ToString(loop + 1);
+                    DatePayment = ""; serialNo = ""; Amounttobe = ""; cnt = "";
                     DataRow[] dr1 = dt.Select("RowIndex=" + (loop).ToString(), "");
                     loopIn = 0;
                     for (; loopIn < dr1.Length; loopIn++)
@@ -450,8 +455,8 @@ namespace FormsFunctions
                         }
                     }
 
-                    // The cell for the id 61 entry is the only right-aligned cell in this row.
-                    rtfFunc.PrintInTable(ref mrtf, "\\L", slNo, "\\L", serialNo, "\\L", Amounttobe, "\\R", cnt, "\\L", DatePayment);
+                    // The amount cell is the only right-aligned cell in this row.
+                    rtfFunc.PrintInTable(ref mrtf, "\\L", slNo, "\\L", DatePayment, "\\L", serialNo, "\\R", Amounttobe, "\\L", cnt);
                 }
             }
             mrtf.EndTable();
