@@ -151,7 +151,7 @@ namespace FormsFunctions
             for (index = 0; index < strArray.Length; ++index)
             {
                 string[] strArray2 = strArray[index].Split(new char[] { '^' });
-                if (strArray2[0] == str)
+                if (strArray2.Length > 1 && strArray2[0] == str)
                 {
                     str2 = strArray2[1];
                     break;
