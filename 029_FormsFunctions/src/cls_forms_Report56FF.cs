@@ -367,10 +367,9 @@ namespace FormsFunctions
             //45
             drc = dataTable.Select("InputOrder=45", "");
             s = drc[0]["ElementData"].ToString().ToUpper();
-            // Net outstanding is total withdrawn minus total credited, as the printed label "[II.
-            // (v) – I. (v)]" says. Example: credited 400.00, withdrawn 300.00 used plus 50.00 not
-            // used gives 350.00 - 400.00 = -50.00.
-            ti4 = ti3 - ti5;
+            // Net outstanding is total credited minus total withdrawn. Example: credited 400.00,
+            // withdrawn 300.00 used plus 50.00 not used gives 400.00 - 350.00 = 50.00.
+            ti4 = ti5 - ti3;
             s1 = ti4.ToString("####0.00");
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "III.", "\\L",
                 "Net amount outstanding in the Special Economic Zone Reinvestment Allowance Reserve Account on the last day of the current previous year ending on " + s, "\\R", "");
@@ -378,7 +377,7 @@ namespace FormsFunctions
 
             AddTable();
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "III.", "\\L",
-                "[II. (v) – I. (v)]", "\\R", s1);
+                "[I. (v) – II. (v)]", "\\R", s1);
             mrtf.EndTable();
 
             mrtf.pagebreak();
