@@ -407,6 +407,7 @@ namespace FormsFunctions
                 rtfFunc.PrintInTable(ref mrtf, "", "\\C", "Sr. No.", "\\L", "Reason for shortfall ", "\\C", "Amount of Income");
 
                 mrtf.EndTable();
+                AddTable();
                 if (num21 > 0)
                 {
                    
