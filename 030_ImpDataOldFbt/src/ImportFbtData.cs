@@ -27,6 +27,7 @@ namespace ImpDataOldFbt
         public bool Import(string OldFbtCode, string NewFbtCode)
         {
             bool success = true;
+            DtSet = new DataSet();
             Cmd = ConOldFbt.CreateCommand();
             // This one positional parameter is reused by every query below. Jet binds "?" by
             // position, so each query must keep exactly one placeholder.
@@ -34,8 +35,8 @@ namespace ImpDataOldFbt
             //Getting Formmaster Details
             Cmd.CommandText = "Select * From tblFbtCalculation Where mid(MainID,1,LEN(mainid) - 4) = ?";
             Adpt = new OleDbDataAdapter(Cmd);
-            // Fill adds rows to the DataSet kept on this instance, so tables filled by an earlier
-            // Import call keep their rows.
+            // Fill adds rows to the DataSet created for this Import call, so rows from an earlier
+            // Import call are not carried over.
             Adpt.Fill(DtSet, "tblFbtCalculation");
 
 
