@@ -560,7 +560,7 @@ namespace ImportSoftwareData
                         DataRow dr = dtbl.NewRow();
                         // The original cell objects are copied, not the converted strings, so
                         // DBNull is kept as DBNull.
-                        dr["Code"] = drow["CodeAD"];
+                        dr["Code"] = drow.Table.Columns.Contains("CodeAD") ? drow["CodeAD"] : DBNull.Value;
                         dr["TradeName"] = drow["NameOfBusiness"];
                         dr["Type"] = "AD";
                         dtbl.Rows.Add(dr);
