@@ -309,10 +309,9 @@ namespace ImportSoftwareData
                     dr["LiableSec44AA"] = GetColValue(Ds.Tables["AuditInfo"], 0, "LiableSec44AAflg");
                     dr["LiableSec44AB"] = GetColValue(Ds.Tables["AuditInfo"], 0, "LiableSec44ABflg");
                     dr["92EFlag"] = GetColValue(Ds.Tables["AuditInfo"], 0, "RepSec92EFlag");
-                    // In this source the accountant flag is read from AuditAccountantFlg, which is
-                    // a different name from the AuditedByAccountantFlg column read on the other
-                    // two paths.
-                    dr["AuditedByAccountantFlg"] = GetColValue(Ds.Tables["AuditInfo"], 0, "AuditAccountantFlg");
+                    // In this source the accountant flag is read from AuditedByAccountantFlg, the
+                    // same column name read on the other two paths.
+                    dr["AuditedByAccountantFlg"] = GetColValue(Ds.Tables["AuditInfo"], 0, "AuditedByAccountantFlg");
                 }
 
 
@@ -836,9 +835,12 @@ namespace ImportSoftwareData
                     dr["MiscExpndr"] = GetColValue(Ds.Tables["MiscAdjust"], 0, "MiscExpndr");
                     dr["DefTaxAsset"] = GetColValue(Ds.Tables["MiscAdjust"], 0, "DefTaxAsset");
                     dr["AccumaltedLosses"] = GetColValue(Ds.Tables["MiscAdjust"], 0, "AccumultedLosses");
-                    // Only this second read reaches the output row, because it replaces whatever
-                    // the line above stored under the same target column.
-                    dr["AccumaltedLosses"] = GetColValue(Ds.Tables["MiscAdjust"], 0, "AccumaltedLosses");
+                    // This second read replaces whatever the line above stored under the same
+                    // target column, but only when the source carries the column under this name.
+                    if (Ds.Tables["MiscAdjust"].Columns.Contains("AccumaltedLosses"))
+                    {
+                        dr["AccumaltedLosses"] = GetColValue(Ds.Tables["MiscAdjust"], 0, "AccumaltedLosses");
+                    }
                     dr["TotMiscAdjust"] = GetColValue(Ds.Tables["MiscAdjust"], 0, "TotMiscAdjust");
                 }
                 // These four amounts come from the section used when no books of account are kept.
