@@ -58,7 +58,7 @@ namespace ImportSoftwareData
             string DebitToPLId = "-1";
             // The DebitsToPL id is read before the PARTA_PL check because the debit-side sections
             // and the duty lookups depend on it.
-            DataRow[] DRows = Ds.Tables["DebitsToPL"].Select("PARTA_PL_Id>=0");
+            DataRow[] DRows = Ds.Tables.Contains("DebitsToPL") && Ds.Tables["DebitsToPL"].Columns.Contains("PARTA_PL_Id") ? Ds.Tables["DebitsToPL"].Select("PARTA_PL_Id>=0") : new DataRow[0];
             if (DRows.Length != 0)
             {
                 DebitToPLId = GetColValuedr(Ds.Tables["DebitsToPL"], DRows[0], "DebitsToPL_Id");
@@ -68,7 +68,7 @@ namespace ImportSoftwareData
                 dr = PandL.NewRow();
                 // Only the first CreditsToPL row that has a PARTA_PL_Id is used. Its
                 // CreditsToPL_Id is the key for operating revenue details, the credit-side duty
-                // row, other income, closing stock and the tax provision lookup.
+                // row, other income and closing stock.
                 if (Ds.Tables.Contains("CreditsToPL") && Ds.Tables["CreditsToPL"].Rows.Count > 0 && Ds.Tables["CreditsToPL"].Columns.Contains("PARTA_PL_Id"))
                 {
                     DataRow[] ResCredToPL = Ds.Tables["CreditsToPL"].Select("PARTA_PL_Id>=0");
@@ -445,9 +445,9 @@ namespace ImportSoftwareData
                 string TaxProvApprId = "-1";
                 if (Ds.Tables.Contains("TaxProvAppr") && Ds.Tables["TaxProvAppr"].Rows.Count > 0)
                 {
-                    // The TaxProvAppr lookup filters its DebitsToPL_Id column by CreditsToPLId.
-                    // When no credits row was found, the id is "-1" and nothing is read.
-                    DataRow[] ResTaxProvAppr = Ds.Tables["TaxProvAppr"].Select("DebitsToPL_Id=" + CreditsToPLId);
+                    // The TaxProvAppr lookup filters its DebitsToPL_Id column by DebitToPLId.
+                    // When no debits row was found, the id is "-1" and nothing is read.
+                    DataRow[] ResTaxProvAppr = Ds.Tables["TaxProvAppr"].Select("DebitsToPL_Id=" + DebitToPLId);
                     if (ResTaxProvAppr.Length != 0)
                     {
                         dr["ProvForCurrTax"] = GetColValuedr(Ds.Tables["TaxProvAppr"], ResTaxProvAppr[0], "ProvForCurrTax");
