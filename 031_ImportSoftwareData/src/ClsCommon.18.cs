@@ -65,7 +65,11 @@ namespace ImportSoftwareData
             // The DebitsToPL key is read before the Part A check because the duty, rates and
             // tax-provision lookups all depend on it. Only the first row with a non-negative
             // PARTA_PLIndAS_Id is used.
-            DataRow[] DrPandL = Ds.Tables["DebitsToPL"].Select("PARTA_PLIndAS_Id>=0");
+            DataRow[] DrPandL = new DataRow[0];
+            if (Ds.Tables.Contains("DebitsToPL") && Ds.Tables["DebitsToPL"].Columns.Contains("PARTA_PLIndAS_Id"))
+            {
+                DrPandL = Ds.Tables["DebitsToPL"].Select("PARTA_PLIndAS_Id>=0");
+            }
             if (DrPandL.Length > 0)
             {
                 DebitsToPlId = GetColValuedr(Ds.Tables["DebitsToPL"], DrPandL[0], "DebitsToPL_Id");
@@ -163,7 +167,7 @@ namespace ImportSoftwareData
                             // DutyTaxPay_Id then decides which ExciseCustomsVAT row feeds the
                             // debit columns. If no DutyTaxPay row is found, the comparison is made
                             // against "-1".
-                            DataRow[] DebitPlAcnt = Ds.Tables["DutyTaxPay"].Select("DutyTaxPay_Id=" + DebitsToPlId);
+                            DataRow[] DebitPlAcnt = SelectByDebitsKey(Ds, "DutyTaxPay", DebitsToPlId);
                             string DutyTaxPay_Id = "-1";
                             if (DebitPlAcnt.Length > 0)
                             {
@@ -192,7 +196,7 @@ namespace ImportSoftwareData
                         {
                             // Same lookup pattern as the duty-payment branch, keyed through
                             // RatesTaxesPays instead.
-                            DataRow[] DebitPlAcnt = Ds.Tables["RatesTaxesPays"].Select("RatesTaxesPays_Id=" + DebitsToPlId);
+                            DataRow[] DebitPlAcnt = SelectByDebitsKey(Ds, "RatesTaxesPays", DebitsToPlId);
                             string RatesTaxesPays_Id = "-1";
                             if (DebitPlAcnt.Length > 0)
                             {
@@ -675,6 +679,23 @@ namespace ImportSoftwareData
             }
 
             return PandLIas;
+        }
+
+        /// <summary>
+        /// Rows of a duty or rates table that belong to the DebitsToPL row with the given key. The
+        /// table sits under DebitsToPL itself in some layouts and under its DebitPlAcnt row in
+        /// others; a table under neither is still matched on its own id, as before.
+        /// </summary>
+        private DataRow[] SelectByDebitsKey(DataSet Ds, string Tbl, string DebitsToPlId)
+        {
+            if (Ds.Tables[Tbl].Columns.Contains("DebitsToPL_Id"))
+                return Ds.Tables[Tbl].Select("DebitsToPL_Id=" + DebitsToPlId);
+            if (!Ds.Tables[Tbl].Columns.Contains("DebitPlAcnt_Id"))
+                return Ds.Tables[Tbl].Select(Tbl + "_Id=" + DebitsToPlId);
+            DataRow[] Acnt = new DataRow[0];
+            if (Ds.Tables.Contains("DebitPlAcnt") && Ds.Tables["DebitPlAcnt"].Columns.Contains("DebitsToPL_Id"))
+                Acnt = Ds.Tables["DebitPlAcnt"].Select("DebitsToPL_Id=" + DebitsToPlId);
+            return Acnt.Length == 0 ? new DataRow[0] : Ds.Tables[Tbl].Select("DebitPlAcnt_Id=" + GetColValuedr(Ds.Tables["DebitPlAcnt"], Acnt[0], "DebitPlAcnt_Id"));
         }
     }
 }
