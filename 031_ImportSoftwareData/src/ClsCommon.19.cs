@@ -418,6 +418,10 @@ namespace ImportSoftwareData
                         dr["FinishProdYld"] = GetColValuedr(dt, drQT, "yldFinisProd");
                         dr["AnyShortYld"] = GetColValuedr(dt, drQT, "AnyShortExces");
                     }
+                    if (chk == 0)
+                    {
+                        continue;
+                    }
                     // These fields have the same names in all three layouts, so they are copied
                     // once for whichever table the row was created from.
                     dr["ItemName"] = GetColValuedr(dt, drQT, "ItemName");
