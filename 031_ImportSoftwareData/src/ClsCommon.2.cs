@@ -27,6 +27,7 @@ namespace ImportSoftwareData
                 for (int i = 0; i < Ds.Tables["TDSonOthThanSal"].Rows.Count; i++)
                 {
                     tDr = Ds.Tables["TDSonOthThanSal"].Rows[i];
+                    DeductedYrTds2 = "";
                     dr = TblTDS2.NewRow();
                     // The deductor (TAN, name, address) is joined through TDSonOthThanSal_Id. If
                     // the detail table is missing, empty or lacks that key, these columns stay
@@ -62,7 +63,7 @@ namespace ImportSoftwareData
                                     string StateName = GetColValuedr(tbladdress, Drr[0], "CityOrTownOrDistrict");
                                     if (StateName.Length > 35)
                                     {
-                                        StateName = StateName.Substring(0, 34);
+                                        StateName = StateName.Substring(0, 35);
                                     }
                                     dr["City"] = StateName;
                                     dr["State"] = GetColValuedr(tbladdress, Drr[0], "StateCode");
@@ -77,11 +78,11 @@ namespace ImportSoftwareData
 
                             if (Ds.Tables["EmployerOrDeductorOrCollectDetl"].Columns.Contains("TDSCertificateNumber"))
                             {
-                                dr["UniqueTDSCerNo"] = GetColValuedr(Ds.Tables["TDSonOthThanSal"], tDr, "TDSCertificateNumber");
+                                dr["UniqueTDSCerNo"] = GetColValuedr(Ds.Tables["EmployerOrDeductorOrCollectDetl"], drEmp[0], "TDSCertificateNumber");
                             }
                             if (Ds.Tables["EmployerOrDeductorOrCollectDetl"].Columns.Contains("TDSFinYr"))
                             {
-                                DeductedYrTds2 = GetColValuedr(Ds.Tables["TDSonOthThanSal"], tDr, "TDSFinYr");
+                                DeductedYrTds2 = GetColValuedr(Ds.Tables["EmployerOrDeductorOrCollectDetl"], drEmp[0], "TDSFinYr");
                                 dr["DeductedYr"] = DeductedYrTds2;
                             }
                         }
