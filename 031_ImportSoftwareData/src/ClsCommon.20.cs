@@ -123,10 +123,9 @@ namespace ImportSoftwareData
                
                 // Only this single row is ever filled; later rows in any source table are ignored.
                 dr = dt4.NewRow();
-                // The ITR3 table wins whenever it is merely present, even with zero rows. The ITR4
-                // table is read only when no ITR3 table exists. The guard above checks row counts,
-                // but this branch checks presence only.
-                if (Ds.Tables.Contains("ITR3ScheduleBP"))
+                // The ITR3 table wins whenever it has rows. The ITR4 table is read only when no
+                // ITR3 table with rows exists. Like the guard above, this branch checks row counts.
+                if (Ds.Tables.Contains("ITR3ScheduleBP") && Ds.Tables["ITR3ScheduleBP"].Rows.Count > 0)
                     dr["IncChrgUnHdProftGain"] = GetColValue(Ds.Tables["ITR3ScheduleBP"], 0, "IncChrgUnHdProftGain");
                 else
                     dr["IncChrgUnHdProftGain"] = GetColValue(Ds.Tables["ITR4ScheduleBP"], 0, "IncChrgUnHdProftGain");
