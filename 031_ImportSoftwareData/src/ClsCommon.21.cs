@@ -401,6 +401,8 @@ namespace ImportSoftwareData
                     }
                     else if (dt.Columns.Contains("Land_Id") && drow["Land_Id"].ToString() != "")
                     { continue; }
+                    else
+                    { continue; }
 
                     // Both values are copied as read first. When both are non-empty, WDVFirstDay
                     // is replaced by their sum, for example 100000 + 25000 = 125000.
