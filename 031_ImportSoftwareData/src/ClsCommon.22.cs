@@ -210,6 +210,10 @@ namespace ImportSoftwareData
                         dr = Section35_CCD.NewRow();
                         Scheducle = "10";
                     }
+                    else
+                    {
+                        continue;
+                    }
                     // The amounts are copied the same way whichever table the row goes to; only
                     // the Scheducle code chosen above decides the destination.
                     dr["AmtDebPL"] = GetColValuedr(tblDeductUs35, dbrows, "AmtDebPL");
@@ -510,6 +514,10 @@ namespace ImportSoftwareData
                     {
                         dr = BA10.NewRow();
                         Scheducle = "8";
+                    }
+                    else
+                    {
+                        continue;
                     }
 
                     // With no matching Undertaking row, the amount and year columns stay as
