@@ -355,8 +355,8 @@ namespace ImportSoftwareData
             Seek("/TradingAccountIndAS");
             SetFromXPath(dr18, "C1", "OpngStckOfFinishedStcks"); SetFromXPath(dr18, "C2", "Purchases");
             SetFromXPath(dr18, "C3", "CarriageInward"); SetFromXPath(dr18, "C4", "PowerAndFuel");
-            // C5 reads the same element as C4, so both columns always hold the same value.
-            SetFromXPath(dr18, "C5", "PowerAndFuel");
+            // C5 holds the other direct expenses, itemised under annexure D-18-C5.
+            SetFromXPath(dr18, "C5", "OthDirectExpenses");
             SetFromXPath(dr18, "C6", "TotOthDirectExpenses");
             DetailTable.Rows.Add(dr18);
 
