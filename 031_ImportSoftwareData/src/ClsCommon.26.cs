@@ -344,9 +344,8 @@ namespace ImportSoftwareData
             SetFromDataSet(mRow1, "P16", "TradingAccount", "TardingAccTotCred");
             DetailTable.Rows.Add(row16);
 
-            // This is the first of two detail rows with PointNo 18. The second one (row18b) is
-            // added after point 17 and carries only C7. Anything that looks up point 18 must
-            // expect two rows.
+            // This is the only detail row with PointNo 18. Its C7 is filled in after point 17 is
+            // added, through row18b, which refers to this same row.
             DataRow row18 = DetailTable.NewRow();
             row18["PointNo"] = 18;
 
@@ -415,13 +414,12 @@ namespace ImportSoftwareData
             SetFromDataSet(row17, "C13", "TradingAccount", "IntradayTradingIncome");
             DetailTable.Rows.Add(row17);
 
-            // This second row for point 18 is created only after point 17 is added, so
-            // GoodsCostPrdcdFrmMA and P18 land on a separate row.
-            DataRow row18b = DetailTable.NewRow();
+            // row18b refers to the point-18 row already added, so GoodsCostPrdcdFrmMA lands on
+            // that same row.
+            DataRow row18b = row18;
             row18b["PointNo"] = 18;
             SetFromDataSet(row18b, "C7", "TradingAccount", "GoodsCostPrdcdFrmMA");
             SetFromDataSet(mRow1, "P18", "TradingAccount", "GrossProfitFrmBusProf");
-            DetailTable.Rows.Add(row18b);
 
             DataRow row19 = DetailTable.NewRow();
             row19["PointNo"] = 19;
