@@ -675,14 +675,14 @@ namespace ImportSoftwareData
 
                 //' BP/44AD Table
                 DataRow BalPl44ADR = BalPl44ADTable.NewRow();
-                SetFromDataSet(BalPl44ADR, "PLAmt52a", "NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
-                SetFromDataSet(BalPl44ADR, "PLAmt52abank", "NoBooksOfAccPL", "GrsRcptOtherMode");
+                SetFromDataSet(BalPl44ADR, "PLAmt52a", "NoBooksOfAccPL", "GrsRcptOtherMode");
+                SetFromDataSet(BalPl44ADR, "PLAmt52abank", "NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
                 SetFromDataSet(BalPl44ADR, "PLAmt52b", "NoBooksOfAccPL", "GrossProfit");
                 SetFromDataSet(BalPl44ADR, "PLAmt52c", "NoBooksOfAccPL", "Expenses");
                 SetFromDataSet(BalPl44ADR, "PLAmt52d", "NoBooksOfAccPL", "NetProfit");
                 // PLAmt52a1 takes the other-mode receipts and PLAmt52a1bank takes the bank-mode
-                // receipts, which is the opposite pairing to PLAmt52a and PLAmt52abank above. Keep
-                // the mapping as it stands when editing.
+                // receipts, which is the same pairing as PLAmt52a and PLAmt52abank above. Keep
+                // the two pairs aligned when editing.
                 SetFromDataSet(BalPl44ADR, "PLAmt52a1", "NoBooksOfAccPL", "GrsRcptOtherModePrf");
                 SetFromDataSet(BalPl44ADR, "PLAmt52a1bank", "NoBooksOfAccPL", "GrsRcptAccPayeeOrBankModePrf");
                 SetFromDataSet(BalPl44ADR, "PLAmt52b1", "NoBooksOfAccPL", "GrossProfitPrf");
