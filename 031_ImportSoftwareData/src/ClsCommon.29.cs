@@ -241,10 +241,11 @@ namespace ImportSoftwareData
             DateTime? D = null;
             try
             {
-                if (ivalue.ToString().Trim().Length >= 10)
+                if (ivalue.ToString().Trim().Length >= 10 && !(ivalue.ToString().Length > 10 && char.IsDigit(ivalue.ToString()[10])))
                 {
-                    // Only the first ten characters are kept, so "2023-04-01T00:00:00" becomes
-                    // "2023-04-01" before matching the date-only formats below.
+                    // Unless the eleventh character is a digit, only the first ten characters are
+                    // kept, so "2023-04-01T00:00:00" becomes "2023-04-01" before matching the
+                    // date-only formats below.
                     ivalue = ivalue.ToString().Substring(0, 10);
                 }
                 System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
