@@ -367,6 +367,10 @@ namespace ImportSoftwareData
                         dr["Don_Type"] = "50R";
                         gid = 4;
                     }
+                    else
+                    {
+                        continue;
+                    }
                     dr["DonName"] = GetColValuedr(dtTmp, drSrc, "DoneeWithPanName");
                     dr["DonPAN"] = GetColValuedr(dtTmp, drSrc, "DoneePAN");
                     if (tbladdress.Columns.Contains("DoneeWithPan_Id"))
@@ -473,6 +477,10 @@ namespace ImportSoftwareData
                         dr = G8050R.NewRow();
                         dr["Don_Type"] = "50R";
                         gid = 4;
+                    }
+                    else
+                    {
+                        continue;
                     }
 
                     dr["DonName"] = GetColValuedr(dtTmp, drSrc, "DoneeName");
