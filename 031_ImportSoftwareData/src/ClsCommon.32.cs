@@ -76,11 +76,11 @@ namespace ImportSoftwareData
                     foreach (JObject jtds24 in jTDS2SJson.ToObject<JArray>())
                     {
                         // Property(...) returns null when EmployerOrDeductorOrCollectDetl is
-                        // absent, so .Value throws on an entry without that object. The same holds
-                        // for TAN and EmployerOrDeductorOrCollecterName on the next two lines.
-                        var jEmpOrDeductor = jtds24.Property("EmployerOrDeductorOrCollectDetl").Value.ToObject<JObject>();
-                        var TAN = jEmpOrDeductor.Property("TAN").Value?.ToString() ?? "";
-                        var EmployerOrDeductorOrCollecterName = jEmpOrDeductor.Property("EmployerOrDeductorOrCollecterName").Value?.ToString() ?? "";
+                        // absent. TAN and EmployerOrDeductorOrCollecterName then default to empty,
+                        // as they do when either is missing from that object.
+                        var jEmpOrDeductor = jtds24.Property("EmployerOrDeductorOrCollectDetl")?.Value.ToObject<JObject>();
+                        var TAN = jEmpOrDeductor?.Property("TAN")?.Value?.ToString() ?? "";
+                        var EmployerOrDeductorOrCollecterName = jEmpOrDeductor?.Property("EmployerOrDeductorOrCollecterName")?.Value?.ToString() ?? "";
 
                         var amtForTax = get_jprop_value<string>(jtds24, "AmtForTaxDeduct");
                         var deducedYr = get_jprop_value<string>(jtds24, "DeductedYr");
@@ -402,10 +402,9 @@ namespace ImportSoftwareData
                                 var TCSAmtCollOthrHands = get_jprop_value<JObject>(TCSClaimedThisYearDtls, "TCSAmtCollOthrHands");
 
                                 // Property(...) returns null when TaxClaimedTCS or PANOfOthrPrsn
-                                // is missing, so .Value throws on an incomplete other-hands
-                                // object.
-                                spouseClaimedTax = TCSAmtCollOthrHands.Property("TaxClaimedTCS").Value?.ToString() ?? "";
-                                spousePAN = TCSAmtCollOthrHands.Property("PANOfOthrPrsn").Value?.ToString() ?? "";
+                                // is missing, and the value then defaults to empty.
+                                spouseClaimedTax = TCSAmtCollOthrHands.Property("TaxClaimedTCS")?.Value?.ToString() ?? "";
+                                spousePAN = TCSAmtCollOthrHands.Property("PANOfOthrPrsn")?.Value?.ToString() ?? "";
                             }
                         }
 
