@@ -120,7 +120,7 @@ namespace ImportSoftwareData
                     if (dtAgriInc.Columns.Contains(col.ColumnName))
                     {
                         // A JSON null becomes an empty string rather than DBNull.
-                        dr[col.ColumnName] = agriInc.Property(col.ColumnName).Value?.ToString() ?? "";
+                        dr[col.ColumnName] = agriInc.Property(col.ColumnName)?.Value?.ToString() ?? "";
                     }
                 }
 
