@@ -536,7 +536,7 @@ namespace ImportSoftwareData
 
             // Flat layout: the flags sit directly on the part. Otherwise they are read from the
             // For6 names, or from a nested AuditInfo object.
-            if (has_property(jParts, "LiableSec44AA") || has_property(jParts, "AuditAccountantFlg"))
+            if (has_property(jParts, "LiableSec44AA") || has_property(jParts, "AuditAccountantFlg") || (!IsPartA2 && has_property(jParts, "LiableSec44AAflg") && !has_property(jParts, "AuditInfo")))
             {
                 dr["LiableSec44AA"] = get_jprop_value<string>(jParts, "LiableSec44AAflg");
                 dr["LiableSec44AB"] = get_jprop_value<string>(jParts, "LiableSec44ABflg");
