@@ -163,8 +163,8 @@ namespace ImportSoftwareData
                 if (jtoken != null)
                 {
                     JObject jobj = jtoken.ToObject<JObject>();
-                    dr["PropCap"] = get_jprop_value<decimal>(jobj, "PropCap");
-                    dr["TotPropFund"] = get_jprop_value<decimal>(jobj, "TotPropFund");
+                    dr[formno == 4 ? "PropCap" : "PartnerOrMemberCap"] = get_jprop_value<decimal>(jobj, "PropCap");
+                    dr[formno == 4 ? "TotPropFund" : "TotPartnerOrMemberFund"] = get_jprop_value<decimal>(jobj, "TotPropFund");
                 }
 
                 //FundSrc
