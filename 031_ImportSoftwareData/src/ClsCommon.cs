@@ -143,10 +143,10 @@ namespace ImportSoftwareData
                 dr["Don50RT"] = GetColValue(Ds.Tables["Don50PercentApprReqd"], 0, "TotDon50PercentApprReqd");
             }
             // Used only when none of the four donation schedules is present: the whole Section80G
-            // amount goes into both Don100E and Don100T. The first check is on a table named
-            // "Section80G", but the value is read from Tabl, so Tabl must also exist. A
+            // amount goes into both Don100E and Don100T. The value is read from Tabl, so Tabl
+            // must exist. A
             // non-numeric Section80G string makes Convert.ToInt32 throw.
-            if (!Ds.Tables.Contains("Don100Percent") && !Ds.Tables.Contains("Don50PercentNoApprReqd") && !Ds.Tables.Contains("Don100PercentApprReqd") && !Ds.Tables.Contains("Don50PercentApprReqd") && Ds.Tables.Contains("Section80G") && GetColValue(Ds.Tables[Tabl], 0, "Section80G") != "" && Convert.ToInt32(GetColValue(Ds.Tables[Tabl], 0, "Section80G")) >= 0)
+            if (!Ds.Tables.Contains("Don100Percent") && !Ds.Tables.Contains("Don50PercentNoApprReqd") && !Ds.Tables.Contains("Don100PercentApprReqd") && !Ds.Tables.Contains("Don50PercentApprReqd") && Ds.Tables.Contains(Tabl) && GetColValue(Ds.Tables[Tabl], 0, "Section80G") != "" && Convert.ToInt32(GetColValue(Ds.Tables[Tabl], 0, "Section80G")) >= 0)
             {
                 dr["Don100E"] = GetColValue(Ds.Tables[Tabl], 0, "Section80G");
                 dr["Don100T"] = GetColValue(Ds.Tables[Tabl], 0, "Section80G");
@@ -242,6 +242,8 @@ namespace ImportSoftwareData
             {
                 if (Ds.Tables.Contains("AddressDetail"))
                     tbladdress = Ds.Tables["AddressDetail"];
+                else
+                    tbladdress = null;
                 for (int i = 0; i < Ds.Tables["TDSonSalary"].Rows.Count; i++)
                 {
 
