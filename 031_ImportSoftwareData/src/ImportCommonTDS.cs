@@ -124,7 +124,7 @@ namespace ImportSoftwareData
             DbCommand cmd = dBase.GetStoredProcCommand("usp_tds_CreateEmployee_24");
             dBase.AddInParameter(cmd, "@QryTyp", DbType.Int32, 1);
             dBase.AddInParameter(cmd, "@DeductorCode", DbType.String, Code_No);
-            dBase.AddInParameter(cmd, "@DeductorID", DbType.Int32, GetDeductorCodeId(Code_No));
+            dBase.AddInParameter(cmd, "@DeductorID", DbType.Int32, GetDeductorCodeId(Code_No, FinancialYear));
             dBase.AddInParameter(cmd, "@frname", DbType.String, FName);
             dBase.AddInParameter(cmd, "@mdname", DbType.String, MName);
             dBase.AddInParameter(cmd, "@ltname", DbType.String, LName);
@@ -196,7 +196,7 @@ namespace ImportSoftwareData
             cmd.CommandTimeout = 7200;
             dBase.ExecuteNonQuery(cmd);
             int EmployeeID = Convert.ToInt32(dBase.GetParameterValue(cmd, "@EmployeeId"));
-            SetPanNo(EmployeeID, paccno);
+            SetPanNo(EmployeeID, paccno, FinancialYear);
         }
 
         public void SetCode2AllSoftware(string Code_No)
@@ -208,9 +208,8 @@ namespace ImportSoftwareData
             dBase.ExecuteNonQuery(cmd);
         }
 
-        private void SetPanNo(int ClientId, string paccno)
+        private void SetPanNo(int ClientId, string paccno, string FinancialYear)
         {
-            string FinancialYear = "2014-2015";
             Database dBase = new CalriMex.Function.Function().GetDatabaseConnection(2, Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)));
             for (int i = 1; i < 5; i++)
             {
@@ -231,7 +230,11 @@ namespace ImportSoftwareData
         /// <returns>deductor id</returns>
         public int GetDeductorCodeId(string DeductorCode)
         {
-            string FinancialYear = "2014-2015";
+            return GetDeductorCodeId(DeductorCode, "2014-2015");
+        }
+
+        private int GetDeductorCodeId(string DeductorCode, string FinancialYear)
+        {
             Database dBase = new CalriMex.Function.Function().GetDatabaseConnection(2, Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)));
             DbCommand cmd = dBase.GetStoredProcCommand("usp_tds_GetUpdateDeductorCodeId");
             dBase.AddInParameter(cmd, "@DeductorCode", DbType.String, DeductorCode);
@@ -250,6 +253,7 @@ namespace ImportSoftwareData
             SqlDataReader _SqlReader = _SqlCmd.ExecuteReader();
             DataTable dtReader = new DataTable();
             dtReader.Load(_SqlReader);
+            _SqlCon.Close();
             DataRow dr = dtReader.NewRow();
             dr[0] = "";
             dtReader.Rows.InsertAt(dr, 0);
@@ -815,8 +819,8 @@ namespace ImportSoftwareData
                     Query += SoftName2Update.Trim() != "" ? (SoftName2Update + "=1,") : "";
                 else if (SoftName2Update.ToLower().Trim() == "pay")
                     Query += SoftName2Update.Trim() != "" ? (SoftName2Update + "=1,") : "";
-                else if (SoftName2Update.ToLower().Trim() == "vat" && vat.Trim() == "")
-                    Query += SoftName2Update.Trim() != "" ? (SoftName2Update + "=1,") : "";
+                else if (SoftName2Update.ToLower().Trim() == "vat")
+                    Query += (SoftName2Update.Trim() != "" && vat.Trim() == "") ? (SoftName2Update + "=1,") : "";
                 else if (SoftName2Update.ToLower().Trim() == "aso")
                     Query += SoftName2Update.Trim() != "" ? (SoftName2Update + "=1,") : "";
                 else if (SoftName2Update.ToLower().Trim() == "roc")
@@ -893,7 +897,9 @@ namespace ImportSoftwareData
             cmd.Parameters.AddWithValue("@CodeNo", CodeNo ?? "");
             cmd.Connection = conSql;
             if (conSql.State != ConnectionState.Open) conSql.Open();
-            return Convert.ToInt32(cmd.ExecuteScalar());
+            int count = Convert.ToInt32(cmd.ExecuteScalar());
+            conSql.Close();
+            return count;
         }
         public int IsAddressExist(string CodeNo)
         {
@@ -982,6 +988,7 @@ namespace ImportSoftwareData
             cmd.CommandText = sqlNeft;
             if (conSql.State != ConnectionState.Open) conSql.Open();
             cmd.ExecuteNonQuery();
+            conSql.Close();
 
 
 
@@ -1005,13 +1012,13 @@ namespace ImportSoftwareData
             string[] arrDate = DateValue.Split(SepChar.ToCharArray());
             if (arrDate.Length == 2 && arrDate[0].Length == 4)
             {
-                arrDate = ((arrDate[0].Substring(0, 2) + "/" + arrDate[0].Substring(2, 2) + "/" + arrDate[1])).Split(SepChar.ToCharArray());
+                arrDate = ((arrDate[0].Substring(0, 2) + SepChar + arrDate[0].Substring(2, 2) + SepChar + arrDate[1])).Split(SepChar.ToCharArray());
             }
             else if (arrDate.Length == 2)
             {
                 if (arrDate[1].Length == 4 || arrDate[1].Length == 6)
                 {
-                    arrDate = ((arrDate[0] + "/" + arrDate[1].Substring(0, 2) + "/" + arrDate[1].Substring(2))).Split(SepChar.ToCharArray());
+                    arrDate = ((arrDate[0] + SepChar + arrDate[1].Substring(0, 2) + SepChar + arrDate[1].Substring(2))).Split(SepChar.ToCharArray());
                 }
             }
             dtDateValue = new DateTime(Convert.ToInt32(arrDate[2]), Convert.ToInt32(arrDate[1]), Convert.ToInt32(arrDate[0]));
@@ -1202,6 +1209,7 @@ namespace ImportSoftwareData
                 }
 
                 cmd.ExecuteNonQuery();
+                conSql.Close();
             }
         }
 
