@@ -35,6 +35,7 @@ namespace ImportSoftwareData
             DataTable Dt = new DataTable();
             Dt.Load(dr);
             dr.Close();
+            SqlCon.Close();
             return Dt;
         }
 
@@ -50,6 +51,7 @@ namespace ImportSoftwareData
             DataTable dt1 = new DataTable();
             dt1.Load(dr1);
             dr1.Close();
+            SqlCon.Close();
             if (dt1.Rows.Count > 0)
             {
                 return dt1.Rows[0];
