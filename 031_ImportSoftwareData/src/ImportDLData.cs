@@ -57,8 +57,8 @@ public class ImportDLData
     }
 
     /// <summary>
-    /// DtSet is a field, so calling this again on the same instance adds rows to tables already
-    /// filled by earlier calls.
+    /// DtSet is a field, so its rows from earlier calls on the same instance are cleared before
+    /// it is filled again.
     /// </summary>
     public bool Import(string OldDLCode, string NewDLCode)
     {
@@ -68,6 +68,7 @@ public class ImportDLData
         Cmd.CommandText = "Select  * From Party_Form Where CodeNo = ?";
         Cmd.Parameters.AddWithValue("@CodeNo", OldDLCode ?? "");
         Adpt = new OleDbDataAdapter(Cmd);
+        DtSet.Clear();
         Adpt.Fill(DtSet, "Party_Form");
 
         // The command still carries the CodeNo parameter added above, so this query is filtered by
