@@ -89,7 +89,11 @@ namespace ImportSoftwareData
             }
 
 
-            // This throws when no file was found, because ds then has no tables.
+            // When no file was found, ds has no tables and an empty table is returned.
+            if (ds.Tables.Count == 0)
+            {
+                return new DataTable("TblGrid");
+            }
             DataTable xlsData= ds.Tables[0];
             for (int rn = 0; rn < xlsData.Rows.Count; rn++)
             {
