@@ -61,6 +61,7 @@ namespace ImportSoftwareData
 
             sCmd = new MySqlCommand("select * from bank_details where Yr=0", conSql);
             dr = sCmd.ExecuteReader();
+            TblBankDetails.Clear();
             TblBankDetails.Load(dr);
 
             DataSet dst = new DataSet();
@@ -306,7 +307,15 @@ namespace ImportSoftwareData
 
         public DataSet GetPartyData(string Code_No)
         {
-            int PartyId = Convert.ToInt32(Code_No);
+            int PartyId = 0;
+            for (int i = 0; i < DataConsolidate.Rows.Count; i++)
+            {
+                if (DataConsolidate.Rows[i]["PartyId"].ToString() == Code_No)
+                {
+                    PartyId = i + 1;
+                    break;
+                }
+            }
             return GetPartyData(Code_No,PartyId);
         }
 
