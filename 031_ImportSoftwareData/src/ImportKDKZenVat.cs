@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Data;
 using MySql.Data.MySqlClient;
@@ -8,7 +9,7 @@ namespace ImportSoftwareData
     /// <summary>
     /// Reads client master rows from a local MySQL database whose name is given at construction.
     /// </summary>
-    public class ImportKDKZenVat
+    public class ImportKDKZenVat : IDisposable
     {
        private MySqlConnection conSql = null;
 
@@ -18,6 +19,16 @@ namespace ImportSoftwareData
         {
             MakeConnection(DatabaseName);
         }
+
+       public void Dispose()
+       {
+           if (conSql != null)
+           {
+               conSql.Close();
+               conSql.Dispose();
+               conSql = null;
+           }
+       }
 
         private void MakeConnection(string DataBaseName)
         {
