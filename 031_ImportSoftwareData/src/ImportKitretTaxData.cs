@@ -44,10 +44,10 @@ namespace ImportSoftwareData
             }
             WriteLog(LogFilePath, "6");
             // The .kdf file is copied to a .dbf name so the FoxPro provider can open it. An
-            // existing .dbf is never refreshed, so later changes to the .kdf are not seen.
-            if (!File.Exists(DestPath))
+            // existing .dbf is refreshed whenever the .kdf has been written since the last copy.
+            if (!File.Exists(DestPath) || File.GetLastWriteTimeUtc(SourcePath) > File.GetLastWriteTimeUtc(DestPath))
             {
-                File.Copy(SourcePath, DestPath);
+                File.Copy(SourcePath, DestPath, true);
             }
             WriteLog(LogFilePath, "7");
             string SoftPath = sFolderPath;
