@@ -102,9 +102,9 @@ namespace ImportSoftwareData.ImportOldData
             string foxtblnm;
             if (tbltype == 0)
             {
-                // The table name is the base name + "9" + (year digits 3-4 + 10). For example,
-                // FinancialYear "2015..." gives "AA925".
-                foxtblnm = tblnm + "9" + Convert.ToString(Convert.ToInt32(FinancialYear.ToString().Substring(2, 2)) + 10);
+                // The table name is the base name + "9" + the year suffix used for the folder. For
+                // example, FinancialYear "2015..." gives "AA925" and "2005..." gives "AA905".
+                foxtblnm = tblnm + "9" + (Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)) <= 2006 ? FinancialYear.ToString().Substring(2, 2) : Convert.ToString(Convert.ToInt32(FinancialYear.ToString().Substring(2, 2)) + 10));
             }
             else
             {
