@@ -128,6 +128,8 @@ namespace ImportSoftwareData.ImportOldData
             sCodeForImport = ImportCode;
             sCodeForSave = SaveCode;
 
+            try
+            {
             SetConnection(FinancialYear.ToString().Substring(0, 4));
             // Earlier imported rows for this deductor and year are removed first, so running the
             // import again does not duplicate data.
@@ -151,6 +153,12 @@ namespace ImportSoftwareData.ImportOldData
             IsSalary = "Yes";
             SetConnection(FinancialYear.ToString().Substring(0, 4));
             ImportDataForm24(sCodeForImport, SessionUserId);            
+
+            }
+            finally
+            {
+                ConFox.Close();
+            }
 
             return true;
         }
@@ -498,6 +506,9 @@ namespace ImportSoftwareData.ImportOldData
 
         public bool CheckChallanAdjustment(string DeductorCodeFox)
         {
+            ConFox.Close();
+            IsSalary = "No";
+            SetConnection(FinancialYear.ToString().Substring(0, 4));
             DataSet ds = new DataSet();
             Decimal ChalAdjusted;
             ChalAdjusted = 0;
@@ -586,6 +597,7 @@ namespace ImportSoftwareData.ImportOldData
             ChalAdjusted = 0;
             ChallanAmount = 0;
             IsSalary = "Yes";
+            SetConnection(FinancialYear.ToString().Substring(0, 4));
             da24.SelectCommand = FoxCommand("SELECT SUM(Tax_dep1) CAdj,amtded frtxpt,wfrm24c.cin67 FROM wfrm24c.dbf " +
                 "INNER JOIN FR24DED.dbf ON wfrm24c.cin67=FR24DED.cin1 " +
                 "WHERE wfrm24c.code=? GROUP BY amtded,wfrm24c.cin67", DeductorCodeFox);
@@ -679,6 +691,8 @@ namespace ImportSoftwareData.ImportOldData
                     datadb.AddInParameter(Cmd, "@FormNo", DbType.String, FormNo);
                     Cmd.CommandTimeout = 5000;
                     IDataReader dr = datadb.ExecuteReader(Cmd);
+                    try
+                    {
                     // The procedure returns the new deductee id. That id links the deduction
                     // entries read using the Fox deductee code.
                     if (dr.Read())
@@ -699,7 +713,11 @@ namespace ImportSoftwareData.ImportOldData
                         }
                       
                     }
-                    dr.Close();
+                    }
+                    finally
+                    {
+                        dr.Close();
+                    }
                 }
             }
         }
@@ -1641,8 +1659,8 @@ namespace ImportSoftwareData.ImportOldData
             else
             {
                 string Nname = FName + " " + MName + " " + LName;
-                Nname = Nname.Replace("'", " ");
-                da.SelectCommand = FoxCommand("select * from fr24a where Codeno=? and Pan=? and Name=?", DeductorCodeFox.Trim(), paccno.Trim(), Nname.Trim());
+                Nname = Nname.Replace("'", "");
+                da.SelectCommand = FoxCommand("select * from fr24a where Codeno=? and Pan=? and STRTRAN(Name,\"'\",'')=?", DeductorCodeFox.Trim(), paccno.Trim(), Nname.Trim());
             }
 
             da.Fill(ds, "Table1");
@@ -1905,6 +1923,9 @@ namespace ImportSoftwareData.ImportOldData
                 case "24Q":
                     tblName = "FRM24";
                     break;
+                case "27Q":
+                    tblName = "FRM27";
+                    break;
             }
 
             DataSet ds = new DataSet();
@@ -1913,8 +1934,7 @@ namespace ImportSoftwareData.ImportOldData
 
             da.Fill(ds, "Table1");
 
-            // Only the row with the highest return_no decides the result. Form 27Q has no table
-            // name here, so it never matches and always returns false.
+            // Only the row with the highest return_no decides the result.
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
                 if (ds.Tables[0].Rows[i]["Form_nm"].ToString().Trim() == tblName)
