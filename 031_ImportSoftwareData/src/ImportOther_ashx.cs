@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using System.Web;
 using System.IO;
 using System.Data.OleDb;
+using System.Globalization;
 
 using CalriMex.ClientCreation;
 using CalriMex.Function;
@@ -213,19 +214,20 @@ namespace ImportSoftwareData
                     else
                     {
                         // No Record Found for the PAN
-                        dView1.RowFilter = "codeno='" + EscapeFilterValue(dRw1["codeno"].ToString().Trim()) + "'";
-                        if (dView1.Count > 0)
+                        dView.RowFilter = "codeno='" + EscapeFilterValue(dRw1["codeno"].ToString().Trim()) + "'";
+                        if (dView.Count > 0)
                         {
                             string newClntCodeStr = newClntCode.ToString();
                             // The counter moves past the code just handed out, so the next PAN
                             // without a match gets a different one.
                             newClntCode++;
+                            dView1.RowFilter = "pan='" + EscapeFilterValue(dRw1["pan"].ToString().Trim()) + "'";
 
                             for (int k123 = 0; k123 < dView1.Count; k123++)
                             {
                                 dView1[k123]["othrSwCode"] = dView1[k123]["codeno"].ToString();
                                 dView1[k123]["codeno"] = newClntCodeStr;
-                                dRw1["codeexist"] = "0";
+                                dView1[k123]["codeexist"] = "0";
                             }
                         }
                     }
@@ -396,8 +398,8 @@ namespace ImportSoftwareData
                     break;
 
                 case "software3":
-                    // The column renames run only when a list is returned, but the lines after
-                    // that block use the table unconditionally.
+                    // The column renames run only when a list is returned; without one, an empty
+                    // table stands in, as in the other source cases.
                     ImportGeniusTaxData geniusObj = new ImportGeniusTaxData(((Newtonsoft.Json.Linq.JValue)jsonObjRec.Property("dbName").Value).ToString());
                     DataTable dtbPartyList = geniusObj.GetPartiesList();
                     if (dtbPartyList != null)
@@ -407,6 +409,8 @@ namespace ImportSoftwareData
                         dtbPartyList.Columns["PAN"].ColumnName = "PAN";
                         dtbPartyList.Columns["FullAddress"].ColumnName = "Address";
                     }
+                    else
+                        dtbPartyList = new DataTable();
                     dtbPartyList.TableName = "TblGrid";
 
                     // The column list must include codeexist and pan, because the matching step
@@ -432,6 +436,8 @@ namespace ImportSoftwareData
                         dtbPartyListW.Columns["PAN_C"].ColumnName = "PAN";
                         dtbPartyListW.Columns["FullAddress"].ColumnName = "Address";
                     }
+                    else
+                        dtbPartyListW = new DataTable();
                     dtbPartyListW.TableName = "TblGrid";
 
                     dtbPartyListW = RemoveExTraCol(dtbPartyListW, new string[] { "name", "pan", "address", "status",
@@ -458,6 +464,8 @@ namespace ImportSoftwareData
                         dtbPartyListM.Columns["Address"].ColumnName = "address";
                         dtbPartyListM.Columns["IdName"].ColumnName = "codeno";
                     }
+                    else
+                        dtbPartyListM = new DataTable();
                     dtbPartyListM.TableName = "TblGrid";
 
                     ImportCommonTDS._currentStatus = "Removing Extra Columns";
@@ -482,6 +490,8 @@ namespace ImportSoftwareData
                     {
                         dtbPartyListT.Columns["IdName"].ColumnName = "codeno";
                     }
+                    else
+                        dtbPartyListT = new DataTable();
                     dtbPartyListT.TableName = "TblGrid";
 
                     dtbPartyListT = RemoveExTraCol(dtbPartyListT, new string[] { "name", "pan", "address", "status",
@@ -651,6 +661,9 @@ namespace ImportSoftwareData
             {
                 case "software3":
                     ImportGenius();
+                    break;
+                case "software2":
+                    ImportWebtel();
                     break;
                 case "software35":
                     ImportMDATaxData();
@@ -1303,7 +1316,7 @@ namespace ImportSoftwareData
                     "", "", "", "", "", "", "", "", "", "",
                     "", "", "", "", "", "", "", "", "", "",
                     "", "", "", "", "", "", "", "", "",
-                    impType == "TaxProITSQL" ? "TDS" : "TAX");
+                    impType == "TaxProITSQL" ? "TAX" : "TDS");
             }
 
             ObjClntCrt.SaveClientAddress(Action, retRes, PmtCountry, 2, "", PmtAddr2, PmtAddr1, PmtAddr3, PmtAddr4, "", PmtCity, "", "", PmtPIN, PmtStateCode, PmtPhone, "", PmtMobileNo, PmtFax, PmtEmailId, "", "", PmtSTD, "", "", "", "", "", "");
@@ -1483,16 +1496,16 @@ namespace ImportSoftwareData
                     try
                     {
                         // The source date is yyyyMMdd text. For example "20150401" becomes
-                        // "01/04/2015" before conversion, which is read with the server culture's
-                        // day and month order. If the text is shorter or fails to convert, today's
+                        // "01/04/2015" before conversion, which is read as day/month/year in
+                        // every culture. If the text is shorter or fails to convert, today's
                         // date is used. If it is empty, the default date is kept and is formatted
                         // as "01-Jan-0001".
                         incDt = incDt.Substring(6, 2) + "/" + incDt.Substring(4, 2) + "/" + incDt.Substring(0, 4);
-                        dtbBirthDate = Convert.ToDateTime(incDt);
+                        dtbBirthDate = DateTime.ParseExact(incDt, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                     }
                     catch (Exception)
                     {
-                        dtbBirthDate = Convert.ToDateTime(DateTime.Today.ToString("dd/MM/yyyy"));
+                        dtbBirthDate = DateTime.Today;
                     }
                 }
 
