@@ -54,6 +54,8 @@ namespace ImportSoftwareData
             {
                 sError = e.Message;
                 sError += e.StackTrace;
+                if (oleCon != null)
+                    oleCon.Close();
             }
             return null;
         }
@@ -66,11 +68,17 @@ namespace ImportSoftwareData
             oleDs = new System.Data.DataSet();
             oleCon.ConnectionString = "Provider=VFPOLEDB.1;Data Source=" + sFolderPath + ";Mode=Write;Password=;Collating Sequence=MACHINE";
             oleCon.Open();
-            oleCmd.CommandText = "SELECT * FROM assessee where code=?";
-            oleCmd.Parameters.AddWithValue("code", Code_No ?? "");
-            oleDa.SelectCommand = oleCmd;
-            oleDa.Fill(oleDs, "ASSESSEE");
-            oleCon.Close();
+            try
+            {
+                oleCmd.CommandText = "SELECT * FROM assessee where code=?";
+                oleCmd.Parameters.AddWithValue("code", Code_No ?? "");
+                oleDa.SelectCommand = oleCmd;
+                oleDa.Fill(oleDs, "ASSESSEE");
+            }
+            finally
+            {
+                oleCon.Close();
+            }
             DataSet ds = new System.Data.DataSet();
             DataTable dt = oleDs.Tables[0].Copy();
             ds.Tables.Add(dt);
