@@ -44,6 +44,7 @@ namespace ImportSoftwareData
         {
             string[] sFiles = Directory.GetFiles(sFolderPath);
             int x = 0;
+            DtParty = new DataTable();
             for (int i = 0; i < sFiles.Length; i++)
             {
                 try
@@ -124,7 +125,7 @@ namespace ImportSoftwareData
                             DtParty.Rows[x]["ORGANISATIONNAME"] = DtParty.Rows[x]["NAMEOFDEDUCTOR"].ToString();
                             DtParty.Rows[x]["PAN"] = DtParty.Rows[x]["PanOfTan"].ToString();
                         }
-                        if (DtParty.Rows[x]["Address"].ToString().Trim() == "")
+                        if (DtParty.Rows[x]["Address"].ToString().Trim(' ', '-') == "")
                         {
                             DtParty.Rows[x]["Address"] = DtParty.Rows[x]["EMPADDRESS1"].ToString() + DtParty.Rows[x]["EMPADDRESS2"].ToString() + DtParty.Rows[x]["EMPADDRESS3"].ToString() + DtParty.Rows[x]["EMPADDRESS4"].ToString() + DtParty.Rows[x]["EMPADDRESS5"].ToString() + DtParty.Rows[x]["EMPPIN"].ToString();
                             if (DtParty.Rows[x]["ORGANISATIONNAME"].ToString() == "")
@@ -146,7 +147,8 @@ namespace ImportSoftwareData
             }
             WriteLog(LogFilePath, "DtParty.Rows.Count:" + DtParty.Rows.Count + Environment.NewLine);
             WriteLog(LogFilePath, "DtParty.Columns.Count:" + DtParty.Columns.Count + Environment.NewLine);
-            DtParty.Columns["ORGANISATIONNAME"].ColumnName = "Name";
+            if (DtParty.Columns.Contains("ORGANISATIONNAME"))
+                DtParty.Columns["ORGANISATIONNAME"].ColumnName = "Name";
             return DtParty;
         }
         public DataSet GetDeductee_Employee(string FilePath)
