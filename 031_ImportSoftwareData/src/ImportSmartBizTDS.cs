@@ -45,6 +45,8 @@ namespace ImportSoftwareData
             DataSet ds = new DataSet();
             oleDA.Fill(ds, "assessee");
             oleCon.Close();
+            if (ds.Tables[0].Rows.Count == 0)
+                return null;
             return ds.Tables[0].Rows[0];
         }
         #endregion
