@@ -104,7 +104,7 @@ namespace ImportSoftwareData
             adpt.SelectCommand.Parameters.AddWithValue("@CodeNo", sCodeForImport.Trim());
             adpt.Fill(Ds, "Table1");
 
-            if (Ds.Tables.Count > 0)
+            if (Ds.Tables.Count > 0 && Ds.Tables[0].Rows.Count > 0)
             {
                 DataRow dro = Ds.Tables[0].Rows[0];
 
@@ -470,9 +470,9 @@ namespace ImportSoftwareData
             else
             {
                 // The folder suffix is the session's two-digit year plus 10. For "2008-2009", "08"
-                // + 10 gives 18, so the folder checked is data918.
+                // + 10 gives 18, so the folder checked is tdata918.
                 mYear = Convert.ToString(Convert.ToInt32(SessionFinancialYear.ToString().Substring(2, 2)) + 10);
-                if (Directory.Exists(SoftWarePath + "\\Database\\data9" + mYear))
+                if (Directory.Exists(SoftWarePath + "\\Database\\tdata9" + mYear))
                 {
                     int pInt = Convert.ToInt32(SessionFinancialYear.ToString().Substring(2, 2)) + 10;
                     MakeConnectionFox(SoftWarePath + "\\database\\tdata9" + Convert.ToString(pInt));
@@ -572,6 +572,8 @@ namespace ImportSoftwareData
             // are inserted, so a repeat import replaces rather than duplicates. It is keyed on
             // sCodeForSave, so this must run only after the final save code is settled.
             DeleteOldChallan(softType);
+            if (softType == sSoftwares.Tax) DeleteOldChallan(sSoftwares.TDS);
+            else if (softType == sSoftwares.TDS) DeleteOldChallan(sSoftwares.Tax);
 
             string qry = "";
             if (softType == sSoftwares.TDS || softType == sSoftwares.Tax)
@@ -1067,8 +1069,8 @@ namespace ImportSoftwareData
             // missing row leaves id at 0, and the follow-up updates are skipped.
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["Chid"].ToString().Trim() != "")
             {
-                // The id is converted to Int16, so a Chid above 32767 throws here.
-                id = Convert.ToInt16(ds.Tables[0].Rows[0]["Chid"].ToString().Trim());
+                // The id is converted to Int32.
+                id = Convert.ToInt32(ds.Tables[0].Rows[0]["Chid"].ToString().Trim());
             }
 
             // Dispatch and clearing are written as separate updates after the insert, because they
@@ -1349,7 +1351,7 @@ namespace ImportSoftwareData
             adpt.SelectCommand.Parameters.AddWithValue("@CodeNo", sCodeForImport);
             adpt.Fill(Ds, "Table1");
 
-            if (Ds.Tables.Count > 0)
+            if (Ds.Tables.Count > 0 && Ds.Tables[0].Rows.Count > 0)
             {
                 DataRow dro = Ds.Tables[0].Rows[0];
                 // The fallback to the old code happens before spaces are removed, so both entered
@@ -1744,8 +1746,8 @@ namespace ImportSoftwareData
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 // The first column of the first row is taken as the new group id, converted
-                // through Int16.
-                iMaxId = Convert.ToInt16(ds.Tables[0].Rows[0][0]);
+                // through Int32.
+                iMaxId = Convert.ToInt32(ds.Tables[0].Rows[0][0]);
             }
             return iMaxId;
         }
@@ -1821,6 +1823,8 @@ namespace ImportSoftwareData
                 string strMst = SoftWarePath + "\\Datagn\\Master\\Master.Mdb";
                 if (File.Exists(strData))
                 {
+                    ConMdb.Close();
+                    ConMst.Close();
                     ConMdb = MakeConnectionMdb(strData, "", "<FBT_DB_PASSWORD>");
                     ConMst = MakeConnectionMdb(strMst, "", "<FBT_DB_PASSWORD>");
                     MdbTable = "tblFormMaster";
@@ -2047,6 +2051,8 @@ namespace ImportSoftwareData
                 string strMst = SoftWarePath + "\\Datagn\\Master.Mdb";
                 if (File.Exists(strData))
                 {
+                    ConMdb.Close();
+                    ConMst.Close();
                     ConMdb = MakeConnectionMdb(strData, "", "<SERVE_DB_PASSWORD>");
                     ConMst = MakeConnectionMdb(strMst, "", "<SERVE_DB_PASSWORD>");
                     MdbTable = "tblFormMaster";
