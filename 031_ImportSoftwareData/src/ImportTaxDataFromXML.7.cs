@@ -366,6 +366,8 @@ namespace ImportSoftwareData
                         ImportScheduleDI();
                         ImportSchedule80D();
 
+                        if (ds.Tables.Contains("Ginfo") && ds.Tables["Ginfo"].Rows.Count > 0)
+                        {
                         DataRow dr = ds.Tables["Ginfo"].Rows[0];
                         sCommand = "If Not Exists(Select ClientID From dbo.tblGinfo Where ClientID='" + sclientid + "') Insert Into dbo.tblGinfo(ClientID) Values('" + sclientid + "')";
                         retval = ExecNonQry(sCommand, sqlcon);
@@ -409,10 +411,15 @@ namespace ImportSoftwareData
                         }
 
 
-                        dr = ds.Tables["CT"].Rows[0];
+                        }
+
+                        if (ds.Tables.Contains("CT") && ds.Tables["CT"].Rows.Count > 0)
+                        {
+                        DataRow dr = ds.Tables["CT"].Rows[0];
                         sCommand = string.Format("Update [dbo].[TblDeduction] Set InvestmentMade = {0} Where ClientId='{1}' And MinorId=0",
                             (dr["DepPayInvClmUndDednVIA"]?.ToString() ?? "") == "Y" ? 2 : 1, sclientid);
                         retval = ExecNonQry(sCommand, sqlcon);
+                        }
                     }
 
                     if(sFormname == "ITR-4" && (iayear >= 2023))
