@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Xml.Schema;
 using System.Security;
+using System.Globalization;
 namespace ImportSoftwareData
 {
     public partial class ImportTaxDataFromXml
@@ -18,7 +19,12 @@ namespace ImportSoftwareData
                 {
                     sCommand = "if not exists (select codeno from TblRetuBalPLIAS where codeno='" + sclientid + "' ) insert into TblRetuBalPLIAS(codeno,F5Str) values('" + sclientid + "',REPLICATE('N',340))";
                     retval = ExecNonQry(sCommand, sqlcon);
-                    DataTable dSource3 = ds.Tables["PandLIas"];
+                    DataTable dSource3 = ds.Tables["PandLIas"].Copy();
+                    foreach (DataColumn col in dSource3.Columns)
+                    {
+                        if (col.DataType == typeof(string) && !col.ReadOnly && !string.IsNullOrWhiteSpace(dSource3.Rows[0][col] as string))
+                            dSource3.Rows[0][col] = SqlNum((string)dSource3.Rows[0][col]);
+                    }
                     sCommand = "update TblRetuBalPLIAS set PL1Ai=" + GetColValue(dSource3, 0, "SaleOfGoods", "0") + ", PL1Aii=" + GetColValue(dSource3, 0, "SaleOfServices", "0") + ",PL1Aiii=" + GetColValue(dSource3, 0, "OperatingRevenueTotAmt", "0") + ", PL1Aiv=" + GetColValue(dSource3, 0, "IntrstIncaseOfFinanceComp", "0") + ",PL1Av=" + GetColValue(dSource3, 0, "OtherFinanceServices", "0") + ", PL1Avi=" + GetColValue(dSource3, 0, "BusinessReceipts", "0") + ",PL1Bi=" + GetColValue(dSource3, 0, "UnionExciseDuty", "0");
                     sCommand = sCommand + ",PL1Bii=" + GetColValue(dSource3, 0, "ServiceTax", "0") + ", PL1Biii=" + GetColValue(dSource3, 0, "VATorSaleTax", "0") + ",PL1Biv=" + GetColValue(dSource3, 0, "CentralGoodServiceTax", "0") + ",  PL1Bv=" + GetColValue(dSource3, 0, "StateGoodServiceTax", "0") + ",PL1Bvi=" + GetColValue(dSource3, 0, "IntegratedGoodServiceTax", "0") + ",  PL1Bvii=" + GetColValue(dSource3, 0, "UnionTerrGoodServiceTax", "0") + ",PL1Bviii=" + GetColValue(dSource3, 0, "OthDutyTaxCess", "0");
                     sCommand = sCommand + ",  PL1Bix=" + GetColValue(dSource3, 0, "TotExciseCustomsVAT", "0") + ",PL1C=" + GetColValue(dSource3, 0, "TotRevenueFrmOperations", "0") + ",PL2vi=" + GetColValue(dSource3, 0, "RentInc", "0") + ",  PL2vii=" + GetColValue(dSource3, 0, "Comissions", "0") + ",PL2ii=" + GetColValue(dSource3, 0, "Dividends", "0") + ",  PL2i=" + GetColValue(dSource3, 0, "InterestInc", "0") + ",PL2iii=" + GetColValue(dSource3, 0, "ProfitOnSaleFixedAsset", "0");
@@ -65,60 +71,64 @@ namespace ImportSoftwareData
                             {
                                 if (GetColValue(dSource4, j, "Partic") == "BSI1B1d")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI1B1d','Other Equity (specify nature and amount)')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI1B1d','Other Equity (specify nature and amount)')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2A2b")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2A2b','Other Provisions(specify nature and amount)')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2A2b','Other Provisions(specify nature and amount)')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2A4b")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2A4b','other non-current tax liabilities Others')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2A4b','other non-current tax liabilities Others')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2BI1d")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2BI1d','Other loans (specify nature)')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2BI1d','Other loans (specify nature)')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2BI3h")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2BI3h','Other financial liabilities')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2BI3h','Other financial liabilities')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2BIIb")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2BIIb','Other advances(specify nature)')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2BIIb','Other advances(specify nature)')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2BIIc")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2BIIc','Other Current liabilities')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2BIIc','Other Current liabilities')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSI2BIIIb")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSI2BIIIb','Provisions Others(specify nature)')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSI2BIIIb','Provisions Others(specify nature)')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSII1H1vii")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSII1H1vii','Others Investments(specify nature)')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSII1H1vii','Others Investments(specify nature)')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSII1HIII3")
 
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSII1HIII3','Other loans')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSII1HIII3','Other loans')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSII1J3")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSII1J3','Other non-current Assets')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSII1J3','Other non-current Assets')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSII2B3iv")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSII2B3iv','Cash and cash equivalents Balances with others')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSII2B3iv','Cash and cash equivalents Balances with others')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSII2B5iii")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSII2B5iii','Loans Others')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSII2B5iii','Loans Others')";
                                 }
                                 else if (GetColValue(dSource4, j, "Partic") == "BSII2Dii")
                                 {
-                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'BSII2Dii','Other current assets')";
+                                    sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + GetColValue(dSource4, j, "Partic") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'BSII2Dii','Other current assets')";
+                                }
+                                else
+                                {
+                                    continue;
                                 }
                                 retval = ExecNonQry(sCommand, sqlcon);
                             }
@@ -139,6 +149,7 @@ namespace ImportSoftwareData
                             headId = caption = "";
                             for (int j = 0; j < dSource4.Rows.Count; j++)
                             {
+                                headId = caption = "";
                                 if (dSource4.Rows[j]["AnnType"].ToString() == "PL1Aiii")
                                 {
                                     headId = "PL1Aiii";
@@ -169,7 +180,7 @@ namespace ImportSoftwareData
                                     headId = "PL53Bv";
                                     caption = "Others (Specify nature)";
                                 }
-                                sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + (GetColValue(dSource4, j, "Partic") ?? "").Replace("'", "''") + "'," + GetColValue(dSource4, j, "Amount", "0") + ",'" + headId + "','" + caption + "')";
+                                sCommand = "insert into TblRetuAnnias (codeno, Particular, Amount, HeadId, Caption) values ('" + sclientid + "','" + (GetColValue(dSource4, j, "Partic") ?? "").Replace("'", "''") + "'," + SqlNum(GetColValue(dSource4, j, "Amount", "0")) + ",'" + headId + "','" + caption + "')";
                                 retval = ExecNonQry(sCommand, sqlcon);
                             }
 
@@ -184,6 +195,14 @@ namespace ImportSoftwareData
 
                 }
             }
+        }
+
+        private static string SqlNum(string value)
+        {
+            decimal d;
+            if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
+                return d.ToString(CultureInfo.InvariantCulture);
+            return "'" + (value ?? "").Replace("'", "''") + "'";
         }
         #endregion
         #region "OI"
