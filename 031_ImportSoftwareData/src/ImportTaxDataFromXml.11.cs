@@ -244,17 +244,16 @@ namespace ImportSoftwareData
 
                 }
 
-                if (AquisitCost != 0)
+                if (AquisitCost != 0 && (FullValueConsdRecvUnqshr != 0 || FullValueConsdOthUnqshr != 0))
                 {
-                    // The cost and improvement details both attach to the last SGId assigned. When
-                    // neither consideration row was inserted, that is the client's previous max
-                    // SGID, or 0 when the client has none.
+                    // The cost and improvement details both attach to the last SGId assigned. They
+                    // are written only when a consideration row was inserted above.
                     sCommand = "Insert Into dbo.TblSGDetail( [ClientId], [MinorId], [SGId], [RowId], [DetailType], [Amount]) ";
                     sCommand += "Values( @ClientId, 0, @SGId, 1, 'C', @Amount)";
                     retval = ExecNonQry(sCommand, this.sqlcon, new System.Data.SqlClient.SqlParameter("@ClientId", CodeNo),
                         new SqlParameter("@SGId", rr), new SqlParameter("@Amount", AquisitCost));
                 }
-                if (ImproveCost != 0)
+                if (ImproveCost != 0 && (FullValueConsdRecvUnqshr != 0 || FullValueConsdOthUnqshr != 0))
                 {
                     sCommand = "Insert Into dbo.TblSGDetail( [ClientId], [MinorId], [SGId], [RowId], [DetailType], [Amount] ) ";
                     // The improvement detail uses RowId 1, the same as the cost detail, and is
