@@ -379,9 +379,12 @@ namespace ImportSoftwareData
                                 }
                             }
                         }
-                        // These totals overwrite the SG54B value set from DeductionUs54B above, so
-                        // the annexure sum wins even when it is 0.
-                        drNew[Type + "54B"] = D54B;
+                        // When the details table exists, these totals overwrite the SG54B value set
+                        // from DeductionUs54B above, so the annexure sum wins even when it is 0.
+                        if (ds.Tables.Contains(Type + "_ExemptionOrDednUs54Dtls") || !dr.Table.Columns.Contains("DeductionUs54B"))
+                        {
+                            drNew[Type + "54B"] = D54B;
+                        }
                         drNew[Type + "54D"] = D54D;
                         drNew[Type + "54G"] = D54G;
                         // The column is named 54AG while the code and the variable use 54GA.
@@ -435,21 +438,23 @@ namespace ImportSoftwareData
                     {
                         drNew["SALRECP"] = dr["FullConsideration"];
                     }
-                    // This assumes the _DeductSec48 table exists. A null table throws on
-                    // DefaultView.
+                    // When the _DeductSec48 table is missing, no deduction values are read.
                     DataTable dtEquityMFonSTT = ds.Tables[Type + "_DeductSec48"];
-                    DataView dv = dtEquityMFonSTT.DefaultView;
-                    dv.RowFilter = "EquityMFonSTTDtls_Id = " + EquityMFonSTT_Id.ToString();
-                    // Only the first matching deduction row is used.
-                    if (dv.Count > 0)
+                    if (dtEquityMFonSTT != null)
                     {
-                        if (dtEquityMFonSTT.Columns.Contains("AquisitCost"))
+                        DataView dv = dtEquityMFonSTT.DefaultView;
+                        dv.RowFilter = "EquityMFonSTTDtls_Id = " + EquityMFonSTT_Id.ToString();
+                        // Only the first matching deduction row is used.
+                        if (dv.Count > 0)
                         {
-                            drNew["PAMT1"] = dv[0]["AquisitCost"];
-                        }
-                        if (dtEquityMFonSTT.Columns.Contains("ExpOnTrans"))
-                        {
-                            drNew["SLTREXP"] = dv[0]["ExpOnTrans"];
+                            if (dtEquityMFonSTT.Columns.Contains("AquisitCost"))
+                            {
+                                drNew["PAMT1"] = dv[0]["AquisitCost"];
+                            }
+                            if (dtEquityMFonSTT.Columns.Contains("ExpOnTrans"))
+                            {
+                                drNew["SLTREXP"] = dv[0]["ExpOnTrans"];
+                            }
                         }
                     }
                     dtSH.Rows.Add(drNew);
@@ -468,14 +473,16 @@ namespace ImportSoftwareData
                 }
                 // Each table gets its own bulk copy with no transaction, so a failure midway
                 // leaves the earlier tables already written.
-                SqlBulkCopy objBulkCopy = new SqlBulkCopy(sqlcon);
-                objBulkCopy.DestinationTableName = dtTarget.TableName;
-                // Add TablColumns Mappings one by one
-                foreach (DataColumn dc in dtTarget.Columns)
+                using (SqlBulkCopy objBulkCopy = new SqlBulkCopy(sqlcon))
                 {
-                    objBulkCopy.ColumnMappings.Add(dc.ColumnName, dc.ColumnName);
+                    objBulkCopy.DestinationTableName = dtTarget.TableName;
+                    // Add TablColumns Mappings one by one
+                    foreach (DataColumn dc in dtTarget.Columns)
+                    {
+                        objBulkCopy.ColumnMappings.Add(dc.ColumnName, dc.ColumnName);
+                    }
+                    objBulkCopy.WriteToServer(dtTarget);
                 }
-                objBulkCopy.WriteToServer(dtTarget);
             }
 
             #endregion
@@ -576,8 +583,7 @@ namespace ImportSoftwareData
                 foreach (DataRow dr1 in dtHoldShare.Rows)
                 {
                     rowNo++;
-                    // Quotes are stripped only from the company name, and only in this method.
-                    string parti1 = (dtHoldShare.Columns.Contains("NameOfCompany") ? dr1["NameOfCompany"].ToString().Replace("'", "") : "") ?? "";
+                    string parti1 = (dtHoldShare.Columns.Contains("NameOfCompany") ? dr1["NameOfCompany"].ToString() : "") ?? "";
                     string parti2 = (dtHoldShare.Columns.Contains("PAN") ? dr1["PAN"]?.ToString() : "") ?? "";
                     string parti3 = (dtHoldShare.Columns.Contains("OpngBalNumberOfShares") ? dr1["OpngBalNumberOfShares"] : "")?.ToString() ?? "";
                     string parti4 = (dtHoldShare.Columns.Contains("OpngBalCostOfAcquisition") ? dr1["OpngBalCostOfAcquisition"] : "")?.ToString() ?? "";
