@@ -91,7 +91,8 @@ namespace ImportSoftwareData
             if (sqlcon.State == ConnectionState.Closed)
                 sqlcon.Open();
 
-            SqlBulkCopy bcp = new SqlBulkCopy(sqlcon);
+            using (SqlBulkCopy bcp = new SqlBulkCopy(sqlcon))
+            {
             bcp.DestinationTableName = "tblSalOther";
             // Columns are mapped by name, so each name in dt must exist as a column in
             // tblSalOther.
@@ -100,6 +101,7 @@ namespace ImportSoftwareData
                 bcp.ColumnMappings.Add(col.ColumnName, col.ColumnName);
             }
             bcp.WriteToServer(dt);
+            }
         }
 
         private void ImportDataEI(DataTable table)
@@ -194,9 +196,9 @@ namespace ImportSoftwareData
                     // batch sharing the one @codeNo parameter.
                     sbCommand.AppendFormat("Insert Into [dbo].[tbl_tax_EI]( [codeno], [section], [detail], [amount] ){0}", Environment.NewLine);
                     // section, detail and amount are placed into the SQL text, not passed as
-                    // parameters. Because amt.ToString() uses the current culture, its decimal
-                    // separator follows the machine's settings.
-                    sbCommand.AppendFormat("Values( @codeNo, " + section.ToString() + ", '" + detail + "', " + amt.ToString() + " ){0}", Environment.NewLine);
+                    // parameters. amt is formatted with the invariant culture, so its decimal
+                    // separator is always a point.
+                    sbCommand.AppendFormat("Values( @codeNo, " + section.ToString() + ", '" + detail + "', " + amt.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ){0}", Environment.NewLine);
                 }
             }
 
