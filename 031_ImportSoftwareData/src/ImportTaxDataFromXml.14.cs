@@ -361,9 +361,9 @@ namespace ImportSoftwareData
                         {
                             sTemp = "DUMTTX922";
                         }
-                        // For the preceding year, MATCredBF goes into three columns, including
-                        // DUMTCR1. For older years DUMTCRn takes MATCredUtilCurrYr instead.
-                        sCommand = "update tbldu set " + sTemp + "=" + ToSqlNumber(GetColValue(dt, i, "MATCredBF", "0")) + ",DUMT1=" + ToSqlNumber(GetColValue(dt, i, "MATCredBF", "0")) + ",DUMTCR1=" + ToSqlNumber(GetColValue(dt, i, "MATCredBF", "0")) + " where clientid=@ClientId and MinorId=0";
+                        // For the preceding year, MATCredBF goes into two columns. DUMTCR1 takes
+                        // MATCredUtilCurrYr, as DUMTCRn does for older years.
+                        sCommand = "update tbldu set " + sTemp + "=" + ToSqlNumber(GetColValue(dt, i, "MATCredBF", "0")) + ",DUMT1=" + ToSqlNumber(GetColValue(dt, i, "MATCredBF", "0")) + ",DUMTCR1=" + ToSqlNumber(GetColValue(dt, i, "MATCredUtilCurrYr", "0")) + " where clientid=@ClientId and MinorId=0";
                         retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", sclientid));
                     }
                     else if (sYear == Convert.ToString(iayear - 2))
