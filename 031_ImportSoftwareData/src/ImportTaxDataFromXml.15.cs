@@ -212,15 +212,17 @@ namespace ImportSoftwareData
                 // The bulk copy maps columns by name, so the DDTP table must contain ClientId,
                 // DDTBSRCode, DDTDate, DDTChallanNo, DDTAmount and SrNo, or WriteToServer throws.
                 // Existing challans for the client are not deleted in this branch.
-                SqlBulkCopy bulkColumnCopy = new SqlBulkCopy(sqlcon);
-                bulkColumnCopy.DestinationTableName = "TBLDDTChallan";
-                bulkColumnCopy.ColumnMappings.Add("ClientId", "ClientId");
-                bulkColumnCopy.ColumnMappings.Add("DDTBSRCode", "DDTBSRCode");
-                bulkColumnCopy.ColumnMappings.Add("DDTDate", "DDTDate");
-                bulkColumnCopy.ColumnMappings.Add("DDTChallanNo", "DDTChallanNo");
-                bulkColumnCopy.ColumnMappings.Add("DDTAmount", "DDTAmount");
-                bulkColumnCopy.ColumnMappings.Add("SrNo", "SrNo");
-                bulkColumnCopy.WriteToServer(ds.Tables["DDTP"]);
+                using (SqlBulkCopy bulkColumnCopy = new SqlBulkCopy(sqlcon))
+                {
+                    bulkColumnCopy.DestinationTableName = "TBLDDTChallan";
+                    bulkColumnCopy.ColumnMappings.Add("ClientId", "ClientId");
+                    bulkColumnCopy.ColumnMappings.Add("DDTBSRCode", "DDTBSRCode");
+                    bulkColumnCopy.ColumnMappings.Add("DDTDate", "DDTDate");
+                    bulkColumnCopy.ColumnMappings.Add("DDTChallanNo", "DDTChallanNo");
+                    bulkColumnCopy.ColumnMappings.Add("DDTAmount", "DDTAmount");
+                    bulkColumnCopy.ColumnMappings.Add("SrNo", "SrNo");
+                    bulkColumnCopy.WriteToServer(ds.Tables["DDTP"]);
+                }
 
 
                 // PaidAmount on each DDT or buy-back row is set to the sum of its challans. For
@@ -628,14 +630,16 @@ namespace ImportSoftwareData
                 // The rows are appended without first deleting earlier ones, so importing twice
                 // for the same client adds the annexure rows twice. The source table must carry
                 // the five mapped column names.
-                SqlBulkCopy bulkColumnCopy = new SqlBulkCopy(sqlcon);
-                bulkColumnCopy.DestinationTableName = "TblAnnexture";
-                bulkColumnCopy.ColumnMappings.Add("ClientId", "ClientId");
-                bulkColumnCopy.ColumnMappings.Add("HeadId", "HeadId");
-                bulkColumnCopy.ColumnMappings.Add("DateOfExp", "DateOfExp");
-                bulkColumnCopy.ColumnMappings.Add("Amount", "Amount");
-                bulkColumnCopy.ColumnMappings.Add("DonClause", "DonClause");
-                bulkColumnCopy.WriteToServer(ds.Tables["Section80M"]);
+                using (SqlBulkCopy bulkColumnCopy = new SqlBulkCopy(sqlcon))
+                {
+                    bulkColumnCopy.DestinationTableName = "TblAnnexture";
+                    bulkColumnCopy.ColumnMappings.Add("ClientId", "ClientId");
+                    bulkColumnCopy.ColumnMappings.Add("HeadId", "HeadId");
+                    bulkColumnCopy.ColumnMappings.Add("DateOfExp", "DateOfExp");
+                    bulkColumnCopy.ColumnMappings.Add("Amount", "Amount");
+                    bulkColumnCopy.ColumnMappings.Add("DonClause", "DonClause");
+                    bulkColumnCopy.WriteToServer(ds.Tables["Section80M"]);
+                }
             }
         }
         #endregion
