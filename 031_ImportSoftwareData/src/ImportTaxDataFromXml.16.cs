@@ -508,7 +508,7 @@ namespace ImportSoftwareData
                 if (iayear >= 2020)
                 {
                     sCommand = "update Tbldeduction set EE80=@EE80,EEA80B=@EEA80,EEB80B=@EEB80" +
-                            " where clientid=@Clientid ";
+                            " where clientid=@Clientid and minorid=0";
                     retval = ExecNonQry(sCommand, sqlcon, CommandType.Text, GetColParams(dt, 0, "EE80", "EEA80", "EEB80"));
                 }
 
