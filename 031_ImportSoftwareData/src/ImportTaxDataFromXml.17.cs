@@ -104,7 +104,7 @@ namespace ImportSoftwareData
                             if (dv.Count > 0)
                             {
                                 decimal.TryParse(dv[0]["OthAmount"]?.ToString() ?? "", out salary);
-                                if (ds.Tables.Contains("AllwncExemptUs10Dtls"))
+                                if (i == 0 && ds.Tables.Contains("AllwncExemptUs10Dtls"))
                                 {
                                     decimal specialAllowance10_14_ii = 0;
                                     DataView dvAllow = ds.Tables["AllwncExemptUs10Dtls"].DefaultView;
@@ -115,10 +115,10 @@ namespace ImportSoftwareData
                                         decimal.TryParse(dvAllow[ii]["AllowAmt"]?.ToString() ?? "", out tempSpecialAllow);
                                         specialAllowance10_14_ii += tempSpecialAllow;
                                     }
-                                    // The 10(14)(ii) rows are not filtered by employer, so every
-                                    // employer's basic salary is reduced by the full 10(14)(ii)
-                                    // total from the file. A basic of 500000 with 10(14)(ii) rows
-                                    // of 20000 and 5000 is stored as 475000.
+                                    // The 10(14)(ii) rows are not tied to an employer, so only
+                                    // the first employer's basic salary is reduced by the full
+                                    // 10(14)(ii) total from the file. A basic of 500000 with
+                                    // 10(14)(ii) rows of 20000 and 5000 is stored as 475000.
                                     salary -= specialAllowance10_14_ii;
                                 }
                             }
@@ -166,6 +166,11 @@ namespace ImportSoftwareData
 						// re-importing the same file does not duplicate allowance lines. The rows
 						// are then renumbered from 1 by itemIndex.
 						retval = ExecNonQry("Delete From dbo.tblSalOther Where ClientId=@ClientId And EmployerId=@EmployerId And RTrim(HeadType)='Other';", sqlcon, 
+							new SqlParameter("@ClientId", CodeNo), new SqlParameter("@EmployerId", srno));
+						// The allowance row is recreated, so every perquisite column starts from
+						// its default. A column with no matching perquisite row in the file keeps
+						// no value from an earlier import.
+						retval = ExecNonQry("Delete From dbo.tblSalaryAllow Where ClientId=@ClientId And EmployerId=@EmployerId; Insert Into dbo.tblSalaryAllow([ClientId], [EmployerId]) Values(@ClientId, @EmployerId)", sqlcon,
 							new SqlParameter("@ClientId", CodeNo), new SqlParameter("@EmployerId", srno));
 						sbCommand = new StringBuilder();
 						// Allowance codes in NatureOfSalary that become tblSalOther lines. Codes
@@ -384,11 +389,6 @@ namespace ImportSoftwareData
                                 retval = ExecNonQry(sbCommand.ToString(), sqlcon, new SqlParameter("@ClientId", CodeNo), new SqlParameter("@EmployerId", srno));
                             }
                         }
-						// The allowance row is recreated, so every perquisite column starts from
-						// its default. A column with no matching perquisite row in the file keeps
-						// no value from an earlier import.
-						retval = ExecNonQry("Delete From dbo.tblSalaryAllow Where ClientId=@ClientId And EmployerId=@EmployerId; Insert Into dbo.tblSalaryAllow([ClientId], [EmployerId]) Values(@ClientId, @EmployerId)", sqlcon,
-							new SqlParameter("@ClientId", CodeNo), new SqlParameter("@EmployerId", srno));
 						sbCommand = new StringBuilder();
 						string[] arrArrInt;
 						// From 2022 the perquisite code list gains "17" and "18" and drops "16".
@@ -422,7 +422,7 @@ namespace ImportSoftwareData
                                     // Amounts are written into the SQL text, not passed as
                                     // parameters. Only values that parsed as decimal reach this
                                     // line, and a failed parse writes 0.
-                                    sbCommand.Append(",[" + column + "]=" + amount.ToString());
+                                    sbCommand.Append(",[" + column + "]=" + amount.ToString(CultureInfo.InvariantCulture));
                                 }
                             }
                             decimal totalOtherPerqOthAmount = 0;
