@@ -357,10 +357,13 @@ namespace ImportSoftwareData
                 {
                     ds = cls.GetDsFromXml(sFormname, source);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    log("read error: " + ex.Message);
+                    log("stack trace: " + ex.StackTrace);
                     ds = null;
                     cls = null;
+                    source.Dispose();
                     return;
                 }
             }
@@ -634,6 +637,7 @@ namespace ImportSoftwareData
                     {
                         // An unrecognised form name ends the import with nothing saved.
                         ds = null;
+                        source.Dispose();
                         return;
                     }
                 }
@@ -656,6 +660,7 @@ namespace ImportSoftwareData
             if (ds == null || ds.Tables.Count <= 0)
             {
                 log("no data found: skipped");
+                source.Dispose();
                 return;
             }
 
@@ -717,6 +722,8 @@ namespace ImportSoftwareData
             {
                 log("import error: " + ex.Message);
                 log("stack trace: " + ex.StackTrace);
+                CloseConn();
+                source.Dispose();
                 throw ex;
             }
 
