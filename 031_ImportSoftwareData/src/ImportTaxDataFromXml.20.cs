@@ -154,14 +154,14 @@ namespace ImportSoftwareData
                 double d;
                 double.TryParse(summation?.ToString() ?? "", out d);
 
-                sCommand = "Update TblOS Set [OSAGB] = " + d.ToString() + " Where ClientId='" + sclientid + "' and MinorId=0";
+                sCommand = "Update TblOS Set [OSAGB] = " + d.ToString(CultureInfo.InvariantCulture) + " Where ClientId='" + sclientid + "' and MinorId=0";
                 retval = ExecNonQry(sCommand, sqlcon);
 
 
                 if (d > 0)
                 {
                     sCommand = "Insert Into TblAnnexture([ClientId], [HeadId], [Description], [Amount])";
-                    sCommand += "Values('" + sclientid + "', 'OSAGB', 'FROM JSON', " + d.ToString() + " )";
+                    sCommand += "Values('" + sclientid + "', 'OSAGB', 'FROM JSON', " + d.ToString(CultureInfo.InvariantCulture) + " )";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
             }
@@ -276,7 +276,7 @@ namespace ImportSoftwareData
                             Amt2 = Amt2 + i;
 
                             sCommand += "Insert Into dbo.tblAnnexture( [ClientId], [HeadId], [StateCode], [Amount], [MinorId], [AUTOBS])" + Environment.NewLine;
-                            sCommand += "Values( @ClientId, @HeadId, " + index + ", " + i + ", 0, 0 )" + Environment.NewLine + Environment.NewLine;
+                            sCommand += "Values( @ClientId, @HeadId, " + index + ", " + i.ToString(CultureInfo.InvariantCulture) + ", 0, 0 )" + Environment.NewLine + Environment.NewLine;
                         }
                     }
 
@@ -284,7 +284,7 @@ namespace ImportSoftwareData
                     {
                         ExecNonQry(sCommand, sqlcon, new SqlParameter[] { new SqlParameter("@ClientId", sclientid), new SqlParameter("@HeadId", "OSL8A8B") });
 
-                        sCommand = "Update TblOS Set [OSL8A8B] = " + Amt2 + " where ClientId=@ClientId and MinorId=0";   // added this one extra dividend
+                        sCommand = "Update TblOS Set [OSL8A8B] = " + Amt2.ToString(CultureInfo.InvariantCulture) + " where ClientId=@ClientId and MinorId=0";   // added this one extra dividend
                         ExecNonQry(sCommand, sqlcon, new SqlParameter[] { new SqlParameter("@ClientId", sclientid) });
 
                         string get_OSF5 = ExecScalar("Select OSF5 From dbo.tblOS Where ClientId='" + sclientid + "' and MinorId=0", sqlcon);
