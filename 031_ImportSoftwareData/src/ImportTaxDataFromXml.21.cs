@@ -118,10 +118,11 @@ namespace ImportSoftwareData
             //After the detail of income as above is made, below delete and insert query is given for tbl_Tax_DTAA
             sCommand = "delete from tbl_Tax_DTAA where ClientID=@ClientID";
             retval = ExecNonQry(sCommand, sqlcon, CommandType.Text, new System.Data.SqlClient.SqlParameter("@ClientID", sclientid));
-            if (ds.Tables.Contains("SchTR") && ds.Tables["SchTR"].Rows.Count > 0)
+            if (ds.Tables.Contains("SchTR") && ds.Tables["SchTR"].Rows.Count > 0 && ds.Tables["SchTR"].Columns.Contains("ReliefDTAA"))
             {
                 DataTable dtOut = ds.Tables["SchTR"];
-                sCommand = "insert into tbl_Tax_DTAA (ClientId, ReliefDTAA, ReliefNoDTAA,TaxRefundedPast, YearRefundPast) VALUES ('" + sclientid + "'," + GetColValue(dtOut, 0, "ReliefDTAA") + "," + GetColValue(dtOut, 0, "ReliefNoDTAA") + "," + GetColValue(dtOut, 0, "TaxRefundedPast") + "," + GetColValue(dtOut, 0, "YearRefundPast") + " )";
+                sCommand = "insert into tbl_Tax_DTAA (ClientId, ReliefDTAA, ReliefNoDTAA,TaxRefundedPast, YearRefundPast) VALUES ('" + sclientid + "'," + ToSqlNumber(GetColValue(dtOut, 0, "ReliefDTAA")) + "," + ToSqlNumber(GetColValue(dtOut, 0, "ReliefNoDTAA")) + "," + ToSqlNumber(GetColValue(dtOut, 0, "TaxRefundedPast")) + "," + ToSqlNumber(GetColValue(dtOut, 0, "YearRefundPast")) + " )";
+                retval = ExecNonQry(sCommand, sqlcon, CommandType.Text, new System.Data.SqlClient.SqlParameter("@ClientID", sclientid));
             }
 
             ////***********INCOME FROM FOREIGN SOURCE END***********////////////
@@ -212,10 +213,10 @@ namespace ImportSoftwareData
                                                                                , new System.Data.SqlClient.SqlParameter("@Parti3", GetColValue(dt1, irow, "Col6"))
                                                                                , new System.Data.SqlClient.SqlParameter("@Amt1", GetColValue(dt1, irow, "Col9", "0"))
                                                                                , new System.Data.SqlClient.SqlParameter("@Parti4", OStatus)
-                                                                               , new System.Data.SqlClient.SqlParameter("@Parti5", GetColValue(dt1, irow, "Col11"))
+                                                                               , new System.Data.SqlClient.SqlParameter("@Parti5", GetColValue(dt1, irow, "Col12"))
                                                                                , new System.Data.SqlClient.SqlParameter("@Date1", (object)sDt1 ?? DBNull.Value)
-                                                                               , new System.Data.SqlClient.SqlParameter("@Amt2", GetColValue(dt1, irow, "Col9"))
-                                                                               , new System.Data.SqlClient.SqlParameter("@Amt3", GetColValue(dt1, irow, "Col10"))
+                                                                               , new System.Data.SqlClient.SqlParameter("@Amt2", GetColValue(dt1, irow, "Col10", "0"))
+                                                                               , new System.Data.SqlClient.SqlParameter("@Amt3", GetColValue(dt1, irow, "Col11", "0"))
                                                                                , new System.Data.SqlClient.SqlParameter("@ZipCode", GetColValue(dt1, irow, "Col5", "0")));
                     }
 
