@@ -208,7 +208,7 @@ namespace ImportSoftwareData
                         }
 
                         sCommand = "insert into TblRetuAnn (ClientId, SrNo, Particular, Amount, HeadId, Caption) values ('" +
-                            sclientid + "',1,'" + GetColValue(dtAnn, iCnt, "Partic") + "'," + GetColValue(dtAnn, iCnt, "Amount", "0") + ",'" +
+                            sclientid + "',1,'" + Convert.ToString(GetColValue(dtAnn, iCnt, "Partic")).Replace("'", "''") + "'," + GetColValue(dtAnn, iCnt, "Amount", "0") + ",'" +
                             sheadid + "','" + scaption + "')";
 
                         retval = ExecNonQry(sCommand, sqlcon);
