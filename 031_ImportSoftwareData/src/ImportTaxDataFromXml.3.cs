@@ -110,13 +110,15 @@ namespace ImportSoftwareData
                 // SqlBulkCopy needs an open connection and does not open one itself, hence the
                 // state check above. Each column is mapped by name so the bulk copy does not
                 // depend on the column order of the table.
-                SqlBulkCopy bulkCopy = new SqlBulkCopy(sqlcon);
-                bulkCopy.DestinationTableName = "tbl_tax_itrudetail";
+                using (SqlBulkCopy bulkCopy = new SqlBulkCopy(sqlcon))
+                {
+                    bulkCopy.DestinationTableName = "tbl_tax_itrudetail";
 
-                foreach (DataColumn p in TB.Columns)
-                    bulkCopy.ColumnMappings.Add(p.ColumnName, p.ColumnName);
+                    foreach (DataColumn p in TB.Columns)
+                        bulkCopy.ColumnMappings.Add(p.ColumnName, p.ColumnName);
 
-                bulkCopy.WriteToServer(TB);
+                    bulkCopy.WriteToServer(TB);
+                }
             }
         }
         private void doITRuImport_filed(ReadDataItr itr)
@@ -324,9 +326,9 @@ namespace ImportSoftwareData
         private void UpdateReturnFilingDtls(string sClientId, string dir, string file)
         {
             file = Path.GetFileNameWithoutExtension(file);
-            // The file name must look like PAN_AYnn_IP_ack. The pattern is not anchored, so extra
-            // text around it still matches, and the split below then takes whatever lies between
-            // the underscores.
+            // The file name must look like PAN_ITRn_year_ack, as 035's BulkXMLImport names it. The
+            // pattern is not anchored, so extra text around it still matches, and the split below
+            // then takes whatever lies between the underscores.
             if (!Regex.IsMatch(file, @"([A-Za-z]{5}[0-9]{4}[A-Za-z]{1}_[A-Za-z]{3}[0-9]{1}_[0-9]{4}_[0-9]*)"))
                 return;
 
