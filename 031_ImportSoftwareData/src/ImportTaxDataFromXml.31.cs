@@ -217,23 +217,23 @@ namespace ImportSoftwareData
                             }
                             if (this.vFormNo < 5)
                             {
-                                if (Convert.ToDouble(this.GetColValue(xdtm40, 0, "AddlnDeprOnGT180DayAdditions", "0")) != 0
-                                    || Convert.ToDouble(this.GetColValue(xdtm40, 0, "AddlnDeprOnLessThan180DayAdditions", "0")) != 0)
+                                if (Convert.ToDouble(this.GetColValue(xdtm40, index, "AddlnDeprOnGT180DayAdditions", "0")) != 0
+                                    || Convert.ToDouble(this.GetColValue(xdtm40, index, "AddlnDeprOnLessThan180DayAdditions", "0")) != 0)
                                 {
                                     xAddlnDeprOnAssets50 = 1;
                                 }
                             }
                             else
                             {
-                                if (Convert.ToDouble(this.GetColValue(xdtm40, 0, "AddlnDeprOnGT180DayAdditions", "0")) != 0
-                                    || Convert.ToDouble(this.GetColValue(xdtm40, 0, "AddlnDeprDuringYearAdditions", "0")) != 0)
+                                if (Convert.ToDouble(this.GetColValue(xdtm40, index, "AddlnDeprOnGT180DayAdditions", "0")) != 0
+                                    || Convert.ToDouble(this.GetColValue(xdtm40, index, "AddlnDeprDuringYearAdditions", "0")) != 0)
                                 {
                                     xAddlnDeprOnAssets50 = 1;
                                 }
                             }
 
                             double xDpOBL = Convert.ToDouble(this.GetColValue(xdtm40, index, "WDVFirstDay", "0"));
-                            double xWDVOBPrevYear = Convert.ToDouble(this.GetColValue(xdtm40, 0, "WDVFirstDayOfPrevYr", "0"));
+                            double xWDVOBPrevYear = Convert.ToDouble(this.GetColValue(xdtm40, index, "WDVFirstDayOfPrevYr", "0"));
                             double xDpCL = Convert.ToDouble(this.GetColValue(xdtm40, index, "WDVLastDay", "0"));
                             double xDpUpto = Convert.ToDouble(this.GetColValue(xdtm40, index, "AdditionsGrThan180Days", "0"));
                             double xDpAfter = Convert.ToDouble(this.GetColValue(xdtm40, index, "AdditionsLessThan180Days", "0"));
@@ -241,11 +241,11 @@ namespace ImportSoftwareData
                             double xDpAdddp = 0;
                             if (this.vFormNo < 5)
                             {
-                                xDpAdddp = Convert.ToDouble(this.GetColValue(xdtm40, 0, "AddlnDeprOnAssetLessThan180Days", "0"));
+                                xDpAdddp = Convert.ToDouble(this.GetColValue(xdtm40, index, "AddlnDeprOnAssetLessThan180Days", "0"));
                             }
                             else
                             {
-                                xDpAdddp = Convert.ToDouble(this.GetColValue(xdtm40, 0, "AddlnDeprOnLessThan180DayAdditions", "0"));
+                                xDpAdddp = Convert.ToDouble(this.GetColValue(xdtm40, index, "AddlnDeprOnLessThan180DayAdditions", "0"));
                             }
                             // The rate string goes straight into the statement as the DpBlock
                             // number. This is why only the two literal values above are ever used.
