@@ -446,7 +446,7 @@ namespace ImportSoftwareData
                     cmd80D.Parameters.AddWithValue(paramName, (cellValue != DBNull.Value && !string.IsNullOrEmpty(cellValue?.ToString() ?? "")) ? cellValue : DBNull.Value);
                 }
 
-                cmd80D.CommandText = $"update [dbo].[tblDeduction] set {updQuery} Where ClientId=@ClientId;";
+                cmd80D.CommandText = $"update [dbo].[tblDeduction] set {updQuery} Where ClientId=@ClientId AND MinorId=0;";
                 cmd80D.Connection = sqlcon;
                 cmd80D.Parameters.AddWithValue("@ClientId", this.sclientid ?? string.Empty);
                 cmd80D.ExecuteNonQuery();
