@@ -92,7 +92,7 @@ namespace ImportSoftwareData
                     sCommand = "insert into TblOSSp (ClientID, MinerID, OSSpID, OSSPAmt, OSSPAmtAfter, OSSPTAX, OSSPPartic," +
                         "OSSPINBP, OSSPHEADID, OSSP80C, osspex, ossplsset, OSSPRATE) VALUES ('" + sclientid + "'" +
                         ",0,18,"+lanonym.ToString()+","+lanonym.ToString()+
-                        ","+Convert.ToString(lanonym*30)+",'Anonymous donations',0,'SP'" +
+                        ","+Convert.ToString(lanonym*30/100)+",'Anonymous donations',0,'SP'" +
                         ",0,0,0,30.00)";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
