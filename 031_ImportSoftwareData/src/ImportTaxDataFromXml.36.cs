@@ -457,12 +457,11 @@ namespace ImportSoftwareData
                         ivalue = ivalue.ToString().Substring(0, 10);
                     }
                     CultureInfo myCulture = CultureInfo.InvariantCulture;
-                    // The third character picks the format, but parsing always uses dd/MM/yyyy.
-                    // With the invariant culture, '/' is a date separator and fails to match '-'
-                    // or '.', so "15-03-2024" ends as null.
+                    // The third character picks the format; day-first dates are parsed with a
+                    // '/', '-' or '.' separator, so "15-03-2024" is read as 15 March 2024.
                     if (ivalue.ToString().Substring(2, 1) == "/" || ivalue.ToString().Substring(2, 1) == "-" || ivalue.ToString().Substring(2, 1) == ".")
                     {
-                        motdate = DateTime.ParseExact(ivalue.ToString(), "dd/MM/yyyy", myCulture).ToString("dd/MMM/yyyy");
+                        motdate = DateTime.ParseExact(ivalue.ToString(), new[] { "dd/MM/yyyy", "dd-MM-yyyy", "dd.MM.yyyy" }, myCulture, DateTimeStyles.None).ToString("dd/MMM/yyyy");
                     }
                     else
                     {
@@ -501,7 +500,7 @@ namespace ImportSoftwareData
                     CultureInfo myCulture = CultureInfo.InvariantCulture;
                     if (ivalue.ToString().Substring(2, 1) == "/" || ivalue.ToString().Substring(2, 1) == "-" || ivalue.ToString().Substring(2, 1) == ".")
                     {
-                        motdate = DateTime.ParseExact(ivalue.ToString(), "dd/MM/yyyy", myCulture).ToString("dd/MMM/yyyy");
+                        motdate = DateTime.ParseExact(ivalue.ToString(), new[] { "dd/MM/yyyy", "dd-MM-yyyy", "dd.MM.yyyy" }, myCulture, DateTimeStyles.None).ToString("dd/MMM/yyyy");
                     }
                     else
                     {
