@@ -146,7 +146,8 @@ namespace ImportSoftwareData
             {
                 if (sqlcon.State == ConnectionState.Closed) sqlcon.Open();
 
-                SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon))
+                {
                 objbulk.DestinationTableName = "TblAnnexture";
 
                 //Adding column mapping (necessary if source and destination columns names are different)
@@ -157,6 +158,7 @@ namespace ImportSoftwareData
                     objbulk.ColumnMappings.Add(col.ColumnName, col.ColumnName);
                 }
                 objbulk.WriteToServer(dt89a);
+                }
             }
 
             //VDA Start
@@ -209,7 +211,8 @@ namespace ImportSoftwareData
                 {
                     if (sqlcon.State == ConnectionState.Closed) sqlcon.Open();
 
-                    SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon);
+                    using (SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon))
+                    {
                     objbulk.DestinationTableName = "tbl_tax_VDA";
 
                     //Adding column mapping (necessary if source and destination columns names are different)
@@ -218,6 +221,7 @@ namespace ImportSoftwareData
                         objbulk.ColumnMappings.Add(col.ColumnName, col.ColumnName);
                     }
                     objbulk.WriteToServer(dtVda);
+                    }
                 }
 
             }
@@ -257,16 +261,14 @@ namespace ImportSoftwareData
                 {
                     JObject jsb = (JObject)item;
                     ctrmain += 1;
+                    // ctrno is the 1-based number of the salary being read, set for every
+                    // salary whether or not it has an IncomeNotified89AType array.
+                    ctrno = ctrmain + 1;
                     jtoken = dataService.get_jtoken("$..ScheduleS.Salaries[" + ctrmain.ToString() + "].Salarys.IncomeNotified89AType");
 
                     if (jtoken != null)
                     {
 
-                        // ctrno is set only when the salary has an IncomeNotified89AType array. If
-                        // that array is missing, the other-country and prior-year rows for the
-                        // salary carry the ctrno of the last salary that had one, or 0 if none did
-                        // yet.
-                        ctrno = ctrmain + 1;
                         JArray ja = jtoken.ToObject<JArray>();
                         foreach (JObject subItem in ja)
                         {
@@ -343,7 +345,8 @@ namespace ImportSoftwareData
                 {
                     if (sqlcon.State == ConnectionState.Closed) sqlcon.Open();
 
-                    SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon);
+                    using (SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon))
+                    {
                     objbulk.DestinationTableName = "TblAnnexture";
 
                     //Adding column mapping (necessary if source and destination columns names are different)
@@ -352,6 +355,7 @@ namespace ImportSoftwareData
                         objbulk.ColumnMappings.Add(col.ColumnName, col.ColumnName);
                     }
                     objbulk.WriteToServer(dtJointincome);
+                    }
                 }
             }
 
