@@ -285,13 +285,15 @@ namespace ImportSoftwareData
                             sqlcon.Open();
                     }
 
-                    SqlBulkCopy bulkCopy = new SqlBulkCopy(sqlcon);
-                    bulkCopy.DestinationTableName = tableName;
-                    foreach(DataColumn dc in ds.Tables[tableName].Columns)
+                    using (SqlBulkCopy bulkCopy = new SqlBulkCopy(sqlcon))
                     {
-                        bulkCopy.ColumnMappings.Add(dc.ColumnName, dc.ColumnName);
+                        bulkCopy.DestinationTableName = tableName;
+                        foreach(DataColumn dc in ds.Tables[tableName].Columns)
+                        {
+                            bulkCopy.ColumnMappings.Add(dc.ColumnName, dc.ColumnName);
+                        }
+                        bulkCopy.WriteToServer(ds.Tables[tableName]);
                     }
-                    bulkCopy.WriteToServer(ds.Tables[tableName]);
                 }
                 updateNoAccountCase(ds.Tables["tbl_tax_balpl44ad"]);
 
@@ -301,18 +303,20 @@ namespace ImportSoftwareData
                 ExecNonQry("Delete From dbo.TblAnnTDS Where ClientId='" + sclientid + "' And MinorId=0 And HeadId='DUTAXI';", sqlcon);
                 if (sqlcon.State == System.Data.ConnectionState.Closed)
                     sqlcon.Open();
-                SqlBulkCopy tdsBulkCopy = new SqlBulkCopy(sqlcon);
-                tdsBulkCopy.DestinationTableName = "TblAnnTDS";
-                tdsBulkCopy.ColumnMappings.Add("ClientId", "ClientId");
-                tdsBulkCopy.ColumnMappings.Add("MinorId", "MinorId");
-                tdsBulkCopy.ColumnMappings.Add("HeadId", "HeadId");
-                tdsBulkCopy.ColumnMappings.Add("n_RowIndex", "n_RowIndex");
-                tdsBulkCopy.ColumnMappings.Add("TANOfDeductor", "TANno");
-                tdsBulkCopy.ColumnMappings.Add("TaxDeductedOwnHands", "TaxDeducted");
-                tdsBulkCopy.ColumnMappings.Add("TaxClaimedOwnHands", "AmtCredit");
-                tdsBulkCopy.ColumnMappings.Add("GrossAmount", "AmtPaid");
-                tdsBulkCopy.ColumnMappings.Add("HeadOfIncome", "IncHead");
-                tdsBulkCopy.WriteToServer(ds.Tables["TDS2"]);
+                using (SqlBulkCopy tdsBulkCopy = new SqlBulkCopy(sqlcon))
+                {
+                    tdsBulkCopy.DestinationTableName = "TblAnnTDS";
+                    tdsBulkCopy.ColumnMappings.Add("ClientId", "ClientId");
+                    tdsBulkCopy.ColumnMappings.Add("MinorId", "MinorId");
+                    tdsBulkCopy.ColumnMappings.Add("HeadId", "HeadId");
+                    tdsBulkCopy.ColumnMappings.Add("n_RowIndex", "n_RowIndex");
+                    tdsBulkCopy.ColumnMappings.Add("TANOfDeductor", "TANno");
+                    tdsBulkCopy.ColumnMappings.Add("TaxDeductedOwnHands", "TaxDeducted");
+                    tdsBulkCopy.ColumnMappings.Add("TaxClaimedOwnHands", "AmtCredit");
+                    tdsBulkCopy.ColumnMappings.Add("GrossAmount", "AmtPaid");
+                    tdsBulkCopy.ColumnMappings.Add("HeadOfIncome", "IncHead");
+                    tdsBulkCopy.WriteToServer(ds.Tables["TDS2"]);
+                }
                 string batchFilePath = Path.Combine(sfolderpath, sfilename);
                 #region ========New TDS Changes For Should be Able to Edit TDS========
                 bool IsFieldExist = false;
