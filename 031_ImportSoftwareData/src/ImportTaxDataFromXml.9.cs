@@ -403,7 +403,8 @@ namespace ImportSoftwareData
                         }
                     }
 
-                    objbulk = new SqlBulkCopy(sqlcon);
+                    using (objbulk = new SqlBulkCopy(sqlcon))
+                    {
 
                     objbulk.DestinationTableName = stblname;
 
@@ -417,6 +418,7 @@ namespace ImportSoftwareData
 
                     }
                     objbulk.WriteToServer(ds.Tables[stblname]);
+                    }
                 }
 
 
@@ -461,7 +463,8 @@ namespace ImportSoftwareData
                         }
                     }
 
-                    objbulk = new SqlBulkCopy(sqlcon);
+                    using (objbulk = new SqlBulkCopy(sqlcon))
+                    {
 
                     // The "$IAS" suffix only keeps these source tables apart from the non-IAS ones
                     // in the dataset. Removing it gives the real destination table, so both the
@@ -476,6 +479,7 @@ namespace ImportSoftwareData
 
                     }
                     objbulk.WriteToServer(ds.Tables[stblname]);
+                    }
                 }
 
 
@@ -484,7 +488,8 @@ namespace ImportSoftwareData
                     sqlcon.Open();
                 }
 
-                objbulk = new SqlBulkCopy(sqlcon);
+                using (objbulk = new SqlBulkCopy(sqlcon))
+                {
 
                 objbulk.DestinationTableName = "tbl_tax_schother";
 
@@ -499,6 +504,7 @@ namespace ImportSoftwareData
                     }
                 }
                 objbulk.WriteToServer(ds.Tables["tbl_tax_schother"]);
+                }
 
 
                 if (sqlcon.State == ConnectionState.Closed)
@@ -513,7 +519,8 @@ namespace ImportSoftwareData
                 {
                     sqlcon.Open();
                 }
-                objbulk = new SqlBulkCopy(sqlcon);
+                using (objbulk = new SqlBulkCopy(sqlcon))
+                {
 
                 objbulk.DestinationTableName = "TblAnnTDS";
 
@@ -533,6 +540,7 @@ namespace ImportSoftwareData
 
 
                 objbulk.WriteToServer(ds.Tables["TDS2"]);
+                }
 
 
                 // Update TDS
