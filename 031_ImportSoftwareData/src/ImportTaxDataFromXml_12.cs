@@ -44,10 +44,9 @@ namespace ImportSoftwareData
                         _PaymtDate = Convert.ToDateTime(_Date);
 
                     sCommand = "INSERT INTO TblAnnTDS([ClientId], [MinorId], [HeadId], [DedName], [DedAddress], [DedCity], [DedStateId], [DedPin], [TANno], [UTNNo], [DedYear], [TaxDeducted], [AmtCredit], [AmtPaid], [PaymtDate], [IncHead]) VALUES (@ClientId, 0, 'DUTAXI', @DedName, @DedAddress, @DedCity, @DedStateId, @DedPin, @TANno, @UTNNo, @DedYear, @TaxDeducted, @AmtCredit, @AmtPaid, @PaymtDate, @IncHead)";
-                    // The running total uses the raw TdsClaimed text, not the rounded _AmtCredit.
-                    // Convert.ToInt64 on a string accepts only whole numbers, so a value such as
-                    // "1250.50" throws FormatException here.
-                    DUTAXITotal1 += Convert.ToInt64(GetColValue(dt, i, "TdsClaimed", "0"));
+                    // The running total rounds TdsClaimed the same way as _AmtCredit, so a value
+                    // such as "1250.50" adds 1250.
+                    DUTAXITotal1 += Convert.ToInt64(Math.Round(Convert.ToDouble(GetColValue(dt, i, "TdsClaimed", "0")), 0));
                     retval = ExecNonQry(sCommand, sqlcon,
                         new SqlParameter("@ClientId", sclientid),
                         new SqlParameter("@DedName", _DedName),
@@ -101,7 +100,7 @@ namespace ImportSoftwareData
 
                     sCommand = "INSERT INTO dbo.tblAnnTDS(ClientId,MinorId,HeadId,DedName,TANno,UTNNo,DedYear,TaxDeducted,AmtCredit,AmtPaid,IncHead)" + Environment.NewLine;
                     sCommand += "Values(@ClientId,0,'DUTAXI',@DedName,@TANno,@UTNNo,@DedYear,@TaxDeducted,@AmtCredit,@AmtPaid,@IncHead)" + Environment.NewLine;
-                    DUTAXITotal += Convert.ToInt64(GetColValue(dt, i, "TdsClaimed", "0"));
+                    DUTAXITotal += Convert.ToInt64(Math.Round(Convert.ToDouble(GetColValue(dt, i, "TdsClaimed", "0")), 0));
                     retval = ExecNonQry(sCommand, sqlcon,
                         new SqlParameter("@ClientId", sclientid),
                         new SqlParameter("@DedName", _DedName),
@@ -142,7 +141,7 @@ namespace ImportSoftwareData
 
                     sCommand = "Insert Into dbo.tblAnnTDS(ClientId,MinorId,HeadId,DedName,TANno,UTNNo,DedYear,TaxDeducted,AmtCredit,AmtPaid,IncHead)" + Environment.NewLine;
                     sCommand += "Values(@ClientId,0,'DUTAXI',@DedName,@TANno,@UTNNo,@DedYear,@TaxDeducted,@AmtCredit,@AmtPaid,@IncHead)" + Environment.NewLine;
-                    DUTAXITotal += Convert.ToInt64(GetColValue(dt, i, "TdsClaimed", "0"));
+                    DUTAXITotal += Convert.ToInt64(Math.Round(Convert.ToDouble(GetColValue(dt, i, "TdsClaimed", "0")), 0));
                     retval = ExecNonQry(sCommand, sqlcon,
                         new SqlParameter("@ClientId", sclientid),
                         new SqlParameter("@DedName", _DedName),
