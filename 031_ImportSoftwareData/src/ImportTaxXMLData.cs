@@ -92,6 +92,10 @@ namespace ImportSoftwareData
         /// </summary>
         public DataTable getMasterDataFromXML(string sfolderPath)
         {
+            if (dtMaster.Columns.Contains("AssYear"))
+            {
+                dtMaster.Columns["AssYear"].ColumnName = "Ayear";
+            }
             string[] sfilenames = Directory.GetFiles(sfolderPath, "*.xml", SearchOption.AllDirectories);
             for (int i = 0; i < sfilenames.Length; i++)
             {
@@ -105,8 +109,9 @@ namespace ImportSoftwareData
                     // is kept.
                     if (fs.Name.IndexOf(" ") > 0)
                     {
-                        sfilenames[i] = fs.DirectoryName + "\\" + fs.Name.Replace(" ", "");
-                        fs.MoveTo(sfilenames[i]);
+                        string sNewName = fs.DirectoryName + "\\" + fs.Name.Replace(" ", "");
+                        fs.MoveTo(sNewName);
+                        sfilenames[i] = sNewName;
                     }
                 }
                 catch { }
@@ -148,8 +153,9 @@ namespace ImportSoftwareData
                     FileInfo fs = new FileInfo(sfilenames[i]);
                     if (fs.Name.IndexOf(" ") > 0)
                     {
-                        sfilenames[i] = fs.DirectoryName + "\\" + fs.Name.Replace(" ", "");
-                        fs.MoveTo(sfilenames[i]);
+                        string sNewName = fs.DirectoryName + "\\" + fs.Name.Replace(" ", "");
+                        fs.MoveTo(sNewName);
+                        sfilenames[i] = sNewName;
                     }
                 }
                 catch { }
@@ -175,8 +181,7 @@ namespace ImportSoftwareData
             dtMaster.DefaultView.RowFilter = "";
             dtMaster.DefaultView.Sort = "FormName";
             // Renaming the column changes it for every later read of this table. A second call on
-            // the same instance would fail here, because "Ayear" no longer exists; that exception
-            // is not caught.
+            // the same instance renames it back to "Ayear" before reading files.
             dtMaster.Columns["Ayear"].ColumnName = "AssYear";
             return dtMaster;
         }
@@ -313,9 +318,8 @@ namespace ImportSoftwareData
                 set_jvalue(jDoc, jpath + "AadhaarCardNo", out AadhaarCardNo);
                 set_jvalue(jDoc, jpath + "CINissuedByMCA", out CINissuedByMCA);
                 // Skips the file when both surname/org name and PAN are empty. A missing
-                // SurNameOrOrgName or PAN path leaves null, and calling Trim on it throws; the
-                // caller catches that.
-                if ((SurNameOrOrgName.Trim() + PAN.Trim()).Length <= 0)
+                // SurNameOrOrgName or PAN path leaves null, which counts as empty here.
+                if (((SurNameOrOrgName ?? "").Trim() + (PAN ?? "").Trim()).Length <= 0)
                 {
                     WriteLog("Name and Pan Not available in file " + sFileName);
                     return null;
@@ -760,11 +764,14 @@ namespace ImportSoftwareData
                             IFSCCode = xDoc.GetElementsByTagName(sItr + "BankAccountDtls")[0].ChildNodes[iIndex][sItr + "IFSCCode"].InnerText;
                             BankName = xDoc.GetElementsByTagName(sItr + "BankAccountDtls")[0].ChildNodes[iIndex][sItr + "BankName"].InnerText;
                             BankAccountNumber = xDoc.GetElementsByTagName(sItr + "BankAccountDtls")[0].ChildNodes[iIndex][sItr + "BankAccountNo"].InnerText;
-                            // When a child has no BankAccountType, it keeps the value left from
-                            // the previous account or from the master read.
+                            // When a child has no BankAccountType, its type is left empty.
                             if (xDoc.GetElementsByTagName(sItr + "BankAccountDtls")[0].ChildNodes[iIndex][sItr + "BankAccountType"] != null)
                             {
                                 BankAccountType = xDoc.GetElementsByTagName(sItr + "BankAccountDtls")[0].ChildNodes[iIndex][sItr + "BankAccountType"].InnerText;
+                            }
+                            else
+                            {
+                                BankAccountType = "";
                             }
                             DataRow drBankAccount = DtBankAccountDtls.NewRow();
                             drBankAccount["IFSCCode"] = IFSCCode;
