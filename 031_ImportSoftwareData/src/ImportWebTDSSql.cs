@@ -20,7 +20,7 @@ namespace ImportSoftwareData
             string sql;
             // Keeps one company per real TAN, the highest OrgCode, plus every company whose TAN is
             // blank or "TANNOAVBL".
-            sql = "SELECT  OrgCode as IdName, OrgName as Name,PanNo as PAN,Block1+' '+ Build2+' '+ PostOffice3+' '+SubDivi4+' '+Town as Address,TANNo as Tan from mstcompany where OrgCode IN(SELECT  max(orgcode) FROM mstCompany where ifnull(TanNo,'') not in('','TANNOAVBL') group by TanNo) or ifnull(TanNo,'') in('','TANNOAVBL') order by OrgName";
+            sql = "SELECT  OrgCode as IdName, OrgName as Name,PanNo as PAN,CONCAT(Block1,' ', Build2,' ', PostOffice3,' ',SubDivi4,' ',Town) as Address,TANNo as Tan from mstcompany where OrgCode IN(SELECT  max(orgcode) FROM mstCompany where ifnull(TanNo,'') not in('','TANNOAVBL') group by TanNo) or ifnull(TanNo,'') in('','TANNOAVBL') order by OrgName";
             return GetMySqlResult(sql, SqlCon);
         }
 
