@@ -30,8 +30,10 @@ namespace ImportSoftwareData
                 // Only companies with a CompanyMasterpart2 row for FYear 2012 are listed. CONCAT
                 // returns NULL when any address part is NULL, so FullAddress can be empty even
                 // when the other parts are present.
-                IDataReader DBReader = new MySqlCommand("Select ID,DisplayName_C,PAN_C,concat(HouseNo_C,' ',Premises_C,' ',Road_C,' ',Area_C,' ',CompanyCity_C) as FullAddress From CompanyMaster where ID in(select CompanyID from CompanyMasterpart2 where FYear=2012) Order By ID", ConMySql).ExecuteReader();
-                dt.Load(DBReader);
+                using (IDataReader DBReader = new MySqlCommand("Select ID,DisplayName_C,PAN_C,concat(HouseNo_C,' ',Premises_C,' ',Road_C,' ',Area_C,' ',CompanyCity_C) as FullAddress From CompanyMaster where ID in(select CompanyID from CompanyMasterpart2 where FYear=2012) Order By ID", ConMySql).ExecuteReader())
+                {
+                    dt.Load(DBReader);
+                }
             }
             catch (Exception ex)
             {
