@@ -25,9 +25,9 @@ namespace ImportSoftwareData
         {
             // The connection is made again on every call instead of being held open between calls.
             MakeMdbConnection(ref ConMdb, sFolderPath + "WinZinTDS.mdb", "apr01");
-            // Access '+' yields Null if any part is Null, so one missing address line empties the
-            // whole Address.
-            string sql = "SELECT CoID as IdName,CoName as Name,CoPAN as PAN,PR24Add1+' '+ PR24Add2+' '+PR24Add3+' '+PR24Add4+' '+PR24Add5 as Address,PR24StateID as StatusCode,CoTAN as Tan FROM CoMst";
+            // Access '&' treats a Null part as an empty string, so a missing address line leaves
+            // the rest of the Address intact.
+            string sql = "SELECT CoID as IdName,CoName as Name,CoPAN as PAN,PR24Add1&' '& PR24Add2&' '&PR24Add3&' '&PR24Add4&' '&PR24Add5 as Address,PR24StateID as StatusCode,CoTAN as Tan FROM CoMst";
             return getDataListMDB(sql,ConMdb);
         }
 
