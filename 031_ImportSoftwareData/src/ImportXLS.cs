@@ -172,9 +172,14 @@ namespace ImportSoftwareData
                             dr["IdName"] = sPan;
                         }
                         else {
-                            // With no valid PAN, a random five-digit id is used. It is not checked
-                            // for uniqueness.
-                            dr["IdName"] = random.Next(10000, 99999).ToString();
+                            // With no valid PAN, a random five-digit id is used. It is redrawn
+                            // until no other row in the table has it.
+                            string sNewId;
+                            do
+                            {
+                                sNewId = random.Next(10000, 99999).ToString();
+                            } while (dtTemp.Select("IdName = '" + sNewId + "'").Length > 0);
+                            dr["IdName"] = sNewId;
                         }
                     }
                 }
