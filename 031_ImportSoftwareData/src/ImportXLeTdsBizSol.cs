@@ -33,7 +33,7 @@ namespace ImportSoftwareData
             {
                 return dtDeductor;
             } 
-            string sql_Deductor = "SELECT  Code as IdName,CompanyName as Name,CompanyPAN as PAN,CompanyAddress1+' '+ CompanyAddress2+' '+CompanyAddress3+' '+CompanyAddress4+' '+CompanyCity+' '+CompanyState+' '+ CompanyPinCode as Address,CompanyTAN as Tan FROM CompanyMaster";
+            string sql_Deductor = "SELECT  Code as IdName,CompanyName as Name,CompanyPAN as PAN,CompanyAddress1&' '& CompanyAddress2&' '&CompanyAddress3&' '&CompanyAddress4&' '&CompanyCity&' '&CompanyState&' '& CompanyPinCode as Address,CompanyTAN as Tan FROM CompanyMaster";
             for (int i = 0; i < folders.Length; i++)
             {
                 // When a folder has several matching files, only the first returned is used, and
