@@ -942,9 +942,9 @@ namespace ImportSoftwareData
                 {
                     string tmp = nodeList2[0].OuterXml;
 
-                    // Only the first matching element is parsed. The ASCII encoding turns any
-                    // non-ASCII character in its text into '?'.
-                    using (MemoryStream xmlStream2 = new MemoryStream(Encoding.ASCII.GetBytes(tmp)))
+                    // Only the first matching element is parsed. The UTF-8 encoding keeps any
+                    // non-ASCII character in its text intact.
+                    using (MemoryStream xmlStream2 = new MemoryStream(Encoding.UTF8.GetBytes(tmp)))
                     {
                         dss1.ReadXml(xmlStream2);
                     }
@@ -960,7 +960,7 @@ namespace ImportSoftwareData
                 {
                     string tmp = nodeList2[0].OuterXml;
 
-                    using (MemoryStream xmlStream2 = new MemoryStream(Encoding.ASCII.GetBytes(tmp)))
+                    using (MemoryStream xmlStream2 = new MemoryStream(Encoding.UTF8.GetBytes(tmp)))
                     {
                         dss2.ReadXml(xmlStream2);
                     }
