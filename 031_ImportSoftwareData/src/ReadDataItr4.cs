@@ -14,8 +14,8 @@ namespace ImportSoftwareData
     /// <summary>
     /// Reads one client's small-business income-tax return into a single DataSet of named tables.
     /// It takes either the return's JSON or a DataSet read from its XML. The SG, LG,
-    /// AllwncExemptUs10Dtls and TblFX tables are built once in the constructor and filled by
-    /// ReadData. Every other table is replaced on each call.
+    /// AllwncExemptUs10Dtls and TblFX tables get their structure in the constructor. Each ReadData
+    /// call starts from a fresh empty copy of them and fills it. Every other table is replaced on each call.
     /// </summary>
     public class ReadDataItr4 : ReadDataItr
     {
@@ -188,6 +188,10 @@ namespace ImportSoftwareData
         public DataSet ReadData(string ClientId, JObject jITR, int iayear)
         {
             this.jITR = jITR;
+            SG = SG.Clone();
+            LG = LG.Clone();
+            AllwncExemptUs10Dtls = AllwncExemptUs10Dtls.Clone();
+            TblFX = TblFX.Clone();
             // The form name comes from a fresh ReadDataItr that shares this jITR, so the lookup
             // reads the same document.
             var FormName = new ReadDataItr { jITR = jITR }.GetITRForm().Form;
@@ -773,6 +777,10 @@ namespace ImportSoftwareData
         {
 
             string file = Ds.ExtendedProperties["XmlPath"].ToString();
+            SG = SG.Clone();
+            LG = LG.Clone();
+            AllwncExemptUs10Dtls = AllwncExemptUs10Dtls.Clone();
+            TblFX = TblFX.Clone();
 
             XmlDocument xdoc = new XmlDocument();
             xdoc.Load(file);
