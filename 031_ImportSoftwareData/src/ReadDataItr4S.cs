@@ -470,7 +470,10 @@ namespace ImportSoftwareData
 
                     // This line writes the same column as the line above. When both lines run, the
                     // EntertainmntalwncUs16ii value is the one kept.
-                    row1["EntertainmentAlw16ii"] = get_jprop_value<decimal>(js, "EntertainmntalwncUs16ii");
+                    if (has_property(js, "EntertainmntalwncUs16ii"))
+                    {
+                        row1["EntertainmentAlw16ii"] = get_jprop_value<decimal>(js, "EntertainmntalwncUs16ii");
+                    }
 
                     row1["ProfessionalTaxUs16iii"] = get_jprop_value<decimal>(js, "ProfessionalTaxUs16iii");
                 }
@@ -1146,6 +1149,7 @@ namespace ImportSoftwareData
             {
                 for (int i = 0; i < Ds.Tables["OthersIncDtlsOthSrc"].Rows.Count; i++)
                 {
+                    OtherIncQuantum = 0;
                     if (ClsCommon.GetColValue(Ds.Tables["OthersIncDtlsOthSrc"], i, "OthSrcOthAmount") != "")
                     {
                         OtherIncQuantum = Convert.ToInt64(ClsCommon.GetColValue(Ds.Tables["OthersIncDtlsOthSrc"], i, "OthSrcOthAmount"));
