@@ -147,6 +147,8 @@ namespace ImportSoftwareData
         public DataSet ReadData(string ClientId, JObject jITR, int iayear)
         {
             this.jITR = jITR;
+            SG = SG.Copy();
+            LG = LG.Copy();
             _year = iayear;
             _clientId = ClientId;
 
@@ -501,6 +503,8 @@ namespace ImportSoftwareData
             ClsCommon objclsmt = new ClsCommon();
             objclsmt.Assyear = iayear;
             if (Ds.Tables.Contains("AddressDetail")) { DataTable dt = Ds.Tables["AddressDetail"]; }
+            SG = SG.Copy();
+            LG = LG.Copy();
             PM = objclsmt.GetPM56(Ds, 5);
             Address = objclsmt.GetAdress23(Ds);
             Partner = objclsmt.GetPR(Ds);
@@ -749,7 +753,7 @@ namespace ImportSoftwareData
                     // Only the first matching element is read, and ReadXml builds the tables from
                     // its outer XML.
                     string s1 = nd1[0].OuterXml;
-                    using (var stream = new MemoryStream(System.Text.Encoding.ASCII.GetBytes(s1)))
+                    using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s1)))
                     {
                         ds1.ReadXml(stream);
                     }
@@ -762,7 +766,7 @@ namespace ImportSoftwareData
                 if ((nd1 != null) && (nd1.Count > 0))
                 {
                     string s1 = nd1[0].OuterXml;
-                    using (var stream = new MemoryStream(System.Text.Encoding.ASCII.GetBytes(s1)))
+                    using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s1)))
                     {
                         ds2.ReadXml(stream);
                     }
