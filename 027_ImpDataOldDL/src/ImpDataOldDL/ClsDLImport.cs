@@ -48,6 +48,7 @@ namespace ImpDataOldDL
             Cmd.CommandText = "Select  * From Party_Form Where CodeNo = ?";
             Cmd.Parameters.AddWithValue("@CodeNo", OldDLCode ?? "");
             Adpt = new OleDbDataAdapter(Cmd);
+            DtSet.Clear();
             Adpt.Fill(DtSet, "Party_Form");
 
             Cmd.CommandText = "Select  * From PartyMaster Where CodeNo = ?";
