@@ -19,8 +19,8 @@ namespace ImpDataOldFbt
             this.AssYear = AssYear;
             ConOldFbt = new OleDbConnection();
             // The file is expected at <OldFbtPath>\Datagn\Data<AssYear>\FbtDatabase.MDB, so each
-            // assessment year has its own Access file. The connection stays open for the life of
-            // this object.
+            // assessment year has its own Access file. The connection opened here is closed at the
+            // end of each Import's reads, and Import opens it again.
             ConOldFbt.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=<DB_PASSWORD>; Data Source=" + OldFbtPath + @"\Datagn\Data" + AssYear + @"\FbtDatabase.MDB";
             ConOldFbt.Open();
         }
@@ -28,6 +28,10 @@ namespace ImpDataOldFbt
         {
             bool success = true;
             DtSet = new DataSet();
+            if (ConOldFbt.State != ConnectionState.Open)
+                ConOldFbt.Open();
+            try
+            {
             Cmd = ConOldFbt.CreateCommand();
             // This one positional parameter is reused by every query below. Jet binds "?" by
             // position, so each query must keep exactly one placeholder.
@@ -79,6 +83,11 @@ namespace ImpDataOldFbt
             Cmd.CommandText = "Select * From tblReturnFiling Where mid(MainID,1,LEN(mainid) - 4) = ?";
             Adpt = new OleDbDataAdapter(Cmd);
             Adpt.Fill(DtSet, "tblReturnFiling");
+            }
+            finally
+            {
+                ConOldFbt.Close();
+            }
             // Names must be swapped for ids before the XML is built below, because the stored
             // procedure receives the ids.
             ChangeBusinessNameWithId(DtSet.Tables["tblFormMaster"]);
