@@ -196,6 +196,16 @@ namespace Tests.Part027
             }
         }
 
+        // The notes server (web.config's NoteApiUrl) does not answer: no note is shown or kept.
+        [Fact]
+        public void NoteServerOutOfReachGivesNoNote()
+        {
+            Exec("DELETE FROM tbl_dpt_note");
+            string reply = Call(() => new Browser().DownloadString(host.Url("/DepartmentalLetter/noteAPI/NOTEAPIcall.aspx?action=getNote")));
+            Assert.StartsWith("{ \"status\": \"nodata\"", reply);
+            Assert.Equal(0, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_dpt_note")));
+        }
+
         [Fact]
         public void LetterWaitingForTheDmsIsWrittenToItsFolder()
         {
