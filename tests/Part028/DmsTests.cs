@@ -31,6 +31,16 @@ namespace Tests.Part028
             Assert.Contains("date=05-03-2024 pan=ABCDE1234F time=11:45:09 PM", reply);
         }
 
+        // A date with the month's three letters (31/Dec/2024) fits its box; a multi-line box is a textarea.
+        [Fact]
+        public void MonthDateFitsItsBoxAndAMultiLineBoxIsATextarea()
+        {
+            string html = new Browser().DownloadString(host.Url("/Controls028.aspx"));
+            Assert.Matches("<input[^>]*maxlength=\"11\"[^>]*id=\"DtM\"|<input[^>]*id=\"DtM\"[^>]*maxlength=\"11\"", html);
+            Assert.Matches("<input[^>]*maxlength=\"10\"[^>]*id=\"Dt\"|<input[^>]*id=\"Dt\"[^>]*maxlength=\"10\"", html);
+            Assert.Matches("<textarea[^>]*id=\"Note\"[^>]*>\\s*first line</textarea>", html);
+        }
+
         [Fact]
         public void GstControllerAnswersTheClientsDocumentThroughTheWebRoot()
         {

@@ -12,5 +12,7 @@
 <dms:DateTextBox ID="Dt" runat="server" DateSeparator="Hyphen" />
 <dms:PanTextBox ID="Pan" runat="server" />
 <dms:DMSTime ID="Tm" runat="server" />
+<dms:DateTextBox ID="DtM" runat="server" DateFormat="DDMMMYYYY" />
+<dms:CoTextBox ID="Note" runat="server" TextMode="MultiLine" Text="first line" />
 <p><asp:Literal ID="Out" runat="server" /></p>
 </form></body></html>
