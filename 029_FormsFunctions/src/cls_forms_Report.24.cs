@@ -215,9 +215,8 @@ namespace FormsFunctions
                 j += ", " + drM_15ca["CA_RemitteeArea"].ToString();
             if (drM_15ca["CA_RemitteeCity"].ToString().Trim() != "")
                 j += ", " + drM_15ca["CA_RemitteeCity"].ToString();
-            // The state is added without an emptiness check. So j is never blank at this point,
-            // and the Substring below always runs.
-            j += ", " + return_state(drM_15ca["CA_RemitteeState"].ToString());
+            if (drM_15ca["CA_RemitteeState"].ToString().Trim() != "")
+                j += ", " + return_state(drM_15ca["CA_RemitteeState"].ToString());
             if (drM_15ca["CA_RemitteeCountry"].ToString().Trim() != "")
                 j += ", " + return_Country(drM_15ca["CA_RemitteeCountry"].ToString());
             if (drM_15ca["CA_RemitteeZip"].ToString().Trim() != "")
