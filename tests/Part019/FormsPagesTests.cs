@@ -396,6 +396,34 @@ namespace Tests.Part019
         }
 
         [Fact]
+        public void Bulk15CAXmlFilesTheRemitterRoadAndCityAndThePartCAnswersWhereTheyBelong()
+        {
+            Run("DELETE FROM tbl_Frm_Form15CANew WHERE RecID IN (41, 42)");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, BA_RemitterNm, BA_RemitterRoad, BA_RemitterCity) " +
+                "VALUES (41, 'F001', '2024-2025', 'PB', 'ACME EXPORTS', 'MG ROAD', 'PUNE')");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, CA_RemitterNm, CB_TaxPyblGrsUp, CA_AcntFlat, CA_AcntBuild, CA_AcntCity) " +
+                "VALUES (42, 'F001', '2024-2025', 'PC', 'ACME EXPORTS', 'No', '12', 'SUNRISE TOWER', 'JAIPUR')");
+            File.WriteAllText(Path.Combine(app.Host.Root, "CompuForms", "Forms", "Bulk15CA.aspx"),
+                "<%@ Page Language=\"C#\" %><script runat=\"server\">protected void Page_Load(object s, EventArgs e) { " +
+                "string dir = Server.MapPath(\"~/tempdata\"); System.IO.Directory.CreateDirectory(dir); " +
+                "string zip = new FormsFunctions.GenerateXML(Session[\"FormsPartyCode\"].ToString(), Session[\"FormsAssYear\"].ToString()).GenerateBulk15CAXml(Request[\"ids\"], dir); " +
+                "using (var z = Ionic.Zip.ZipFile.Read(zip)) foreach (var f in z) { var m = new System.IO.MemoryStream(); f.Extract(m); Response.Write(System.Text.Encoding.UTF8.GetString(m.ToArray()) + \"\\n#FILE#\\n\"); } }</script>");
+
+            string all = "";
+            foreach (string f in Get("/CompuForms/Forms/Bulk15CA.aspx?ids=41~42").Split(new[] { "#FILE#" }, StringSplitOptions.RemoveEmptyEntries))
+                if (f.Trim() != "") all += Regex.Replace(f.Trim().TrimStart('\uFEFF'), @"<\?xml[^>]*\?>", "");
+            var xml = new XmlDocument();
+            xml.LoadXml("<all>" + all + "</all>");
+            var ns = new XmlNamespaceManager(xml.NameTable);
+            ns.AddNamespace("ns5", "http://incometaxindiaefiling.gov.in/FORM15CAB");
+            Assert.Equal("PUNE", xml.SelectSingleNode("//ns5:RemitterAddrs/ns5:TownCityDistrict", ns).InnerText);
+            Assert.Equal("MG ROAD", xml.SelectSingleNode("//ns5:RemitterAddrs/ns5:RoadStreet", ns).InnerText);
+            Assert.Equal("N", xml.SelectSingleNode("//ns5:TaxPayGrossSecb", ns).InnerText);
+            Assert.Equal("JAIPUR", xml.SelectSingleNode("//ns5:AcctntAddrs/ns5:TownCityDistrict", ns).InnerText);
+            Assert.Equal("12", xml.SelectSingleNode("//ns5:AcctntAddrs/ns5:FlatDoorBuilding", ns).InnerText);
+        }
+
+        [Fact]
         public void Form61StatementPrintsAsRtfWithItsPersons()
         {
             Get("/CompuForms/Forms/FORM61.aspx?EntryID=6&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=SUNRISE%20BANK");
