@@ -424,6 +424,20 @@ namespace Tests.Part019
         }
 
         [Fact]
+        public void Form15CAPartAPrintsTheWholeEmailOfARemitterWithoutAPostalAddress()
+        {
+            Run("DELETE FROM frm_Form15CA WHERE EntryID = 23");
+            Run("INSERT INTO frm_Form15CA (EntryID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemitterEmailID, A_RemiteeNm, A_RemiteeEmail) " +
+                "VALUES (23, 'F001', '2024', 'PA', 'ACME EXPORTS', 'ravi@acme.in', 'GLOBEX GMBH', 'hans@globex.de')");
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=23&ajaxImport=Y");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=23&FormId=0&formName=15CA");
+
+            Assert.Contains("ravi@acme.in", rtf);
+            Assert.Contains("hans@globex.de", rtf);
+        }
+
+        [Fact]
         public void Form61StatementPrintsAsRtfWithItsPersons()
         {
             Get("/CompuForms/Forms/FORM61.aspx?EntryID=6&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=SUNRISE%20BANK");
