@@ -596,7 +596,7 @@ namespace ImportSoftwareData
                     if (!(string.IsNullOrEmpty(value) && string.IsNullOrEmpty(value1)))
                     {
                         DataRow dr = dtbl.NewRow();
-                        dr["Code"] = drow["CodeADA"];
+                        dr["Code"] = drow.Table.Columns.Contains("CodeADA") ? drow["CodeADA"] : DBNull.Value;
                         dr["TradeName"] = drow["NameOfBusiness"];
                         dr["Type"] = "ADA";
                         dtbl.Rows.Add(dr);
@@ -632,7 +632,7 @@ namespace ImportSoftwareData
                     if (!(string.IsNullOrEmpty(value) && string.IsNullOrEmpty(value1)))
                     {
                         DataRow dr = dtbl.NewRow();
-                        dr["Code"] = drow["CodeAE"];
+                        dr["Code"] = drow.Table.Columns.Contains("CodeAE") ? drow["CodeAE"] : DBNull.Value;
                         dr["TradeName"] = drow["NameOfBusiness"];
                         dr["Type"] = "AE";
                         dtbl.Rows.Add(dr);
