@@ -351,10 +351,11 @@ namespace ImportSoftwareData
                     JObject jobj = jtoken.ToObject<JObject>();
                     dr["MiscExpndr"] = get_jprop_value<decimal>(jobj, "MiscExpndr");
                     dr["DefTaxAsset"] = get_jprop_value<decimal>(jobj, "DefTaxAsset");
-                    // Both spellings of the accumulated-losses field are read into one column, and
-                    // the later assignment is the value kept.
+                    // Both spellings of the accumulated-losses field are read into one column; the
+                    // second replaces the first only when the source carries that name.
                     dr["AccumaltedLosses"] = get_jprop_value<decimal>(jobj, "AccumultedLosses");
-                    dr["AccumaltedLosses"] = get_jprop_value<decimal>(jobj, "AccumaltedLosses");
+                    if (has_property(jobj, "AccumaltedLosses"))
+                        dr["AccumaltedLosses"] = get_jprop_value<decimal>(jobj, "AccumaltedLosses");
                     dr["TotMiscAdjust"] = get_jprop_value<decimal>(jobj, "TotMiscAdjust");
 
                 }
