@@ -139,7 +139,7 @@ namespace ImportSoftwareData
                             // The matching DutyTaxPay id is looked up again for every
                             // ExciseCustomsVAT row. When nothing matches, the "-1" default means
                             // no source row can pass the check below.
-                            DataRow[] DRows1 = Ds.Tables["DutyTaxPay"].Select("DutyTaxPay_Id=" + DebitToPLId);
+                            DataRow[] DRows1 = SelectByDebitsKey(Ds, "DutyTaxPay", DebitToPLId);
                             string DebitToPLId1 = "-1";
                             if (DRows1.Length != 0)
                             {
@@ -170,7 +170,7 @@ namespace ImportSoftwareData
                         {
                             // This mirrors the DutyTaxPay branch for rates and taxes. Values land
                             // in the *Rates columns, and only this branch also copies Cess.
-                            DataRow[] DRows1 = Ds.Tables["RatesTaxesPays"].Select("RatesTaxesPays_Id=" + DebitToPLId);
+                            DataRow[] DRows1 = SelectByDebitsKey(Ds, "RatesTaxesPays", DebitToPLId);
                             string RatesTaxesPaysId = "-1";
                             if (DRows1.Length != 0)
                             { RatesTaxesPaysId = GetColValuedr(Ds.Tables["RatesTaxesPays"], DRows1[0], "RatesTaxesPays_Id"); }
