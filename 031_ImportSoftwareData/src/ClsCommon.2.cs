@@ -16,11 +16,15 @@ namespace ImportSoftwareData
             string[] arrSelect = { "TAN", "DedName", "AddrDetail", "City", "State", "Pin", "UniqueTDSCerNo", "DeductedYr", "TotTDSOnAmtPaid", "TdsClaimed", "AmtForTaxDeduct", "HeadOfIncome", "TDSCreditCarriedFwd", "DatePayCred" };
             string DeductedYrTds2 = "";
             TblTDS2 = GetTableStructure("TDS2", arrSelect);
-            // tbladdress is a shared field and is set only when this dataset has an AddressDetail
+            // tbladdress is a shared field; it is null when this dataset has no AddressDetail
             // table. The address join below also checks it for null.
             if (Ds.Tables.Contains("AddressDetail"))
             {
                 tbladdress = Ds.Tables["AddressDetail"];
+            }
+            else
+            {
+                tbladdress = null;
             }
             if (Ds.Tables.Contains("TDSonOthThanSal"))
             {

@@ -596,11 +596,15 @@ namespace ImportSoftwareData
         /// </summary>
         public DataTable GetPR(DataSet Ds)
         {
-            // tbladdress is a field, not a local, so its value carries over from earlier calls
-            // when this data set has no AddressDetail table.
+            // tbladdress is a field, not a local; it is cleared when this data set has no
+            // AddressDetail table, so no value carries over from earlier calls.
             if (Ds.Tables.Contains("AddressDetail"))
             {
                 tbladdress = Ds.Tables["AddressDetail"];
+            }
+            else
+            {
+                tbladdress = null;
             }
 
 

@@ -38,11 +38,15 @@ namespace ImportSoftwareData
             // one of these names.
             dt = GetTableStructure("TCS", strface);
 
-            // tbladdress is set only when AddressDetail exists. The null check before the address
-            // join covers the case where it was never set.
+            // tbladdress is null unless AddressDetail exists. The null check before the address
+            // join covers that case.
             if (Ds.Tables.Contains("AddressDetail"))
             {
                 tbladdress = Ds.Tables["AddressDetail"];
+            }
+            else
+            {
+                tbladdress = null;
             }
 
             if (Ds.Tables.Contains(tcsval))

@@ -128,6 +128,10 @@ namespace ImportSoftwareData
                 {
                     tbladdress = Ds.Tables["AddressDetail"];
                 }
+                else
+                {
+                    tbladdress = null;
+                }
 
                 if (Ds.Tables.Contains("Salaries") && Ds.Tables["Salaries"].Rows.Count > 0)
                 {
@@ -142,10 +146,9 @@ namespace ImportSoftwareData
                         dr["NatureOfEmployment"] = GetColValue(Ds.Tables["Salaries"], i, "NatureOfEmployment");
 
                         SalId = GetColValue(Ds.Tables["Salaries"], i, "Salaries_Id");
-                        // tbladdress is a class field that keeps its value between calls. If this
-                        // return has no AddressDetail table, the table from an earlier call can
-                        // still be read here, though the Columns check limits that to tables keyed
-                        // by Salaries_Id.
+                        // tbladdress is a class field, set above to this return's AddressDetail
+                        // table or to null, and the Columns check limits it to tables keyed by
+                        // Salaries_Id.
                         if (tbladdress != null && tbladdress.Columns.Contains("Salaries_Id"))
                         {
                             // The id is spliced into the filter text unquoted. An empty SalId
