@@ -103,12 +103,12 @@ namespace ImportSoftwareData
                                     dr["AddrDetail"] = strAddress;
 
                                     string strCityOrTown = GetColValuedr(tbladdress, drAddress[0], "CityOrTownOrDistrict");
-                                    // Cities longer than 35 characters are cut to 34. For example,
-                                    // a 40-character city becomes 34 characters, while a city of
+                                    // Cities longer than 35 characters are cut to 35. For example,
+                                    // a 40-character city becomes 35 characters, while a city of
                                     // exactly 35 is kept whole.
                                     if (strCityOrTown.Length > 35)
                                     {
-                                        strCityOrTown = strCityOrTown.Substring(0, 34);
+                                        strCityOrTown = strCityOrTown.Substring(0, 35);
                                     }
                                     dr["City"] = strCityOrTown;
 
