@@ -382,15 +382,10 @@ namespace ImportSoftwareData
             SetFromXPath(dr17, "C13", "IntradayTradingIncome");
             DetailTable.Rows.Add(dr17);
 
-            // A second detail row also gets PointNo 18, separate from dr18 above.
-            // GoodsCostPrdcdFrmMA sits in this row's C7, not in dr18. Anything that selects
-            // PointNo 18 and takes only the first match will miss this column.
-            var dr101 = DetailTable.NewRow();
-            dr101["PointNo"] = 18;
+            // GoodsCostPrdcdFrmMA goes to C7 of dr18, the one detail row with PointNo 18.
             Seek("/TradingAccountIndAS");
-            SetFromXPath(dr101, "C7", "GoodsCostPrdcdFrmMA");
+            SetFromXPath(dr18, "C7", "GoodsCostPrdcdFrmMA");
             SetFromXPath(dr, "P18", "GrossProfitFrmBusProf");
-            DetailTable.Rows.Add(dr101);
 
             // Point 19 has only a master figure, so its detail row is added with every C column
             // left at its default.

@@ -364,8 +364,8 @@ namespace ImportSoftwareData
 
             // ------------------------------------------------------------------------------------------------------ ok
             BalancesheetR = DetailTable.NewRow();
-            // This row and the one built after the duties block both carry PointNo 18. The debits
-            // are added before point 17, so rows are not kept in PointNo order.
+            // This is the one row with PointNo 18; C18 is filled in after the duties block. The
+            // debits are added before point 17, so rows are not kept in PointNo order.
             BalancesheetR["PointNo"] = 18; // 'P & L
                                            //  '(ii) Debits
                                            // -------------------
@@ -437,8 +437,7 @@ namespace ImportSoftwareData
                 DetailTable.Rows.Add(BalancesheetR);
 
                 // ----------------------------------------------------------------------------------------------------------
-                BalancesheetR = DetailTable.NewRow();
-                BalancesheetR["PointNo"] = 18; // 'P & L
+                BalancesheetR = DetailTable.Select("PointNo=18")[0]; // 'P & L
 
                 //'(viii) Goods costs/production of PL
                 SetFromDataSet(BalancesheetR, "C18", "TradingAccount", "GoodsCostPrdcdFrmMA");
@@ -447,7 +446,6 @@ namespace ImportSoftwareData
                 // credits to the P&L as transferred.
                 SetFromDataSet(PartR, "P18", "TradingAccount", "GrossProfitFrmBusProf");
                 SetFromDataSet(PartR, "P19", "CreditsToPL", "GrossProfitTrnsfFrmTrdAcc");
-                DetailTable.Rows.Add(BalancesheetR);
 
                 // -------------------------------- ROW 20 
                 BalancesheetR = DetailTable.NewRow();

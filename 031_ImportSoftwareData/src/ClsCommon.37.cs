@@ -421,12 +421,11 @@ namespace ImportSoftwareData
             this.SetFromXPathJson(row, "C13", "IntradayTradingIncome");
             DetailTable.Rows.Add(row);
 
-            row = DetailTable.NewRow();
-            row["PointNo"] = 18;
+            // C7 goes to the point-18 row added above, so point 18 keeps one detail row.
+            row = DetailTable.Select("PointNo=18")[0];
             this.SetJsonObject("TradingAccountIndAS");
             this.SetFromXPathJson(row, "C7", "GoodsCostPrdcdFrmMA");
             this.SetFromXPathJson(masterRow, "P18", "GrossProfitFrmBusProf");
-            DetailTable.Rows.Add(row);
 
             // Point 19 carries only a master total, so its detail row is added with PointNo set
             // and no C columns.

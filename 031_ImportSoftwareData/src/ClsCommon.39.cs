@@ -338,8 +338,7 @@ namespace ImportSoftwareData
             DetailTable.Rows.Add(Ptblrow);
 
             Ptblrow = DetailTable.NewRow();
-            // This row and the one at PointNo 18 further down are separate detail rows. This one
-            // holds columns C1 to C6 and the later one holds only C7.
+            // This is the one detail row with PointNo 18. C7 is filled in further down.
             Ptblrow["PointNo"] = 18;
             SetFromDataSetJson(Ptblrow, "C1", "TradingAccount", "OpngStckOfFinishedStcks");
             SetFromDataSetJson(Ptblrow, "C2", "TradingAccount", "Purchases");
@@ -372,13 +371,11 @@ namespace ImportSoftwareData
             SetFromDataSetJson(Ptblrow, "C13", "TradingAccount", "IntradayTradingIncome");
             DetailTable.Rows.Add(Ptblrow);
 
-            Ptblrow = DetailTable.NewRow();
-            // This second PointNo 18 row carries only C7, the cost of goods produced as read from
-            // the trading account.
-            Ptblrow["PointNo"] = 18;
+            // C7, the cost of goods produced as read from the trading account, goes to the
+            // PointNo 18 row added above.
+            Ptblrow = DetailTable.Select("PointNo=18")[0];
             SetFromDataSetJson(Ptblrow, "C7", "TradingAccount", "GoodsCostPrdcdFrmMA");
             SetFromDataSetJson(Mtblrow, "P18", "TradingAccount", "GrossProfitFrmBusProf");
-            DetailTable.Rows.Add(Ptblrow);
 
             // Profit and Loss 
             Ptblrow = DetailTable.NewRow();

@@ -270,10 +270,8 @@ namespace ImportSoftwareData
             DetailTable.Rows.Add(DetailRow);
 
             DetailRow = DetailTable.NewRow();
-            // Point 18 is written as two separate detail rows. This first one carries the opening
-            // stock, the purchases and the direct expenses. A later one, added after point 17,
-            // carries C18. Both rows therefore share PointNo 18, so code reading DetailTable must
-            // not assume one row per point.
+            // Point 18 is written as one detail row. It carries the opening stock, the purchases
+            // and the direct expenses here; C18 is filled in after point 17 is added.
             DetailRow["PointNo"] = 18;
             SetFromDataSetJson(DetailRow, "C1", "TradingAccount", "OpngStckOfFinishedStcks");
             SetFromDataSetJson(DetailRow, "C2", "TradingAccount", "Purchases");
@@ -301,17 +299,15 @@ namespace ImportSoftwareData
             DetailTable.Rows.Add(DetailRow);
 
 
-            DetailRow = DetailTable.NewRow();
-            DetailRow["PointNo"] = 18;
-            // Only C18 is set on this row, so C1 to C17 stay DBNull. Its master columns P18 and
-            // P19 carry the gross profit: P18 as computed in the trading account, and P19 as
-            // carried to the P&L.
+            DetailRow = DetailTable.Select("PointNo=18")[0];
+            // C18 is set on the point-18 row added above. The master columns P18 and P19 carry
+            // the gross profit: P18 as computed in the trading account, and P19 as carried to
+            // the P&L.
             SetFromDataSetJson(DetailRow, "C18", "TradingAccount", "GoodsCostPrdcdFrmMA");
             SetFromDataSetJson(MasterRow, "P18", "TradingAccount", "GrossProfitFrmBusProf");
             // P19 comes from PARTA_PL.CreditsToPL, while P18 comes from TradingAccount. The two
             // are read independently, and nothing here checks that they agree.
             SetFromDataSetJson(MasterRow, "P19", "PARTA_PL.CreditsToPL", "GrossProfitTrnsfFrmTrdAcc");
-            DetailTable.Rows.Add(DetailRow);
 
             DetailRow = DetailTable.NewRow();
             // Point 20 is other income. P20 is the other-income total and P21 is the total credits
