@@ -456,13 +456,13 @@ namespace ImportSoftwareData
                 // BalPl44ADTable always gets exactly one row from NoBooksOfAccPL, whether or not
                 // the return contains that section.
                 PL44ADIdrPL = BalPl44ADTable.NewRow();
-                SetFromDataSet(PL44ADIdrPL, "PLAmt52a", "NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
-                SetFromDataSet(PL44ADIdrPL, "PLAmt52abank", "NoBooksOfAccPL", "GrsRcptOtherMode");
+                SetFromDataSet(PL44ADIdrPL, "PLAmt52a", "NoBooksOfAccPL", "GrsRcptOtherMode");
+                SetFromDataSet(PL44ADIdrPL, "PLAmt52abank", "NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
                 SetFromDataSet(PL44ADIdrPL, "PLAmt52b", "NoBooksOfAccPL", "GrossProfit");
                 SetFromDataSet(PL44ADIdrPL, "PLAmt52c", "NoBooksOfAccPL", "Expenses");
                 SetFromDataSet(PL44ADIdrPL, "PLAmt52d", "NoBooksOfAccPL", "NetProfit");
                 // The Prf columns pair "a1" with OtherMode and "a1bank" with AccPayeeOrBankMode,
-                // the reverse of the pairing used for PLAmt52a and PLAmt52abank.
+                // the same pairing as PLAmt52a and PLAmt52abank.
                 SetFromDataSet(PL44ADIdrPL, "PLAmt52a1", "NoBooksOfAccPL", "GrsRcptOtherModePrf");
 
                 SetFromDataSet(PL44ADIdrPL, "PLAmt52a1bank", "NoBooksOfAccPL", "GrsRcptAccPayeeOrBankModePrf");

@@ -495,12 +495,11 @@ namespace ImportSoftwareData
             // BalPl44ADTable gets one row for the case where no books of account are kept. It uses
             // named PLAmt columns, not C or P columns.
             DataRow DetailRowBalPl44 = BalPl44ADTable.NewRow();
-            // In the first set, PLAmt52a takes the account-payee or bank-mode receipts and
-            // PLAmt52abank takes the other-mode receipts. In the "1" set below, the two are
-            // swapped. Any change must keep each target column paired with its source property as
-            // it stands.
-            SetFromDataSetJson(DetailRowBalPl44, "PLAmt52a", "PARTA_PL.NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
-            SetFromDataSetJson(DetailRowBalPl44, "PLAmt52abank", "PARTA_PL.NoBooksOfAccPL", "GrsRcptOtherMode");
+            // In both sets, PLAmt52a takes the other-mode receipts and PLAmt52abank takes the
+            // account-payee or bank-mode receipts. Any change must keep each target column paired
+            // with its source property as it stands.
+            SetFromDataSetJson(DetailRowBalPl44, "PLAmt52a", "PARTA_PL.NoBooksOfAccPL", "GrsRcptOtherMode");
+            SetFromDataSetJson(DetailRowBalPl44, "PLAmt52abank", "PARTA_PL.NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
             SetFromDataSetJson(DetailRowBalPl44, "PLAmt52b", "PARTA_PL.NoBooksOfAccPL", "GrossProfit");
             SetFromDataSetJson(DetailRowBalPl44, "PLAmt52c", "PARTA_PL.NoBooksOfAccPL", "Expenses");
             SetFromDataSetJson(DetailRowBalPl44, "PLAmt52d", "PARTA_PL.NoBooksOfAccPL", "NetProfit");

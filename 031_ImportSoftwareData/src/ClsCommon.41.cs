@@ -470,8 +470,8 @@ namespace ImportSoftwareData
             // This table holds a single row of no-books-of-account figures. It has no PointNo, and
             // its column names follow the form's numbering scheme rather than the C/P scheme.
             objRow = BalPl44ADTable.NewRow();
-            SetFromDataSetJson(objRow, "PLAmt52a", "PARTA_PL.NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
-            SetFromDataSetJson(objRow, "PLAmt52abank", "PARTA_PL.NoBooksOfAccPL", "GrsRcptOtherMode");
+            SetFromDataSetJson(objRow, "PLAmt52a", "PARTA_PL.NoBooksOfAccPL", "GrsRcptOtherMode");
+            SetFromDataSetJson(objRow, "PLAmt52abank", "PARTA_PL.NoBooksOfAccPL", "GrsRcptAccPayeeOrBankMode");
             SetFromDataSetJson(objRow, "PLAmt52b", "PARTA_PL.NoBooksOfAccPL", "GrossProfit");
             SetFromDataSetJson(objRow, "PLAmt52c", "PARTA_PL.NoBooksOfAccPL", "Expenses");
             SetFromDataSetJson(objRow, "PLAmt52d", "PARTA_PL.NoBooksOfAccPL", "NetProfit");
