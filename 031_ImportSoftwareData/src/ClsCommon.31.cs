@@ -645,8 +645,8 @@ namespace ImportSoftwareData
                     // The deductor's TAN and name sit in a nested object, while salary and tax
                     // amounts are on the entry itself.
                     var jTmp = jo.Property("EmployerOrDeductorOrCollectDetl").Value.ToObject<JObject>();
-                    string tan = jTmp.Property("TAN").Value == null ? "" : jTmp.Property("TAN").Value.ToString();
-                    string dedName = jTmp.Property("EmployerOrDeductorOrCollecterName").Value == null ? "" : jTmp.Property("EmployerOrDeductorOrCollecterName").Value.ToString();
+                    string tan = jTmp.Property("TAN")?.Value == null ? "" : jTmp.Property("TAN").Value.ToString();
+                    string dedName = jTmp.Property("EmployerOrDeductorOrCollecterName")?.Value == null ? "" : jTmp.Property("EmployerOrDeductorOrCollecterName").Value.ToString();
 
                     string IncChrgSal = jo.Property("IncChrgSal").Value == null ? "" : jo.Property("IncChrgSal").Value.ToString();
                     string TotalTDSSal = jo.Property("TotalTDSSal").Value == null ? "" : jo.Property("TotalTDSSal").Value.ToString();
