@@ -317,7 +317,8 @@ namespace ImportSoftwareData
                     sqlcon.Open();
                 // The bulk copy maps TDS2 columns by name onto TblAnnTDS. The source table must
                 // carry every mapped column, or WriteToServer fails.
-                SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon))
+                {
                 objSqlBC.DestinationTableName = "TblAnnTDS";
                 objSqlBC.ColumnMappings.Add("ClientId", "ClientId");
                 objSqlBC.ColumnMappings.Add("MinorId", "MinorId");
@@ -330,6 +331,7 @@ namespace ImportSoftwareData
                 objSqlBC.ColumnMappings.Add("HeadOfIncome", "IncHead");
                 if (ds.Tables["TDS2"].Rows.Count > 0)
                     objSqlBC.WriteToServer(ds.Tables["TDS2"]);
+                }
 
                 string sFileName = Path.Combine(this.sfolderpath, this.sfilename);
                 bool bIsFound = false;
@@ -387,7 +389,8 @@ namespace ImportSoftwareData
 
                 if (sqlcon.State == ConnectionState.Closed)
                     sqlcon.Open();
-                SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon))
+                {
                 objSqlBC.DestinationTableName = "tbl_tax_ScheduleA";
                 objSqlBC.ColumnMappings.Add("CodeNo", "CodeNo");
                 objSqlBC.ColumnMappings.Add("RowId", "RowId");
@@ -396,6 +399,7 @@ namespace ImportSoftwareData
                 objSqlBC.ColumnMappings.Add("col3", "col3");
 
                 objSqlBC.WriteToServer(ds.Tables["ScheduleA"]);
+                }
             }
             if (ds.Tables.Contains("ScheduleA_C7_annex"))
             {
@@ -407,7 +411,8 @@ namespace ImportSoftwareData
 
                 if (sqlcon.State == ConnectionState.Closed)
                     sqlcon.Open();
-                SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon))
+                {
                 objSqlBC.DestinationTableName = "TblRetuAnnOL";
                 objSqlBC.ColumnMappings.Add("codeno", "codeno");
                 objSqlBC.ColumnMappings.Add("Particular", "Particular");
@@ -417,13 +422,15 @@ namespace ImportSoftwareData
                 objSqlBC.ColumnMappings.Add("Amount1", "Amount1");
 
                 objSqlBC.WriteToServer(ds.Tables["ScheduleA_C7_annex"]);
+                }
             }
             if (ds.Tables.Contains("ScheduleKL"))
             {
                 if (sqlcon.State == ConnectionState.Closed)
                     sqlcon.Open();
                 // ScheduleKL
-                SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objSqlBC = new SqlBulkCopy(sqlcon))
+                {
                 objSqlBC.DestinationTableName = "TblGInfo8";
                 objSqlBC.ColumnMappings.Add("ClientId", "ClientId");
                 objSqlBC.ColumnMappings.Add("HeadType", "HeadType");
@@ -437,6 +444,7 @@ namespace ImportSoftwareData
                 objSqlBC.ColumnMappings.Add("MobileNo", "Parti3");
                 objSqlBC.ColumnMappings.Add("EmailAddress", "Parti4");
                 objSqlBC.WriteToServer(ds.Tables["ScheduleKL"]);
+                }
             }
         }
         /// <summary>

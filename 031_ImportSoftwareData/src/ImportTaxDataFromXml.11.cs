@@ -367,7 +367,8 @@ namespace ImportSoftwareData
                     if (this.sqlcon.State == ConnectionState.Closed)
                         this.sqlcon.Open();
                     // bulk Insert into Database.  
-                    SqlBulkCopy bc = new SqlBulkCopy(this.sqlcon);
+                    using (SqlBulkCopy bc = new SqlBulkCopy(this.sqlcon))
+                    {
                     bc.DestinationTableName = _SH.TableName;
                     foreach (DataColumn c in _SH.Columns)
                     {
@@ -379,6 +380,7 @@ namespace ImportSoftwareData
                     // unset; those columns take the DataTable default values, so ClientId and
                     // MinorId come from the defaults set above rather than from each row.
                     bc.WriteToServer(_SH);
+                    }
                 }
             }
             #endregion

@@ -62,13 +62,15 @@ namespace ImportSoftwareData
             if (!ds.Tables.Contains("AuditReportDetails")) return;
             if (ds.Tables["AuditReportDetails"].Rows.Count == 0) return;
             if (sqlcon.State == ConnectionState.Closed) sqlcon.Open();
-            SqlBulkCopy oBulk = new SqlBulkCopy(sqlcon);
+            using (SqlBulkCopy oBulk = new SqlBulkCopy(sqlcon))
+            {
             oBulk.DestinationTableName = "tbl_tax_AuditDetailNoTaxAct";
             oBulk.ColumnMappings.Add("ClientId", "ClientId");
             oBulk.ColumnMappings.Add("AuditSection", "AuditSection");
             oBulk.ColumnMappings.Add("AuditDate", "AuditDate");
             oBulk.ColumnMappings.Add("AuditAct", "AuditAct");
             oBulk.WriteToServer(ds.Tables["AuditReportDetails"]);
+            }
             if (ds.Tables.Contains("AuditReportDetails") && ds.Tables["AuditReportDetails"].Rows.Count > 0)
             {
                 // Set Audit Flag

@@ -298,7 +298,8 @@ namespace ImportSoftwareData
                 {
                     sqlcon.Open();
                 }
-                SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon))
+                {
                 objbulk.DestinationTableName = "TblAnnTDS";
                 objbulk.ColumnMappings.Add("ClientId", "ClientId");
                 objbulk.ColumnMappings.Add("MinorId", "MinorId");
@@ -312,6 +313,7 @@ namespace ImportSoftwareData
                 if (ds.Tables["TDS2"].Rows.Count > 0)
                 {
                     objbulk.WriteToServer(ds.Tables["TDS2"]);
+                }
                 }
 
                 string jsonFile = Directory.GetFiles(sfolderpath, "*" + sfilename + "*", SearchOption.AllDirectories)[0];
@@ -630,7 +632,8 @@ namespace ImportSoftwareData
                     {
                         sqlcon.Open();
                     }
-                    var objbulk = new SqlBulkCopy(sqlcon);
+                    using (var objbulk = new SqlBulkCopy(sqlcon))
+                    {
                     objbulk.DestinationTableName = tableName;
                     if (tableName == "TblRetuAnn")
                     {
@@ -662,6 +665,7 @@ namespace ImportSoftwareData
                         objbulk.ColumnMappings.Add(dc_col.ColumnName, dc_col.ColumnName);
                     }
                     objbulk.WriteToServer(ds.Tables[tableName]);
+                    }
                 }
                 updateNoAccountCase(ds.Tables["tbl_tax_balpl44ad"]);
             }
@@ -671,7 +675,8 @@ namespace ImportSoftwareData
                 {
                     sqlcon.Open();
                 }
-                SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon);
+                using (SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon))
+                {
                 objbulk.DestinationTableName = "TblAnnTDS";
                 objbulk.ColumnMappings.Add("ClientId", "ClientId");
                 objbulk.ColumnMappings.Add("MinorId", "MinorId");
@@ -683,6 +688,7 @@ namespace ImportSoftwareData
                 objbulk.ColumnMappings.Add("GrossAmount", "AmtPaid");
                 objbulk.ColumnMappings.Add("HeadOfIncome", "IncHead");
                 objbulk.WriteToServer(ds.Tables["TDS2"]);
+                }
 
                 string jsonPath = Path.Combine(this.sfolderpath, this.sfilename);
                 bool fillAmt = false;
