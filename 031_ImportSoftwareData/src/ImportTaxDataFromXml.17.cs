@@ -439,7 +439,7 @@ namespace ImportSoftwareData
                                 decimal.TryParse(dv[ii]["OthAmount"]?.ToString() ?? "", out amount);
                                 totalOtherPerqOthAmount += amount;
                             }
-                            sbCommand.Append(",[SlManualTothExp2]=" + totalOtherPerqOthAmount.ToString());
+                            sbCommand.Append(",[SlManualTothExp2]=" + totalOtherPerqOthAmount.ToString(CultureInfo.InvariantCulture));
                             if (sbCommand.Length > 0)
                             {
                                 // Each fragment starts with a comma, and Substring(1) drops the
@@ -503,7 +503,7 @@ namespace ImportSoftwareData
                                     // A zero amount is stored as NULL rather than 0.
                                     // itemDescription comes only from the fixed literals above, so
                                     // it is placed directly in the SQL text.
-                                    sbCommand.Append("Values( @ClientId, @EmployerId, 'Other', " + itemIndex.ToString() + ", '" + itemDescription + "', 'NN', " + (amount == 0 ? "Null" : amount.ToString()) + "," + (amount2 == 0 ? "Null" : amount2.ToString()) + " )" + Environment.NewLine);
+                                    sbCommand.Append("Values( @ClientId, @EmployerId, 'Other', " + itemIndex.ToString() + ", '" + itemDescription + "', 'NN', " + (amount == 0 ? "Null" : amount.ToString(CultureInfo.InvariantCulture)) + "," + (amount2 == 0 ? "Null" : amount2.ToString(CultureInfo.InvariantCulture)) + " )" + Environment.NewLine);
                                 }
                             }
                             dv.RowFilter = "Id = " + srno + " And Head = 'NatureOfProfitInLieuOfSalary' And NatureDesc = 'OTH'";
@@ -516,7 +516,7 @@ namespace ImportSoftwareData
                                 // The free-text description is passed as a numbered parameter,
                                 // @OthNatOfInc0, @OthNatOfInc1 and so on. Every row of the batch
                                 // then has its own name within the single command run below.
-                                sbCommand.Append("Values( @ClientId, @EmployerId, 'Other', " + itemIndex.ToString() + ", @OthNatOfInc" + ii.ToString() + ", 'NN', " + amount.ToString() + " )" + Environment.NewLine);
+                                sbCommand.Append("Values( @ClientId, @EmployerId, 'Other', " + itemIndex.ToString() + ", @OthNatOfInc" + ii.ToString() + ", 'NN', " + amount.ToString(CultureInfo.InvariantCulture) + " )" + Environment.NewLine);
                                 profitParams.Add(new SqlParameter("@OthNatOfInc" + ii.ToString(), dv[ii]["OthNatOfInc"]?.ToString() ?? ""));
                             }
                             if (sbCommand.Length > 0)

@@ -179,7 +179,7 @@ namespace ImportSoftwareData
                 string exemptInc = GetColValuedr(dt, dw, "Agriculture", "0", -1);
                 double dExemptInc = 0.0;
                 double.TryParse(exemptInc, out dExemptInc);
-                sCommand = "Update TblOS Set [OS10N3B] = " + ToSqlNumber(GetColValuedr(dt, dw, "InterestInc", "0", -1)) + ",[OS10N1B] = " + ToSqlNumber(GetColValuedr(dt, dw, "Other", "0", -1)) + ",[OSL8A8B] = ISNULL([OSL8A8B],0) + " + ToSqlNumber(GetColValuedr(dt, dw, "Dividend", "0", -1)) + ",[OSAGB] = " + dExemptInc.ToString();
+                sCommand = "Update TblOS Set [OS10N3B] = " + ToSqlNumber(GetColValuedr(dt, dw, "InterestInc", "0", -1)) + ",[OS10N1B] = " + ToSqlNumber(GetColValuedr(dt, dw, "Other", "0", -1)) + ",[OSL8A8B] = ISNULL([OSL8A8B],0) + " + ToSqlNumber(GetColValuedr(dt, dw, "Dividend", "0", -1)) + ",[OSAGB] = " + dExemptInc.ToString(CultureInfo.InvariantCulture);
                 if (Year >= 2019)
                 {
                     sCommand += ",OSAGEXP=" + ToSqlNumber(GetColValuedr(dt, dw, "ExpIncAgri", "0", -1)) + ",OSAGBFLOSS=" + ToSqlNumber(GetColValuedr(dt, dw, "UnabAgriLossPrev8", "0", -1));
@@ -189,7 +189,7 @@ namespace ImportSoftwareData
                 if (dExemptInc > 0)
                 {
                     sCommand = "Insert Into TblAnnexture([ClientId], [HeadId], [Description], [Amount])";
-                    sCommand += "Values('" + sclientid + "', 'OSAGB', 'FROM JSON', " + dExemptInc.ToString() + " )";
+                    sCommand += "Values('" + sclientid + "', 'OSAGB', 'FROM JSON', " + dExemptInc.ToString(CultureInfo.InvariantCulture) + " )";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
             }
