@@ -87,6 +87,29 @@ namespace Tests.Import
             Assert.Equal(12000m, Convert.ToDecimal(Scalar("Tax", "SELECT DUTAXS FROM TblDU WHERE clientid = 'C2' AND MinorId = 0")));
             Directory.Delete(dir, true);
         }
+        // An AY 2022 ITR-2 JSON's foreign custodial account (Schedule FA, A2): peak balance, closing balance and the gross amount paid.
+        [Fact]
+        public void Itr2JsonCustodialAccountKeepsItsClosingBalance()
+        {
+            Exec("CalriMex", "DELETE FROM tblAppDatabases WHERE SoftId = 1 AND [Year] IN (2012, 2022)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2022, 'Tax')");
+            string dir = Path.Combine(Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "itr2.json"), @"{ ""ITR"": { ""ITR2"": {
+                ""Form_ITR2"": { ""FormName"": ""ITR-2"", ""AssessmentYear"": ""2022"" },
+                ""PartA_GEN1"": { ""PersonalInfo"": { ""AssesseeName"": { ""FirstName"": ""ASHA"", ""SurNameOrOrgName"": ""VERMA"" }, ""PAN"": ""ABCPV1234K"" },
+                    ""FilingStatus"": { ""ReturnFileSec"": 11 } },
+                ""ScheduleFA"": { ""DtlsForeignCustodialAcc"": [ { ""CountryName"": ""SINGAPORE"", ""CountryCode"": ""65"", ""FinancialInstName"": ""SG BANK"",
+                    ""FinancialInstAddress"": ""1 RAFFLES PLACE"", ""ZipCode"": ""048616"", ""AccountNumber"": ""C-100"", ""Status"": ""OWNER"", ""AccOpenDate"": ""2020-04-01"",
+                    ""PeakBalanceDuringPeriod"": 900000, ""ClosingBalance"": 700000, ""GrossAmtPaidCredited"": 15000, ""NatureOfAmount"": ""I"" } ] } } } }");
+
+            string error = ItrHost.Import(sql.Server, "C4", "ITR-2", dir, "itr2.json", "2022");
+
+            Assert.True(error == null, error);
+            Assert.Equal(700000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amt2 FROM tbl_tax_ForeignAssets WHERE ClientId = 'C4' AND AnnexType = 'A2'")));
+            Assert.Equal(15000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amt3 FROM tbl_tax_ForeignAssets WHERE ClientId = 'C4' AND AnnexType = 'A2'")));
+            Directory.Delete(dir, true);
+        }
     }
 
     /// <summary>Runs the import in an application domain of ASP.NET's (ApplicationHost) whose web.config points at the SQL Server stand-in.</summary>
