@@ -110,6 +110,26 @@ namespace Tests.Import
             Assert.Equal(15000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amt3 FROM tbl_tax_ForeignAssets WHERE ClientId = 'C4' AND AnnexType = 'A2'")));
             Directory.Delete(dir, true);
         }
+        // An AY 2022 ITR-2 JSON's relief of tax paid outside India (Schedule TR), with no year of a past refund.
+        [Fact]
+        public void Itr2JsonReliefUnderDtaaIsSaved()
+        {
+            Exec("CalriMex", "DELETE FROM tblAppDatabases WHERE SoftId = 1 AND [Year] IN (2012, 2022)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2022, 'Tax')");
+            string dir = Path.Combine(Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "itr2.json"), @"{ ""ITR"": { ""ITR2"": {
+                ""Form_ITR2"": { ""FormName"": ""ITR-2"", ""AssessmentYear"": ""2022"" },
+                ""PartA_GEN1"": { ""PersonalInfo"": { ""AssesseeName"": { ""FirstName"": ""ASHA"", ""SurNameOrOrgName"": ""VERMA"" }, ""PAN"": ""ABCPV1234K"" },
+                    ""FilingStatus"": { ""ReturnFileSec"": 11 } },
+                ""ScheduleTR1"": { ""TaxReliefOutsideIndiaDTAA"": 3000, ""TaxReliefOutsideIndiaNotDTAA"": 0, ""AmtTaxRefunded"": 0 } } } }");
+
+            string error = ItrHost.Import(sql.Server, "C5", "ITR-2", dir, "itr2.json", "2022");
+
+            Assert.True(error == null, error);
+            Assert.Equal(3000m, Convert.ToDecimal(Scalar("Tax", "SELECT ReliefDTAA FROM tbl_Tax_DTAA WHERE ClientId = 'C5'")));
+            Directory.Delete(dir, true);
+        }
     }
 
     /// <summary>Runs the import in an application domain of ASP.NET's (ApplicationHost) whose web.config points at the SQL Server stand-in.</summary>
