@@ -159,7 +159,7 @@ namespace ImportSoftwareData
 
                     sCommand = "If Not Exists(Select * From dbo.tbl_tax_OSGiftIncome Where [codeno] = @CodeNo) " +
                         "Begin Insert Into dbo.tbl_tax_OSGiftIncome([codeno]) Values(@CodeNo) End" + Environment.NewLine +
-                        "Update dbo.tbl_tax_OSGiftIncome Set " + sCommand + "[OSGift6] = " + sum.ToString() + " Where [codeno] = @CodeNo";
+                        "Update dbo.tbl_tax_OSGiftIncome Set " + sCommand + "[OSGift6] = " + sum.ToString(System.Globalization.CultureInfo.InvariantCulture) + " Where [codeno] = @CodeNo";
                     retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@CodeNo", CodeNo));
 
                     if (ds.Tables.Contains("TaxAccmltdBalRecPFDtls"))

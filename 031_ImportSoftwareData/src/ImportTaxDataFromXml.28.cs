@@ -179,10 +179,10 @@ namespace ImportSoftwareData
                     dPercent += Convert.ToDouble(Convert.ToDouble(GetColValue(tblDistribution, i, "PercentYld", "0")));
                     iShortExceSum += Convert.ToInt64(Convert.ToDouble(GetColValue(tblDistribution, i, "AnyShortExcess", "0")));
                 }
-                // dPercent.ToString() uses the current culture's number format when it is written
+                // dPercent is formatted with the invariant culture, a point as decimal separator, when it is written
                 // into the SQL text.
                 sCommand = "update TblRetuOthInfo set QDb6a =" + iOpStkSum.ToString() + ", QDb6b=" + iPurSum.ToString() + ", QDb6c =" + iPreYrcosSum.ToString() + ", QDb6d=" + iSaleSum.ToString() + ", QDb6e="
-                    + iClosSum.ToString() + ", QDb6f=" + iYeldSum.ToString() + ", QDb6g=" + dPercent.ToString() + ", QDb6h=" + iShortExceSum.ToString() +
+                    + iClosSum.ToString() + ", QDb6f=" + iYeldSum.ToString() + ", QDb6g=" + dPercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", QDb6h=" + iShortExceSum.ToString() +
                     ",F5Str='NNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNYYY' where clientid=@ClientId and Srno=1";
                 retval = ExecNonQry(sCommand, sqlcon, CommandType.Text,
                     new SqlParameter[] { new SqlParameter("@ClientId", sclientid) });

@@ -256,35 +256,35 @@ namespace ImportSoftwareData
                     double.TryParse(GetColValue(dtSchBp, 0, "AnyOthIncNotInclInSalary", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Salary'," + dAmtVal.ToString() + ",'U2595SL')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Salary'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ",'U2595SL')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                     
                     double.TryParse(GetColValue(dtSchBp, 0, "AnyOthIncNotInclInBonus", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Bonus'," + dAmtVal.ToString() + ",'U2595BO')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Bonus'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ",'U2595BO')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                     
                     double.TryParse(GetColValue(dtSchBp, 0, "AnyOthIncNotInclInCommission", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Commission'," + dAmtVal.ToString() + ",'U2595CO')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Commission'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ",'U2595CO')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                     
                     double.TryParse(GetColValue(dtSchBp, 0, "AnyOthIncNotInclInInterest", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Interest'," + dAmtVal.ToString() + ",'U2595IN')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included Profit and Loss account / any other expense not allowable -Interest'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ",'U2595IN')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                     
                     double.TryParse(GetColValue(dtSchBp, 0, "AnyOthIncNotInclInOthers", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included P&L a/c/ any other expense not allowable'," + dAmtVal.ToString() + ",'U2595')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other income not included P&L a/c/ any other expense not allowable'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ",'U2595')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                 }
@@ -292,42 +292,42 @@ namespace ImportSoftwareData
                 double.TryParse(GetColValue(dtSchBp, 0, "DeductUs32_1_iii", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Deduction allowable U/s 32(1)(iii)'," + (dAmtVal * -1).ToString() + ",'BPA25')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Deduction allowable U/s 32(1)(iii)'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ",'BPA25')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
                 double.TryParse(GetColValue(dtSchBp, 0, "AmtDisallUs40NowAllow", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any amount disallowed U/s 40 in any preceding year but allowable during the previous YEAR'," + (dAmtVal * -1).ToString() + ",'BPA27')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any amount disallowed U/s 40 in any preceding year but allowable during the previous YEAR'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ",'BPA27')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
                 double.TryParse(GetColValue(dtSchBp, 0, "AmtDisallUs43BNowAllow", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any amount disallowed U/s 43B in any preceding year but allowable during the previous YEAR'," + (dAmtVal * -1).ToString() + ",'BPA28')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any amount disallowed U/s 43B in any preceding year but allowable during the previous YEAR'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ",'BPA28')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
                 double.TryParse(GetColValue(dtSchBp, 0, "DebPL35ACAmt", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Deduction U/s 35AC - debited to P&L a/c'," + dAmtVal.ToString() + ",'BP29A')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Deduction U/s 35AC - debited to P&L a/c'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ",'BP29A')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
                 double.TryParse(GetColValue(dtSchBp, 0, "AmtAllowUs35ACt", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Deduction U/s 35AC - allowable as deduction'," + (dAmtVal * -1).ToString() + ",'BP29B')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Deduction U/s 35AC - allowable as deduction'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ",'BP29B')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
                 double.TryParse(GetColValue(dtSchBp, 0, "AnyOthAmtAllDeduct", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other amount allowable as deduction'," + (dAmtVal * -1).ToString() + ",'BPA30')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Any other amount allowable as deduction'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ",'BPA30')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
@@ -338,7 +338,7 @@ namespace ImportSoftwareData
                     double.TryParse(GetColValue(dtSchBp, 0, "Section44AD", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44AD'," + (dAmtVal).ToString() + ",'U4AD')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44AD'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4AD')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                 }
@@ -347,7 +347,7 @@ namespace ImportSoftwareData
                     double.TryParse(GetColValue(dtSchBp, 0, "Section44ADA", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44ADA'," + (dAmtVal).ToString() + ",'U4ADA')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44ADA'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4ADA')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                 }
@@ -356,7 +356,7 @@ namespace ImportSoftwareData
                     double.TryParse(GetColValue(dtSchBp, 0, "Section44AE", "0"), out dAmtVal);
                     if (dAmtVal != 0)
                     {
-                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44AE'," + (dAmtVal).ToString() + ",'U4AE')";
+                        sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44AE'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4AE')";
                         retval = ExecNonQry(sCommand, sqlcon);
                     }
                 }
@@ -364,57 +364,57 @@ namespace ImportSoftwareData
                     double.TryParse(GetColValue(dtSchBp, 0, "Section44AF", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44AF'," + (dAmtVal).ToString() + ",'U4AF')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44AF'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4AF')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "Section44B", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44B'," + (dAmtVal).ToString() + ",'U4B')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44B'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4B')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "Section44BB", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44BB'," + (dAmtVal).ToString() + ",'U4BB')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44BB'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4BB')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "Section44BBA", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44BBA'," + (dAmtVal).ToString() + ",'U4BBA')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44BBA'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4BBA')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "Section44BBB", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44BBB'," + (dAmtVal).ToString() + ",'U4BBB')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44BBB'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4BBB')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "Section44D", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44D'," + (dAmtVal).ToString() + ",'U4D')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44D'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4D')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "Section44DA", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44DA'," + (dAmtVal).ToString() + ",'U4DA')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Section 44DA'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'U4DA')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 
                 double.TryParse(GetColValue(dtSchBp, 0, "ChapterXIIG", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Chapter XIIG'," + (dAmtVal).ToString() + ",'UXIIG')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'Chapter XIIG'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'UXIIG')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
                 double.TryParse(GetColValue(dtSchBp, 0, "FirstSchTAct", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'First Schedule of Income-tax Act'," + (dAmtVal).ToString() + ",'UFSC')";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd) values('" + sclientid + "',0,1,'First Schedule of Income-tax Act'," + (dAmtVal).ToString(CultureInfo.InvariantCulture) + ",'UFSC')";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
@@ -427,13 +427,13 @@ namespace ImportSoftwareData
                 double.TryParse(GetColValue(dtSchBp, 0, "AdditionUs28to44DA", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbsdetail(ClientID, MinorId, BType, Bppar, BpAmt) values('" + sclientid + "',0,1,'Addition Us 28 to 44DA'," + dAmtVal.ToString() + ")";
+                    sCommand = "insert into tblbsdetail(ClientID, MinorId, BType, Bppar, BpAmt) values('" + sclientid + "',0,1,'Addition Us 28 to 44DA'," + dAmtVal.ToString(CultureInfo.InvariantCulture) + ")";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
                 double.TryParse(GetColValue(dtSchBp, 0, "DeductUs28to44DA", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbsdetail(ClientID, MinorId, BType, Bppar, BpAmt) values('" + sclientid + "',0,1,'Deduction Us 28 to 44DA'," + (dAmtVal * -1).ToString() + ")";
+                    sCommand = "insert into tblbsdetail(ClientID, MinorId, BType, Bppar, BpAmt) values('" + sclientid + "',0,1,'Deduction Us 28 to 44DA'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ")";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }
 
@@ -450,7 +450,7 @@ namespace ImportSoftwareData
                 double.TryParse(GetColValue(dtSchBp, 0, "Amt32AC", "0"), out dAmtVal);
                 if (dAmtVal != 0)
                 {
-                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd)  values('" + sclientid + "',0,1,'Amount allowable as deduction under section 32AC'," + (dAmtVal * -1).ToString() + ",'BPA26' )";
+                    sCommand = "insert into tblbpdetail(ClientID, MinorId, BType, Bppar, BpAmt, GroupCd)  values('" + sclientid + "',0,1,'Amount allowable as deduction under section 32AC'," + (dAmtVal * -1).ToString(CultureInfo.InvariantCulture) + ",'BPA26' )";
                     retval = ExecNonQry(sCommand, sqlcon);
                 }                
             }            
