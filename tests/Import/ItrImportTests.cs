@@ -130,6 +130,29 @@ namespace Tests.Import
             Assert.Equal(3000m, Convert.ToDecimal(Scalar("Tax", "SELECT ReliefDTAA FROM tbl_Tax_DTAA WHERE ClientId = 'C5'")));
             Directory.Delete(dir, true);
         }
+        // An AY 2022 ITR-2 JSON with two employers: the file's 10(14)(ii) allowance comes off one basic salary only.
+        [Fact]
+        public void Itr2JsonAllowance10_14_iiComesOffOneEmployersBasic()
+        {
+            Exec("CalriMex", "DELETE FROM tblAppDatabases WHERE SoftId = 1 AND [Year] IN (2012, 2022)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2022, 'Tax')");
+            string dir = Path.Combine(Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "itr2.json"), @"{ ""ITR"": { ""ITR2"": {
+                ""Form_ITR2"": { ""FormName"": ""ITR-2"", ""AssessmentYear"": ""2022"" },
+                ""PartA_GEN1"": { ""PersonalInfo"": { ""AssesseeName"": { ""FirstName"": ""ASHA"", ""SurNameOrOrgName"": ""VERMA"" }, ""PAN"": ""ABCPV1234K"" },
+                    ""FilingStatus"": { ""ReturnFileSec"": 11 } },
+                ""ScheduleS"": { ""Salaries"": [ { ""NameOfEmployer"": ""ACME LTD"", ""Salarys"": { ""Salary"": 500000, ""NatureOfSalary"": { ""OthersIncDtls"": [ { ""NatureDesc"": ""1"", ""OthAmount"": 500000 } ] } } },
+                    { ""NameOfEmployer"": ""BETA LTD"", ""Salarys"": { ""Salary"": 500000, ""NatureOfSalary"": { ""OthersIncDtls"": [ { ""NatureDesc"": ""1"", ""OthAmount"": 500000 } ] } } } ],
+                    ""AllwncExemptUs10"": { ""AllwncExemptUs10Dtls"": [ { ""SalNatureDesc"": ""10(14)(ii)"", ""SalOthAmount"": 20000 } ] } } } } }");
+
+            string error = ItrHost.Import(sql.Server, "C6", "ITR-2", dir, "itr2.json", "2022");
+
+            Assert.True(error == null, error);
+            Assert.Equal(480000m, Convert.ToDecimal(Scalar("Tax", "SELECT SlBasic FROM tblSalary WHERE ClientId = 'C6' AND EmployerId = 1")));
+            Assert.Equal(500000m, Convert.ToDecimal(Scalar("Tax", "SELECT SlBasic FROM tblSalary WHERE ClientId = 'C6' AND EmployerId = 2")));
+            Directory.Delete(dir, true);
+        }
     }
 
     /// <summary>Runs the import in an application domain of ASP.NET's (ApplicationHost) whose web.config points at the SQL Server stand-in.</summary>
