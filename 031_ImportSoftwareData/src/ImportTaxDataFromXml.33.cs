@@ -385,7 +385,7 @@ namespace ImportSoftwareData
             {
                 if (sqlcon.State == ConnectionState.Closed) sqlcon.Open();
 
-                new SqlBulkCopy(sqlcon)
+                using (SqlBulkCopy objbulk = new SqlBulkCopy(sqlcon)
                 {
                     DestinationTableName = "TblDeduction_6A",
                     ColumnMappings = {
@@ -393,7 +393,8 @@ namespace ImportSoftwareData
                         { "section", "section" },
                         { "Amount", "Amount"}
                 }
-                }.WriteToServer(ds.Tables["TblDeduction_6A"]);
+                })
+                    objbulk.WriteToServer(ds.Tables["TblDeduction_6A"]);
             }
         }
 
