@@ -1,6 +1,7 @@
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Xunit;
 
@@ -27,6 +28,15 @@ namespace Tests.Part031
             Assert.Equal("ABCPS1234K", g["PAN"]);
             Assert.Equal("MUMBAI", g["City"]);
             Assert.Equal("22", g["Std"]);
+        }
+
+        // A day-first date with dashes or dots (a challan's deposit date) is read, not stored as NULL.
+        [Fact]
+        public void DayFirstDateWithDashesOrDotsIsRead()
+        {
+            MethodInfo cDate = typeof(ImportSoftwareData.ImportTaxDataFromXml).GetMethod("cDate", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal("'15/Mar/2024'", cDate.Invoke(new ImportSoftwareData.ImportTaxDataFromXml(), new object[] { "15-03-2024" }));
+            Assert.Equal("'15/Mar/2024'", cDate.Invoke(new ImportSoftwareData.ImportTaxDataFromXml(), new object[] { "15.03.2024" }));
         }
     }
 }
