@@ -153,6 +153,29 @@ namespace Tests.Import
             Assert.Equal(500000m, Convert.ToDecimal(Scalar("Tax", "SELECT SlBasic FROM tblSalary WHERE ClientId = 'C6' AND EmployerId = 2")));
             Directory.Delete(dir, true);
         }
+        // An ITR-1 JSON whose TDS other than salary claims rupees and paise: the import ends and the total is rounded.
+        [Fact]
+        public void Itr1JsonWithPaiseInTheTdsClaimedIsImported()
+        {
+            Exec("CalriMex", "DELETE FROM tblAppDatabases WHERE SoftId = 1 AND [Year] IN (2012, 2022)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2022, 'Tax')");
+            string dir = Path.Combine(Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "itr1.json"), @"{ ""ITR"": { ""ITR1"": {
+                ""Form_ITR1"": { ""FormName"": ""ITR-1"", ""AssessmentYear"": ""2022"" },
+                ""PersonalInfo"": { ""AssesseeName"": { ""FirstName"": ""RAJ"", ""SurNameOrOrgName"": ""MEHTA"" }, ""PAN"": ""ABCPM1234K"", ""EmployerCategory"": ""OTH"",
+                    ""Address"": { ""CityOrTownOrDistrict"": ""PUNE"", ""StateCode"": ""19"", ""PinCode"": 411001 } },
+                ""FilingStatus"": { ""ReturnFileSec"": 11 },
+                ""ITR1_IncomeDeductions"": { ""IncomeOthSrc"": 12504, ""GrossTotIncome"": 12504, ""TotalIncome"": 12504 },
+                ""TDSonOthThanSals"": { ""TDSonOthThanSal"": [ { ""EmployerOrDeductorOrCollectDetl"": { ""TAN"": ""PNEB12345C"", ""EmployerOrDeductorOrCollecterName"": ""GAMMA BANK"" },
+                    ""AmtForTaxDeduct"": 12504, ""DeductedYr"": 2022, ""TotTDSOnAmtPaid"": 1250.40, ""ClaimOutOfTotTDSOnAmtPaid"": 1250.40 } ] } } } }");
+
+            string error = ItrHost.Import(sql.Server, "C3", "ITR-1", dir, "itr1.json", "2022");
+
+            Assert.True(error == null, error);
+            Assert.Equal(1250m, Convert.ToDecimal(Scalar("Tax", "SELECT DUTAXI FROM TblDU WHERE clientid = 'C3' AND MinorId = 0")));
+            Directory.Delete(dir, true);
+        }
     }
 
     /// <summary>Runs the import in an application domain of ASP.NET's (ApplicationHost) whose web.config points at the SQL Server stand-in.</summary>
