@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Web;
 using System.Web.Hosting;
@@ -175,6 +177,24 @@ namespace Tests.Import
             Assert.True(error == null, error);
             Assert.Equal(1250m, Convert.ToDecimal(Scalar("Tax", "SELECT DUTAXI FROM TblDU WHERE clientid = 'C3' AND MinorId = 0")));
             Directory.Delete(dir, true);
+        }
+        // Schedule 80D's amounts go to the party's own deduction row (MinorId 0); a minor's row keeps its own.
+        [Fact]
+        public void Schedule80DLeavesTheMinorsDeductionRow()
+        {
+            Exec("Tax", "DELETE FROM TblDeduction WHERE ClientId = 'C4'; INSERT INTO TblDeduction (ClientId, MinorId, D80B) VALUES ('C4', 0, 0), ('C4', 1, 5000)");
+            var ds = new DataSet();
+            ds.Tables.Add("TblDeduction_80D").Columns.Add("D80B");
+            ds.Tables[0].Rows.Add("25000");
+            var import = new ImportSoftwareData.ImportTaxDataFromXml("C4", "ITR-2", "", "", "2022");
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetField("ds", flags).SetValue(import, ds);
+            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetField("sqlcon", flags).SetValue(import, new SqlConnection(sql.ConnectionString("Tax")));
+
+            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetMethod("ImportSchedule80D", flags).Invoke(import, null);
+
+            Assert.Equal(25000m, Convert.ToDecimal(Scalar("Tax", "SELECT D80B FROM TblDeduction WHERE ClientId = 'C4' AND MinorId = 0")));
+            Assert.Equal(5000m, Convert.ToDecimal(Scalar("Tax", "SELECT D80B FROM TblDeduction WHERE ClientId = 'C4' AND MinorId = 1")));
         }
     }
 
