@@ -186,15 +186,34 @@ namespace Tests.Import
             var ds = new DataSet();
             ds.Tables.Add("TblDeduction_80D").Columns.Add("D80B");
             ds.Tables[0].Rows.Add("25000");
-            var import = new ImportSoftwareData.ImportTaxDataFromXml("C4", "ITR-2", "", "", "2022");
-            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetField("ds", flags).SetValue(import, ds);
-            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetField("sqlcon", flags).SetValue(import, new SqlConnection(sql.ConnectionString("Tax")));
-
-            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetMethod("ImportSchedule80D", flags).Invoke(import, null);
+            ImportStep("C4", "ImportSchedule80D", ds);
 
             Assert.Equal(25000m, Convert.ToDecimal(Scalar("Tax", "SELECT D80B FROM TblDeduction WHERE ClientId = 'C4' AND MinorId = 0")));
             Assert.Equal(5000m, Convert.ToDecimal(Scalar("Tax", "SELECT D80B FROM TblDeduction WHERE ClientId = 'C4' AND MinorId = 1")));
+        }
+        // Depreciation's 40 and 45 blocks in one table (DPM40): each block takes its own row's additional depreciation.
+        [Fact]
+        public void The45BlockTakesItsOwnAdditionalDepreciation()
+        {
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("DPM40");
+            foreach (string c in new[] { "Rate", "TotalDepreciation", "WDVFirstDay", "AddlnDeprOnGT180DayAdditions", "AddlnDeprOnAssetLessThan180Days" }) t.Columns.Add(c);
+            t.Rows.Add("40", "1000", "5000", "0", "0");
+            t.Rows.Add("45", "2000", "8000", "300", "300");
+            ImportStep("C5", "ImportDPM", ds);
+
+            Assert.Equal("1", Scalar("Tax", "SELECT DpAdddp FROM TblDepreciation WHERE ClientId = 'C5' AND DpBlock = '45'"));
+            Assert.Equal("300", Scalar("Tax", "SELECT DpBfAdddp FROM TblDepreciation WHERE ClientId = 'C5' AND DpBlock = '45'"));
+        }
+
+        // One step of the import (a private method of ImportTaxDataFromXml) over the tables given, for a party of AY 2022.
+        void ImportStep(string client, string step, DataSet ds)
+        {
+            var import = new ImportSoftwareData.ImportTaxDataFromXml(client, "ITR-3", "", "", "2022");
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetField("ds", flags).SetValue(import, ds);
+            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetField("sqlcon", flags).SetValue(import, new SqlConnection(sql.ConnectionString("Tax")));
+            typeof(ImportSoftwareData.ImportTaxDataFromXml).GetMethod(step, flags).Invoke(import, null);
         }
     }
 
