@@ -133,6 +133,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
     {
         impZenVat = new ImportKDKZenVat(sFolderPath);
         DataTable dt = impZenVat.GetPartiesList();
+        impZenVat.Dispose();
         DataView dv = null;
         if (dt != null)
         {

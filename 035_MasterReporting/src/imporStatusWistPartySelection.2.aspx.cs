@@ -448,6 +448,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
             case "ZenVat":
                 impZenVat = new ImportSoftwareData.ImportKDKZenVat(sFolderPath);
                 dt = impZenVat.GetPartiesList();
+                impZenVat.Dispose();
                 break;
 
             case "SpectrumTDS":

@@ -237,6 +237,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 #endregion
             }
         }
+        impZenVat.Dispose();
         #endregion
     }
 
