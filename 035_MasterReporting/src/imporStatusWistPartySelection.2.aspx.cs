@@ -291,7 +291,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     rdBtnTanPan.SelectedValue = "2";
                 }
                 dt = impReylonTDS.GetDataList();
-                dt.Columns["TDACCOUNTNUM"].ColumnName = "TAN";
+                if (dt.Columns.Contains("TDACCOUNTNUM"))
+                    dt.Columns["TDACCOUNTNUM"].ColumnName = "TAN";
                 break;
 
             case "ShantiVAT":
