@@ -951,11 +951,11 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                                 // dd/mm/yyyy. Example: "20150331" becomes "31/03/2015". If
                                 // conversion fails, today's date is used.
                                 incorpDate = incorpDate.Substring(6, 2) + "/" + incorpDate.Substring(4, 2) + "/" + incorpDate.Substring(0, 4);
-                                BirthDate = Convert.ToDateTime(incorpDate);
+                                BirthDate = DateTime.ParseExact(incorpDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                             }
                             catch (Exception ex)
                             {
-                                BirthDate = Convert.ToDateTime(DateTime.Today.ToString("dd/MM/yyyy"));
+                                BirthDate = DateTime.Today;
                             }
                         }
 
