@@ -28,9 +28,9 @@ namespace ImportSoftwareData
                 sError= "Data File Not Found: " + sFile;
                 return null;
             }
-            if (!File.Exists(sFile1))
+            if (!File.Exists(sFile1) || File.GetLastWriteTimeUtc(sFile) > File.GetLastWriteTimeUtc(sFile1))
             {
-                File.Copy(sFile, sFile1);
+                File.Copy(sFile, sFile1, true);
             }
             string sDB = sFolderPath;
             sError = "";
