@@ -513,7 +513,7 @@ namespace ImportSoftwareData
 
                     // The leading wildcard matches saved copies that have any prefix before the
                     // posted name. .xlsx is tried first, then .xls, and the first match wins. When
-                    // nothing matches, DsExcel stays empty and reading Tables[0] below throws.
+                    // nothing matches, DsExcel stays empty and an empty grid is returned below.
                     string[] xlsFiles = Directory.GetFiles(xlsFilePath, "*" + xlsFileName + ".xlsx");
                     if (xlsFiles.Length == 0)
                         xlsFiles = Directory.GetFiles(xlsFilePath, "*" + xlsFileName + ".xls");
@@ -576,6 +576,14 @@ namespace ImportSoftwareData
                                 }
                             }
                         }
+                    }
+
+                    if (DsExcel.Tables.Count == 0)
+                    {
+                        DsXls.Tables.Add(RemoveExTraCol(new DataTable(), new string[] { "name", "pan", "address", "status",
+                            "tan", "year", "fileFullName", "codeno", "codeexist", "FromTable", "ITDPassword", "othrSwCode"}));
+                        strRes = @"{""status"":""success"",""data"":" + Ds2Json(DsXls) + "}";
+                        break;
                     }
 
                     // Only the first sheet is imported; any other sheets are read and then
