@@ -55,6 +55,50 @@ namespace Tests.Import
             Assert.True(ImportSoftwareData.ImportGeniusTaxData.IsOwnr);
         }
 
+        // A Genius party is fetched by its code as the party list shows it, and listing the parties again keeps one
+        // copy of each bank row.
+        [Fact]
+        public void GeniusPartyIsFetchedByItsCodeAndBankRowsAreNotDoubled()
+        {
+            MySql("DROP DATABASE IF EXISTS genius2; CREATE DATABASE genius2; USE genius2;" +
+                "CREATE TABLE main_info1 (Code_No varchar(10), Nm varchar(60), Pan varchar(10), h_no varchar(20), h_nm varchar(40), Street varchar(40), Area varchar(40), City varchar(40), State varchar(40), Pin varchar(6));" +
+                "CREATE TABLE tempcltbl (CodeNo varchar(10), Stat varchar(4));" +
+                "CREATE TABLE owner1 (code_no varchar(10), f_Nm varchar(20), m_nm varchar(20), l_nm varchar(20), Pan varchar(10), h_no varchar(20), h_nm varchar(40), Street varchar(40), Area varchar(40), City varchar(40), State varchar(40), Pin varchar(6));" +
+                "CREATE TABLE bank_details (Code_No varchar(10), Yr int, AccNo varchar(20));" +
+                "CREATE TABLE onlinereginfo (Code_No varchar(10), LoginBelvanex varchar(20));" +
+                "INSERT INTO main_info1 VALUES ('101', 'RAVI TRADERS', 'ABCPS1234K', '', '', '', '', 'Mumbai', '', '');" +
+                "INSERT INTO main_info1 VALUES ('102', 'ASHA STORES', 'ABCPA5678L', '', '', '', '', 'Pune', '', '');" +
+                "INSERT INTO tempcltbl VALUES ('101', '01'), ('102', '01');" +
+                "INSERT INTO bank_details VALUES ('102', 0, '334455')");
+
+            var import = new ImportSoftwareData.ImportGeniusTaxData("genius2");
+            import.GetPartiesList();
+            import.GetPartiesList();
+
+            Assert.Equal("334455", ImportSoftwareData.ImportGeniusTaxData.TblBankDetails.Rows.Cast<DataRow>().Single()["AccNo"]);
+            Assert.Equal("ASHA STORES", import.GetPartyData("102").Tables[0].Rows[0]["MainNm"]);
+        }
+
+        // A folder without the numbered Dorlavan GST workbook gives an empty list.
+        [Fact]
+        public void DorlavanGstFolderWithoutTheWorkbookGivesAnEmptyList()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dorlavan-" + System.Guid.NewGuid().ToString("N"));
+
+            DataTable list = new ImportSoftwareData.ImportDorlavanGST().GetListOfClients("08", dir);
+
+            Assert.Equal("TblGrid", list.TableName);
+            Assert.Empty(list.Rows);
+            Directory.Delete(dir, true);
+        }
+
+        // A date written without its first separator ("0104-2015", day and month run together) is read as 1 April 2015.
+        [Fact]
+        public void DateWithDayAndMonthRunTogetherIsRead()
+        {
+            Assert.Equal(new System.DateTime(2015, 4, 1).ToString("dd-MMM-yyyy"), new ImportSoftwareData.ImportCommonTDS().SetDate2String("0104-2015"));
+        }
+
         // A Dorlavan GST workbook (its file numbered 07): the rows under its header row ("File Name *") are the
         // assessees, coded by their PAN (a random six-digit code without one), with the financial year's first year.
         [Fact]
