@@ -33,6 +33,8 @@ namespace ImportSoftwareData
             sCmd.Parameters.AddWithValue("@ClientId", Code_No);
             dr = sCmd.ExecuteReader();
             dt.Load(dr);
+            if (dt.Rows.Count == 0)
+                return null;
             return dt.Rows[0];
         }
 
