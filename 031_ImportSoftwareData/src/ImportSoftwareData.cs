@@ -72,6 +72,7 @@ namespace ImportSoftwareData
                 ReImportOldDb(isChangeSetting);
                 if (isChangeSetting)
                 {
+                    ConFox.Close();
                     return "09~Setting Successfully Changed";
                 }
             }
@@ -89,9 +90,11 @@ namespace ImportSoftwareData
             // In that case UpdateGroup is skipped.
             if (i == 0)
             {
+                ConFox.Close();
                 return "06~No Record Available to Import";
             }
             UpdateGroup();
+            ConFox.Close();
             return "01~Imported Successfully";
         }
 
@@ -146,7 +149,7 @@ namespace ImportSoftwareData
                             DataSet dt = dbe.ExecuteDataSet(dbCmd);
                             if (dt != null && dt.Tables.Count > 0 && dt.Tables[0].Rows.Count > 0)
                             {
-                                _ID = Convert.ToInt16(dt.Tables[0].Rows[0][0]);
+                                _ID = Convert.ToInt32(dt.Tables[0].Rows[0][0]);
                             }
                             if (_ID != 0)
                             {
@@ -197,9 +200,9 @@ namespace ImportSoftwareData
             }
             WriteLog("Code Started For Bill :[" + dr["CodeNo"].ToString() + "] Time : " + DateTime.Now.ToLongTimeString());
 
-            // A usermark starting with # asks for a generated deletion code. Any other value is
-            // used as the new client code as it stands.
-            if (dr["usermark"].ToString().Trim().StartsWith("#"))
+            // A usermark starting with # or left blank asks for a generated deletion code. Any
+            // other value is used as the new client code as it stands.
+            if (dr["usermark"].ToString().Trim().StartsWith("#") || dr["usermark"].ToString().Trim() == "")
             {
                 newCodeNo = GetDeleteCode();
             }
