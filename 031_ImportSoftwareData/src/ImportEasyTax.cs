@@ -28,7 +28,7 @@ namespace ImportSoftwareData
         public DataTable getDataList()
         {
             MakeConnection();
-            string Query = "SELECT  tabid as IdName, Name,PAN,radd1+' '+ radd2+' '+rarea+' '+rcity+' '+rstate+' '+ rpin as Address FROM Assessee";
+            string Query = "SELECT  tabid as IdName, Name,PAN,radd1&' '& radd2&' '&rarea&' '&rcity&' '&rstate&' '& rpin as Address FROM Assessee";
             return getDataListMDB(Query,ConMdb);
         }
 

@@ -27,7 +27,7 @@ namespace ImportSoftwareData
         public DataTable GetDataList()
         {
             MakeConnection(sFolderPath + "MASTERS.mdb", "<EASYTAX_MDB_PASSWORD>");
-            string Query = "SELECT  ID as IdName, Name,PANNO as PAN,FLATNO+' '+ BUILDING+' '+ROAD+' '+AREA+' '+CITY as Address,TANNO as Tan FROM DEDUCTOR";
+            string Query = "SELECT  ID as IdName, Name,PANNO as PAN,FLATNO&' '& BUILDING&' '&ROAD&' '&AREA&' '&CITY as Address,TANNO as Tan FROM DEDUCTOR";
             return getDataListMDB(Query, ConMdb);
         }
 

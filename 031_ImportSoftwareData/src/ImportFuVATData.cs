@@ -29,7 +29,7 @@ namespace ImportSoftwareData
         public DataTable  getDataList()
         {
             MakeConnection();
-            string Query = "SELECT  pcode as IdName, cname as Name,pan as PAN,place+' '+ city+' '+ pin as Address FROM VatMaster";
+            string Query = "SELECT  pcode as IdName, cname as Name,pan as PAN,place&' '& city&' '& pin as Address FROM VatMaster";
             return getDataListMDB(Query, ConMdb);
         }
 

@@ -375,7 +375,7 @@ namespace ImportSoftwareData
             MakeMdbConnection(ref ConMdb, sFolderPath, "MDB_PASSWORD_PLACEHOLDER");
 
             string Qry = "SELECT  code as IdName, buss_name_H as Name,pan_no as PAN," +
-                         "buss_address_H+' '+ buss_name_E+' '+ buss_address_E as Address " +
+                         "buss_address_H&' '& buss_name_E&' '& buss_address_E as Address " +
                          "FROM Form6 order by buss_name_H";
             return getDataListMDB(Qry, ConMdb);
         }

@@ -32,7 +32,7 @@ namespace ImportSoftwareData
         public DataTable getDataList()
         {
             MakeConnection();
-            return getDataListMDB("SELECT  OrgCode as IdName, OrgName as Name,PANNo as PAN,Block1+' '+ Build2+' '+ PostOffice3+' '+SubDivi4+' '+Town as Address,TANNo as Tan FROM mstCompany order by OrgName", ConMdb);
+            return getDataListMDB("SELECT  OrgCode as IdName, OrgName as Name,PANNo as PAN,Block1&' '& Build2&' '& PostOffice3&' '&SubDivi4&' '&Town as Address,TANNo as Tan FROM mstCompany order by OrgName", ConMdb);
         }
 
         public DataSet  GetPartyData(string Code_No)
