@@ -1450,9 +1450,9 @@ namespace ImportSoftwareData
             System.Xml.XmlNodeList bls = xmldoc.GetElementsByTagName("ITRForm:PARTA_BSIndAS");
             if (bls == null || bls.Count <= 0) return;
             string oxml = bls[0].OuterXml;
-            // The bytes are ASCII, so any non-ASCII character in the fragment is replaced before
+            // The bytes are UTF-8, so any non-ASCII character in the fragment is kept when
             // ReadXml parses it.
-            byte[] data = System.Text.Encoding.ASCII.GetBytes(oxml);
+            byte[] data = System.Text.Encoding.UTF8.GetBytes(oxml);
             DataSet dsbs = new DataSet();
             using (System.IO.MemoryStream memStream = new System.IO.MemoryStream(data))
             {
