@@ -38,5 +38,24 @@ namespace Tests.Part031
             Assert.Equal("'15/Mar/2024'", cDate.Invoke(new ImportSoftwareData.ImportTaxDataFromXml(), new object[] { "15-03-2024" }));
             Assert.Equal("'15/Mar/2024'", cDate.Invoke(new ImportSoftwareData.ImportTaxDataFromXml(), new object[] { "15.03.2024" }));
         }
+
+        // An ITR-4S XML's other-source rows are summed by nature: a row with no amount adds nothing to its nature.
+        [Fact]
+        public void Itr4sOtherSourceRowWithoutAmountAddsNothing()
+        {
+            DataSet tds = new DataSet();
+            tds.EnforceConstraints = false;
+            tds.ReadXml(Path.Combine(Part041(), "ITR4S_AY2012.xml"));
+            DataTable os = tds.Tables.Add("OthersIncDtlsOthSrc");
+            os.Columns.Add("OthSrcNatureDesc");
+            os.Columns.Add("OthSrcOthAmount");
+            os.Rows.Add("SAV", "5000");
+            os.Rows.Add("IFD", "");
+
+            DataRow ct = new ImportSoftwareData.ReadDataItr4S().ReadData("C1", tds, 2012).Tables["CT"].Rows.Cast<DataRow>().Single();
+
+            Assert.Equal("5000", ct["OsSav"]);
+            Assert.Equal("0", ct["OsFD"]);
+        }
     }
 }
