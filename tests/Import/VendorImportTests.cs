@@ -99,6 +99,21 @@ namespace Tests.Import
             Assert.Equal(new System.DateTime(2015, 4, 1).ToString("dd-MMM-yyyy"), new ImportSoftwareData.ImportCommonTDS().SetDate2String("0104-2015"));
         }
 
+        // A WebTDS MySQL database's deductors (mstcompany; the vendor's Windows server takes its table names in any case,
+        // as the list's query does): each with its address parts joined by spaces.
+        [Fact]
+        public void WebTdsMySqlDatabaseGivesItsDeductorsAddresses()
+        {
+            MySql("DROP DATABASE IF EXISTS webtds1; CREATE DATABASE webtds1; USE webtds1;" +
+                "CREATE TABLE mstcompany (OrgCode int, OrgName varchar(60), PanNo varchar(10), Block1 varchar(20), Build2 varchar(40), PostOffice3 varchar(40), SubDivi4 varchar(40), Town varchar(40), TANNo varchar(10));" +
+                "CREATE VIEW mstCompany AS SELECT * FROM mstcompany;" +
+                "INSERT INTO mstcompany VALUES (7, 'ACME LTD', 'AAACA1234B', '12', 'Shanti Bhavan', 'Andheri', 'West', 'Mumbai', 'MUMA12345B')");
+
+            DataTable list = new ImportSoftwareData.ImportWebTDSSql("webtds1").GetDataList("webtds1");
+
+            Assert.Equal("12 Shanti Bhavan Andheri West Mumbai", list.Rows.Cast<DataRow>().Single()["Address"]);
+        }
+
         // A Dorlavan GST workbook (its file numbered 07): the rows under its header row ("File Name *") are the
         // assessees, coded by their PAN (a random six-digit code without one), with the financial year's first year.
         [Fact]
