@@ -57,5 +57,22 @@ namespace Tests.Part031
             Assert.Equal("5000", ct["OsSav"]);
             Assert.Equal("0", ct["OsFD"]);
         }
+
+        // A JSON return whose assessee has a first name and a PAN but no surname is listed, by its PAN.
+        [Fact]
+        public void JsonReturnWithoutSurnameIsListed()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "itrjson-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "ravi.json"), @"{ ""ITR"": { ""ITR4"": { ""Form_ITR4"": { ""FormName"": ""ITR-4"", ""AssessmentYear"": ""2022"" },
+                ""PersonalInfo"": { ""AssesseeName"": { ""FirstName"": ""RAVI"" }, ""PAN"": ""ABCPS1234K"" } } } }");
+
+            DataTable list = new ImportSoftwareData.ImportTaxXMLData().getMasterDataFromXML(dir);
+            Directory.Delete(dir, true);
+
+            DataRow r = list.Rows.Cast<DataRow>().Single();
+            Assert.Equal("ABCPS1234K", r["PAN"]);
+            Assert.Equal("RAVI", r["Name"]);
+        }
     }
 }
