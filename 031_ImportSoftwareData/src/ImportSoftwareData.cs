@@ -407,7 +407,7 @@ namespace ImportSoftwareData
         {
 
             string Qry = "SELECT  code as IdName, buss_name_H as Name,pan_no as PAN," +
-                         "buss_address_H+' '+ buss_name_E+' '+ buss_address_E as Address " +
+                         "isnull(buss_address_H,'')+' '+ isnull(buss_name_E,'')+' '+ isnull(buss_address_E,'') as Address " +
                          "FROM Form6 order by buss_name_H";
             return GetSQL2005Result(Qry, SqlCon);
         }
