@@ -63,7 +63,10 @@ public class ImportDLData
     public bool Import(string OldDLCode, string NewDLCode)
     {
         bool Status = true;
-
+        if (ConOldDL.State != ConnectionState.Open)
+            ConOldDL.Open();
+        try
+        {
         Cmd = ConOldDL.CreateCommand();
         Cmd.CommandText = "Select  * From Party_Form Where CodeNo = ?";
         Cmd.Parameters.AddWithValue("@CodeNo", OldDLCode ?? "");
@@ -156,5 +159,10 @@ public class ImportDLData
 
 
         return Status;
+        }
+        finally
+        {
+            ConOldDL.Close();
+        }
     }
 }
