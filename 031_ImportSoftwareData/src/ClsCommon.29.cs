@@ -249,7 +249,7 @@ namespace ImportSoftwareData
                     ivalue = ivalue.ToString().Substring(0, 10);
                 }
                 System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
-                string[] formats = { "dd/MM/yyyy", "dd/MM/yy", "dd/MMM/yyyy", "MM/dd/yyyy", "yyyy-MM-dd", "dd-MM-yyyy", "dd/MM/yyyy hh:mm:ss", "dd-MMM-yy", "dd-MMM-yyyy" };
+                string[] formats = { "dd/MM/yyyy", "dd/MM/yy", "dd/MMM/yyyy", "MM/dd/yyyy", "yyyy-MM-dd", "dd-MM-yyyy", "dd.MM.yyyy", "dd/MM/yyyy hh:mm:ss", "dd-MMM-yy", "dd-MMM-yyyy" };
                 DateTime Dt;
                 // Both branches run the same parse; the check on the third character only throws
                 // early, and is caught, when the value has fewer than three characters.
