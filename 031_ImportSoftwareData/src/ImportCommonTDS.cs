@@ -508,16 +508,17 @@ namespace ImportSoftwareData
             MySqlCommand mySqlCommand2 = new MySqlCommand(Query, consql);
             mySqlCommand2.CommandTimeout = 32767;
             DataTable dataTable = new DataTable();
-            dataTable.Load(mySqlCommand2.ExecuteReader());
+            using (MySqlDataReader reader = mySqlCommand2.ExecuteReader())
+                dataTable.Load(reader);
             return dataTable;
         }
 
         public DataTable GetSQL2005Result(string Query, SqlConnection ConSql)
         {
             SqlCommand _SqlCmd = new SqlCommand(Query, ConSql);
-            SqlDataReader _SqlReader = _SqlCmd.ExecuteReader();
             DataTable dtReader = new DataTable();
-            dtReader.Load(_SqlReader);
+            using (SqlDataReader _SqlReader = _SqlCmd.ExecuteReader())
+                dtReader.Load(_SqlReader);
 
             return dtReader;
         }
