@@ -185,8 +185,7 @@ namespace FormsFunctions
             text = "";
             // Two answers share one cell, joined by a carriage return so they print on separate
             // lines. When InputOrder 2 is present, InputOrder 4 is added only if it exists. The
-            // pairings of 6 with 7 and of 18 with 19 read 7 and 19 without a length check, so
-            // they are expected to exist as well.
+            // same applies to 6 with 7 and to 18 with 19.
             if (rows.Length != 0)
             {
                 text = rows[0]["ElementData"].ToString() + Convert.ToChar(13).ToString();
@@ -203,7 +202,7 @@ namespace FormsFunctions
             {
                 text = rows[0]["ElementData"].ToString() + Convert.ToChar(13).ToString();
                 rows = tabData.Select("InputOrder=7", "");
-                text += rows[0]["ElementData"].ToString();
+                text += rows.Length != 0 ? rows[0]["ElementData"].ToString() : "";
             }
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "\\R", "", "\\L", "(ii) Enclose a copy of the Memorandum and Articles of Association, and if the company was approved earlier, furnish notification number and date of the latest notification. [Please enclose a copy]", "\\B", "\\L", text });
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "", "", "" });
@@ -269,7 +268,7 @@ namespace FormsFunctions
             {
                 text = rows[0]["ElementData"].ToString() + Convert.ToChar(13).ToString();
                 rows = tabData.Select("InputOrder=19", "");
-                text += rows[0]["ElementData"].ToString();
+                text += rows.Length != 0 ? rows[0]["ElementData"].ToString() : "";
             }
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "\\R", "", "\\L", "(iii) Name and address of the Officer in-charge of the Laboratory/research facility.", "\\B", "\\L", text });
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "", "", "" });
@@ -356,8 +355,7 @@ namespace FormsFunctions
             text = "NO";
             rows = tabData.Select("InputOrder=33", "");
             // Patent details in InputOrder 34 are read only when flag 33 is Y. As in question
-            // 1(iii), if 34 is absent, NO is still printed. Flag 35 gates answer 36 the same way,
-            // but 36 has no length check, so it has to exist whenever that flag is Y.
+            // 1(iii), if 34 is absent, NO is still printed. Flag 35 gates answer 36 the same way.
             if (rows.Length != 0 && rows[0]["ElementData"].ToString().Trim().ToUpper() == "Y")
             {
                 rows = tabData.Select("InputOrder=34", "");
@@ -371,7 +369,7 @@ namespace FormsFunctions
             if (rows.Length != 0 && rows[0]["ElementData"].ToString().Trim().ToUpper() == "Y")
             {
                 rows = tabData.Select("InputOrder=36", "");
-                text = rows[0]["ElementData"].ToString();
+                text = rows.Length != 0 ? rows[0]["ElementData"].ToString() : text;
             }
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "\\B", "\\R", "", "\\L", "(v) Whether products, processes methods and techniques mentioned at (i) above have been commercialized or implemented and if so, by whom? ", "\\B", "\\L", text });
             this.rtfFunc.PrintInTable(ref this.mrtf, new object[] { "", "", "" });
