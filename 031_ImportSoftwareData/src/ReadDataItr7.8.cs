@@ -443,7 +443,7 @@ namespace ImportSoftwareData
 
       // The detail list sits under the ScheduleIEIIIDtls property of the section. Each entry
       // becomes one institution row.
-      if (jtkn != null) jtkn2 = jtkn.ToObject<JObject>().Property("ScheduleIEIIIDtls").Value;
+      if (jtkn != null) jtkn2 = jtkn.ToObject<JObject>()["ScheduleIEIIIDtls"];
 
       if (jtkn2 != null)
       {
@@ -487,7 +487,7 @@ namespace ImportSoftwareData
       // would load the IE_III institutions into ScheduleIE4.
       jtkn2 = null;
 
-      if (jtkn != null) jtkn2 = jtkn.ToObject<JObject>().Property("ScheduleIEIVDtls").Value;
+      if (jtkn != null) jtkn2 = jtkn.ToObject<JObject>()["ScheduleIEIVDtls"];
 
       if (jtkn2 != null)
       {

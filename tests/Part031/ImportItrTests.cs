@@ -74,5 +74,18 @@ namespace Tests.Part031
             Assert.Equal("ABCPS1234K", r["PAN"]);
             Assert.Equal("RAVI", r["Name"]);
         }
+
+        // An ITR-7 JSON return whose Schedule IE-III lists no institutions is read, with no institution rows.
+        [Fact]
+        public void Itr7JsonScheduleIe3WithoutInstitutionsIsRead()
+        {
+            var itr = new ImportSoftwareData.ReadDataItr7();
+            itr.jITR = Newtonsoft.Json.Linq.JObject.Parse(@"{ ""ITR"": { ""ITR7"": { ""ScheduleIE_III"": { ""TotalVoluntaryContr"": 0 } } } }");
+
+            typeof(ImportSoftwareData.ReadDataItr7).GetMethod("GetScheduleIE", BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new[] { typeof(Newtonsoft.Json.Linq.JObject) }, null).Invoke(itr, new object[] { itr.jITR });
+
+            Assert.Empty(((DataTable)typeof(ImportSoftwareData.ReadDataItr7).GetField("ScheduleIE3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(itr)).Rows);
+        }
     }
 }
