@@ -26,7 +26,7 @@ namespace ImportSoftwareData
         public string _FormatType = "MDB";
         /// <summary>
         /// formatType "MDB" treats DataBaseName as a folder holding TAXBASE.MDB; any other value
-        /// treats it as MySQL connection input and connects at once, leaving sFolderPath empty.
+        /// treats it as MySQL connection input and connects at once, keeping that input in sFolderPath.
         /// </summary>
         public TaxBaseTax(string DataBaseName,string formatType)
         {
@@ -44,6 +44,7 @@ namespace ImportSoftwareData
             else
             {
                   MakeSqlConnection(ref conSql, DataBaseName);
+                  sFolderPath = DataBaseName;
                  
             }
         }
@@ -167,16 +168,16 @@ namespace ImportSoftwareData
                         if (columndtName == "IdName")
                         {
                             string randomValue;
-                            // The IdName is a random number from 1 to 9998, redrawn until no row
-                            // already added uses it. This allows at most 9998 rows, and past that
-                            // count the loop never ends.
+                            // The IdName is a random number from 1 to 9998, or up to the row count
+                            // plus one when there are more rows, redrawn until no row already
+                            // added uses it, so a free value always remains.
                             do
                             {
                                 // A new Random is seeded from the clock on each pass, so
                                 // consecutive draws often repeat and the loop can spin until the
                                 // clock ticks.
                                 System.Random rndNum = new Random();
-                                randomValue = rndNum.Next(1, 9999).ToString();
+                                randomValue = rndNum.Next(1, Math.Max(9999, dtp.Rows.Count + 2)).ToString();
                                 viewUnique.RowFilter = "IdName=" + randomValue;
                             }
                             while (viewUnique.Count > 0);
@@ -297,8 +298,8 @@ namespace ImportSoftwareData
             }
             else
             {
-                // The MySQL path reconnects using sFolderPath, which stays empty when the MySQL
-                // constructor was used.
+                // The MySQL path reconnects using sFolderPath, which holds the MySQL connection
+                // input when the MySQL constructor was used.
                 MakeSqlConnection(ref conSql, sFolderPath);
                 tbllosses = GetMySqlResult("select * from BF_LOSS_DETAILS where Code='" + EscapeSql(CodeNo, true) + "' and AY='" + EscapeSql(AssYear, true) + "'",conSql);
             }
@@ -397,9 +398,11 @@ namespace ImportSoftwareData
                         LSDP1 = LSDP2 = LSDP3 = LSDP4 = LSDP5 = LSDP6 = LSDP7 = LSDP8 = 0;
                         LSRT1 = LSRT2 = LSRT3 = LSRT4 = LSRT5 = LSRT6 = LSRT7 = LSRT8 = "";
                         int cfloss1 = 0;
-                        // An unparsable or decimal CF_LOSS stays 0, because int.TryParse rejects
-                        // "1500.50".
-                        int.TryParse((tblls.Rows[i]["CF_LOSS"].ToString()), out cfloss1);
+                        // An unparsable CF_LOSS stays 0; a decimal amount such as "1500.50" is
+                        // rounded to a whole number.
+                        decimal cfdec;
+                        if (decimal.TryParse((tblls.Rows[i]["CF_LOSS"].ToString()), out cfdec))
+                            cfloss1 = (int)Math.Round(cfdec, MidpointRounding.AwayFromZero);
                         SetValues(tblls.Rows[i]["LOSS_CODE"].ToString(), YearNo, tblls.Rows[i]["BF_YEAR_RET_DT"].ToString(), cfloss1);
 
                         // BP and DP slots are not part of TblLoss; they are written to TblBP and
