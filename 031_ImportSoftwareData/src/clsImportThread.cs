@@ -65,8 +65,17 @@ namespace ImportSoftwareData
         /// <param name="threadContext">Object</param>
         public void ThreadPoolCallback(object threadContext)
         {
-            ImportCode(_Code, _CurrentPage);
-            _doneEvent.Set();
+            try
+            {
+                ImportCode(_Code, _CurrentPage);
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                _doneEvent.Set();
+            }
         }
 
         /// <summary>
@@ -79,7 +88,7 @@ namespace ImportSoftwareData
             string sValue = "";
             sValue = ImportingCode(_UserId, _FinancialYear, _SoftType, _SwName, _SwPath, sCode, sCode);
 
-            string strSciptRetData = "<script type=\"text/javascript\">document.getElementById('TextArea1').value = document.getElementById('TextArea1').value + '" + sCode + " Imported. \\n" + sValue + "\\n';document.getElementById('TextArea1').scrollTop = document.getElementById('TextArea1').scrollHeight;</script>\n";
+            string strSciptRetData = "<script type=\"text/javascript\">document.getElementById('TextArea1').value = document.getElementById('TextArea1').value + '" + HttpUtility.JavaScriptStringEncode(sCode) + " Imported. \\n" + HttpUtility.JavaScriptStringEncode(sValue) + "\\n';document.getElementById('TextArea1').scrollTop = document.getElementById('TextArea1').scrollHeight;</script>\n";
             oPage.Response.Write(strSciptRetData);
             oPage.Response.Flush();
         }
