@@ -2018,10 +2018,9 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
             con.Close();
         }
 
-        DataRow dr = dtName.Rows[0];
         JObject jret = new JObject();
         jret.Add("status", "success");
-        jret.Add("party", $"{dr["name"]}".Trim().ToUpper());
+        jret.Add("party", dtName.Rows.Count > 0 ? $"{dtName.Rows[0]["name"]}".Trim().ToUpper() : "");
         Response.Write(JsonConvert.SerializeObject(jret));
     }
 }

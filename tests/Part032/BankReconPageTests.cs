@@ -140,5 +140,17 @@ namespace Tests.Part032
                 Assert.Equal((string)statement["MatchedId"], (string)book["MatchedId"]);
             }
         }
+
+        // The screen opens for a party the party master holds no name of: its code is shown.
+        [Fact]
+        public void ScreenOpensForAPartyWithoutAName()
+        {
+            string root = WebRoot(sql);
+            using (var host = new StandInHost(root))
+            {
+                Directory.Delete(root, true);
+                Assert.Contains("P034", new Browser().DownloadString(host.Url("/BankRecon/default.aspx?CodeNo=P034")));
+            }
+        }
     }
 }

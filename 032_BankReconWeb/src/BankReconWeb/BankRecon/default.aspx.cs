@@ -367,9 +367,12 @@ namespace BankReconWeb.BankRecon
                 conn.Close();
             }
 
-            DataRow row = pmnam.Rows[0];
             labelCode.Text = ISOLUtil.PartyCode.ToUpper();
-            labelName.Text = row["name"].ToString().Trim().ToUpper();
+            if (pmnam.Rows.Count > 0)
+            {
+                DataRow row = pmnam.Rows[0];
+                labelName.Text = row["name"].ToString().Trim().ToUpper();
+            }
         }
 
         void doUnmatchManual()
@@ -495,9 +498,9 @@ namespace BankReconWeb.BankRecon
                     {
                         string UpiName = null, Utr = null, Remock = null;
                         string[] upiSplitted = BankDesc.Split(new string[] { "/" }, StringSplitOptions.None);
-                        UpiName = upiSplitted[3];
-                        Utr = upiSplitted[4];
-                        Remock = upiSplitted[5];
+                        UpiName = upiSplitted.Length > 5 ? upiSplitted[3] : null;
+                        Utr = upiSplitted.Length > 5 ? upiSplitted[4] : null;
+                        Remock = upiSplitted.Length > 5 ? upiSplitted[5] : null;
 
                         if (!string.IsNullOrEmpty(UpiName))
                         {
@@ -546,12 +549,16 @@ namespace BankReconWeb.BankRecon
             string Acntpath = null;
 
             var uploadName = Request.Files["BankFile"].FileName;
+            if (IsServerExecutable(uploadName))
+                throw new Exception("Unsupported bank file type.");
             Bankpath = Path.Combine(fileRoute, Path.GetFileName(uploadName));
             Request.Files["BankFile"].SaveAs(Bankpath);
 
             if (Request.Files["AccountFile"] != null)
             {
                 uploadName = Request.Files["AccountFile"].FileName;
+                if (IsServerExecutable(uploadName))
+                    throw new Exception("Unsupported account file type.");
                 Acntpath = Path.Combine(fileRoute, Path.GetFileName(uploadName));
                 Request.Files["AccountFile"].SaveAs(Acntpath);
             }
@@ -665,6 +672,13 @@ namespace BankReconWeb.BankRecon
             File.WriteAllText(jsonPath, jsonResult);
 
             return jsonPath;
+        }
+
+        private static bool IsServerExecutable(string fileName)
+        {
+            string[] blocked = { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".master", ".svc", ".config", ".cshtml", ".vbhtml", ".soap", ".rem", ".cs", ".vb", ".dll", ".exe" };
+            string ext = Path.GetExtension((fileName ?? "").TrimEnd('.', ' '));
+            return blocked.Contains(ext, StringComparer.OrdinalIgnoreCase);
         }
 
     }
