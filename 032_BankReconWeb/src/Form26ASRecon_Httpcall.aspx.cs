@@ -54,10 +54,14 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
         try { ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12; }
         catch { ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls; }
 
-        ServicePointManager.ServerCertificateValidationCallback += delegate (object Sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        if (kj == null)
         {
-            return sslPolicyErrors == SslPolicyErrors.None;
-        };
+            kj = delegate (object Sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+            {
+                return sslPolicyErrors == SslPolicyErrors.None;
+            };
+            ServicePointManager.ServerCertificateValidationCallback += kj;
+        }
 
         if (Request.QueryString["action"] != null && Request.QueryString["action"] == "login")
         {

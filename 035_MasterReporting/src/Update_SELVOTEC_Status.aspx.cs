@@ -167,6 +167,7 @@ public class Master_OfficeAssistance_Update_SELVOTEC_Status : System.Web.UI.Page
 	{
 		System.Net.ServicePointManager.Expect100Continue = false;
 		System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+		System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
 		System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
 		HttpWebRequest wRequest = (HttpWebRequest)WebRequest.Create(Url);
 		if (!string.IsNullOrEmpty(Method))
