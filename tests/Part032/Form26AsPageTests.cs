@@ -116,5 +116,64 @@ namespace Tests.Part032
                 }
             }
         }
+
+        // A party of the books written in other letters than its mapping still has its entries in the summary.
+        [Fact]
+        public void BooksPartyInOtherLettersThanItsMappingIsSummed()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('F26R', 'Cee Traders')", con).ExecuteNonQuery();
+            }
+            using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_indus_F26AsRecon_TdsTcsData (Codeno, Finyear, Name, Tan, Date, TdsTcs) VALUES ('F26R', 2019, 'ABC LTD', 'MUMA11111A', '2019-06-30', 500);" +
+                    "INSERT INTO tbl_indus_F26AsRecon_AccountsData (Codeno, Date, Name, TaxLedgerAmount) VALUES ('F26R', '2019-06-30', 'abc ltd', 700);" +
+                    "INSERT INTO tbl_indus_F26AsRecon_masterList (Codeno, form26AsName, form26AsTan, accountsName) VALUES ('F26R', 'ABC LTD', 'MUMA11111A', 'Abc Ltd')", con).ExecuteNonQuery();
+            }
+            string root = BankReconPageTests.WebRoot(sql);
+            using (var host = new BankReconPageTests.StandInHost(root))
+            {
+                Directory.Delete(root, true);
+                var browser = new Browser();
+                Post(browser, host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=STARTUP"), "{ \"codeNo\": \"F26R\" }");
+                JObject summary = JObject.Parse(Post(browser, host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=RECON"), "{ \"ledger\": \"Ledger Name\", \"year\": 2019 }"));
+                JObject abc = (JObject)summary["parties"].Single();
+                Assert.Equal(700m, (decimal)abc["acnttotal"]);
+                Assert.Equal(1200m, (decimal)abc["difftotal"]);
+            }
+        }
+
+        // A deductor's three equal deductions against one entry of the books: one pairs, two stay differences.
+        [Fact]
+        public void EqualDeductionsPairOnceWithTheBooks()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('F26S', 'Dee Traders')", con).ExecuteNonQuery();
+            }
+            using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_indus_F26AsRecon_TdsTcsData (Codeno, Finyear, Name, Tan, Date, TdsTcs) VALUES ('F26S', 2019, 'XYZ LIMITED', 'MUMX12345A', '2019-05-10', 1000)," +
+                    " ('F26S', 2019, 'XYZ LIMITED', 'MUMX12345A', '2019-08-10', 1000), ('F26S', 2019, 'XYZ LIMITED', 'MUMX12345A', '2019-11-10', 1000);" +
+                    "INSERT INTO tbl_indus_F26AsRecon_AccountsData (Codeno, Date, Name, TaxLedgerAmount) VALUES ('F26S', '2019-06-15', 'Xyz Limited', 1000);" +
+                    "INSERT INTO tbl_indus_F26AsRecon_masterList (Codeno, form26AsName, form26AsTan, accountsName) VALUES ('F26S', 'XYZ LIMITED', 'MUMX12345A', 'Xyz Limited')", con).ExecuteNonQuery();
+            }
+            string root = BankReconPageTests.WebRoot(sql);
+            using (var host = new BankReconPageTests.StandInHost(root))
+            {
+                Directory.Delete(root, true);
+                var browser = new Browser();
+                Post(browser, host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=STARTUP"), "{ \"codeNo\": \"F26S\" }");
+                JObject summary = JObject.Parse(Post(browser, host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=RECON"), "{ \"ledger\": \"Ledger Name\", \"year\": 2019 }"));
+                JObject xyz = (JObject)summary["parties"].Single();
+                Assert.Equal(2, (int)xyz["diffcount"]);
+                Assert.Equal(2000m, (decimal)xyz["difftotal"]);
+            }
+        }
     }
 }

@@ -36,8 +36,8 @@ namespace GalrezoIndustry
         /// <summary>
         /// Loads both sides, matches them in memory, writes each row's MatchID back to its source
         /// table, and then returns the same summary that GetReconSummary builds from the database.
-        /// When either side is empty, or no statement name appears in the master list, nothing is
-        /// written and only the summary is returned.
+        /// When either side is empty, or no statement or ledger name appears in the master list,
+        /// nothing is written and only the summary is returned.
         /// </summary>
         public JObject Start()
         {
@@ -111,21 +111,20 @@ namespace GalrezoIndustry
 
             if (table26AS.Rows.Count != 0 && tableAcntDb.Rows.Count != 0)
             {
-                // This inner join keeps only statement rows whose Name appears in the master list.
-                // A name listed twice in the master list produces duplicate statement rows here.
+                // This filter keeps only statement rows whose Name appears in the master list, and
+                // keeps each such row once even when the name is listed more than once.
                 var datarows = from a in table26AS.AsEnumerable()
-                               join b in masterList.AsEnumerable()
-                               on new { name = a.Field<String>("Name") } equals new { name = b.Field<String>("form26AsName") }
+                               where masterList.AsEnumerable().Any(b => b.Field<String>("form26AsName") == a.Field<String>("Name"))
                                select a;
 
-                if (datarows.Count() > 0)
+                if (datarows.Count() > 0 && tableAcntDb.AsEnumerable().Any(t => !String.IsNullOrEmpty(t.Field<String>("form26AsName"))))
                 {
                     // From this point table26AS is a detached copy, and all further marking is
                     // done on the copies. Results reach the database only through the bulk write
                     // at the end.
                     table26AS = datarows.CopyToDataTable();
-                    // CopyToDataTable throws when the sequence is empty. That happens if every
-                    // ledger row lacks a mapped name.
+                    // CopyToDataTable throws when the sequence is empty, so the check above
+                    // requires at least one ledger row with a mapped name.
                     DataTable tableAcnt = tableAcntDb.AsEnumerable()
                                            .ToList()
                                            .Where(t => !String.IsNullOrEmpty(t.Field<String>("form26AsName")))
@@ -219,14 +218,15 @@ namespace GalrezoIndustry
                             form26Amount = b.Key.TdsTcs
                         }).ToList();
 
-                    // Step 1 gives both rows of each pair a shared "E:" MatchID. If a row appears
-                    // in several pairs, its MatchID is overwritten by whichever pair is processed
-                    // last.
+                    // Step 1 gives both rows of each pair a shared "E:" MatchID. A row appears in
+                    // several pairs when amounts tie, so a pair is skipped when either of its rows
+                    // has already been taken.
                     resultDirect.ForEach((t) =>
                     {
                         String guID = "E:"+Guid.NewGuid().ToString();
 
                         DataRow aRow = tableAcnt.AsEnumerable().Where(a => a.Field<Int64>("Id") == t.accountID).First();
+                        if (aRow.Field<String>("exclude") == "Y" || table26AS.AsEnumerable().First(a => a.Field<Int64>("Id") == t.form26ID).Field<String>("exclude") == "Y") return;
                         aRow["exclude"] = "Y";
                         aRow["MatchStepID"] = "Step 1";
                         aRow["MatchID"] = guID;
@@ -256,8 +256,8 @@ namespace GalrezoIndustry
                     }, G => G)
                     .ToList().Where(GR => GR.Count() == 1).Select(R => R).ToList();
 
-                    // The same tie behaviour as Step 1 applies here. Equal amounts for one party
-                    // can pair in more than one way.
+                    // Equal amounts for one party can pair in more than one way, so the loop below
+                    // skips a pair when either of its rows has already been taken.
                     var resultExcept2 = fAcntGroupedExcept2.Join(f26GroupedExcept2,
                         a => new
                         {
@@ -284,6 +284,7 @@ namespace GalrezoIndustry
                         String guID = "E:"+Guid.NewGuid().ToString();
 
                         DataRow aRow = tableAcnt.AsEnumerable().Where(a => a.Field<Int64>("Id") == t.accountID).First();
+                        if (aRow.Field<String>("exclude") == "Y" || table26AS.AsEnumerable().First(a => a.Field<Int64>("Id") == t.form26ID).Field<String>("exclude") == "Y") return;
                         aRow["exclude"] = "Y";
                         aRow["MatchStepID"] = "Step 2";
                         aRow["MatchID"] = guID;
@@ -679,33 +680,35 @@ namespace GalrezoIndustry
                 int diffCount = 0;     
                 decimal diffTotal = 0;      
 
-                // This filters by Tan only, so unmatched rows that share a TAN across different
-                // names are all counted under each of those names.
-                var dd = table26AS.AsEnumerable().Where(e => e.Field<string>("Tan") == r.Tan && String.IsNullOrEmpty(e.Field<string>("MatchId")) );
+                // This filters by Name and Tan, so each entry counts only its own unmatched rows.
+                var dd = table26AS.AsEnumerable().Where(e => e.Field<string>("Tan") == r.Tan && e.Field<string>("Name") == r.Name && String.IsNullOrEmpty(e.Field<string>("MatchId")) );
                 diffCount += dd.Count();
                 diffTotal += dd.Sum(row => row.Field<decimal>("TdsTcs"));
 
                 //Acnt
                 var dotdr = masterList.AsEnumerable().Where(c => c.Field<String>("form26AsName") == r.Name).ToList();
 
-                // Only the first mapped ledger name is used. If no mapping exists, the acntcount
+                // All mapped ledger names are used. If no mapping exists, the acntcount
                 // and acnttotal keys are left out, and the ledger differences are not added.
                 if(dotdr.Count > 0)
                 {
-                    // This match is exact and case-sensitive. Start, by contrast, ignores case
-                    // when it maps ledger names.
-                    String accountingName = dotdr.First().Field<String>("accountsName");
-                    var acntGrouped = fAcntGrouped.Where(e => e.Name == accountingName);
+                    // This match ignores case, as Start does when it maps ledger names.
+                    var accountingNames = dotdr.Select(d => d.Field<String>("accountsName")).ToList();
+                    var acntGrouped = fAcntGrouped.Where(e => accountingNames.Contains(e.Name, StringComparer.CurrentCultureIgnoreCase));
 
                     if(acntGrouped.Count() > 0)
                     {
-                        R.Add("acntcount", acntGrouped.ToList().First().Count);
-                        R.Add("acnttotal", acntGrouped.ToList().First().Total);
+                        R.Add("acntcount", acntGrouped.Sum(e => e.Count));
+                        R.Add("acnttotal", acntGrouped.Sum(e => e.Total));
                     }
 
-                    var acntDiff = tableAcnt.AsEnumerable().Where(e => e.Field<string>("Name") == accountingName && String.IsNullOrEmpty(e.Field<string>("MatchId") ) );
-                    diffCount += acntDiff.Count();
-                    diffTotal += acntDiff.Sum(row => row.Field<decimal>("TaxLedgerAmount"));
+                    // Ledger differences are added only to the first entry of a name with several TANs.
+                    var acntDiff = tableAcnt.AsEnumerable().Where(e => accountingNames.Contains(e.Field<string>("Name"), StringComparer.CurrentCultureIgnoreCase) && String.IsNullOrEmpty(e.Field<string>("MatchId") ) );
+                    if (query.First(q => q.Name == r.Name).Tan == r.Tan)
+                    {
+                        diffCount += acntDiff.Count();
+                        diffTotal += acntDiff.Sum(row => row.Field<decimal>("TaxLedgerAmount"));
+                    }
                 }
 
                 R.Add("diffcount", diffCount);
