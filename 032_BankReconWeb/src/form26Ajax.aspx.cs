@@ -148,7 +148,8 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
         var step = Request.QueryString["step"];
         if (step == "1")
         {
-            string ext = Path.GetExtension(Request.Files["fBooks"].FileName);
+            // The workbook is saved as Accounts.xlsx or Accounts.xls, never under the name's own extension.
+            string ext = Path.GetExtension(Request.Files["fBooks"].FileName).ToLower() == ".xlsx" ? ".xlsx" : ".xls";
             string file = Path.Combine(folder, "Accounts" + ext);
             Request.Files["fBooks"].SaveAs(file);
 
@@ -1455,10 +1456,10 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
         {
             DataRow r = tableInfo.Rows[0];
             if (r["Form26AsImpDate"] != DBNull.Value)
-                date26As = r.Field<DateTime>("Form26AsImpDate").ToString("dd/MM/yyyy hh:mm:ss");
+                date26As = r.Field<DateTime>("Form26AsImpDate").ToString("dd/MM/yyyy HH:mm:ss");
 
             if (r["BooksImpDate"] != DBNull.Value)
-                dateAccnts = r.Field<DateTime>("BooksImpDate").ToString("dd/MM/yyyy hh:mm:ss");
+                dateAccnts = r.Field<DateTime>("BooksImpDate").ToString("dd/MM/yyyy HH:mm:ss");
         }
 
         var html = File.ReadAllText(Server.MapPath("importPopup.html"));
@@ -1547,7 +1548,13 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
       
         string file26As = Path.Combine(folder, "Form26As.txt");
 
-        File.Copy(Server.MapPath(url), file26As, true);
+        string srcFile = Server.MapPath(url);
+        if (!Path.GetExtension(srcFile).Equals(".txt", StringComparison.OrdinalIgnoreCase))
+        {
+            Response.Write("{ \"status\":\"error\", \"desc\": \"Invalid file!\" }");
+            return;
+        }
+        File.Copy(srcFile, file26As, true);
 
         Response.Write("{ \"status\":\"success\" }");
     }
@@ -1638,13 +1645,13 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
 
                         if (actions.Count() == 0)
                         {
-                            items.Add(r.Field<string>("form26AsName"), "Deleted");
+                            items[r.Field<string>("form26AsName")] = "Deleted";
                             return;
                         }
 
                         var first = actions.First();
                         if (r.Field<string>("accountsName") != first.Field<string>("accountsName"))
-                            items.Add(r.Field<string>("form26AsName"), "Modified");
+                            items[r.Field<string>("form26AsName")] = "Modified";
                     });
 
                     foreach(string str in items.Keys)

@@ -117,6 +117,29 @@ namespace Tests.Part032
             }
         }
 
+        // A deductor that deducted under two TANs is mapped to a party of the books on both, then to another party.
+        [Fact]
+        public void DeductorWithTwoTansIsMappedAgain()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('F26Q', 'Bee Traders')", con).ExecuteNonQuery();
+            }
+            string root = BankReconPageTests.WebRoot(sql);
+            using (var host = new BankReconPageTests.StandInHost(root))
+            {
+                Directory.Delete(root, true);
+                var browser = new Browser();
+                Post(browser, host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=STARTUP"), "{ \"codeNo\": \"F26Q\" }");
+                string twoTans = "[ { \"f26ASname\": \"XYZ LIMITED\", \"f26AStan\": \"MUMX12345A\", \"fAcntname\": \"@\" }," +
+                    " { \"f26ASname\": \"XYZ LIMITED\", \"f26AStan\": \"PNEX12345B\", \"fAcntname\": \"@\" } ]";
+                Uri mapping = host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=MAPPING");
+                Assert.Equal("success", (string)JObject.Parse(Post(browser, mapping, twoTans.Replace("@", "Xyz Ltd")))["status"]);
+                Assert.Equal("success", (string)JObject.Parse(Post(browser, mapping, twoTans.Replace("@", "Xyz Limited")))["status"]);
+            }
+        }
+
         // A party of the books written in other letters than its mapping still has its entries in the summary.
         [Fact]
         public void BooksPartyInOtherLettersThanItsMappingIsSummed()
