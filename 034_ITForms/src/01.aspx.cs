@@ -29,7 +29,7 @@ public partial class ITForms_RVAT_FormVAT01_NewDetails : System.Web.UI.Page
         FnCalls.SetPageTitles("FORM VAT-01", LblCode, LblHeading, LblAssYear);
         CodeNo = Session["ClientId"].ToString();
         sUserId = Session["useId"].ToString();
-        sNO = Convert.ToInt16(Session["EditSrNo"].ToString());
+        sNO = Convert.ToInt32(Session["EditSrNo"].ToString());
 
         if (!IsPostBack)
         {

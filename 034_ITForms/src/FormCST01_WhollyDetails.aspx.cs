@@ -26,7 +26,7 @@ public partial class ITForms_RVAT_FormCST01_WhollyDetails : System.Web.UI.Page
         CodeNo = Session["ClientId"].ToString();
         sUserId = Session["useId"].ToString();
         // Convert.ToInt16 throws on a value outside the Int16 range before it is widened to int.
-        sNO = Convert.ToInt16(Session["EditSrNo"].ToString());
+        sNO = Convert.ToInt32(Session["EditSrNo"].ToString());
         // The grid is built and bound only on the first request; postbacks rely on view state, so
         // rebinding here would overwrite what the user typed.
         if (!IsPostBack)

@@ -20,7 +20,7 @@ public partial class ITForms_RVAT_Ajax_FormVAT05 : System.Web.UI.Page, IRequires
 
         ClientId = Session["ClientId"].ToString();
         AssYear = Session["ITAssYear"].ToString().Substring(0, 4);
-        SrNo = Convert.ToInt16(Session["EditSrNo"]);
+        SrNo = Convert.ToInt32(Session["EditSrNo"]);
         dbcon = new Function().GetDatabaseConnection(61, Convert.ToInt16(AssYear));
         Response.Cache.SetCacheability(HttpCacheability.Server);
 

@@ -66,7 +66,7 @@ public partial class ITForms_RVAT_FormCST05_WhollyDetails : System.Web.UI.Page, 
 
         // EditSrNo is read again and replaces the value above; a missing value throws here, and
         // one outside the Int16 range overflows.
-        sNO = Convert.ToInt16(Session["EditSrNo"].ToString());
+        sNO = Convert.ToInt32(Session["EditSrNo"].ToString());
         // The grid and form fields are filled only on first load, so a postback keeps what the
         // user typed.
         if (!IsPostBack)
