@@ -76,7 +76,7 @@ public partial class ITForm_CST_14 : System.Web.UI.Page
         {
             dataConnSQL dcn2 = new dataConnSQL(0, 0);
             int AddId = 0;
-            if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") AddId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+            if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") AddId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
 
             string strbunm1 = "";
             string strTel = "";
@@ -147,6 +147,7 @@ public partial class ITForm_CST_14 : System.Web.UI.Page
         dcn.FillDataset("usp_rvt_CST14", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@Addressid~@AppelNo~@AppealOf~@Name_Appealant~@Athority~@Date_Order~@Date_Service~@Amount_Security~@Date_Amount~@Ground~@Veri_Name~@Date1~@Name1", new object[] {sCodeNo,sUserId,SrNo,AssYear,PartyCode,HdnAddId.Value,txtAppealNo.Text,strAppealOf, TxtName.Text, TxtAuthority.Text, strDate_Order, strDate_Service,seductd, strDate_Amount,txtground.Text,Label1.Text,strDate_2,Txt_Name1.Text});
 
          string asd = dcn.LastError;
+         if (!string.IsNullOrEmpty(asd)) throw new Exception(asd);
     
     }
     protected void Button2_Click(object sender, EventArgs e)
