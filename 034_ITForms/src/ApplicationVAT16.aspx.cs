@@ -172,7 +172,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT16 : System.Web
 
                 int AddressId = 0;
                 if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                    AddressId = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                    AddressId = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
                 DataRow dtrow = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, AddressId, 0);
                 if (dtrow != null)
                 {

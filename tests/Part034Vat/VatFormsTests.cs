@@ -705,5 +705,80 @@ namespace Tests.Part034Vat
                 Assert.Equal("POST /vatweb/vatRegistration.do?dispatch=getdealerDetails tinNo=08123456789", rajtax.Requests[0]);
             }
         }
+
+        // A saved Form VAT-43 whose addresses' ids have grown past 32767 opens for editing.
+        [Fact]
+        public void FormVat43OpensAnEntryWhoseAddressIdsArePast32767()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat43 WHERE ClientId = 'V034'; INSERT INTO tbl_rvt_MastRvat43 (ClientId, SrNo, PartyCode, addressid, addressid1, To43) " +
+                "VALUES ('V034', 1, 'V034', '40000', '40001', 'COMMERCIAL TAX OFFICER, WARD 3')");
+            Assert.Contains("value=\"COMMERCIAL TAX OFFICER, WARD 3\"", Open("FormVAT43", 1));
+        }
+
+        // VAT-53's qualifications: Delete row takes the row picked, and what is typed in the other rows stays.
+        [Fact]
+        public void FormVat53DeleteRowTakesThePickedRowAndKeepsWhatIsTypedInTheOthers()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_53 WHERE ClientId = 'V034'");
+            string page = Open("ApplicationVAT53", 0);
+            page = Post(Current, page, "ButtonDeleteRow", "ButtonDeleteRow", "Hdn", "1", "grvP3$ctl02$TxtExam", "CHARTERED ACCOUNTANT",
+                "grvP3$ctl03$TxtExam", "COMPANY SECRETARY");
+            Assert.Contains("value=\"CHARTERED ACCOUNTANT\"", page);
+            Assert.DoesNotContain("COMPANY SECRETARY", page);
+        }
+
+        // The surety search answered with another page than the surety list (the site's error page): no dealer is given.
+        [Fact]
+        public void SuretyLookupAnsweredWithAnotherPageGivesNoDealer()
+        {
+            string site = Regex.Match(File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "key=\"RajTaxSite\" value=\"([^\"]*)\"").Groups[1].Value;
+            using (new TaxSite(site, (path, body) => path.EndsWith("suretySearch.do") ? "<html><body>Service temporarily unavailable</body></html>" : LoginPage))
+                Assert.Equal("", SureTin("08555555555"));
+        }
+
+        // Form VAT-05's declaration is saved with the date the user typed, not today's.
+        [Fact]
+        public void FormVat05SavesTheDeclarationDateTyped()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'");
+            string page = Open("FormVAT05", 0);
+            Post(Current, page, "Button1", "Button1", "txtDDate", "05-Jun-2012", "ddlmode", "offline");
+            Assert.Equal(new DateTime(2012, 6, 5), Convert.ToDateTime(Scalar("CyleTec_RVAT", "SELECT VariDate1 FROM tbl_rvt_05 WHERE ClientId = 'V034' AND SrNo = 1")));
+        }
+
+        // Form VAT-05's businesses amalgamated: an entry given an address, then Add: the new entry is saved without that address.
+        [Fact]
+        public void FormVat05AmalgamationAddedAfterAnEntryWithAnAddressTakesNoneOfIt()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Amalgamation WHERE ClientId = 'V034'");
+            Open("FormVAT05", 0);
+            const string amalgamation = "/ITForms/RVAT/FormVAT05_Amalgamation.aspx?id=6&SrNo=1";
+            string page = Post(amalgamation, Get(amalgamation), "btnAdd", "btnAdd", "ddlSrNo", "1", "txtName", "KRISHNA TRADERS", "HdnAddId", "7");
+            Post(amalgamation, page, "btnExit", "btnExit", "ddlSrNo", "2", "txtName", "GOPAL TRADERS");
+            Assert.Equal(7, Convert.ToInt32(Scalar("CyleTec_RVAT", "SELECT addressid FROM tbl_rvt_05_Amalgamation WHERE ClientId = 'V034' AND bName = 'KRISHNA TRADERS'")));
+            Assert.Equal(0, Convert.ToInt32(Scalar("CyleTec_RVAT", "SELECT addressid FROM tbl_rvt_05_Amalgamation WHERE ClientId = 'V034' AND bName = 'GOPAL TRADERS'")));
+        }
+
+        // Form VAT-64 of a proprietor gives his age in whole years: a year less while his birthday of the year is to come.
+        [Fact]
+        public void FormVat64GivesTheProprietorsAgeBeforeHisBirthday()
+        {
+            Run("CalriMex", "UPDATE pmnam SET Birth = '" + DateTime.Today.AddYears(-40).AddDays(1).ToString("yyyy-MM-dd") + "' WHERE codeno = 'V034'");
+            try
+            {
+                Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_64 WHERE ClientId = 'V034'");
+                Assert.Matches("id=\"TxtAge\"[^>]*value=\"39\"|value=\"39\"[^>]*id=\"TxtAge\"", Open("FormVAT64", 0));
+            }
+            finally { Run("CalriMex", "UPDATE pmnam SET Birth = NULL WHERE codeno = 'V034'"); }
+        }
+
+        // A saved VAT-16 whose address id is past 32767 opens again.
+        [Fact]
+        public void FormVat16WithAnAddressIdPast32767OpensAgain()
+        {
+            SaveRvatApplicationAndOpenAgain("ApplicationVAT16", "tbl_rvt_16", "Button2", "Txt_To", "ASSISTANT COMMISSIONER WARD 3");
+            Run("CyleTec_RVAT", "UPDATE tbl_rvt_16 SET AddressId = 40000 WHERE ClientId = 'V034'");
+            Assert.Contains("value=\"ASSISTANT COMMISSIONER WARD 3", Open("ApplicationVAT16", 1));
+        }
     }
 }
