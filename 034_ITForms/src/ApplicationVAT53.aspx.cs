@@ -112,7 +112,7 @@ this.TxtApplicant_Name.Text, this.TxtFather_Name.Text, this.TxtAge.Text, this.Tx
         this.dst = dcn.FillDataset("Select * from tbl_rvt_53 where CLIENTID='" + SqlText(sCodeNo) + "' and UserId=" + sUserId + " and SRNO =" + SrNo, CommandType.Text);
 
         if (dst != null && dst.Tables[0].Rows.Count > 0)
-            MasterId = Convert.ToInt16(dst.Tables[0].Rows[0][0].ToString());
+            MasterId = Convert.ToInt32(dst.Tables[0].Rows[0][0].ToString());
 
         if (SrNo > 0)
         {
@@ -254,6 +254,7 @@ this.TxtApplicant_Name.Text, this.TxtFather_Name.Text, this.TxtAge.Text, this.Tx
     private DataTable DeleteRow(GridView grv, DataTable GrdTbl, HiddenField RowNo)
     {
         int RwNo = Convert.ToInt16(RowNo.Value);
+        GrdTbl = saveTableInGrid(grv, GrdTbl);
         if (RwNo > grv.Rows.Count - 1)
             RwNo = 0;
         if (RwNo < grv.Rows.Count - 1)
@@ -285,7 +286,7 @@ this.TxtApplicant_Name.Text, this.TxtFather_Name.Text, this.TxtAge.Text, this.Tx
         else
             dst = dcn.FillDataset("Select * from tbl_rvt_53 where CLIENTID='" + SqlText(CLId) + "' and SRNO=" + SNo, CommandType.Text);
         if (dst != null && dst.Tables[0].Rows.Count > 0)
-            EntryId = Convert.ToInt16(dst.Tables[0].Rows[0][0].ToString());
+            EntryId = Convert.ToInt32(dst.Tables[0].Rows[0][0].ToString());
         
         query1 = "delete  from tbl_rvt_53Detail where MasterId=" + EntryId;
         dcn.ExecNonQryText(query1);
