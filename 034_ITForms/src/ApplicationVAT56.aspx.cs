@@ -154,7 +154,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT56 : System.Web
             int iadd = 0;
             // An empty Addressid maps to 0. The pmadd lookup then finds no row, and the address
             // boxes keep what MasterDetail put there.
-            if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "") iadd = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+            if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "") iadd = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             DataSet dtl = dc.FillDataset("Select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,mobile from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and Addressid=" + iadd, System.Data.CommandType.Text);
             if (dtl.Tables.Count > 0 && dtl.Tables[0].Rows.Count > 0)
             {
@@ -291,7 +291,12 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT56 : System.Web
     protected void Button1_Click(object sender, EventArgs e)
     {
         SaveData();
-        // The redirect runs after SaveData whatever the save result, and it ends the current
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "SaveErr", "alert('Unable to save the form.');", true);
+            return;
+        }
+        // The redirect runs only after a successful SaveData, and it ends the current
         // response.
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
