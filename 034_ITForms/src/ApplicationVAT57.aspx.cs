@@ -285,6 +285,12 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT57 : System.Web
     {
 
         SaveData();
+        object oSaveErr = dcn.LastError;
+        if (oSaveErr != null && oSaveErr.ToString().Trim() != "")
+        {
+            ClientScript.RegisterStartupScript(GetType(), "saveErr", "alert('The application could not be saved. Please try again.');", true);
+            return;
+        }
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
     #endregion
