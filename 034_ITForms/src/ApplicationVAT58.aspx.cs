@@ -110,7 +110,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT58 : System.Web
         if (dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
         {
             int intAddId = 0;
-            if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "") intAddId = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+            if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "") intAddId = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             DataSet dsPtyDet = dc.FillDataset("Select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,mobile from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and Addressid=" + intAddId, CommandType.Text);
             if (dsPtyDet.Tables.Count > 0 && dsPtyDet.Tables[0].Rows.Count > 0)
             {
@@ -185,6 +185,11 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT58 : System.Web
     protected void Button1_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "SaveErr", "alert('Unable to save the form.');", true);
+            return;
+        }
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
     #endregion
