@@ -25,7 +25,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT59 : System.Web
         AssYear = Convert.ToString(Session["ITAssYear"]);
         // A missing or blank EditSrNo converts to 0, which means a new application and skips
         // loading a saved one.
-        SrNo = Convert.ToInt32(Session["EditSrNo"]);
+        SrNo = Convert.ToString(Session["EditSrNo"]) == "" ? 0 : Convert.ToInt32(Session["EditSrNo"]);
         sUserId = Session["ITUserId"].ToString();
         // Date pickers are attached on every request, postbacks included, so the date boxes keep
         // their picker behaviour.
@@ -166,10 +166,10 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT59 : System.Web
         if (dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
         {
             int Add = 0;
-            // A blank Addressid stays 0. A non-blank value must fit a 16-bit integer, or the
+            // A blank Addressid stays 0. A non-blank value must fit a 32-bit integer, or the
             // conversion throws.
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                Add = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                Add = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
 
             DataSet dsadd = dc.FillDataset("Select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,mobile from pmadd where CodeNo='" + (sCodeNo ?? "").Replace("'", "''") + "' and Addressid=" + Add, CommandType.Text);
             if (dsadd.Tables.Count > 0 && dsadd.Tables[0].Rows.Count > 0)
