@@ -118,8 +118,9 @@ public class CyleTec_RVAT_ApplicationForms_ApplicationVAT28 : System.Web.UI.Page
             if (sSta == "03") sStatus = "Karta";
 
             // For a sole proprietor ("01"), the client's own Name and the status text replace
-            // namert/desig for both the declarant and the verifier. For "03", sStatus is set but
-            // not applied to any box.
+            // namert/desig for both the declarant and the verifier. For "03" (a HUF) the status
+            // text replaces desig, and namert (the Karta) stays.
+            if (sSta == "03") TXTVerifyStatus.Text = TxtDeclarationStatus.Text = sStatus;
             if (sSta == "01")
             {
 

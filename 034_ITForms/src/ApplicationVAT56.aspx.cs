@@ -75,7 +75,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT56 : System.Web
             sRstatu = dtpm.Rows[0]["Statu"].ToString().Trim();
             if (sRstatu == "01") sRespnm = "Sole Proprietor";
 
-            if (sRstatu == "03") sRespnm = "Karta";
+            if (sRstatu == "03") TxtAStatus.Text = TxtVarStatus.Text = sRespnm = "Karta";
             // For status "01" the person's Name replaces namert in both signatory blocks, and the
             // status shows as "Sole Proprietor" instead of the stored designation.
             if (sRstatu == "01")

@@ -57,7 +57,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT58 : System.Web
             string sTest = "";
             sTest = dt.Rows[0]["Statu"].ToString().Trim();
             if (sTest == "01") sValu = "Sole Proprietor";
-            if (sTest == "03") sValu = "Karta";
+            if (sTest == "03") TXTVerifyStatus.Text = TxtDeclarationStatus.Text = sValu = "Karta";
             if (sTest == "01")
             {
                 TxtDeclarationName.Text = TxtVerifyName.Text = dt.Rows[0]["Name"].ToString().Trim();

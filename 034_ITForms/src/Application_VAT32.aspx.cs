@@ -59,7 +59,8 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT32 : System.Web
             }
             if (statu == "03")
             {
-                Str = "Karta";
+                // A HUF signs through its Karta: the responsible person's name (namert) stays.
+                TXTVerifyStatus.Text = TxtDeclarationStatus.Text = Str = "Karta";
             }
             if (statu == "01")
             {
@@ -169,8 +170,10 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT32 : System.Web
 
 
 
-        Session["EditSrNo"] = Convert.ToString(ds.Tables[0].Rows[0]["SrNo"]);
         string ErrMsg = dcn.LastError;
+        if (!String.IsNullOrEmpty(ErrMsg))
+            throw new ApplicationException(ErrMsg);
+        Session["EditSrNo"] = Convert.ToString(ds.Tables[0].Rows[0]["SrNo"]);
 
     }
     protected void Button2_Click(object sender, EventArgs e)

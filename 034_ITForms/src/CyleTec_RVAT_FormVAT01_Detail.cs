@@ -237,7 +237,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
             if (strStatus123 == "01")
                 strStatus = "SOLE PROPRIETOR";
             if (strStatus123 == "03")
-                strStatus = "Karta";
+                txtStatus.Text = strStatus = "Karta";
             if (strStatus123 == "01")
             {
                 txtName.Text = cnb["Name"].ToString().Trim();

@@ -118,7 +118,7 @@ public partial class ITForms_Rvat_ETLA01 : System.Web.UI.Page
             if (No == "01")
                 stat = "Sole Proprietor";
             if (No == "03")
-                stat = "Karta";
+                TxtStatus.Text = stat = "Karta";
 
             if (No == "01")
             {

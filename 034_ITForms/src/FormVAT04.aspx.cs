@@ -65,7 +65,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT04 : System.Web.UI.Pa
             if (statu == "01")
                 st = "Sole Proprietor";
             if (statu == "03")
-                st = "Karta";
+                veri_status.Text = txtstatus.Text = st = "Karta";
 
             if (statu == "01")
             {

@@ -174,11 +174,11 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT64 : System.Web.UI.Pa
             if (status == "01")
                 fnm = "Sole Proprietor";
             else if (status == "03")
-                fnm = "Karta";
+                txtStatus.Text = fnm = "Karta";
 
             // Only for a sole proprietor are the personal name and father's name filled, and the
-            // designation replaced by "Sole Proprietor". The "Karta" label set for status "03" is
-            // never written to a control.
+            // designation replaced by "Sole Proprietor". For status "03" the designation is
+            // replaced by "Karta".
             if (status == "01")
             {
                 Txt_DealerName.Text = dt1.Rows[0]["Name"].ToString().Trim();
