@@ -68,6 +68,10 @@ public partial class ITForms_mpvat_CSTA_BusinessPlace_save : System.Web.UI.Page
                 else
                 {
                     dcn.ExecNonQry("usp_mpvat_MastCSTADetail", "@QryType~@ClientId~@UserId~@SrNo~@RowIndex~@MasterId~@GridName~@RowId~@RegistrationNo", new object[] { 3, Party_Code, UserId, Srno, RowIndex, Master_Id, GridName, RowId, DATE });
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                        Response.Write(RowId + "~true~~");
+                    else
+                        Response.Write(RowId + "~false~'Some Error Occured'~");
                 }
                 break;
             case "DELETE":

@@ -60,6 +60,10 @@ public partial class ITForms_CSTA_BusinessPlace_save : System.Web.UI.Page
                 {
                     dcn.ExecNonQry("usp_rvt_MastCSTADetail", "@QryType~@ClientId~@UserId~@SrNo~@RowIndex~@MasterId~@GridName~@RowId~@RegistrationNo",
                         3, CodeNo, UserId, iSrNo, RowIndex, vMasterId, sGridName, RowId, REGno);
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                        Response.Write(RowId + "~true~~");
+                    else
+                        Response.Write(RowId + "~false~'Some Error Occured'~");
 
                 }
                 break;

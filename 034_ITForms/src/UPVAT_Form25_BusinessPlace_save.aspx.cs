@@ -73,6 +73,10 @@ public partial class ITForms_upvat_CSTA_BusinessPlace_save : System.Web.UI.Page
                 {
                     dcn.ExecNonQry("usp_upvat_MastCSTADetail", "@QryType~@ClientId~@UserId~@SrNo~@RowIndex~@MasterId~@GridName~@RowId~@RegistrationNo",
                         3,sCodeNo, sUserId, SrNo, RowIndex, MasterId,GridName, RowId, Regno);
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                        Response.Write(RowId + "~true~" + "~");
+                    else
+                        Response.Write(RowId + "~false~" + "'Some Error Occured'" + "~");
                     break;
                 }
 

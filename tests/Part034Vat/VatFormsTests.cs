@@ -780,5 +780,18 @@ namespace Tests.Part034Vat
             Run("CyleTec_RVAT", "UPDATE tbl_rvt_16 SET AddressId = 40000 WHERE ClientId = 'V034'");
             Assert.Contains("value=\"ASSISTANT COMMISSIONER WARD 3", Open("ApplicationVAT16", 1));
         }
+
+        // MP Form C.S.T.-A's places of business (grid CSTA_BusinessPlace): a row changed is answered as saved, as a row added is.
+        [Fact]
+        public void CstaBusinessPlaceRowChangedIsAnsweredAsSaved()
+        {
+            Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTADetail WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'V034'");
+            string page = Create(3, "Form_CST-A", "Form C.S.T.-A, application for registration under the Central Sales Tax Act (MP VAT)");
+            Post(Current, page, "Button3", "Button3", "txtTo", "COMMERCIAL TAX OFFICER, INDORE");
+            const string grid = "/ITForms/MPVAT/FormVATCSTA_BusinessPlace_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Registration";
+            string id = Get(grid + "&RowId=&CellText=MP%2F1001").Split('~')[0];
+            Assert.Equal(id + "~true~~", Get(grid + "&RowId=" + id + "&CellText=MP%2F1002"));
+            Assert.Equal("MP/1002", Scalar("CyleTec_MPVAT", "SELECT RegistrationNo FROM tbl_mpvat_MastCSTADetail WHERE RowId = " + id));
+        }
     }
 }
