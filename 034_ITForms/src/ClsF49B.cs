@@ -323,6 +323,7 @@ private byte Appends;
        Fld6 = Convert.ToString(dst.Tables[0].Rows[0]["Fld6"]);
        Fld7 = Convert.ToString(dst.Tables[0].Rows[0]["Fld7"]);
        Fld8 = Convert.ToString(dst.Tables[0].Rows[0]["Fld8"]);
+       if (sStatusId == "1" || sStatusId == "2" || sStatusId == "3" || sStatusId == "4") Fld1 = Fld1.PadRight(4);
 
 
 
@@ -901,7 +902,8 @@ private byte Appends;
         if (sStatusId == "5")  x1 = Fld4;
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", "Middle Name", "\\B", x1);
         
-        // This name table gets a new paragraph without an EndTable before it.
+        // This name table is closed with EndTable before the new paragraph.
+        mrtf.EndTable();
         mrtf.NewParaGraph();
 
         #endregion
@@ -1035,6 +1037,7 @@ private byte Appends;
         
         if (sStatusId == "6") x1 = Fld6;
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", "Name / Location of branch", "\\B", x1);
+        mrtf.EndTable();
         mrtf.NewParaGraph();
 
 
@@ -1434,9 +1437,9 @@ private byte Appends;
         // Each status block repeats this tick pattern: the outer test limits ticking to the block
         // matching StatusID, and the inner test reads one character of Fld1 at a fixed offset. A
         // "Y" at offset 0 ticks "Central Government", offset 1 "Local Authority", offset 2 "State
-        // Government" and offset 3 "Local Authority (State Government)". Fld1 shorter than
-        // offset+1 makes IndexOf throw, so the row must supply at least four flag characters when
-        // StatusID is "1".
+        // Government" and offset 3 "Local Authority (State Government)". Fld1 is padded to four
+        // characters when StatusID is "1" to "4", so a shorter value leaves the missing boxes
+        // unticked.
         BottomBorder = false;
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 
