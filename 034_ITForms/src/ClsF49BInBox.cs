@@ -206,6 +206,7 @@ public class ClsF49BInBox
         Fld6 = Convert.ToString(dst.Tables[0].Rows[0]["Fld6"]);
         Fld7 = Convert.ToString(dst.Tables[0].Rows[0]["Fld7"]);
         Fld8 = Convert.ToString(dst.Tables[0].Rows[0]["Fld8"]);
+        if (StatusID == "1" || StatusID == "2" || StatusID == "3" || StatusID == "4") Fld1 = Fld1.PadRight(4);
         RTFFunc.DefineArray(ref colwidth, new object[] { 300, 10500 });
 
         this.TopBorder = false;
@@ -256,8 +257,8 @@ public class ClsF49BInBox
         mrtf.TypeTableText(ref TypeTableText);
         // Fld1 acts as a row of flag characters when StatusID is "1" to "4". Each IndexOf with
         // count 1 tests one position for "Y": position 0 here, then 1, 2 and 3 for the next boxes.
-        // Fld1 must be at least four characters long in those statuses, or IndexOf throws
-        // ArgumentOutOfRangeException. The outer StatusID test guards that call, so other statuses
+        // Fld1 is padded to four characters in those statuses, so a shorter value leaves the
+        // missing positions unticked. The outer StatusID test guards that call, so other statuses
         // never index Fld1 and always print the unticked mark.
         if (StatusID == "1") if (Fld1.IndexOf("Y", 0, 1) >= 0 && StatusID == "1") Check(mrtf); else funcheck(mrtf);
             else funcheck(mrtf);

@@ -111,6 +111,7 @@ public class ClsF49BModifyInBox {
         Fld6 = Convert.ToString(dst.Tables[0].Rows[0]["Fld6"]);
         Fld7 = Convert.ToString(dst.Tables[0].Rows[0]["Fld7"]);
         Fld8 = Convert.ToString(dst.Tables[0].Rows[0]["Fld8"]);
+        if (Fld1_1 == "1" || Fld1_1 == "2" || Fld1_1 == "3" || Fld1_1 == "4") Fld1 = Fld1.PadRight(4);
 
         string changeList = Convert.ToString(dst.Tables[0].Rows[0]["changeList"]);
         RTFFunc.DefineArray(ref colwidth, 300, 10500);

@@ -888,5 +888,18 @@ namespace Tests.Part034
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("PRINCIPAL CHIEF COMMISSIONER", rtf);
         }
+
+        // Form 49B of a government deductor (StatusID 1) whose ticks are fewer than its four boxes prints, the boxes
+        // without a tick left empty.
+        [Fact]
+        public void Form49BWithFewerTicksThanBoxesPrints()
+        {
+            Run("DELETE FROM tbl_itf_F49BMaster WHERE PartyCode = 'T034'; INSERT INTO tbl_itf_F49BMaster (SrNo, PartyCode, AssYear, StatusID, Fld1, SigningAuthority) " +
+                "VALUES (9049, 'T034', 2024, '1', 'Y', 'SUNITA VERMA')");
+            string rtf = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnPreview", "BtnPreview", "HdnSrNo", "9049", "HdnFormName", "Form 49B",
+                "HdnTblName", "tbl_itf_F49BMaster", "HdnAssYear", "2024", "HdnSoft", "TDS", "hdnCheckAX", "false");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("SUNITA VERMA", rtf);
+        }
     }
 }
