@@ -1024,24 +1024,24 @@ public class ClsF49BModify
         {
             // Splitting "dd-MM-yyyy" on '-' always gives day, month and year as three parts.
             string[] Datestrng = x1.Split('-');
-            // Only days 01, 02 and 03 get a suffix joined to a bare number. Every other day keeps
-            // its two digits and gets " th" with a space, so day 21 prints "21 th" and day 05
-            // prints "05 th".
-            if (Datestrng[0].ToString().Trim() == "01")
+            // Days 1, 21 and 31 get "st", 2 and 22 get "nd", 3 and 23 get "rd". Every other day
+            // is printed without a leading zero followed by " th", so 05 prints as "5 th".
+            int day = Convert.ToInt32(Datestrng[0].ToString().Trim());
+            if (day == 1 || day == 21 || day == 31)
             {
-                Datestrng[0] = "1st";
+                Datestrng[0] = day + "st";
             }
-            else if (Datestrng[0].ToString().Trim() == "02")
+            else if (day == 2 || day == 22)
             {
-                Datestrng[0] = "2nd";
+                Datestrng[0] = day + "nd";
             }
-            else if (Datestrng[0].ToString().Trim() == "03")
+            else if (day == 3 || day == 23)
             {
-                Datestrng[0] = "3rd";
+                Datestrng[0] = day + "rd";
             }
             else
             {
-                Datestrng[0] = Datestrng[0] + " th";
+                Datestrng[0] = day + " th";
             }
 
             // z2 is the month as two digits, not a month name. It is printed after "Day of".

@@ -1026,16 +1026,17 @@ public class ClsF49BModifyInBox {
         if (x1 != "")
         {
             string[] x2y = x1.Split('-');
-            // Only days 01 to 03 get a proper suffix. Every other day keeps its two digits
-            // followed by " th", so 21 prints as "21 th" and 05 prints as "05 th".
-            if (x2y[0].ToString().Trim() == "01")
-                x2y[0] = "1st";
-            else if (x2y[0].ToString().Trim() == "02")
-                x2y[0] = "2nd";
-            else if (x2y[0].ToString().Trim() == "03")
-                x2y[0] = "3rd";
+            // Days 1, 21 and 31 get "st", 2 and 22 get "nd", 3 and 23 get "rd". Every other day
+            // is printed without a leading zero followed by " th", so 05 prints as "5 th".
+            int day = Convert.ToInt32(x2y[0].ToString().Trim());
+            if (day == 1 || day == 21 || day == 31)
+                x2y[0] = day + "st";
+            else if (day == 2 || day == 22)
+                x2y[0] = day + "nd";
+            else if (day == 3 || day == 23)
+                x2y[0] = day + "rd";
             else
-                x2y[0] = x2y[0] + " th";
+                x2y[0] = day + " th";
             z1 = x2y[0];
             z2 = x2y[1];
             z3 = x2y[2];
