@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
+using System.Globalization;
 using RTFDoc;
 
 /// <summary>
@@ -259,7 +260,7 @@ public class ClsForm10Anew
         // Reuses the same widths and borders so the value row lines up under the labels printed
         // just above.
         mrtf.AddTable(ref colwidthsprint, ref colFlag, ref colTable2, ref colTable3, ref colCellWidth3, ref colFlag3, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
-        RTFFunc.PrintInTable(ref mrtf, new object[] { "\\L", flatno + " " + hno, "\\L", bunm, "\\L", street + " " + postoffice + " " + taluka });
+        RTFFunc.PrintInTable(ref mrtf, new object[] { "\\B", "\\C", "Basic Information", "\\L", flatno + " " + hno, "\\L", bunm, "\\L", street + " " + postoffice + " " + taluka });
         mrtf.EndTable();
 
 
@@ -272,7 +273,7 @@ public class ClsForm10Anew
         // TopBorder is not assigned here and keeps true from the previous table.
         RightBorder = LeftBorder = true; BottomBorder = false;
         mrtf.AddTable(ref colwidthsprint, ref colFlag, ref colTable2, ref colTable3, ref colCellWidth3, ref colFlag3, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
-        RTFFunc.PrintInTable(ref mrtf, new object[] { "\\L", area, "\\L", city + " " + district, "\\L", state, "\\L", "INDIA" });
+        RTFFunc.PrintInTable(ref mrtf, new object[] { "\\B", "\\C", "Basic Information", "\\L", area, "\\L", city + " " + district, "\\L", state, "\\L", "INDIA" });
         mrtf.EndTable();
 
         // These column lists are set before the AddTable call that uses them and are reset to { 0
@@ -786,7 +787,7 @@ public class ClsForm10Anew
         mrtf.AddTable(ref colwidthsprint, ref colFlag, ref colTable2, ref colTable3, ref colCellWidth3, ref colFlag3, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
         // The Effective Date cell shows the same registration date in dd/MM/yyyy form, taken from
         // p8aRegdate at this point.
-        RTFFunc.PrintInTable(ref mrtf, new object[] { "\\B", "\\C", "In case of application under section 12A(1)(ab)", "\\C", "", "\\L", Datearr[0], "\\L", Datearr[1], "\\L", Datearr[2], "\\L", Datearr[3], "\\L", Datearr[4], "\\L", Datearr[5], "\\L", Datearr[6], "\\L", Datearr[7], "\\L", p8aRegdate, "\\L", p5aRegno, "\\L", p5aDesig });
+        RTFFunc.PrintInTable(ref mrtf, new object[] { "\\B", "\\C", "In case of application under section 12A(1)(ab)", "\\C", "", "\\L", Datearr[0], "\\L", Datearr[1], "\\L", Datearr[2], "\\L", Datearr[3], "\\L", Datearr[4], "\\L", Datearr[5], "\\L", Datearr[6], "\\L", Datearr[7], "\\L", "", "\\L", p8aRegdate, "\\L", p5aRegno, "\\L", p5aDesig });
         mrtf.EndTable();
 
         // Same digit split as above, applied to the objects-modification date for row 5b.
@@ -883,9 +884,9 @@ public class ClsForm10Anew
 
         if (p7aorderdate.Trim() != "")
         {
-            d2 = Convert.ToDateTime(p7aorderdate).Day;
-            m2 = Convert.ToDateTime(p7aorderdate).Month;
-            y2 = Convert.ToDateTime(p7aorderdate).Year;
+            d2 = DateTime.ParseExact(p7aorderdate, "dd/MM/yyyy", CultureInfo.CurrentCulture).Day;
+            m2 = DateTime.ParseExact(p7aorderdate, "dd/MM/yyyy", CultureInfo.CurrentCulture).Month;
+            y2 = DateTime.ParseExact(p7aorderdate, "dd/MM/yyyy", CultureInfo.CurrentCulture).Year;
             if (d2 < 10)
             {
                 arr6[0] = "0";
@@ -961,9 +962,9 @@ public class ClsForm10Anew
 
         if (p8aRegdate.Trim() != "")
         {
-            d3 = Convert.ToDateTime(p8aRegdate).Day;
-            m3 = Convert.ToDateTime(p8aRegdate).Month;
-            y3 = Convert.ToDateTime(p8aRegdate).Year;
+            d3 = DateTime.ParseExact(p8aRegdate, "dd/MM/yyyy", CultureInfo.CurrentCulture).Day;
+            m3 = DateTime.ParseExact(p8aRegdate, "dd/MM/yyyy", CultureInfo.CurrentCulture).Month;
+            y3 = DateTime.ParseExact(p8aRegdate, "dd/MM/yyyy", CultureInfo.CurrentCulture).Year;
             if (d3 < 10)
             {
                 arr7[0] = "0";
