@@ -251,7 +251,7 @@ public class ClsForm13New{
 		mrtf.FontBold(ref t);
 		mrtf.TypeText(ref TypeText);
 		mrtf.FontBold(ref f);
-		TypeText="    time of payment to me of such incomes/sum. The particulars of my income are as per para 2. ";
+		TypeText="   per cent at the time of payment to me of such incomes/sum. The particulars of my income are as per para 2. ";
 		mrtf.TypeText(ref TypeText);
 		mrtf.NewParaGraph();
 		mrtf.NewParaGraph();

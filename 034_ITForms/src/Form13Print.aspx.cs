@@ -393,7 +393,7 @@ public partial class ITForms_Form13Print : System.Web.UI.Page
                     // LblName.Text was HTML-encoded above, so it is not encoded again here. The
                     // address and rate are encoded at this point because the paragraph is written
                     // as raw markup with bold tags.
-                    LblPara1.Text = "1.   I,<B>" + LblName.Text + "</B> of <B>" + HttpUtility.HtmlEncode(address) + "</B> do, hereby, request that a certificate may be issued to the person responsible for paying to me the incomes/sum by way of salary <B>" + wchck + "</B> authorizing him not to deduct income-tax at the the rate of <B>" + HttpUtility.HtmlEncode(ptds) + "</B> time of payment to me of such incomes/sum. The particulars of my income are as per para 2. ";
+                    LblPara1.Text = "1.   I,<B>" + LblName.Text + "</B> of <B>" + HttpUtility.HtmlEncode(address) + "</B> do, hereby, request that a certificate may be issued to the person responsible for paying to me the incomes/sum by way of salary <B>" + wchck + "</B> authorizing him not to deduct income-tax at the the rate of <B>" + HttpUtility.HtmlEncode(ptds) + "</B> per cent at the time of payment to me of such incomes/sum. The particulars of my income are as per para 2. ";
                     // Convert.ToBoolean throws if ChkTcs is DBNull, so the stored procedure has to
                     // return a value for this column on every row.
                     if (Convert.ToBoolean(MyRow["ChkTcs"]) == true)
