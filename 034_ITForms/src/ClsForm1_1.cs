@@ -233,21 +233,21 @@ public class ClsForm1_1
         mrtf.FontBold(ref f);
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref t);
-        // Unlike the totals above, this read has no row-count guard. If the first table is empty,
-        // it throws here, after Part A and Part B have already been written.
-        TAMT = dst.Tables[0].Rows[0]["verifyName"].ToString();
+        // Like the totals above, each read falls back to an empty value when the first table is
+        // empty, so the verification still prints.
+        TAMT = dt1.Rows.Count == 0 ? "" : dt1.Rows[0]["verifyName"].ToString();
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref f);
         TAMT = " (full name in block letters), son/ daughter of ";
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref t);
-        TAMT = dst.Tables[0].Rows[0]["verifyFName"].ToString();
+        TAMT = dt1.Rows.Count == 0 ? "" : dt1.Rows[0]["verifyFName"].ToString();
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref f);
         TAMT = " Having permanent account number ";
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref t);
-        TAMT = dst.Tables[0].Rows[0]["verifypan"].ToString();
+        TAMT = dt1.Rows.Count == 0 ? "" : dt1.Rows[0]["verifypan"].ToString();
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref f);
         TAMT = " somenly declare that to the best of my knowledge and belief the information given in this statement is correct and complete and in accordance with provisions of Chapter VIII of the Finance Act,2016 and Equalisation Levy Rules 2016.";
@@ -258,7 +258,7 @@ public class ClsForm1_1
         TAMT = "I further declare that I am making this statement in my capacity as ";
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref t);
-        TAMT = dst.Tables[0].Rows[0]["verifydesig"].ToString();
+        TAMT = dt1.Rows.Count == 0 ? "" : dt1.Rows[0]["verifydesig"].ToString();
         mrtf.TypeText(ref TAMT);
         mrtf.FontBold(ref f);
         TAMT = " and I am competent to make this statement and verify it.";
@@ -278,13 +278,13 @@ public class ClsForm1_1
         ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
         ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, 
         ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
-        TAMT=dst.Tables[0].Rows[0]["verifyDate"].ToString();
+        TAMT = dt1.Rows.Count == 0 ? "" : dt1.Rows[0]["verifyDate"].ToString();
         // The verification date is parsed only when it is non-blank. A non-blank value that is not
         // a date makes Convert.ToDateTime throw. The display format follows the server culture
         // through ToShortDateString, unlike the fixed dd/MM/yyyy used in Part B.
         if (TAMT.Trim() != "") TAMT=Convert.ToDateTime(TAMT).ToShortDateString();
         RTFFunc.PrintInTable(ref mrtf,"", "\\L", "Date", "\\B", "\\L", TAMT, "", "");
-        RTFFunc.PrintInTable(ref mrtf, "", "\\L", "Place", "\\B", "\\L", dst.Tables[0].Rows[0]["verifyplace"].ToString(),"", "\\C", "Name and Signature");
+        RTFFunc.PrintInTable(ref mrtf, "", "\\L", "Place", "\\B", "\\L", dt1.Rows.Count == 0 ? "" : dt1.Rows[0]["verifyplace"].ToString(),"", "\\C", "Name and Signature");
         mrtf.EndTable();
     }
     /// <summary>

@@ -104,5 +104,15 @@ namespace Tests.Part034
             // The form's keys are not printed as fields.
             Assert.DoesNotContain("ClientId", doc);
         }
+
+        [Fact]
+        public void EqualisationLevyStatementPrintsItsVerificationWhenTheSummaryHasNoRow()
+        {
+            var rtf = new RTF();
+
+            new ClsForm1_1(Set(Table("verifyName")), Set(Table("datedpayment"))).PrintRTF(rtf, "KAVYA EXPORTS", "JAIPUR", "AAKFK1234Q", "WARD 1", "2016-17");
+
+            Assert.Contains("Name and Signature", Close(rtf));
+        }
     }
 }
