@@ -395,13 +395,13 @@ public class ClsForm3
         // text reads "son/daughter/wife of Shri".
         str = "I ";
         if (dt.Rows.Count > 0)
-            str += dt.Rows[0]["verifyName"].ToString() + " son/daughter/wife of Shri" + dt.Rows[0]["verifyFName"].ToString();
+            str += dt.Rows[0]["verifyName"].ToString() + " son/daughter/wife of Shri " + dt.Rows[0]["verifyFName"].ToString();
         else
             str += ".....................son/daughter of .....................";
 
         str += " hereby declare that the income related to TDS/TCS for which credit is claimed has been included in the income declared in Form-1 and credit of such TDS/TCS has not been claimed earlier. I further declare that I am furnishing the information in my capacity as";
         if (dt.Rows.Count > 0)
-            str += dt.Rows[0]["verifyDesig"].ToString();
+            str += " " + dt.Rows[0]["verifyDesig"].ToString();
         else
             str += ".....................";
         str += " (designation) of ";
