@@ -113,6 +113,7 @@ public class ClsForm36New
 		TypeText = strVal;
 		mrtf.TypeText(ref TypeText);
 		mrtf.NewParaGraph();
+		mrtf.FontBold(ref f);
 		TypeText = "Appeal No. ";
 		mrtf.TypeText(ref TypeText);
 		mrtf.FontBold(ref t);
@@ -221,6 +222,7 @@ public class ClsForm36New
 			if (reader["fulladdress"].ToString().Trim() != "")
 				PANNo = reader["fulladdress"].ToString().Trim();
 		}
+		reader.Close();
 		arcol = new short[1] { 0 };
 		arMerge = new short[1] { 0 };
 		RTFFunc.DefineArray(ref arWidth, new object[] { 700, 6800, 10500 });
