@@ -227,6 +227,7 @@ public class ClsForm68
             if (rAdds["pin"].ToString().Trim() != "") AddPincode = rAdds["pin"].ToString().Trim();
 
         }
+        rAdds.Close();
         MergeRowNo = 2;
         TopBorder = LeftBorder = RightBorder = true;
         BottomBorder = false;
