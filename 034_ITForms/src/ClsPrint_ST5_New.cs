@@ -105,6 +105,12 @@ public class ClsPrint_ST5_New
     public void PrintRTF(DataTable dt)
     {
         GetData(dt);
+        if (dt.Rows.Count == 0)
+        {
+            dt = dt.Clone();
+            foreach (DataColumn dc in dt.Columns) dc.AllowDBNull = true;
+            dt.Rows.Add(dt.NewRow());
+        }
         string ApplicationPath = "~/Serve/WordReport";
         string Path = HttpContext.Current.Server.MapPath(ApplicationPath);
         // The output file name depends only on the party code held in session. For example, "P01"
