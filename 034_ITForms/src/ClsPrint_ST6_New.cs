@@ -261,9 +261,9 @@ public class ClsPrint_ST6_New
 
             z1 = "3.";
             z2 = "Date of receipt of notice of appeal or application filed with the Appellate Tribunal by the appellant or, as the case may be, the Commissioner of Central Excise/ Service Tax/ Large Taxpayer Unit.";
-            // Unlike the other dates, this one has no empty check. Arr[10] must always hold a
-            // parsable date. It is printed in a fixed dd/MM/yyyy form, whatever the culture.
-            z3 = Convert.ToDateTime(Arr[10]).ToString("dd/MM/yyyy");
+            // An empty Arr[10] prints nothing. Otherwise it must hold a parsable date, and it is
+            // printed in a fixed dd/MM/yyyy form, whatever the culture.
+            z3 = (Arr[10].Trim() == "") ? "" : Convert.ToDateTime(Arr[10]).ToString("dd/MM/yyyy");
             rtfFunc.PrintInTable(ref mrtf, "\\L", z1, z2, "\\B", z3);
 
             z1 = "4.";
