@@ -87,6 +87,14 @@ using RTFDoc;
 			// GetData must run first, since every Arr[] read below depends on it; Arr slots 3 to
 			// 10 need at least eleven columns or the reads throw.
 			GetData(dt);
+			if (dt.Rows.Count == 0)
+			{
+				dt = dt.Clone();
+				dt.PrimaryKey = null;
+				dt.Constraints.Clear();
+				foreach (DataColumn c in dt.Columns) c.AllowDBNull = true;
+				dt.Rows.Add(dt.NewRow());
+			}
 			string fpath = "~/Serve/WordReport";
 			fpath = HttpContext.Current.Server.MapPath(fpath);
 		    // The file name carries the session's party code, so each party gets its own file and
@@ -173,7 +181,7 @@ using RTFDoc;
 			rtfFunc.DefineArray(ref colwidth, 3500, 7000, 10500);
 			mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			rtfFunc.PrintInTable(ref mrtf, "\\L" , "1. Assessee Code*","Premises Code**","PAN or UID***");
-			// These dt.Rows[0] reads throw on an empty table, even though GetData tolerates one.
+			// An empty table was replaced above by one blank row, so these dt.Rows[0] reads print empty cells.
 			rtfFunc.PrintInTable(ref mrtf, "\\L" ,"\\B", dt.Rows[0]["AssesseeCode"].ToString(), "\\B", dt.Rows[0]["PremisesCode"].ToString(), "\\B", dt.Rows[0]["PAN"].ToString());
 			rtfFunc.PrintInTable(ref mrtf, "\\L" , "E-Mail Address", "Phone No.", "Fax No.");
 			rtfFunc.PrintInTable(ref mrtf, "\\L" , "\\B", dt.Rows[0]["EMail"].ToString(), "\\B", dt.Rows[0]["PhoneNo"].ToString(), "\\B", dt.Rows[0]["FaxNo"].ToString());
@@ -245,7 +253,7 @@ using RTFDoc;
 
 			rtfFunc.PrintInTable(ref mrtf,  "\\L" , "",  "(ii) Amount of interest demand dropped or reduced for the period of dispute", "\\B" , dt.Rows[0]["InterestAmount"].ToString());        
 			
-			rtfFunc.PrintInTable(ref mrtf,  "\\L" , "",  "(ii) Amount of refund sanctioned or allowed for the period of dispute", "\\B" , dt.Rows[0]["RefundAmount"].ToString());        
+			rtfFunc.PrintInTable(ref mrtf,  "\\L" , "",  "(iii) Amount of refund sanctioned or allowed for the period of dispute", "\\B" , dt.Rows[0]["RefundAmount"].ToString());        
 
 			rtfFunc.PrintInTable(ref mrtf,  "\\L" , "",  "(iv) Whether no or less penalty imposed?", "\\B" , dt.Rows[0]["PenaltyAmount"].ToString());        
 
@@ -277,7 +285,7 @@ using RTFDoc;
 			rtfFunc.DefineArray(ref colwidth, 500, 6000, 8250, 10500);
 			mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			z1 ="";
-			z2 = "[i) Taxability - Sl. No. of Negative List, ii) Classification of Services, iii) Applicability of Exemption Notification-Notification No., v) Export of services., v) Import of services., vi) Point of Taxation., vii) CENVAT., viii) Refund., ix) Valuation., x) Others.]";
+			z2 = "[i) Taxability - Sl. No. of Negative List, ii) Classification of Services, iii) Applicability of Exemption Notification-Notification No., iv) Export of services., v) Import of services., vi) Point of Taxation., vii) CENVAT., viii) Refund., ix) Valuation., x) Others.]";
 			z3 = dt.Rows[0]["P14p1"].ToString();
 			z4 = dt.Rows[0]["P14p2"].ToString();
 			rtfFunc.PrintInTable(ref mrtf,  "\\L" , z1, "\\B" , z2, "\\B" , z3, "\\B" , z4);        
