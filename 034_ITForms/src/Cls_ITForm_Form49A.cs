@@ -626,7 +626,7 @@ public class Cls_ITForm_Form49A
 
             this.TypeTableText = "Female";
             mrtf.TypeTableText(ref this.TypeTableText);
-            if (this.dr["Sex"].ToString().Trim() == "Male")
+            if (this.dr["Sex"].ToString().Trim() != "Female")
             {
                 funcheck(mrtf);
             }
@@ -775,7 +775,7 @@ public class Cls_ITForm_Form49A
         {
             funcheck(mrtf);
         }
-        this.TypeTableText = "Association of persons";
+        this.TypeTableText = "Trust";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "T";
         mrtf.TypeTableText(ref this.TypeTableText);
