@@ -187,8 +187,8 @@ public partial class Cls_ITServe_GenFunc
 
 
     /// <summary>
-    /// Same name/type/value pairing as ExecuteSP, but the year is fixed at 2008 rather than read
-    /// from the session. ConStr is not read.
+    /// Same name/type/value pairing as ExecuteSP, and like it the year is read from
+    /// Session["ITAssYear"]. ConStr is not read.
     /// </summary>
     public object ExecuteScaler(object SoftType, string StoredProcedureName, string ConStr, string ParameterNames, params object[] ParameterValues)
     {
@@ -196,7 +196,7 @@ public partial class Cls_ITServe_GenFunc
 
         int j = 0;
         string[] ArrParameterNames = new string[0];
-        Microsoft.Practices.EnterpriseLibrary.Data.Database Db = new CalriMex.Function.Function().GetDatabaseConnection(Convert.ToInt32(SoftType), 2008); ;
+        Microsoft.Practices.EnterpriseLibrary.Data.Database Db = new CalriMex.Function.Function().GetDatabaseConnection(Convert.ToInt32(SoftType), Convert.ToInt32(System.Web.HttpContext.Current.Session["ITAssYear"].ToString())); ;
         System.Data.Common.DbCommand dCmd = Db.GetStoredProcCommand(StoredProcedureName); ;
         if (ParameterNames.Trim() != "")
         {
