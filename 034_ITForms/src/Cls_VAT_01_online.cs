@@ -81,9 +81,11 @@ public class Cls_VAT_01_online
         }
         response = response.Trim();
         response = response.Replace("\r\n", "");
-        // If this marker text is missing, jjj is -1 and LastIndexOf throws, because the page
-        // layout is assumed.
+        // The page layout is assumed: without this marker text (another page, such as an error
+        // page) "" is returned.
         int jjj = response.IndexOf("Number of dealers who have taken your surety is");
+        if (jjj < 0)
+            return RetVal;
         // Searches back from the marker to take the table that encloses it.
         int jk = response.LastIndexOf("<table", jjj);
         int jkl = response.IndexOf("</table", jk);
