@@ -154,7 +154,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT19 : System.Web
             {
                 int AddId = 0;
                 if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                    AddId = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                    AddId = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
                 // The code number has its quotes doubled so it can sit inside the literal; AddId
                 // is an int.
                 DataSet ds = dc.FillDataset("Select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,mobile from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and Addressid=" + AddId + "", CommandType.Text);
