@@ -434,11 +434,16 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT31 : System.Web
     }
     /// <summary>
     /// Saves first and then leaves for the forms list. The redirect is reached only if SaveData
-    /// returns without throwing.
+    /// returns without throwing and the save reports no error.
     /// </summary>
     protected void Button1_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "saveErr", "alert('The form could not be saved.');", true);
+            return;
+        }
         Response.Redirect ("~/ITForms/Default.aspx?softNo=6");
     }
 }
