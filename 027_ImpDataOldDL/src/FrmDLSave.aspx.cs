@@ -556,7 +556,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
                     {
                         int aId = 0;
                         if (dsRvt.Tables[0].Rows[0]["addressid"].ToString() != "")
-                            aId = Convert.ToInt16(dsRvt.Tables[0].Rows[0]["addressid"]);
+                            aId = Convert.ToInt32(dsRvt.Tables[0].Rows[0]["addressid"]);
                         UserAddr = GetAddressByAddrID(aId);
 
                         // At most three signatories are taken, in row order, into slots 1 to 3.
@@ -574,7 +574,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
                                 // empty reuses the previous row's address id, starting from the
                                 // main address id.
                                 if (dsRvt.Tables[2].Rows[i]["addressid"].ToString() != "")
-                                    aId = Convert.ToInt16(dsRvt.Tables[2].Rows[i]["addressid"]);
+                                    aId = Convert.ToInt32(dsRvt.Tables[2].Rows[i]["addressid"]);
                                 SignAddr_1 = GetAddressByAddrID(aId);
                             }
                             else if (i == 1)
@@ -584,7 +584,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
                                 if (dsRvt.Tables[2].Rows[i]["dob"].ToString().Length > 0)
                                     SignDOB_2 = Convert.ToDateTime(dsRvt.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
                                 if (dsRvt.Tables[2].Rows[i]["addressid"].ToString() != "")
-                                    aId = Convert.ToInt16(dsRvt.Tables[2].Rows[i]["addressid"]);
+                                    aId = Convert.ToInt32(dsRvt.Tables[2].Rows[i]["addressid"]);
                                 SignAddr_2 = GetAddressByAddrID(aId);
                             }
                             else if (i == 2)
@@ -594,9 +594,9 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
                                 if (dsRvt.Tables[2].Rows[i]["dob"].ToString().Length > 0)
                                     SignDOB_3 = Convert.ToDateTime(dsRvt.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
                                 if (dsRvt.Tables[2].Rows[i]["addressid"].ToString() != "")
-                                    aId = Convert.ToInt16(dsRvt.Tables[2].Rows[i]["addressid"]);
+                                    aId = Convert.ToInt32(dsRvt.Tables[2].Rows[i]["addressid"]);
                                 if (dsRvt.Tables[2].Rows[i]["addressid"].ToString() != "")
-                                    aId = Convert.ToInt16(dsRvt.Tables[2].Rows[i]["addressid"]);
+                                    aId = Convert.ToInt32(dsRvt.Tables[2].Rows[i]["addressid"]);
                                 SignAddr_3 = GetAddressByAddrID(aId);
                                 // Setting i to the row count ends the loop after the third
                                 // signatory.

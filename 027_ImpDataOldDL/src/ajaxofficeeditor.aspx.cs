@@ -524,7 +524,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
                 {
                     int addressid = 0;
                     if (ds.Tables[0].Rows[0]["addressid"].ToString() != "")
-                        addressid = Convert.ToInt16(ds.Tables[0].Rows[0]["addressid"]);
+                        addressid = Convert.ToInt32(ds.Tables[0].Rows[0]["addressid"]);
                     UserAddr = GetAddressByAddrID(addressid);
                     for (int k = 0; k < ds.Tables[2].Rows.Count; k++)
                     {
@@ -535,7 +535,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
                             if (ds.Tables[2].Rows[k]["dob"].ToString().Length > 0)
                                 SignDOB_1 = Convert.ToDateTime(ds.Tables[2].Rows[k]["dob"]).ToString("dd/MM/yyyy");
                             if (ds.Tables[2].Rows[k]["addressid"].ToString() != "")
-                                addressid = Convert.ToInt16(ds.Tables[2].Rows[k]["addressid"]);
+                                addressid = Convert.ToInt32(ds.Tables[2].Rows[k]["addressid"]);
                             SignAddr_1 = GetAddressByAddrID(addressid);
                         }
                         else if (k == 1)
@@ -545,7 +545,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
                             if (ds.Tables[2].Rows[k]["dob"].ToString().Length > 0)
                                 SignDOB_2 = Convert.ToDateTime(ds.Tables[2].Rows[k]["dob"]).ToString("dd/MM/yyyy");
                             if (ds.Tables[2].Rows[k]["addressid"].ToString() != "")
-                                addressid = Convert.ToInt16(ds.Tables[2].Rows[k]["addressid"]);
+                                addressid = Convert.ToInt32(ds.Tables[2].Rows[k]["addressid"]);
                             SignAddr_2 = GetAddressByAddrID(addressid);
                         }
                         else if (k == 2)
@@ -555,9 +555,9 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
                             if (ds.Tables[2].Rows[k]["dob"].ToString().Length > 0)
                                 SignDOB_3 = Convert.ToDateTime(ds.Tables[2].Rows[k]["dob"]).ToString("dd/MM/yyyy");
                             if (ds.Tables[2].Rows[k]["addressid"].ToString() != "")
-                                addressid = Convert.ToInt16(ds.Tables[2].Rows[k]["addressid"]);
+                                addressid = Convert.ToInt32(ds.Tables[2].Rows[k]["addressid"]);
                             if (ds.Tables[2].Rows[k]["addressid"].ToString() != "")
-                                addressid = Convert.ToInt16(ds.Tables[2].Rows[k]["addressid"]);
+                                addressid = Convert.ToInt32(ds.Tables[2].Rows[k]["addressid"]);
                             SignAddr_3 = GetAddressByAddrID(addressid);
                             k = ds.Tables[2].Rows.Count;
                         }

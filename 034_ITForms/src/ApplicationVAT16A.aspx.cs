@@ -176,9 +176,9 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT16A : System.We
             {
 
                 int intAddId = 0;
-                // An empty Addressid falls back to 0. A non-empty value must fit in Int16.
+                // An empty Addressid falls back to 0.
                 if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                    intAddId = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                    intAddId = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
 
                 DataSet dstAddress = dc.FillDataset("Select flatno,hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,mobile from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and Addressid=" + intAddId, CommandType.Text);
                 if (dstAddress.Tables.Count > 0)

@@ -97,7 +97,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT60 : System.Web
         if(dst.Tables.Count>0 && dst.Tables[0].Rows.Count>0){
         int addressid=0;
         if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "") 
-            addressid = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+            addressid = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
 
         System.Data.DataSet dst1 = dc.FillDataset("Select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,mobile from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and Addressid="+addressid+"", CommandType.Text);
         if (dst1.Tables.Count > 0 && dst1.Tables[0].Rows.Count > 0)

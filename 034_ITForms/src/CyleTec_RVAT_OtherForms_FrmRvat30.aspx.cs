@@ -131,7 +131,7 @@ public partial class CyleTec_RVAT_OtherForms_FrmRvat30 : System.Web.UI.Page
 
             int iAdd = 0;
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                iAdd = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                iAdd = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
 
             String Add1 = "";
             String Phn = "";

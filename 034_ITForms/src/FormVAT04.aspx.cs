@@ -111,7 +111,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT04 : System.Web.UI.Pa
             dataConnSQL addConn = new dataConnSQL(0, 0);
             int addid = 0;
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                addid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
             HdnAddId.Value = Convert.ToString(addid);
             string add = "", tel = "";
             DataSet ds = addConn.FillDataset("select * from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and addressid=" + addid, CommandType.Text);

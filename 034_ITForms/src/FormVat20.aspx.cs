@@ -184,11 +184,10 @@ public partial class CyleTec_RVAT_RefundForms_FormVat20 : System.Web.UI.Page
                 dataConnSQL dcs;
                 DataSet dsts;
                 dcs = new dataConnSQL(0, 0);
-                Int16 AddId = 0;
+                int AddId = 0;
 
                 // A blank address id leaves AddId at 0, which then also goes into HdnAddId.
-                // Convert.ToInt16 throws for ids above 32767.
-                if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") AddId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") AddId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
 
                 string totl = "";
                 string totl1 = "";

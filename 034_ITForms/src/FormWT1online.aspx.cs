@@ -321,7 +321,7 @@ public class ITForms_Rvat_FormWT1online : System.Web.UI.Page, System.Web.Session
 
 
                 if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                    intBillAddressid = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                    intBillAddressid = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
 
 
 

@@ -252,17 +252,17 @@ public partial class ITForms_Rvat_09 : System.Web.UI.Page
             // for the client address table.
             dataConnSQL dcn1 = new dataConnSQL();
 
-            Int16 addressId = 0;
-            Int16 addressId1 = 0;
+            int addressId = 0;
+            int addressId1 = 0;
             // A blank address id stays 0, so the query below then looks for address id 0 for this
             // client.
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
             {
-                addressId = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                addressId = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             }
             if (dst.Tables[0].Rows[0]["Addressid1"].ToString() != "")
             {
-                addressId1 = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid1"]);
+                addressId1 = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid1"]);
             }
 
             // Quotes in the client code are doubled before they go into the SQL text. The address

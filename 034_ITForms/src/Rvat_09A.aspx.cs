@@ -169,13 +169,12 @@ public partial class ITForms_Rvat_09A : System.Web.UI.Page
             int addr = 0;
             int addr1 = 0;
             // An empty Addressid leaves 0, which then goes into the query and into HdnAddId.
-            // Convert.ToInt16 throws above 32767.
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "") {
-                addr = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                addr = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             }
            
             if (dst.Tables[0].Rows[0]["Addressid1"].ToString() != "") {
-                addr1 = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid1"]);
+                addr1 = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid1"]);
             }
             // Single quotes are doubled so the client code stays inside the SQL string literal.
             string safeCodeNo = (sCodeNo ?? "").Replace("'", "''");

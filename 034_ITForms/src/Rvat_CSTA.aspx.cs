@@ -186,10 +186,9 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
      dst= dcn.FillDataset("usp_rvt_MastCSTA", "@QryType~@CLIENTID~@UserId~@SrNO", (Int16)1, sCodeNo, sUserId, SNO);
         if (dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
         {
-            // An empty address id leaves addressid at 0. Convert.ToInt16 throws OverflowException
-            // for ids above 32767.
+            // An empty address id leaves addressid at 0.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                addressid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
             DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid, (Int16)0);
             string hno = "";
             if (dr != null)

@@ -160,7 +160,7 @@ public partial class CyleTec_RVAT_OtherForms_FrmRvatVAT29 : System.Web.UI.Page
             // An empty addressid1 leaves addid at 0, and the pmadd lookup is still run with that
             // value.
             if (dst.Tables[0].Rows[0]["addressid1"].ToString() != "")
-                addid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid1"]);
+                addid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid1"]);
             DataSet Ds11 = cnn1.FillDataset("select * from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and addressid=" + addid, CommandType.Text);
             string Add = "";
             string strMobile = "";

@@ -150,7 +150,7 @@ public partial class ITForms_mpvat_CSTA : System.Web.UI.Page
                 // An empty addressid gives 0, which selects the address row with id 0 for this
                 // client.
                 if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                    addrid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                    addrid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
 
                 // Single quotes in the client code are doubled before being embedded in the SQL
                 // text. The address id is an integer and is never quoted.

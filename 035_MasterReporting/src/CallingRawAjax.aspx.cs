@@ -29,7 +29,7 @@ public partial class Master_DataCorrection_CallingRawAjax : System.Web.UI.Page
                     int aid = 0;
 
                     cd = q["CodeNo"];
-                    aid = Convert.ToInt16(q["AddId"]);
+                    aid = Convert.ToInt32(q["AddId"]);
                     DataSet dt = dcn.FillDataset("UspClientDetail"
                                                , "@Type~@QryType~@CodeNo~@id"
                                                , "Address", "SelectWithId", cd, aid);

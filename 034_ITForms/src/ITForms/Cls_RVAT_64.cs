@@ -161,7 +161,7 @@ namespace ITForms
              if (dsform_64.Tables.Count >0 && dsform_64.Tables[0].Rows.Count > 0)
              {
                  if (dsform_64.Tables[0].Rows[0]["addressid"].ToString()!="")
-                     addressid = Convert.ToInt16(dsform_64.Tables[0].Rows[0]["addressid"]);
+                     addressid = Convert.ToInt32(dsform_64.Tables[0].Rows[0]["addressid"]);
              }
 
              // The lookup may return null. The address block further down checks for this, and the

@@ -156,11 +156,11 @@ namespace ITForms
                     int addressid = 0;
                     int addressid1 = 0;
                     // An empty Addressid leaves addressid at 0, which selects the client's
-                    // addresstyp=2 address below. Convert.ToInt16 overflows on values above 32767.
+                    // addresstyp=2 address below.
                     if (ds.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                        addressid = Convert.ToInt16(ds.Tables[0].Rows[0]["Addressid"]);
+                        addressid = Convert.ToInt32(ds.Tables[0].Rows[0]["Addressid"]);
                     if (ds.Tables[0].Rows[0]["Addressid1"].ToString() != "")
-                        addressid1 = Convert.ToInt16(ds.Tables[0].Rows[0]["Addressid1"]);
+                        addressid1 = Convert.ToInt32(ds.Tables[0].Rows[0]["Addressid1"]);
                     
                     CalriMex.CommFunctions.dataConnSQL SqlForServe = new CalriMex.CommFunctions.dataConnSQL();
                     // Quotes are doubled because the client code is placed inside a single-quoted

@@ -153,12 +153,11 @@ namespace ITForms
                 #region  get/ set values from dataset in variables
                 Int32 AddressId = 0, AddressId1 = 0;
                 // A DBNull cell gives "" from ToString, so this test also covers missing values
-                // before Convert.ToInt16. Convert.ToInt16 throws for values above 32767 or for
-                // non-numeric text.
+                // before Convert.ToInt32. Convert.ToInt32 throws for non-numeric text.
                 if (ds.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                    AddressId = Convert.ToInt16(ds.Tables[0].Rows[0]["Addressid"]);
+                    AddressId = Convert.ToInt32(ds.Tables[0].Rows[0]["Addressid"]);
                 if (ds.Tables[0].Rows[0]["Addressid1"].ToString() != "")
-                    AddressId1 = Convert.ToInt16(ds.Tables[0].Rows[0]["Addressid1"]);
+                    AddressId1 = Convert.ToInt32(ds.Tables[0].Rows[0]["Addressid1"]);
 
                 CalriMex.CommFunctions.dataConnSQL objdataconnect = new CalriMex.CommFunctions.dataConnSQL();
                 // Doubling single quotes keeps a client code that contains an apostrophe from

@@ -119,19 +119,18 @@ namespace ITForms
             int Addressid = 0, Addressid1 = 0, Addressid2 = 0;
             int Addressid3 = 0, Addressid4 = 0;
 
-            // Address ids are converted to Int16, so a stored value outside -32768..32767 throws
-            // an OverflowException. An empty value leaves the id at 0, which selects the fallback
+            // An empty address id leaves the id at 0, which selects the fallback
             // query below.
             if (ds_formETLA01.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                Addressid = Convert.ToInt16(ds_formETLA01.Tables[0].Rows[0]["Addressid"]);
+                Addressid = Convert.ToInt32(ds_formETLA01.Tables[0].Rows[0]["Addressid"]);
             if (ds_formETLA01.Tables[0].Rows[0]["Addressid1"].ToString() != "")
-                Addressid1 = Convert.ToInt16(ds_formETLA01.Tables[0].Rows[0]["Addressid1"]);
+                Addressid1 = Convert.ToInt32(ds_formETLA01.Tables[0].Rows[0]["Addressid1"]);
             if (ds_formETLA01.Tables[0].Rows[0]["Addressid2"].ToString() != "")
-                Addressid2 = Convert.ToInt16(ds_formETLA01.Tables[0].Rows[0]["Addressid2"]);
+                Addressid2 = Convert.ToInt32(ds_formETLA01.Tables[0].Rows[0]["Addressid2"]);
             if (ds_formETLA01.Tables[0].Rows[0]["Addressid3"].ToString() != "")
-                Addressid3 = Convert.ToInt16(ds_formETLA01.Tables[0].Rows[0]["Addressid3"]);
+                Addressid3 = Convert.ToInt32(ds_formETLA01.Tables[0].Rows[0]["Addressid3"]);
             if (ds_formETLA01.Tables[0].Rows[0]["Addressid4"].ToString() != "")
-                Addressid4 = Convert.ToInt16(ds_formETLA01.Tables[0].Rows[0]["Addressid4"]);
+                Addressid4 = Convert.ToInt32(ds_formETLA01.Tables[0].Rows[0]["Addressid4"]);
 
             DataSet ds;
             // With no saved id, the first address of type 2 for the client is used instead. Only

@@ -109,12 +109,11 @@ namespace ITForms
             int addid2 = 0;
 
             // An empty Addressid leaves addid at 0, which makes the lookup below fall back to this
-            // client's address of type 2. A non-empty value goes through Convert.ToInt16, so it
-            // must fit in the range -32768..32767.
+            // client's address of type 2.
             if (ds_formwt01.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                addid = Convert.ToInt16(ds_formwt01.Tables[0].Rows[0]["Addressid"]);
+                addid = Convert.ToInt32(ds_formwt01.Tables[0].Rows[0]["Addressid"]);
             if (ds_formwt01.Tables[0].Rows[0]["AddressId2"].ToString() != "")
-                addid2 = Convert.ToInt16(ds_formwt01.Tables[0].Rows[0]["AddressId2"]);
+                addid2 = Convert.ToInt32(ds_formwt01.Tables[0].Rows[0]["AddressId2"]);
 
 
             // A second connection with arguments (0,0) is used for the address lookups. The

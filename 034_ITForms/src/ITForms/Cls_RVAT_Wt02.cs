@@ -107,13 +107,12 @@ namespace ITForms
             dataConnSQL con = new dataConnSQL(61, System.Convert.ToInt32(AssYear));
             int nOffice_Addressid = 0;
             int nOffice_Addressid2 = 0;
-            // Each address id is converted to Int16, so the stored id must lie between -32768 and
-            // 32767. A blank id leaves 0, and the lookup below then falls back to the client's
+            // A blank address id leaves 0, and the lookup below then falls back to the client's
             // address of type 2.
             if (ds_formwt02.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                nOffice_Addressid = System.Convert.ToInt16(ds_formwt02.Tables[0].Rows[0]["Addressid"]); //-->Working Address
+                nOffice_Addressid = System.Convert.ToInt32(ds_formwt02.Tables[0].Rows[0]["Addressid"]); //-->Working Address
             if (ds_formwt02.Tables[0].Rows[0]["AddressId2"].ToString() != "")
-                nOffice_Addressid2 = System.Convert.ToInt16(ds_formwt02.Tables[0].Rows[0]["AddressId2"]); //-->Principal Place of Business
+                nOffice_Addressid2 = System.Convert.ToInt32(ds_formwt02.Tables[0].Rows[0]["AddressId2"]); //-->Principal Place of Business
             dataConnSQL con5 = new dataConnSQL(0, 0);
             string sCodeNoSql = sCodeNo.Replace("'", "''");
             DataSet ds5Add;

@@ -159,10 +159,9 @@ namespace ITForms
 
                 if (DSETLA05.Tables[0].Rows.Count > 0)
                 {
-                    // A blank Addressid keeps 0 for the address lookup. Convert.ToInt16 throws
-                    // OverflowException for values outside -32768 to 32767.
+                    // A blank Addressid keeps 0 for the address lookup.
                     if (DSETLA05.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                        Addressid = Convert.ToInt16(DSETLA05.Tables[0].Rows[0]["Addressid"]);
+                        Addressid = Convert.ToInt32(DSETLA05.Tables[0].Rows[0]["Addressid"]);
 
                     DataRow drAdd = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, Addressid, 0);
 

@@ -129,12 +129,11 @@ namespace ITForms
         /// </summary>
         private void Form02(RTFDoc.RTF mrtf, int RowNo)
         {
-            // An empty cell keeps the default id. Convert.ToInt16 throws OverflowException for
-            // values outside -32768..32767, even though the field is an int.
+            // An empty cell keeps the default id.
             if (dsForm_02.Tables[0].Rows[RowNo]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(dsForm_02.Tables[0].Rows[RowNo]["addressid"]);
+                addressid = Convert.ToInt32(dsForm_02.Tables[0].Rows[RowNo]["addressid"]);
             if (dsForm_02.Tables[0].Rows[RowNo]["addressid1"].ToString() != "")
-                addressid1 = Convert.ToInt16(dsForm_02.Tables[0].Rows[RowNo]["addressid1"]);
+                addressid1 = Convert.ToInt32(dsForm_02.Tables[0].Rows[RowNo]["addressid1"]);
 
             // Set just before PageSettings because it is passed by ref and read there.
             FirstPage = true;

@@ -79,12 +79,11 @@ namespace ITForms
         /// </summary>
         void Form04(RTF mrtf)
         {
-            Int16 addId = 0;
+            int addId = 0;
             // This reads Rows[0] before the Rows.Count check further down, so the first table must
-            // already hold at least one row here. An empty addressid leaves addId at 0. A value
-            // outside the Int16 range makes Convert.ToInt16 throw.
+            // already hold at least one row here. An empty addressid leaves addId at 0.
             if (dsForm_04.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addId = Convert.ToInt16(dsForm_04.Tables[0].Rows[0]["addressid"]);
+                addId = Convert.ToInt32(dsForm_04.Tables[0].Rows[0]["addressid"]);
             dataConnSQL obj = new dataConnSQL();
             DataSet objds = null;
             // A non-zero address id selects that exact address. Otherwise the row with addresstyp

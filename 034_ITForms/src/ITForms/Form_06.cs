@@ -116,11 +116,11 @@ namespace ITForms
         {
             int addId = 0;
             // An empty addressid leaves addId at 0, which sends the lookup below to the
-            // addresstyp=2 record instead of a specific address. Convert.ToInt16 throws an
-            // OverflowException for ids above 32767 and a FormatException for non-numeric text.
+            // addresstyp=2 record instead of a specific address. Convert.ToInt32 throws a
+            // FormatException for non-numeric text.
             if (dsForm_06.Tables[0].Rows[0]["addressid"].ToString() != "")
             {
-                addId = Convert.ToInt16(dsForm_06.Tables[0].Rows[0]["addressid"]);
+                addId = Convert.ToInt32(dsForm_06.Tables[0].Rows[0]["addressid"]);
             }
             dataConnSQL dbComman = new dataConnSQL(0, 0);
             DataSet dsAdd = new DataSet();

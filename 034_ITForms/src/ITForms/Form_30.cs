@@ -123,7 +123,7 @@ namespace ITForms
             // dealer's row with addresstyp 2.
             int addId = 0;
             if (dsForm_30.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addId = Convert.ToInt16(dsForm_30.Tables[0].Rows[0]["addressid"]);
+                addId = Convert.ToInt32(dsForm_30.Tables[0].Rows[0]["addressid"]);
             CalriMex.CommFunctions.dataConnSQL db = new CalriMex.CommFunctions.dataConnSQL(0, 0);
 
             // Single quotes are doubled so that a quote inside the client code stays part of the

@@ -98,12 +98,12 @@ namespace ITForms
         void FormCSTA(RTFDoc.RTF mrtf)
         {
             // When the dealer row has a blank Addressid, 2 is used as the address type for the
-            // principal-place lookup. A non-numeric value makes Convert.ToInt16 throw.
+            // principal-place lookup. A non-numeric value makes Convert.ToInt32 throw.
             int AssesseeTypeId = 2;
             // This reads row 0 of table 0 before the row-count check further down, so an empty
             // table 0 fails here.
             if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                AssesseeTypeId = Convert.ToInt16(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
+                AssesseeTypeId = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
             // FirstPage is set right before PageSettings, which takes it by ref together with the
             // margins and orientation.
             FirstPage = true;

@@ -97,9 +97,9 @@ namespace ITForms
 
             int addressid;
             // An empty Addressid falls back to address id 2. Any other value must fit
-            // Convert.ToInt16, or the conversion throws before any RTF is written.
+            // Convert.ToInt32, or the conversion throws before any RTF is written.
             if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                addressid = Convert.ToInt16(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
+                addressid = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
             else
                 addressid = 2;
 
@@ -437,9 +437,9 @@ namespace ITForms
                     // addressid is used as the permanent address and addressid1 as the present
                     // address. An id of 0 means no lookup, and that cell is left blank.
                     if (dtSign_SAuth.Rows[i]["addressid"] != DBNull.Value)
-                        PermanetAddid = Convert.ToInt16(dtSign_SAuth.Rows[i]["addressid"]);
+                        PermanetAddid = Convert.ToInt32(dtSign_SAuth.Rows[i]["addressid"]);
                     if (dtSign_SAuth.Rows[i]["addressid1"] != DBNull.Value)
-                        presentAddid = Convert.ToInt16(dtSign_SAuth.Rows[i]["addressid1"]);
+                        presentAddid = Convert.ToInt32(dtSign_SAuth.Rows[i]["addressid1"]);
 
                     Present_Add = Permanent_Add = "";
                     if (presentAddid != 0)

@@ -106,9 +106,9 @@ namespace ITForms
         {
             int addId = 0;
             // The address id is converted only when the column is non-empty, and zero means "no
-            // specific address". Convert.ToInt16 throws for values outside -32768..32767.
+            // specific address".
             if (dsForm_cst14.Tables[0].Rows.Count > 0 && dsForm_cst14.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addId = Convert.ToInt16(dsForm_cst14.Tables[0].Rows[0]["addressid"]);
+                addId = Convert.ToInt32(dsForm_cst14.Tables[0].Rows[0]["addressid"]);
 
             dataConnSQL dq = new dataConnSQL(0, 0);
             DataSet dsaddr;

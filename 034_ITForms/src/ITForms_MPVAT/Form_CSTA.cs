@@ -99,10 +99,8 @@ namespace ITForms_MPVAT
             // Zero means no saved address id. In that case the lookup falls back to the client's
             // address with addresstyp 2.
             int addressid = 0;
-            // Convert.ToInt16 limits a saved Addressid to the short range. A larger value throws
-            // here before any output is written.
             if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                addressid = Convert.ToInt16(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
+                addressid = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
 
             CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             System.Data.DataSet ds = null;

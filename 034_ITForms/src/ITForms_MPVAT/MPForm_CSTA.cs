@@ -137,12 +137,11 @@ namespace ITForms_MPVAT
         /// </summary>
         private void FormCSTA(RTF mrtf)
         {
-            short Addressid = 0;
+            int Addressid = 0;
             // An empty Addressid is taken as 0, which selects the fallback query below.
-            // Convert.ToInt16 limits a stored id to the short range.
             if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
             {
-                Addressid = Convert.ToInt16(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
+                Addressid = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
             }
             dataConnSQL dcn = new dataConnSQL(0, 0);
             DataSet clientdataset = null;

@@ -136,9 +136,8 @@ namespace ITForms_UPVAT
         {
             int AddressId = 0;
             // An empty Addressid leaves AddressId at 0, which selects the fallback query below.
-            // Convert.ToInt16 throws for values above 32767.
             if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                AddressId = Convert.ToInt16(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
+                AddressId = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
 
             dataConnSQL cn1 = new dataConnSQL(0, 0);
             DataSet ds1 = null;

@@ -479,7 +479,7 @@ namespace ImportCalriMexData.TaxImport.AirImport
                 dr["statecode"] = ImportTax.Cstr(Convert.ToString(dtRow["Fstate_cd"]).Trim());
             dr["addrstitle"] = ImportTax.Cstr(Convert.ToString(dtRow["Branch_nm"]).Trim());
             ImportTax.tblAddress.Rows.Add(dr);
-            InsertBranch(Convert.ToInt16(dr["addressid"]), Convert.ToInt16(dtRow["Branch_Cd"]));
+            InsertBranch(Convert.ToInt32(dr["addressid"]), Convert.ToInt16(dtRow["Branch_Cd"]));
         }
 
     }
