@@ -57,6 +57,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
         IDataReader cnb = obj0.GetClientDetail("Name", sCodeNo, 0, true);
         if (cnb.Read())
             Session["Status"] = cnb["statu"].ToString();
+        cnb.Close();
 
         if (Request.QueryString["AssStatus"] != null)
             Session["ITstatus"] = Request.QueryString["AssStatus"].ToString();
@@ -198,7 +199,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
         {
             if (dst.Tables[0].Rows.Count > 0)
             {
-                Int32 iEntryId = Convert.ToInt16(dst.Tables[0].Rows[0]["EntryId"]);
+                Int32 iEntryId = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
                 masterSrNo = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
 
                 Session["MasterSrNo"] = masterSrNo;
@@ -245,6 +246,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
                 txtStatus.Text = strStatus;
             }
         }
+        cnb.Close();
 
         Int32 HomeAddId;
         if (dst.Tables.Count > 0)
@@ -253,7 +255,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
             {
                 HomeAddId = 0;
                 if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                    HomeAddId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                    HomeAddId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
                 HdnAddId1.Value = Convert.ToString(HomeAddId);
                 if ((HomeAddId != 0))
                 {
@@ -282,7 +284,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
 
                 HomeAddId = 0;
                 if (dst.Tables[0].Rows[0]["addressid1"].ToString() != "")
-                    HomeAddId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid1"]);
+                    HomeAddId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid1"]);
                 HdnAddId.Value = Convert.ToString(HomeAddId);
                 if ((HomeAddId != 0))
                 {
@@ -334,7 +336,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
                 txtTel1.Text = Convert.ToString(dst.Tables[0].Rows[0]["Phone"]);
                 txtMail1.Text = Convert.ToString(dst.Tables[0].Rows[0]["Email"]);
 
-                Int32 iEntryId = Convert.ToInt16(dst.Tables[0].Rows[0]["EntryId"]);
+                Int32 iEntryId = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
                 masterSrNo = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
 
                 Session["MasterSrNo"] = masterSrNo;
@@ -404,6 +406,8 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
         txtWitName.Text = "";
         txtWitAddress.Text = "";
         txtBuilding1.Text = txtFlatNo1.Text = txtArea1.Text = txtLocality1.Text = txtCity1.Text = txtPin1.Text = txtState1.Text = txtFaxNo1.Text = txtTel1.Text = txtMail1.Text = "";
+        txtBuilding.Text = txtFlatNo.Text = txtArea.Text = txtLocality.Text = txtCity.Text = txtPin.Text = txtState.Text = txtFaxNo.Text = txtTel.Text = txtMail.Text = "";
+        HdnAddId1.Value = HdnAddId.Value = "0";
     }
 
     private void RemoveSession()
