@@ -96,6 +96,11 @@ public partial class CyleTec_RVAT_FormVat67 : System.Web.UI.Page, System.Web.Ses
     protected void Button1_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "saveErr", "alert('Data could not be saved.');", true);
+            return;
+        }
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
 }
