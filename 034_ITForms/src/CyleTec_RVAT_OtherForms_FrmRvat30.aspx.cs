@@ -242,7 +242,7 @@ public partial class CyleTec_RVAT_OtherForms_FrmRvat30 : System.Web.UI.Page
         dst = dcn.FillDataset("usp_rvt_30", "@QryType~@CLIENTID~@UserId", 11, sCodeNo, sUserId);
 
         masterid = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
-        if (SrNo == 0)
+        if (SrNo == 0 || Session["MasterSrNo"] == null)
             Session["Masterid"] = masterid;
         else
             Session["Masterid"] = Session["MasterSrNo"].ToString();

@@ -69,10 +69,11 @@ public partial class CyleTec_RVAT_Register_FrmRvat34 : System.Web.UI.Page, Syste
         dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
 
         dcn.ExecNonQry("usp_rvt_34", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@QuantityWeightIn",  new object[] { sCodeNo, sUserId, SrNo, AssYear, PartyCode, TxtQtyWTIn.Text });
+        if (!string.IsNullOrEmpty(dcn.LastError)) throw new Exception(dcn.LastError);
         dst = dcn.FillDataset("usp_rvt_34", "@QryType~@CLIENTID~@UserId", new object[] { 11, sCodeNo, sUserId });
         for (int i = 0; i < dst.Tables[0].Rows.Count; i++)
             masterid = Convert.ToInt32(dst.Tables[0].Rows[i]["EntryId"]);
-        if (SrNo == 0)
+        if (SrNo == 0 || Session["masterSrNo"] == null)
             Session["Masterid"] = masterid;
         else
             Session["Masterid"] = Session["masterSrNo"].ToString();

@@ -294,7 +294,7 @@ public partial class ITForms_Rvat_Wt02 : System.Web.UI.Page
         masterid = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
         // A new entry takes the id just fetched. An edited entry keeps the id stored by
         // fillFormData.
-        if (SrNo == 0)
+        if (SrNo == 0 || Session["masterSrNo"] == null)
             Session["Masterid"] = masterid;
         else
             Session["Masterid"] = Session["masterSrNo"].ToString();

@@ -639,7 +639,7 @@ public class ITForms_Rvat_FormWT1online : System.Web.UI.Page, System.Web.Session
 
 
 
-        if (SrNo == 0)
+        if (SrNo == 0 || Session["masterSrNo"] == null)
             Session["Masterid"] = masterid;
         else
             Session["Masterid"] = Session["masterSrNo"].ToString();

@@ -793,5 +793,15 @@ namespace Tests.Part034Vat
             Assert.Equal(id + "~true~~", Get(grid + "&RowId=" + id + "&CellText=MP%2F1002"));
             Assert.Equal("MP/1002", Scalar("CyleTec_MPVAT", "SELECT RegistrationNo FROM tbl_mpvat_MastCSTADetail WHERE RowId = " + id));
         }
+
+        // Form VAT-34 opened by a number not saved yet: its entries' button saves it and opens its entries.
+        [Fact]
+        public void FormVat34OfANumberNotSavedYetOpensItsEntries()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_34 WHERE ClientId = 'V034'");
+            string page = Open("FormVAT34", 2);
+            Post(Current, page, "btn_grid", "btn_grid", "TxtQtyWTIn", "QUINTALS");
+            Assert.Contains("/itforms/rvat/formvat34_detail.aspx", Current.ToLower());
+        }
     }
 }
