@@ -20,6 +20,7 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
     private DataSet dst;
     private dataConnSQL dcn;
     private int SrNo;
+    private bool saveFailed;
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -157,7 +158,7 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
             // An empty address id stays 0 and the address lookup below then normally returns no
             // row.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                Add = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                Add = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
 
             string sAdd = "";
             string sphone = "";
@@ -271,6 +272,13 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
                             dtdg,TxtTransporterName.Text,txtBuilding311.Text,txtArea611.Text,txtLocality811.Text,txtCity4111.Text,txtPin333.Text,txtState333.Text,txtTel333.Text,txtFaxNo333.Text,txtEmail444.Text,
                             TxtVehicleRegNo.Text,txtPlace1.Text,dtd,txtName1.Text,txtStatus1.Text,TXTVerifyPlace.Text,dts,TxtVerifyName.Text,TXTVerifyStatus.Text
                             });
+        string strErrLog = dcn.LastError;
+        if (!string.IsNullOrEmpty(strErrLog))
+        {
+            saveFailed = true;
+            ClientScript.RegisterStartupScript(GetType(), "SaveErr", "alert('Unable to save the form.');", true);
+            return;
+        }
         // Query type 11 is run straight after the save to fetch the EntryId for this client and
         // user; Rows[0] is read without a count check, so an empty result throws here.
         dst = dcn.FillDataset("usp_rvt_35", "@QryType~@CLIENTID~@UserId", new object[] { 11, sCodeNo, sUserId });
@@ -283,8 +291,6 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
             Session["Masterid"] = masterid;
         else
             Session["Masterid"] = Session["MasterSrNo"].ToString();
-
-        string strErrLog = dcn.LastError;
     }
 
     #endregion
@@ -292,6 +298,8 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
     protected void Button2_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (saveFailed)
+            return;
 
         // ExitSrno is cleared only on the menu exit, so after going to the goods page and coming
         // back the same entry is reopened for editing.
@@ -303,6 +311,8 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
         // The entry is saved first so that the goods page can use the Session["Masterid"] set by
         // the save.
         SaveData();
+        if (saveFailed)
+            return;
         Response.Redirect("FormVAT35_Detail.aspx");
     }
     #endregion
