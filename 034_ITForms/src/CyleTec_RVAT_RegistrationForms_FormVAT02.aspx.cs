@@ -219,6 +219,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
         {
             Session["Status"] = dr1["statu"].ToString();
         }
+        dr1.Close();
 
         // The registration date is shown only when the caller is FormVAT05.
         if (Session["FormName"].ToString() != "FormVAT05.aspx")
@@ -408,7 +409,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
                 txtCity1.Text = dr["city"].ToString();
                 txtPin1.Text = dr["pin"].ToString();
                 txtState1.Text = dr["state"].ToString();
-                txtTel1.Text = dr["phone1"].ToString();
+                txtTel1.Text = dr["phone1"].ToString() + " " + dr["Mobile"].ToString();
                 txtFaxNo1.Text = dr["fax"].ToString();
                 txtEmail1.Text = dr["mailid1"].ToString();  
             }
@@ -470,10 +471,23 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
         }
     }
     
+    private static readonly object LogLock = new object();
+
+    private static void WriteLog(string path, string text, bool append)
+    {
+        lock (LogLock)
+        {
+            if (append)
+                File.AppendAllText(path, text);
+            else
+                File.WriteAllText(path, text);
+        }
+    }
+
     private void SaveData()
     {
         string path = Server.MapPath("log.txt");
-        File.WriteAllText(path, "come in save data process" + Environment.NewLine);
+        WriteLog(path, "come in save data process" + Environment.NewLine, false);
         dcn = new dataConnSQL(61, M_AssYear);
         string txtDTauthdate = null;
         string txtDTacceptdate = null;
@@ -498,21 +512,21 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
         if (Session["EditSrNo"] != null)
             int.TryParse(Session["EditSrNo"].ToString(), out SrNo);
 
-        File.AppendAllText(path, "Mngr_No=" + Mngr_No.ToString() + Environment.NewLine);
-        File.AppendAllText(path, "EditSrNo=" + SrNo.ToString() + Environment.NewLine);
+        WriteLog(path, "Mngr_No=" + Mngr_No.ToString() + Environment.NewLine, true);
+        WriteLog(path, "EditSrNo=" + SrNo.ToString() + Environment.NewLine, true);
 
-        File.AppendAllText(path, "save data Usp Called" + Environment.NewLine);
+        WriteLog(path, "save data Usp Called" + Environment.NewLine, true);
 
         Session["Masterid"] = dcn.ExecSclrQry("usp_rvt_MastRvat02",
           "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@addressid~@addressid1~@DealerName~@VAT_Regi_No~@PAN~@Busi_Manager_Name~@Date_authorised~@decl_filedregis~@decl_iwe~@decl_meus~@Place~@Date1~@Name~@Status~@Mngr_No~@regdate", sCodeNo, sUserId, SrNo, AssYear, PartyCode, HdnAddId.Value, HdnAddId1.Value, txtDealer.Text, txtVat.Text, txtPan.Text, txtbusinmanagername.Text, txtDTauthdate, Rdooptfileregis.SelectedIndex, Rdooptiwe.SelectedIndex, Rdooptmeus.SelectedIndex, txtacceptplace.Text, txtDTacceptdate, txtacceptname.Text, txtacceptstatus.Text, Mngr_No,txtregdate.Text);
 
-        File.AppendAllText(path, "Masterid=" + Session["Masterid"].ToString() + Environment.NewLine);
+        WriteLog(path, "Masterid=" + Session["Masterid"].ToString() + Environment.NewLine, true);
 
         string errror234 = "";
         if (dcn.LastError != null)
             errror234 = dcn.LastError.ToString();
 
-        File.AppendAllText(path, "Error come=" + errror234.ToString() + Environment.NewLine);
+        WriteLog(path, "Error come=" + errror234.ToString() + Environment.NewLine, true);
 
         int sendentryid = 0;
         int.TryParse(Session["Masterid"].ToString(), out sendentryid);
@@ -523,7 +537,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
         if (Session["EditSrNo"] != null)
             int.TryParse(Session["EditSrNo"].ToString(), out SrNo);
 
-        File.AppendAllText(path, "Save data process completed" + Environment.NewLine);
+        WriteLog(path, "Save data process completed" + Environment.NewLine, true);
 
     }
     
@@ -620,6 +634,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
             // Deleting manager n, where n is above 1, moves the display to manager n-1. Deleting
             // manager 1 reloads whatever is now number 1.
             fillFormData(SrNo, Mngr_No - 1);
+            ddlSrNo.SelectedValue = (Mngr_No - 1).ToString();
         }
     }
     private void dropdown()
@@ -657,10 +672,10 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
             Session["EditSrNo"] = Session["ReqSrNo"].ToString();
             if (Session["FormName"].ToString() == "FormVAT05.aspx")
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "Close('" + Session["Masterid"].ToString() + "');", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "Close('" + Convert.ToString(Session["Masterid"]) + "');", true);
             }
             else if (IsLocalRedirect(Session["FormName"].ToString().Trim()))
-                Response.Redirect(Session["FormName"].ToString().Trim() + "?MasterVAT02=" + Session["Masterid"].ToString() + "&ActiveTabIndex=3");
+                Response.Redirect(Session["FormName"].ToString().Trim() + "?MasterVAT02=" + Convert.ToString(Session["Masterid"]) + "&ActiveTabIndex=3");
             else
                 Response.Redirect("~/ITForms/Default.aspx?softNo=6");
         }
