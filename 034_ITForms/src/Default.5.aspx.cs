@@ -33,19 +33,18 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
     {
         if (hdnCheckAX.Value == "true")
         {
-            // GetBuffer returns the whole backing array, which can be longer than ms.Length, so
-            // the bytes handed on may carry unused trailing zeros past the real end of the PDF.
-            byte[] bt1 = ms.GetBuffer();
+            // ToArray copies only the first ms.Length bytes, so no unused trailing bytes of the
+            // backing array are handed on.
+            byte[] bt1 = ms.ToArray();
             PriviewPDF(bt1);
         }
         else
         {
-            byte[] bt = ms.GetBuffer();
+            byte[] bt = ms.ToArray();
 
-            // Every request writes the same fixed file under the page folder, so two users
-            // previewing at once can overwrite each other's PDF between the write and the
-            // read-back.
-            string sPath = Server.MapPath("a.pdf");
+            // Each request writes its own uniquely named file under the page folder, so users
+            // previewing at once do not share a file between the write and the read-back.
+            string sPath = Server.MapPath(Guid.NewGuid().ToString("N") + ".pdf");
 
 
             using (BinaryWriter writer = new BinaryWriter(File.Open(sPath, FileMode.Create)))
@@ -56,6 +55,7 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
             // The bytes are read back from disk rather than reused, so Session holds exactly what
             // was written to the file.
             bt = File.ReadAllBytes(sPath);
+            File.Delete(sPath);
             Session["sFilename"] = "Form.Pdf";
             Session["sRtfVal"] = bt;
             ms.Close();
@@ -76,12 +76,12 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
     {
         if (hdnCheckAX.Value == "true")
         {
-            byte[] bt1 = ms.GetBuffer();
+            byte[] bt1 = ms.ToArray();
             PriviewPDF(bt1);
         }
         else
         {
-            byte[] bt = ms.GetBuffer();
+            byte[] bt = ms.ToArray();
 
             // The filename is mapped relative to the current page, so it must be a plain name or
             // relative path and not a rooted one.
@@ -197,10 +197,10 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
         bool multiple = true;
         string rtfString = mrtf.closeRTFWeb(ref pCount, ref dCount, ref blankLine, ref multiple);
         string p = Server.MapPath("~/ITForms/");
-        string filename = p + "mailMM.rtf";
+        string filename = p + "mailMM_" + Guid.NewGuid().ToString("N") + ".rtf";
 
-        // A fixed file name is used for the round trip, so concurrent calls can read another
-        // request's content before the delete.
+        // A unique file name is used for the round trip, so concurrent calls each read their own
+        // content before the delete.
         System.IO.File.WriteAllText(filename, rtfString);
         byte[] pdffile = System.IO.File.ReadAllBytes(filename);
         System.IO.File.Delete(filename);
