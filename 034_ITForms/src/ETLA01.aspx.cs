@@ -250,19 +250,19 @@ public partial class ITForms_Rvat_ETLA01 : System.Web.UI.Page
             // A blank stored address id leaves 0. The lookup then runs with id 0, and if no row
             // comes back the block keeps its prefilled text.
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                add_id= Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                add_id= Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
 
             if (dst.Tables[0].Rows[0]["Addressid1"].ToString() != "")
-                add_id1 = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid1"]);
+                add_id1 = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid1"]);
 
             if (dst.Tables[0].Rows[0]["Addressid2"].ToString() != "")
-                add_id2 = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid2"]);
+                add_id2 = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid2"]);
 
             if (dst.Tables[0].Rows[0]["Addressid3"].ToString() != "")
-                add_id3 = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid3"]);
+                add_id3 = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid3"]);
 
             if (dst.Tables[0].Rows[0]["Addressid4"].ToString() != "")
-                add_id4 = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid4"]);
+                add_id4 = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid4"]);
 
             DataSet dset = dcnadd.FillDataset("select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1,Mobile from pmadd where CodeNo='" + codeNo + "' and addressid=" + add_id, CommandType.Text);
 
@@ -441,7 +441,7 @@ public partial class ITForms_Rvat_ETLA01 : System.Web.UI.Page
                 TxtDtRegistrationDate.Text = Convert.ToDateTime(dst.Tables[0].Rows[0]["registrationdate"]).ToString("dd-MMM-yyyy");
             if (dst.Tables[0].Rows[0]["commencementdate"].ToString().Trim() != "")
                 TxtDtcommencementdate.Text = Convert.ToDateTime(dst.Tables[0].Rows[0]["commencementdate"]).ToString("dd-MMM-yyyy");
-            int q = Convert.ToInt16(dst.Tables[0].Rows[0]["EntryId"]);
+            int q = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
             // MasterSrNo lets SaveData set Masterid to this record when it is edited.
             Session["MasterSrNo"] = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
         }
