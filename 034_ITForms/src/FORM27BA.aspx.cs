@@ -30,7 +30,7 @@ public partial class ITForms_FORM27BA : System.Web.UI.Page
             HdnUserId.Value = Session["ITUserId"].ToString();
             HdnSrNo.Value = Session["EditSrNo"].ToString();
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
                 fillFormData();
             else
                 FillMasterData();
@@ -163,15 +163,15 @@ public partial class ITForms_FORM27BA : System.Web.UI.Page
             txtperiod.Text, txtdesig.Text, txtverifyplace.Text, vd, txtverifyaddress.Text, txtverifymemno.Text,
              DateTime.Now.Date, DateTime.Now.Date, txtverifyname.Text, chk, Cerate_xml(),Cerate_xml2());
 
-        if (Session["Form27BA_annex1"] != null)
+        if (res != -1 && Session["Form27BA_annex1"] != null)
             Session.Remove("Form27BA_annex1");
-        if (Session["Form27BA_annex2"] != null)
+        if (res != -1 && Session["Form27BA_annex2"] != null)
             Session.Remove("Form27BA_annex2");
-        if (Session["Form27BA_annex3"] != null)
+        if (res != -1 && Session["Form27BA_annex3"] != null)
             Session.Remove("Form27BA_annex3");
-        if (Session["Form27BA_annex4"] != null)
+        if (res != -1 && Session["Form27BA_annex4"] != null)
             Session.Remove("Form27BA_annex4");
-        if (Session["Form27BA_ntype"] != null)
+        if (res != -1 && Session["Form27BA_ntype"] != null)
             Session.Remove("Form27BA_ntype");
         if (res != -1)
             return true;
