@@ -104,6 +104,11 @@ public partial class ITForms_FORM49ANewAnnexureC : System.Web.UI.Page
     protected void btnExit_Click(object sender, EventArgs e)
     {
         saveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "saveError", "alert('Data could not be saved. Please try again.');", true);
+            return;
+        }
         Response.Redirect("Default.aspx");
     }
 
