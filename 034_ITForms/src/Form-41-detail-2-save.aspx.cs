@@ -84,16 +84,16 @@ public partial class Form_41 : System.Web.UI.Page
         Cls_ITServe_GenFunc objGenFun = new Cls_ITServe_GenFunc();
         DataSet objds = (DataSet)objGenFun.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
                               "ITForms", "usp_upvat_Form41",
-                              "@CodeNo~@AssYear~@QryType",
-                              DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select");
+                              "@CodeNo~@AssYear~@QryType~@SrNo",
+                              DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo);
 
         objds.Tables[0].TableName = "Main";
 
         Cls_ITServe_GenFunc objGenFun1 = new Cls_ITServe_GenFunc();
         DataSet objds1 = (DataSet)objGenFun1.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
                               "ITForms", "usp_upvat_Form41_grid2",
-                              "@CodeNo~@AssYear~@QryType",
-                              DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select");
+                              "@CodeNo~@AssYear~@QryType~@SrNo",
+                              DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo);
 
         objds1.Tables[0].TableName = "Deposit";
 
