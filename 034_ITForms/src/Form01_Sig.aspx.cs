@@ -149,6 +149,8 @@ public partial class Form01_Sig : System.Web.UI.Page
                                             2, sCodeNo, sUserId, SrNo, MasterId, sGridName,RowIndex,Name_Authorize, Fname, Address, Designation, Mobile, Pannumber, Email);
 
             string ErrMsg = dcn.LastError;
+            if (!string.IsNullOrEmpty(ErrMsg))
+                ClientScript.RegisterStartupScript(GetType(), "SignatoryErr", "alert(" + System.Web.HttpUtility.JavaScriptStringEncode(ErrMsg, true) + ");", true);
         }
         ds = dcn.FillDataset("usp_Rvat_01_Signatory", "@QryType~@ClientId~@UserId~@GridName~@MasterId", 1, sCodeNo, sUserId, sGridName, MasterId);
          
