@@ -94,8 +94,8 @@ public partial class ITForms_Form01_other_save : System.Web.UI.Page, System.Web.
                       new object[] { 3, ClientId, MasterSrNo,RowIndex, MasterId, RowId, Name_Business, Address, TIN, CSTNo, Interest, Extent, Area, City, Dist, States, Mobile });
                 break;
             case "DELETE":
-                msg = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_OtherBusiness", "@QryType~@RowIndex~@RowId",
-                      new object[] { 4, RowIndex, RowId })); ;
+                msg = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_OtherBusiness", "@QryType~@ClientId~@RowIndex~@RowId",
+                      new object[] { 4, Session["ClientId"].ToString(), RowIndex, RowId })); ;
                 break;
         }
     }
