@@ -67,7 +67,7 @@ public partial class ITForms_Form02_save : System.Web.UI.Page, System.Web.Sessio
                 break;
             case "DELETE":
 
-                sErr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form02_Detail", "@QryType~@RowIndex~@RowId", 4, iRowIndex, RowId));
+                sErr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form02_Detail", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), iRowIndex, RowId));
 
 
                 break;

@@ -1999,7 +1999,7 @@ ELSE IF @QryType = 3
     UPDATE tbl_rvt_MastRvat02Detail SET RowIndex = @RowIndex, Name = @Name, Status = @Status, Interest = @Interest
     WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_MastRvat02Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_MastRvat02Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-53, application for enrolment as a tax practitioner (ApplicationVAT53, ~/ITForms/RVAT/ApplicationVAT53.aspx): a row
 -- per party and form number (EntryId first: the page and the preview read the master id as the row's first column); the
