@@ -107,7 +107,7 @@ public partial class ITForms_Form05_other_save : System.Web.UI.Page
 
             case "DELETE":
 
-                Result = Convert.ToString(dcn.ExecNonQry("usp_rvt_05_OtherBusiness", "@QryType~@RowIndex~@RowId", 4,RowIndex,RowId));
+                Result = Convert.ToString(dcn.ExecNonQry("usp_rvt_05_OtherBusiness", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), RowIndex, RowId));
                 break;
         }
     }

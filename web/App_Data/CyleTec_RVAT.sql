@@ -3172,7 +3172,7 @@ ELSE IF @QryType = 3
         Interest = @Interest, Extent = @Extent, Area = @Area, City = @City, Dist = @Dist, Mobile = @Mobile, States = @States, email = @email
     WHERE RowId = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_05_OtherBusiness WHERE RowId = @RowId
+    DELETE FROM tbl_rvt_05_OtherBusiness WHERE RowId = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 5
     SELECT * FROM tbl_rvt_05_OtherBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY MasterSrNo, RowIndex
 GO
