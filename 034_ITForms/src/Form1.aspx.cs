@@ -60,7 +60,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
             ViewState["ItPartyCode"] = HdnPartyCode.Value;
 
 
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 fillFormData();
                 if (HdnAddId.Value.ToString() != "0" && HdnAddId.Value.ToString() != "")
@@ -99,7 +99,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
             rdoyesno1.Items[0].Attributes.Add("onclick", "set_Dateofwith(0);");
             rdoyesno1.Items[1].Attributes.Add("onclick", "set_Dateofwith(1);");
 
-            if (Convert.ToInt16(HdnSrNo.Value) == 0)
+            if (Convert.ToInt32(HdnSrNo.Value) == 0)
                 ClientScript.RegisterStartupScript(this.GetType(), "jkstart", "set_Dateofwith(1);set_Total1();set_Total2();set_Total3();set_Total4();set_Total5();", true);
             else
                 ClientScript.RegisterStartupScript(this.GetType(), "jkstart2", "set_Total1();set_Total2();set_Total3();set_Total4();set_Total5();", true);
@@ -366,6 +366,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
             residstatus = dro["rstatu"].ToString().Trim();
             txtPAN.Text = dro["paccno"].ToString().Trim();
         }
+        dro.Close();
         if (legel.Trim() == "01") rdostate.SelectedValue = "1";
         else if (legel.Trim() == "03") rdostate.SelectedValue = "2";
         else if (legel.Trim() == "05") rdostate.SelectedValue = "3";
