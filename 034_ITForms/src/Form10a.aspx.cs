@@ -223,8 +223,8 @@ public partial class Form10a : System.Web.UI.Page
     
     protected void Button1_Click(object sender, EventArgs e)
     {
-        // The grid rows are written before the master record. Both grids read the SrNo captured in
-        // ViewState at first load.
+        // The grid rows are written before the master record. Both grids and the master read the
+        // SrNo held in ViewState, which a new form's first detail insert updates.
         SaveGridInTable(grvP3);
         SaveGridInTable(grvP5);
         saveData();
@@ -361,6 +361,7 @@ public partial class Form10a : System.Web.UI.Page
     private DataTable DeleteRow(GridView grv, DataTable GrdTbl, HiddenField RowNo)
     {
         int rn = Convert.ToInt16(RowNo.Value);
+        GrdTbl = saveTableInGrid(grv, GrdTbl);
         if (rn > (grv.Rows.Count - 1))
             rn = 0;
         if (rn < (grv.Rows.Count - 1))
@@ -425,11 +426,14 @@ public partial class Form10a : System.Web.UI.Page
                 // For a new form (SrNo 0), the first insert returns the allocated srno in its
                 // result set. Later rows in the same grid then reuse that srno instead of creating
                 // another form.
-                if (Convert.ToInt16(Srno) == 0)
+                if (Convert.ToInt32(Srno) == 0)
                 {
                     if (dst.Tables.Count > 0)
                         if (dst.Tables[0].Rows.Count > 0)
-                            Srno = Convert.ToInt16(dst.Tables[0].Rows[0]["srno"]).ToString();
+                        {
+                            Srno = Convert.ToInt32(dst.Tables[0].Rows[0]["srno"]).ToString();
+                            ViewState["FormSrNo"] = Srno;
+                        }
                 }
             }
         }
