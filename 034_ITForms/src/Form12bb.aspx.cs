@@ -323,15 +323,15 @@ public partial class ITForms_Form12bb : System.Web.UI.Page
                                       txtverifyDate.Text,DateTime.Now.Date,Cerate_xml());
 
 
-        // Session tables are cleared whether or not the save succeeded, so a failed save that
-        // stays on the page has no deduction tables for the next save attempt.
-        if (Session["Form12BB_Deduction1"] != null)
+        // Session tables are cleared only when the save succeeded, so a failed save that
+        // stays on the page keeps its deduction tables for the next save attempt.
+        if (formNo != -1 && Session["Form12BB_Deduction1"] != null)
             Session.Remove("Form12BB_Deduction1");
 
-        if (Session["Form12BB_Deduction4"] != null)
+        if (formNo != -1 && Session["Form12BB_Deduction4"] != null)
             Session.Remove("Form12BB_Deduction4");
 
-        if (Session["Form12BB_ntype"] != null)
+        if (formNo != -1 && Session["Form12BB_ntype"] != null)
             Session.Remove("Form12BB_ntype");
 
         
