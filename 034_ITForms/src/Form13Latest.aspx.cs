@@ -524,6 +524,7 @@ public partial class Form13Latest : System.Web.UI.Page, System.Web.SessionState.
        }
        catch
        {
+           ClientScript.RegisterStartupScript(this.GetType(), "SaveFailed", "alert('The form could not be saved. Please check the values entered.');", true);
            return false;
        }
 
@@ -609,9 +610,8 @@ public partial class Form13Latest : System.Web.UI.Page, System.Web.SessionState.
     
     /// <summary>
     /// Captures the user's edits first, then removes the row whose index is in the hidden field. An
-    /// index beyond the grid is reset to 0. The last grid row is never removed, because the delete
-    /// needs i &lt; Count - 1. With 3 rows: index 5 removes row 0, index 1 removes row 1, index 2
-    /// removes nothing.
+    /// index beyond the grid removes nothing. With 3 rows: index 5 removes nothing, index 1 removes
+    /// row 1, index 2 removes row 2.
     /// </summary>
     private DataTable DeleteRow(GridView grv, DataTable GrdTbl,HiddenField RowNo)
     {
@@ -623,10 +623,10 @@ public partial class Form13Latest : System.Web.UI.Page, System.Web.SessionState.
             // Convert.ToInt16 throws if the hidden field holds a non-numeric value or one outside
             // the Int16 range.
             int i = Convert.ToInt16(RowNo.Value);
-            if (i > grv.Rows.Count - 1) i = 0;          // To reststrict Row Out Of Range Error
+            if (i > grv.Rows.Count - 1) i = -1;          // To reststrict Row Out Of Range Error
             // DataRow.Delete marks a row as deleted. It is not removed from the collection until
             // changes are accepted.
-            if (i < grv.Rows.Count - 1) GrdTbl.Rows[i].Delete();
+            if (i >= 0 && i <= grv.Rows.Count - 1) GrdTbl.Rows[i].Delete();
             grv.DataSource = GrdTbl;
             grv.DataBind();
          }
@@ -677,7 +677,7 @@ public partial class Form13Latest : System.Web.UI.Page, System.Web.SessionState.
         }
         // Rows are rewritten rather than updated: every stored row of this grid for the same user,
         // SrNo, sPoint and party is removed first, then the rows now on screen are inserted again.
-        strTemp = "Delete  From tbl_itf_Form13Latest_Transaction where UserId=" + SqlValue(HdnUserId.Value) + " and SrNo=" + SqlValue(HdnSrNo.Value) + " and sPoint=" + SqlValue(grv.ID) + " and PartyCode= " + SqlValue(HdnPartyCode.Value) + " ";
+        strTemp = "Delete  From tbl_itf_Form13Latest_Transaction where UserId=" + SqlValue(HdnUserId.Value) + " and SrNo=" + SqlValue(st) + " and sPoint=" + SqlValue(grv.ID) + " and PartyCode= " + SqlValue(HdnPartyCode.Value) + " ";
         dcn.ExecNonQryText(strTemp);
         for (i = 0; i < grv.Rows.Count; i++)
         {
@@ -744,7 +744,7 @@ public partial class Form13Latest : System.Web.UI.Page, System.Web.SessionState.
             e.Row.Attributes.Add("onClick", "SelectRow(" + e.Row.RowIndex + "," + Hdn1.ClientID + " )");
             // Rewritten for each row, so once binding ends it holds the row count, one past the
             // last index. A delete before any row is picked therefore falls outside the grid, and
-            // DeleteRow resets it to row 0.
+            // DeleteRow removes nothing.
             Hdn1.Value = Convert.ToString(e.Row.RowIndex + 1);
         }
     } 

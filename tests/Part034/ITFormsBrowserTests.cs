@@ -744,5 +744,25 @@ namespace Tests.Part034
                 Assert.Equal("0", c.Find("#PartnerId").GetAttribute("value"));
             }
         }
+
+        // Form 13 Latest's first grid: Delete row with no row picked deletes none, and takes the grid's last row when it is the
+        // one entered.
+        [Fact]
+        public void Form13LatestDeleteRowTakesThePickedLastRowAndNoneUnpicked()
+        {
+            Party("BJ13", "01", "Jaipur");
+            using (var c = Dashboard("BJ13"))
+            {
+                c.ClickAndWait("#BtnTds");
+                Create(c, "Form 13 Latest", "/ITForms/Form13Latest.aspx");
+                int rows = c.Driver.FindElements(By.CssSelector("#GridView1 tr")).Count;
+                c.ConfirmAndWait("#ButtonDeleteRow1");
+                Assert.Equal(rows, c.Driver.FindElements(By.CssSelector("#GridView1 tr")).Count);
+                c.Type("#GridView1 tr:last-child td:first-child input", "LAST");
+                c.ConfirmAndWait("#ButtonDeleteRow1");
+                Assert.False(c.Has("#GridView1 input[value='LAST']"));
+                Assert.Equal(rows - 1, c.Driver.FindElements(By.CssSelector("#GridView1 tr")).Count);
+            }
+        }
     }
 }
