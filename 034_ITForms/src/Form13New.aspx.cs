@@ -508,8 +508,8 @@ public partial class Form13New : System.Web.UI.Page, System.Web.SessionState.IRe
         if (RowNo.Value.ToString().Trim() != "")
         {
             int i = Convert.ToInt16(RowNo.Value);
-            if (i > grv.Rows.Count - 1) i = 0;
-            if (i < grv.Rows.Count - 1)
+            if (i > grv.Rows.Count - 1) i = -1;
+            if (i >= 0 && i < grv.Rows.Count - 1)
                 GrdTbl.Rows[i].Delete();
             grv.DataSource = GrdTbl;
             grv.DataBind();
@@ -545,7 +545,7 @@ public partial class Form13New : System.Web.UI.Page, System.Web.SessionState.IRe
                     SrNo = Convert.ToString(dst.Tables[0].Rows[0][0]);
         }
 
-        Cql = "Delete  From tbl_itf_Form13New_Transaction where UserId=" + SqlQuote(HdnUserId.Value) + " and SrNo=" + SqlQuote(HdnSrNo.Value) + " and sPoint=" + SqlQuote(grv.ID) + " and PartyCode= " + SqlQuote(HdnPartyCode.Value) + " ";
+        Cql = "Delete  From tbl_itf_Form13New_Transaction where UserId=" + SqlQuote(HdnUserId.Value) + " and SrNo=" + SqlQuote(SrNo) + " and sPoint=" + SqlQuote(grv.ID) + " and PartyCode= " + SqlQuote(HdnPartyCode.Value) + " ";
         dcn.ExecNonQryText(Cql);
 
         for (rc = 0; rc < grv.Rows.Count; rc++)

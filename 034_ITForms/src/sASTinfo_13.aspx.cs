@@ -1054,13 +1054,13 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             // Convert.ToInt16 throws on a non-numeric value and on anything outside the Int16
             // range. Only a blank value is guarded above.
             int i = Convert.ToInt16(RowNo.Value);
-            // An index past the last row is reset to 0. RowDataBound leaves the hidden field at
+            // An index past the last row deletes nothing. RowDataBound leaves the hidden field at
             // RowIndex+1, one past the last index, so an unselected grid of 5 rows holds "5" and
-            // resolves to row 0.
-            if (i > grv.Rows.Count - 1) i = 0;
+            // no row is removed.
+            if (i > grv.Rows.Count - 1) i = -1;
             // The last row is never deleted: an index equal to Rows.Count-1 fails this test. With
             // 5 rows, indexes 0–3 can be removed and index 4 cannot.
-            if (i < grv.Rows.Count - 1)
+            if (i >= 0 && i < grv.Rows.Count - 1)
                 GrdTbl.Rows[i].Delete();
             grv.DataSource = GrdTbl;
             grv.DataBind();
@@ -1092,8 +1092,8 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
         #endregion
         // Existing rows for this grid are removed first and every non-blank row is inserted again,
         // so a save replaces the grid's stored rows rather than merging with them. The delete
-        // filter uses HdnSrNo.Value, while the inserts below use vSrNo.
-        string vquery = "Delete  From tbl_itf_Form13_Transaction where UserId=" + SqlNum(HdnUserId.Value) + " and SrNo=" + SqlNum(HdnSrNo.Value) + " and sPoint='" + grv.ID + "' and PartyCode= '" + SqlText(HdnPartyCode.Value) + "' ";
+        // filter and the inserts below both use vSrNo.
+        string vquery = "Delete  From tbl_itf_Form13_Transaction where UserId=" + SqlNum(HdnUserId.Value) + " and SrNo=" + SqlNum(vSrNo) + " and sPoint='" + grv.ID + "' and PartyCode= '" + SqlText(HdnPartyCode.Value) + "' ";
         dcn.ExecNonQryText(vquery);
 
         for (int j = 0; j < grv.Rows.Count; j++)
