@@ -302,9 +302,9 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
             ScriptManager.RegisterStartupScript(this, this.GetType(), "alrt", "hidetab('" + HdnAssYear.ClientID + "');", true);
 
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            Response.Write(ex.StackTrace.ToString());
+            throw;
         }
     }
     #endregion
@@ -689,8 +689,10 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
                         txtAddPost.Text = dstAuditor.Tables[0].Rows[0]["RoadStreet"].ToString();
                         txtAddArea.Text = dstAuditor.Tables[0].Rows[0]["Address"].ToString();
                         txtAddDistrict.Text = dstAuditor.Tables[0].Rows[0]["city"].ToString();
-                        ddlState.SelectedItem.Text = dstAuditor.Tables[0].Rows[0]["state"].ToString();
-                        ddlCountry.SelectedItem.Text = dstAuditor.Tables[0].Rows[0]["country"].ToString();
+                        ListItem liState = ddlState.Items.FindByText(dstAuditor.Tables[0].Rows[0]["state"].ToString());
+                        if (liState != null) { ddlState.ClearSelection(); liState.Selected = true; }
+                        ListItem liCountry = ddlCountry.Items.FindByText(dstAuditor.Tables[0].Rows[0]["country"].ToString());
+                        if (liCountry != null) { ddlCountry.ClearSelection(); liCountry.Selected = true; }
                         txtPinCode.Text = dstAuditor.Tables[0].Rows[0]["pin"].ToString();
                         txt29BPlace.Text = dstAuditor.Tables[0].Rows[0]["city"].ToString();
                     }
@@ -1135,7 +1137,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
                 dDate = Convert.ToDateTime(TxtDate.Text).ToString("dd-MMM-yyyy");
 
             string dtDate = "";
-            if (dtDate == "")
+            if (TxtDDate.Text == "")
                 dtDate = null;
             else
                 dtDate = Convert.ToDateTime(TxtDDate.Text).ToString("dd-MMM-yyyy");
@@ -1177,9 +1179,9 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
             getsrno();
 
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            Response.Write(ex.StackTrace.ToString());
+            throw;
         }
     }
     private void getsrno()

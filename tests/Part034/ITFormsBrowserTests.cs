@@ -764,5 +764,20 @@ namespace Tests.Part034
                 Assert.Equal(rows - 1, c.Driver.FindElements(By.CssSelector("#GridView1 tr")).Count);
             }
         }
+
+        // Form 29B's save keeps the date of its declaration (the second date box).
+        [Fact]
+        public void Form29BSavesItsDeclarationDate()
+        {
+            Party("B29D", "12", "Jaipur");
+            Run("DELETE FROM tbl_itf_Form29B WHERE PartyCode = 'B29D'");
+            using (var c = Dashboard("B29D"))
+            {
+                Create(c, "Form 29B", "/ITForms/Form29B.aspx");
+                c.Type("#TxtDDate", "25/09/2024");
+                c.ClickAndWait("#btnonlysave");
+                Assert.Equal("25-Sep-2024", Run("SELECT dtDate FROM tbl_itf_Form29B WHERE PartyCode = 'B29D'"));
+            }
+        }
     }
 }
