@@ -471,8 +471,8 @@ public partial class Form29C : System.Web.UI.Page
                         txtAddPost.Text =  datad.Tables[0].Rows[0]["RoadStreet"].ToString();
                         txtAddArea.Text = datad.Tables[0].Rows[0]["Address"].ToString();
                         txtAddDistrict.Text = datad.Tables[0].Rows[0]["city"].ToString();
-                        ddlState.SelectedItem.Text = datad.Tables[0].Rows[0]["state"].ToString();
-                        ddlCountry.SelectedItem.Text = datad.Tables[0].Rows[0]["country"].ToString();
+                        SelectByText(ddlState, datad.Tables[0].Rows[0]["state"].ToString());
+                        SelectByText(ddlCountry, datad.Tables[0].Rows[0]["country"].ToString());
                         txtPinCode.Text = datad.Tables[0].Rows[0]["pin"].ToString(); 
                         txt29CPlace.Text = datad.Tables[0].Rows[0]["city"].ToString();
                     }
@@ -480,12 +480,22 @@ public partial class Form29C : System.Web.UI.Page
 
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
 
-            Response.Write(ex.StackTrace.ToString());
+            throw;
         }
 
+    }
+
+    private void SelectByText(DropDownList ddl, string text)
+    {
+        System.Web.UI.WebControls.ListItem item = ddl.Items.FindByText(text);
+        if (item != null)
+        {
+            ddl.ClearSelection();
+            item.Selected = true;
+        }
     }
 
     private void LoadData(DataSet ds, params TextBox[] txtBox)
@@ -614,9 +624,9 @@ public partial class Form29C : System.Web.UI.Page
                 }
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            Response.Write(ex.StackTrace.ToString());
+            throw;
         }
     }
     //to open GInfo form
