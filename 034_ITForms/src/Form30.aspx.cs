@@ -49,7 +49,7 @@ public partial class ITForms_Form30 : System.Web.UI.Page
             ViewState["EditSrNo"] = HdnSrNo.Value;
             ViewState["ItPartyCode"] = HdnPartyCode.Value;
 
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 fillFormData();
             }
@@ -192,8 +192,9 @@ public partial class ITForms_Form30 : System.Web.UI.Page
         string partyCode = Convert.ToString(ViewState["ItPartyCode"]);
         int yr1 = 0;
         int cassyr = 0;
-        yr1 = Convert.ToInt32(assYear);
-        cassyr = yr1;
+        // A blank or unreadable year box keeps the assessment year.
+        if (!int.TryParse(txtAmtTreated.Text, out yr1)) yr1 = Convert.ToInt32(assYear);
+        if (!int.TryParse(txtcAssYear.Text, out cassyr)) cassyr = Convert.ToInt32(assYear);
 
         dcn.ExecNonQry("usp" + "_itf_" +  "Form30",
             "@SrNo~@UserId~@Assyear~" +   "@PartyCode~@sName~" + "@sAdd~@Pan~@totalincome~@cAssYear~@Amounted~@totTax~@Year1~@retamt~@retDate~" + "@CreationDate",

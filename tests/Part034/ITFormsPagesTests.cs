@@ -901,5 +901,64 @@ namespace Tests.Part034
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("SUNITA VERMA", rtf);
         }
+
+        // A TAN change request of a local authority (status 16) starts as its category, (b), the panel it shows.
+        [Fact]
+        public void TanChangeRequestOfALocalAuthorityStartsAsItsCategory()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BModify WHERE PartyCode = 'T034'; UPDATE pmnam SET statu = '16' WHERE codeno = 'T034'");
+            try
+            {
+                string tds = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTds", "BtnTds", "hdnCheckAX", "false");
+                string form = Post(Current, tds, "BtnCreate", "BtnCreate", "Lstforms", "Request for a new TAN or a change in TAN data", "hdnCheckAX", "false");
+                Assert.Contains("<option selected=\"selected\" value=\"2\">", form);
+            }
+            finally { Run("UPDATE pmnam SET statu = '01' WHERE codeno = 'T034'"); }
+        }
+
+        // Form ST-6 previewed with its tax amount typed with a thousands separator and no date of the notice: saved and printed.
+        [Fact]
+        public void ServiceTaxCrossObjectionsWithAGroupedAmountAndNoNoticeDateArePrinted()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_City) " +
+                    "VALUES ('T034', 1, 'SUNITA TRAVELS', 'JAIPUR')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST6 WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of cross-objections to the Appellate Tribunal",
+                "ddlAssYear", DefaultYear(serve), "hdnCheckAX", "false");
+            Assert.Contains("formst-6.aspx", Current.ToLower());
+            Post(Current, form, "txtCrossObjNo", "CO/7/2024", "txtTaxAmount", "125,000", "FCKeditor1", Editor(form), "btnPreview", "btnPreview");
+            Assert.Equal(125000L, Convert.ToInt64(Scalar("SELECT TaxAmount FROM tbl_srv_FormST6 WHERE ClientId = 'T034'")));
+            Assert.Contains("CO/7/2024", Get("/ITForms/RTF.aspx"));
+        }
+
+        // A saved Form 49A opens again with the sex it was saved with.
+        [Fact]
+        public void Form49AOpensAgainWithItsSavedSex()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49AMaster'; DELETE FROM tbl_itf_F49AMaster WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Application for allotment of Permanent Account Number", "hdnCheckAX", "false");
+            string list = Post("/ITForms/Form49A.aspx", Get("/ITForms/Form49A.aspx"), "rdoSex", "1", "rdoOther", "0", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49AMaster WHERE PartyCode = 'T034'"));
+            Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A", "HdnTblName", "tbl_itf_F49AMaster", "hdnCheckAX", "false");
+            Assert.Matches("rdoSex_1\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*rdoSex_1\"", Get("/ITForms/Form49A.aspx"));
+        }
+
+        // Form 30's two year boxes are saved as typed.
+        [Fact]
+        public void RefundClaimKeepsTheYearsTyped()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form30 WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Claim for refund of tax", "hdnCheckAX", "false");
+            Post(Current, form, "txtcAssYear", "2023", "txtAmtTreated", "2022", "btnSaveData", "Save");
+            Assert.Equal(2023, Convert.ToInt32(Scalar("SELECT cAssYear FROM tbl_itf_Form30 WHERE PartyCode = 'T034'")));
+            Assert.Equal(2022, Convert.ToInt32(Scalar("SELECT Year1 FROM tbl_itf_Form30 WHERE PartyCode = 'T034'")));
+        }
     }
 }
