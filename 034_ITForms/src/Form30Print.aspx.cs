@@ -38,7 +38,7 @@ public partial class ITForms_Form30Print : System.Web.UI.Page
         {
             if (dst.Tables[0].Rows.Count > 0)
             {
-                LblName.Text = Convert.ToString(dst.Tables[0].Rows[0]["sName"]);
+                LblName.Text = HttpUtility.HtmlEncode(Convert.ToString(dst.Tables[0].Rows[0]["sName"]));
                 LblAddr.Text = "<B> C/O "+HttpUtility.HtmlEncode(Convert.ToString(dst.Tables[0].Rows[0]["sAdd"]))+"</B>";
                 LblPan.Text = "<B>" + HttpUtility.HtmlEncode(Convert.ToString(dst.Tables[0].Rows[0]["Pan"])) + "</B>";
                 LblTotalIncome.Text = "Rs. " + Convert.ToString(dst.Tables[0].Rows[0]["totalincome"]) + "/- ";
