@@ -51,7 +51,7 @@ public partial class Form32Annex : System.Web.UI.Page
     private void FillGridAnex32()
     {
 
-        dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt32(AssYear.Length > 4 ? AssYear.Substring(0, 4) : AssYear));
         // QType 0 reads the rows for this client, serial number and table.
         dst = dcn.FillDataset("usp_rvt_AnnexSave", "@QType~@CodeNo~@SrNo~@TableName", 0, sCodeNo, SrNo, TableName);
         grid32.DataSource = dst;
