@@ -97,12 +97,20 @@ public partial class ITForms_Form34_save : System.Web.UI.Page
                 else
                 {
                     dcn.ExecNonQry("usp_Rvat_form34_Detail", "@QryType~@ClientId~@UserId~@SrNo~@RowIndex~@MasterId~@GridName~@RowId~@Date~@Ope_Bal~@Goods_Receive~@sales~@Sales_Return~@Closing_Bal", new object[] { 3, ClientId, UserId, SrNo, RowIndex, MasterId, GridName, RowId, Date, Ope_Bal, Goods_Receive, sales, Sales_Return, Closing_Bal });
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                        Response.Write(RowId + "~true~~");
+                    else
+                        Response.Write(RowId + "~false~'Some Error Occured'~");
                 }
 
                 return;
 
             case "DELETE":
                 strRetValue = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form34_Detail", "@QryType~@RowIndex~@RowId", new object[] { 4, RowIndex, RowId }));
+                if (string.IsNullOrEmpty(dcn.LastError))
+                    Response.Write(RowId + "~true~~");
+                else
+                    Response.Write(RowId + "~false~'Some Error Occured'~");
                 return;
 
 
