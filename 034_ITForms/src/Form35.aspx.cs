@@ -731,6 +731,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt9bsr2.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt9dtp2.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt9slno2.Text);
+                amt = 0;
                 if (txt9amt2.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt9amt2.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -742,6 +743,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt9bsr3.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt9dtp3.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt9slno3.Text);
+                amt = 0;
                 if (txt9amt3.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt9amt3.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -753,6 +755,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt9bsr4.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt9dtp4.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt9slno4.Text);
+                amt = 0;
                 if (txt9amt4.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt9amt4.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -775,6 +778,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt10bsr2.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt10dtp2.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt10slno2.Text);
+                amt = 0;
                 if (txt10amt2.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt10amt2.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -786,6 +790,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt10bsr3.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt10dtp3.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt10slno3.Text);
+                amt = 0;
                 if (txt10amt3.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt10amt3.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -797,6 +802,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt10bsr4.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt10dtp4.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt10slno4.Text);
+                amt = 0;
                 if (txt10amt4.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt10amt4.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -819,6 +825,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt16bsr2.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt16dtp2.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt16slno2.Text);
+                amt = 0;
                 if (txt16amt2.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt16amt2.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -830,6 +837,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt16bsr3.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt16dtp3.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt16slno3.Text);
+                amt = 0;
                 if (txt16amt3.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt16amt3.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
@@ -841,6 +849,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
                 myXmlTextWriter.WriteAttributeString("BSR_Code", txt16bsr4.Text);
                 myXmlTextWriter.WriteAttributeString("Date_of_payment", txt16dtp4.Text);
                 myXmlTextWriter.WriteAttributeString("Sl_No", txt16slno4.Text);
+                amt = 0;
                 if (txt16amt4.Text.Trim() != "")
                     amt = Convert.ToDecimal(txt16amt4.Text);
                 myXmlTextWriter.WriteAttributeString("amount", amt.ToString());
