@@ -101,9 +101,10 @@ public partial class ITForms_Form35_save : System.Web.UI.Page
             case "DELETE":
                 {
                     dcn = new dataConnSQL(61, Convert.ToInt32(assYear));
+                    string ClientId = Session["ClientId"].ToString();
                     dcn.ExecNonQry("usp_Rvat_form35_Detail",
-                        "@QryType~@RowIndex~@RowId",
-                        new object[] { 4, RowIndex, RecordId });
+                        "@QryType~@ClientId~@RowIndex~@RowId",
+                        new object[] { 4, ClientId, RowIndex, RecordId });
 
                 }
                 break;

@@ -1790,7 +1790,7 @@ ELSE IF @QryType = 3
     UPDATE tbl_rvt_35Detail SET ChNo = @ChNo, ChDate = @ChDate, Name_Commo = @Name_Commo, Quenty_Weight = @Quenty_Weight,
         Value_goods = @Value_goods WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_35Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_35Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-36, the bill of a commission agent (FrmRvat36, ~/ITForms/RVAT/FormVAT36.aspx): a row per party and form number;
 -- its goods are the grid Grid36_Detail (tbl_rvt_36Detail), its other charges the grid Grid36_other (tbl_rvt_36Other).
