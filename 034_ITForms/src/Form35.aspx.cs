@@ -51,7 +51,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
         // the saved row.
         txtName.Enabled = false;
         txtaddress.Enabled = false;
-        txtAssyr.Attributes.Add("onkeyup", "return check_Amt_keypress");
+        txtAssyr.Attributes.Add("onkeyup", "return check_Amt_keypress(event)");
         // Session values are read only on the first request. They are copied into hidden fields
         // and ViewState so later postbacks, including the save, use the values captured here. A
         // missing session key throws on ToString.
@@ -148,7 +148,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
         ss += "xmlns='http://www.w3.org/TR/REC-html40'>";
 
         ss += "<head>";
-        ss += "<meta http-equiv=Content-Type content='text/html; charset=windows-1252>";
+        ss += "<meta http-equiv=Content-Type content='text/html; charset=windows-1252'>";
         ss += "<meta name=ProgId content=Word.Document>";
         ss += "<meta name=Generator content='Microsoft Word 11'>";
         ss += "<meta name=Originator content='Microsoft Word 11'>";
@@ -271,7 +271,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
         ss += "<body lang=EN-US style='tab-interval:.5in'>";
         ss += "<div class=Section1>";
         ss += "<p class=MsoTitle style='text-align:center'><span style='font-size:13.0pt;mso-bidi-font-size:10.0pt;";
-        ss += "font-family:Arial;mso-bidi-font-family:'Times New Roman'>Statement of Facts</span><span";
+        ss += "font-family:Arial;mso-bidi-font-family:'Times New Roman'>Statement of Facts</span><span ";
         ss += "style='font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p></o:p></span></p>";
         ss += "<p class=MsoTitle style='text-align:justify'><span style='font-family:Arial;";
         ss += "mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
@@ -314,7 +314,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
         ss += "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
         ss += "<p class=MsoNormal style='text-align:justify'><span style='font-size:12.0pt;";
         ss += "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
-        ss += "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0";
+        ss += "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
         ss += "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
         ss += "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
         ss += "mso-border-insidev:.75pt solid windowtext'>";

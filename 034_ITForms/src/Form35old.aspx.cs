@@ -26,15 +26,20 @@ public partial class ITForms_Form35old : System.Web.UI.Page
         frn.SetDateText(txtAppealDate);
         frn.SetDateText(txtAssDate);
         frn.SetDateText(txtserDt);
-        txtAssyr.Attributes.Add("onkeyup", "return check_Amt_keypress");
+        txtAssyr.Attributes.Add("onkeyup", "return check_Amt_keypress(event)");
         if (!IsPostBack)
         {
             TabContainer1.ActiveTabIndex = 0;
+            if (Session["ITAssYear"] == null || Session["ITUserId"] == null || Session["EditSrNo"] == null || Session["ItPartyCode"] == null)
+            {
+                Response.Redirect("Default.aspx");
+                return;
+            }
             HdnAssYear.Value = Session["ITAssYear"].ToString();
             HdnUserId.Value = Session["ITUserId"].ToString();
             HdnSrNo.Value = Session["EditSrNo"].ToString();
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 fillFormData();
             }
@@ -81,7 +86,7 @@ public partial class ITForms_Form35old : System.Web.UI.Page
         retval += "xmlns='http://www.w3.org/TR/REC-html40'>";
 
         retval += "<head>";
-        retval += "<meta http-equiv=Content-Type content='text/html; charset=windows-1252>";
+        retval += "<meta http-equiv=Content-Type content='text/html; charset=windows-1252'>";
         retval += "<meta name=ProgId content=Word.Document>";
         retval += "<meta name=Generator content='Microsoft Word 11'>";
         retval += "<meta name=Originator content='Microsoft Word 11'>";
@@ -207,7 +212,7 @@ public partial class ITForms_Form35old : System.Web.UI.Page
         retval += "<div class=Section1>";
 
         retval += "<p class=MsoTitle style='text-align:center'><span style='font-size:13.0pt;mso-bidi-font-size:10.0pt;";
-        retval += "font-family:Arial;mso-bidi-font-family:'Times New Roman'>Statement of Facts</span><span";
+        retval += "font-family:Arial;mso-bidi-font-family:'Times New Roman'>Statement of Facts</span><span ";
         retval += "style='font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p></o:p></span></p>";
 
         retval += "<p class=MsoTitle style='text-align:justify'><span style='font-family:Arial;";
@@ -270,7 +275,7 @@ public partial class ITForms_Form35old : System.Web.UI.Page
         retval += "<p class=MsoNormal style='text-align:justify'><span style='font-size:12.0pt;";
         retval += "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
 
-        retval += "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0";
+        retval += "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
         retval += "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
         retval += "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
         retval += "mso-border-insidev:.75pt solid windowtext'>";

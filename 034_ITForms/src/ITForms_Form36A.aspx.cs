@@ -79,7 +79,7 @@ public partial class ITForms_Form36A : System.Web.UI.Page
         easycode = easycode + "xmlns='http://www.w3.org/TR/REC-html40'>";
 
         easycode = easycode + "<head>";
-        easycode = easycode + "<meta http-equiv=Content-Type content='text/html; charset=windows-1252>";
+        easycode = easycode + "<meta http-equiv=Content-Type content='text/html; charset=windows-1252'>";
         easycode = easycode + "<meta name=ProgId content=Word.Document>";
         easycode = easycode + "<meta name=Generator content='Microsoft Word 11'>";
         easycode = easycode + "<meta name=Originator content='Microsoft Word 11'>";
@@ -245,7 +245,7 @@ public partial class ITForms_Form36A : System.Web.UI.Page
         easycode = easycode + "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
         easycode = easycode + "<p class=MsoNormal style='text-align:justify'><span style='font-size:12.0pt;";
         easycode = easycode + "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
-        easycode = easycode + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0";
+        easycode = easycode + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
         easycode = easycode + "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
         easycode = easycode + "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
         easycode = easycode + "mso-border-insidev:.75pt solid windowtext'>";
@@ -288,7 +288,7 @@ public partial class ITForms_Form36A : System.Web.UI.Page
         easycode = easycode + "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
         easycode = easycode + "<p class=MsoNormal style='text-align:justify'><span style='font-size:12.0pt;";
         easycode = easycode + "mso-bidi-font-size:10.0pt;font-family:Arial;mso-bidi-font-family:'Times New Roman'><o:p>&nbsp;</o:p></span></p>";
-        easycode = easycode + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0";
+        easycode = easycode + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
         easycode = easycode + "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
         easycode = easycode + "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
 

@@ -150,7 +150,7 @@ namespace ITForms_deploy
             Qry = Qry + "xmlns='http://www.w3.org/TR/REC-html40'>";
 
             Qry = Qry + "<head>";
-            Qry = Qry + "<meta http-equiv=Content-Type content='text/html; charset=windows-1252>";
+            Qry = Qry + "<meta http-equiv=Content-Type content='text/html; charset=windows-1252'>";
             Qry = Qry + "<meta name=ProgId content=Word.Document>";
             Qry = Qry + "<meta name=Generator content='Microsoft Word 11'>";
             Qry = Qry + "<meta name=Originator content='Microsoft Word 11'>";
@@ -332,7 +332,7 @@ namespace ITForms_deploy
 
             // The first table lays out the two signature blocks side by side: the authorised
             // representative on the left and the appellant on the right.
-            Qry = Qry + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0";
+            Qry = Qry + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
             Qry = Qry + "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
             Qry = Qry + "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
             Qry = Qry + "mso-border-insidev:.75pt solid windowtext'>";
@@ -393,7 +393,7 @@ namespace ITForms_deploy
 
             // This second table holds a single appellant "Signed" block in the right cell; the
             // left cell is left empty to push it over.
-            Qry = Qry + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0";
+            Qry = Qry + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
             Qry = Qry + "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
             Qry = Qry + "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
             Qry = Qry + "<tr style='mso-yfti-lastrow:yes'>";
