@@ -86,9 +86,9 @@ public partial class Form36_other : System.Web.UI.Page
         sUserId = Session["useId"].ToString();
         DataSet dsSrno = dataconn.FillDataset("usp_rvt_36", "@QryType~@ClientId~@UserId",
             new object[] { 11, sCodeNo, sUserId });
-        // Only the first row's SRNO is read, so an empty result throws here and the redirect never
-        // happens.
-        exitSrno = Convert.ToInt32(dsSrno.Tables[0].Rows[0]["SRNO"]);
+        // Only the first row's SRNO is read; an empty result leaves it at zero.
+        if (dsSrno.Tables[0].Rows.Count > 0)
+            exitSrno = Convert.ToInt32(dsSrno.Tables[0].Rows[0]["SRNO"]);
         Session["ExitSrno"] = exitSrno;
         Response.Redirect("FormVAT36.aspx?Tab=1");
     }
