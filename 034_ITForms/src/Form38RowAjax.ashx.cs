@@ -45,6 +45,11 @@ public partial class Form38RowAjax : System.Web.UI.Page,IRequiresSessionState
                       
                 Cls_ITServe_GenFunc objurl = new Cls_ITServe_GenFunc();
                 DataSet ds = (DataSet)objurl.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "usp_upvat_Form38_Seller", "@UserID~@Query~@QryType", DbType.String, UserID, DbType.String, Qry, DbType.String, "ExeQry");
+                if (ds.Tables[0].Rows.Count == 0)
+                {
+                    Response.Write(" ~ ~ ~ ~ ~ ~");
+                    return;
+                }
 
                 string queryString = ds.Tables[0].Rows[0]["Address_Seller"].ToString().Trim() + '~' +
                 ds.Tables[0].Rows[0]["City"].ToString().Trim() + '~' +
