@@ -154,6 +154,6 @@ public partial class Form38Save : System.Web.UI.Page
             d1.AddInParameter(cmd, "@QryType", DbType.String, ("Delete"));
             recDeleted = Convert.ToInt32(d1.ExecuteScalar(cmd));
         }
-        Response.Write (recUpdatedInserted);
+        Response.Write (Atyp == "UPDATE" ? recUpdatedInserted : recDeleted);
     }
 }
