@@ -63,12 +63,19 @@ public partial class ITForms_Form43_save : System.Web.UI.Page
                 else
                 {
                     dcn.ExecNonQry("usp_Rvat_form43_Detail", "@QryType~@ClientId~@UserId~@SRNO~@MasterId~@GridName~@RowId~@Description_Goods~@Quantity~@Value", 3, CCode, sUserId, pkid, iMasId, sGridName, rowId, sParty, sAmount, sPercent);
-                    
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                    { Response.Write(rowId + "~true~~"); }
+                    else
+                    {  Response.Write(rowId + "~false~'Some Error Occured'~"); }
                 }
                 break;
             case "DELETE": //For Deletion
                 dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
                 sStr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form43_Detail", "@QryType~@RowId~@RowIndex", 4, rowId, idx));
+                if (string.IsNullOrEmpty(dcn.LastError))
+                { Response.Write(rowId + "~true~~"); }
+                else
+                {  Response.Write(rowId + "~false~'Some Error Occured'~"); }
                 break;
         }
 
