@@ -83,7 +83,7 @@ public partial class ITForms_Form49A : System.Web.UI.Page
         // status is above 1, the father's, middle, last and other-name boxes are cleared and
         // disabled before any click handler runs. The values saveData sends for them are therefore
         // always empty.
-        if (Convert.ToInt32(Session["status"].ToString()) > 1)
+        if (Convert.ToInt32(Session["status"]) > 1)
         {
           
                         txtFathersFName.Enabled = txtFathersMName.Enabled = txtFathersLName.Enabled = txtMName.Enabled = txtLName.Enabled = rdoOther.Enabled=rdoOTitle.Enabled= txtOFname.Enabled = txtOMName.Enabled = txtOLName.Enabled = false;
@@ -435,7 +435,7 @@ public partial class ITForms_Form49A : System.Web.UI.Page
             // when present.
             if (dst.Tables[0].Rows[0]["Govern"].ToString().Length > 0)
                 rdoGovern.SelectedIndex = Convert.ToInt32(dst.Tables[0].Rows[0]["Govern"].ToString());
-            rdoSex.SelectedValue = Convert.ToString(dst.Tables[0].Rows[0]["Otherjob"]);
+            rdoOther.SelectedValue = Convert.ToString(dst.Tables[0].Rows[0]["Otherjob"]);
         }
 
     }
@@ -447,7 +447,10 @@ public partial class ITForms_Form49A : System.Web.UI.Page
         // The entries are saved before leaving. Response.Redirect ends the response, so anything
         // placed after it does not run.
         saveData();
-        Response.Redirect("Default.aspx");
+        if (string.IsNullOrEmpty(dcn.LastError))
+            Response.Redirect("Default.aspx");
+        else
+            ClientScript.RegisterStartupScript(GetType(), "saveError", "alert(" + HttpUtility.JavaScriptStringEncode(dcn.LastError, true) + ");", true);
     }
 
     private void saveData()
