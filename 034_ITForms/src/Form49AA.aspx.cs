@@ -604,6 +604,8 @@ public partial class ITForms_Form49AA : System.Web.UI.Page
           RdoMStatus.SelectedIndex, CitizenStatus, txtCitizenCountry.Text.ToString(),
           OccupatioDesc, NonIndStatus, GrossIncome, NetWorth, RdoIsStockExchg.SelectedIndex, txtStockExchg.Text.ToString(), RdoIsControl.SelectedIndex, RdoIsFI.SelectedIndex, RdoIsFII.SelectedIndex, RdoIsFIII.SelectedIndex, RdoIsGI.SelectedIndex, RdoIsGII.SelectedIndex, txtTIN.Text.ToString(), HdnAddId.Value, HdnAddIdO.Value, TxtMFName.Text, TxtMMName.Text, TxtMLName.Text, RdoWhetherMother.SelectedIndex, rdosingleparent.SelectedIndex);
         Vedt = dcn.LastError;
+        if (!string.IsNullOrEmpty(Vedt))
+            throw new ApplicationException(Vedt);
 
     }
     protected void btnAddress_Click(object sender, EventArgs e)
