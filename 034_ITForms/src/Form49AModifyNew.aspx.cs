@@ -104,7 +104,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
             ArrPInfo = dcn.FillDeductorFromArray(HdnPartyCode.Value, 7, HdnUserId.Value);
 
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 fillFormData();
                 if (HdnAddId.Value.ToString() != "0" && HdnAddId.Value.ToString() != "")
@@ -142,6 +142,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
                 txtnameaadhar.Text = dr["AadharName"].ToString().Trim();
                 TxtAadharNo.Text = dr["AadharNo"].ToString().Trim();
             }
+            dr.Close();
             LblSex.Visible = false;
             if (Convert.ToString(ArrPInfo["Sex"]) == "M")
                 RadioButtonListSex.SelectedIndex = 0;
