@@ -236,7 +236,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
                 dt.Rows.Add("01", "Himself/Herselef");
                 dt.Rows.Add("07", "Representative Assessee");
             }
-            else if (LblStatus.Text.Contains("AOP") || LblStatus.Text.Contains("Body of Individuals") || LblStatus.Text.Contains("Artificial Juridical Persons") || LblStatus.Text.Contains("Local Authority"))
+            else if ((LblStatus.Text.Contains("AOP") && !LblStatus.Text.Contains("AOP (TRUST)")) || LblStatus.Text.Contains("Body of Individuals") || LblStatus.Text.Contains("Artificial Juridical Persons") || LblStatus.Text.Contains("Local Authority"))
             {
                 dt.Rows.Add("04", "Authorized Signatory");
             }
@@ -457,6 +457,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
             }
 
         }
+        rdr.Close();
         if (dr["DOB"].ToString().Trim() != "") txtDOB.Text = Convert.ToDateTime(dr["DOB"]).ToString("dd-MMM-yyyy");
         txtStatus.Text = Convert.ToString(dr["Status"]);
         LblStatus.Text = DeductorStatus(txtStatus.Text.Trim() == "" ? Convert.ToInt16(0) : Convert.ToInt16(txtStatus.Text));
@@ -520,7 +521,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
             string[] Newids = new string[4];
             char[] splitOr = { '-' };
             Newids = Aonumber.Split(splitOr);
-            if (Newids.Length > 0)
+            if (Newids.Length > 3)
             {
                 txtAreaCode.Text = Newids[0];
                 txtAOType.Text = Newids[1];
@@ -564,6 +565,9 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
     protected void GetAddressDetailByCode(string ClintId, int AddrCode, string adrsid)
     {
         FlatNo = "";
+        HNo = "";
+        country = "";
+        AddressId = "0";
         BNum = "";
         Area = "";
         City = "";
