@@ -287,6 +287,7 @@ public class ITForms_Form49ANew_annexA : System.Web.UI.Page, IRequiresSessionSta
         Pin = "";
         State = "";
         country = "";
+        AddressId = "0";
         string tnd = "0";
         string tcd = AddrCode.ToString();
         // In the branch without an id, tnd stays "0", so only the address code selects the row.
