@@ -158,7 +158,7 @@ public partial class ITForms_Form49B : System.Web.UI.Page, System.Web.SessionSta
         }
         else if (st == "16")
         {
-            DropDownList1.SelectedIndex = 2;
+            DropDownList1.SelectedIndex = 1;
             Panel1.Style.Add(HtmlTextWriterStyle.Display, "none");
             Panel2.Style.Add(HtmlTextWriterStyle.Display, "");
         }
@@ -235,8 +235,10 @@ public partial class ITForms_Form49B : System.Web.UI.Page, System.Web.SessionSta
                 UserWard = ds.Tables[0].Rows[0]["WARD"].ToString() + " " + ds.Tables[0].Rows[0]["RANGE"].ToString() + "(" + ds.Tables[0].Rows[0]["WDNO"].ToString() + ")";
                 Range = ds.Tables[0].Rows[0]["RANGE"].ToString();
                 AONO = ds.Tables[0].Rows[0]["AOCODE"].ToString();
-                TxtSign.Text = ds.Tables[0].Rows[0]["SignName"].ToString();
-                TxtDes.Text = ds.Tables[0].Rows[0]["SignDesignation"].ToString();
+                if (TxtSign.Text.ToString().Length == 0)
+                    TxtSign.Text = ds.Tables[0].Rows[0]["SignName"].ToString();
+                if (TxtDes.Text.ToString().Length == 0)
+                    TxtDes.Text = ds.Tables[0].Rows[0]["SignDesignation"].ToString();
             }
 
         }
@@ -319,10 +321,10 @@ public partial class ITForms_Form49B : System.Web.UI.Page, System.Web.SessionSta
             TxtTown.Text = Convert.ToString(dst.Tables[0].Rows[0]["Town"]);
             TxtState.Text = Convert.ToString(dst.Tables[0].Rows[0]["State"]);
             TxtPin.Text = Convert.ToString(dst.Tables[0].Rows[0]["Pin"]);
-            // The saved tax date is shown only when it is non-empty, and as dd/MM/yyyy. A new form
-            // instead shows today's date as dd-MMM-yyyy, and saveData parses either format.
+            // The saved tax date is shown only when it is non-empty, and as dd-MMM-yyyy. A new form
+            // also shows today's date as dd-MMM-yyyy, and saveData parses that format.
             if (dst.Tables[0].Rows[0]["TaxDate"].ToString().Length > 0)
-                TxtDate.Text = Convert.ToString(Convert.ToDateTime(dst.Tables[0].Rows[0]["TaxDate"]).ToString("dd/MM/yyyy"));
+                TxtDate.Text = Convert.ToString(Convert.ToDateTime(dst.Tables[0].Rows[0]["TaxDate"]).ToString("dd-MMM-yyyy"));
             TxtTan.Text = Convert.ToString(dst.Tables[0].Rows[0]["TAN"]);
             TxtPan.Text = Convert.ToString(dst.Tables[0].Rows[0]["PAN"]);
             TxtStd.Text = Convert.ToString(dst.Tables[0].Rows[0]["STD"]);
