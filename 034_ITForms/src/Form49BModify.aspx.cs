@@ -143,7 +143,7 @@ public partial class ITForms_Form49BModify : System.Web.UI.Page, System.Web.Sess
         }
         else if (status == "16")
         {
-            DropDownList1.SelectedIndex = 2;
+            DropDownList1.SelectedIndex = 1;
             Panel1.Style.Add(HtmlTextWriterStyle.Display, "none");
             Panel2.Style.Add(HtmlTextWriterStyle.Display, "");
         }
