@@ -136,12 +136,13 @@ public partial class ITForms_Form49BPrint : System.Web.UI.Page
 
         if (!IsPostBack)
         {
-            HdnAssYear.Value = Session["ITAssYear"].ToString();
-            HdnUserId.Value = Session["ITUserId"].ToString();
-            HdnSrNo.Value = Session["EditSrNo"].ToString();
-            HdnPartyCode.Value = Session["ItPartyCode"].ToString();
+            HdnAssYear.Value = Convert.ToString(Session["ITAssYear"]);
+            HdnUserId.Value = Convert.ToString(Session["ITUserId"]);
+            HdnSrNo.Value = Convert.ToString(Session["EditSrNo"]);
+            HdnPartyCode.Value = Convert.ToString(Session["ItPartyCode"]);
 
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            long srNo;
+            if (long.TryParse(HdnSrNo.Value, out srNo) && srNo > 0)
                 fillFormData();
         }
     }
