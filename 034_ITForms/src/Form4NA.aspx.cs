@@ -250,7 +250,7 @@ public class ClsForm4
         {
             strAdd = dstDeposit.Tables[0].Rows[i]["datedeposit"].ToString();
             if (strAdd.Trim() != "")
-                strAdd = Convert.ToDateTime(strAdd).ToShortDateString();
+                strAdd = Convert.ToDateTime(strAdd).ToString("dd/MM/yyyy");
 
             // Cell order must stay BSR code, date, challan serial, amount to match the header row.
             RTFFunc.PrintInTable(ref mrtf, "", "\\B", "\\L", dstDeposit.Tables[0].Rows[i]["BSRCode"].ToString(), "\\B", "\\C", strAdd, "\\B", "\\L", dstDeposit.Tables[0].Rows[i]["ChallanSerial"].ToString(), "\\B", "\\R", dstDeposit.Tables[0].Rows[i]["amount"].ToString());
