@@ -78,7 +78,7 @@ public class ITForms_FORM1_1 : System.Web.UI.Page, System.Web.SessionState.IRequ
             // A serial number above zero means an existing return is being edited, so saved values
             // are loaded over the master details; zero or less starts a blank return.
             // Convert.ToInt16 throws if the session value is not a number or exceeds 32767.
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 FillDataFromMaster();
                 fillFormData();

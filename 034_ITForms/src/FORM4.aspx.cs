@@ -43,7 +43,7 @@ public partial class ITForms_FORM4 : System.Web.UI.Page
 
             // A positive serial number means an existing form is being edited; zero or less means
             // a new form, which only needs the client details.
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
                 fillFormData();
             else
                 FillMasterData();

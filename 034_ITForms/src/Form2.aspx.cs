@@ -33,7 +33,7 @@ public partial class ITForms_Form2 : System.Web.UI.Page
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
 
             verifyDesig.Attributes.Add("OnBlur", "set_VerifyDesig();");
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
                 fillFormData();
             else
                 FillMasterData();

@@ -99,7 +99,7 @@ public partial class ITForms_Form49AModify : System.Web.UI.Page
             // A positive EditSrNo means a saved request exists and is reloaded; zero or a negative
             // value starts a new request from the client master. A value outside the Int16 range
             // or a non-numeric value throws.
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
                 fillFormData();
             else
                 FillMasterData();

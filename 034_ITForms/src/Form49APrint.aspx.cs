@@ -33,7 +33,7 @@ public partial class ITForms_Form49APrint : System.Web.UI.Page
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
             // A serial number of zero or less leaves every label empty, which prints a blank form.
             // A non-numeric value, or one outside the Int16 range, throws.
-            if (Convert.ToInt16(HdnSrNo.Value) > 0) fillFormData();
+            if (Convert.ToInt32(HdnSrNo.Value) > 0) fillFormData();
         }
     }
     /// <summary>

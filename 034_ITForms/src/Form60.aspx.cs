@@ -43,7 +43,7 @@ public partial class ITForms_Form60 : System.Web.UI.Page
             // A positive serial number means an existing draft: master data is loaded first and
             // the saved form data then overwrites those fields, so the draft wins where both
             // supply a value.
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 FillDataFromMaster();
                 fillFormData();
@@ -337,12 +337,14 @@ public partial class ITForms_Form60 : System.Web.UI.Page
     private void FillDataFromMaster()
     {
         DataRow c1 = dcn.FillDeductorData(HdnPartyCode.Value);
-        txtName.Text = Convert.ToString(c1["Name"]);
-        txtfname.Text = Convert.ToString(c1["fName"]);
-        if(c1["dob"].ToString().Trim()!="")
-            txtdob.Text = Convert.ToDateTime(c1["dob"].ToString()).ToString("dd-MMM-yyyy");
         if (c1 != null)
+        {
+            txtName.Text = Convert.ToString(c1["Name"]);
+            txtfname.Text = Convert.ToString(c1["fName"]);
+            if(c1["dob"].ToString().Trim()!="")
+                txtdob.Text = Convert.ToDateTime(c1["dob"].ToString()).ToString("dd-MMM-yyyy");
             txtaddress.Text = Convert.ToString(c1["DrAddress"]);
+        }
         CalriMex.Pridedor clt = new CalriMex.Pridedor();
         c1 = clt.GetClientDetailAddressDro(HdnPartyCode.Value);
         // Only one of telephone and mobile is filled: the mobile when present, otherwise STD code
@@ -395,7 +397,7 @@ public partial class ITForms_Form60 : System.Web.UI.Page
         {
             // The procedure returns the serial number of the saved row; storing it makes the next
             // visit open this row as an existing draft.
-            int srno = Convert.ToInt16(dst.Tables[0].Rows[0]["srno"]);
+            int srno = Convert.ToInt32(dst.Tables[0].Rows[0]["srno"]);
             Session["EditSrNo"] = srno;
             
         }

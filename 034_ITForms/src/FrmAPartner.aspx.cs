@@ -28,7 +28,7 @@ public partial class ITForms_FrmAPartner : System.Web.UI.Page
             HdnUserId.Value = Session["ITUserId"].ToString();
             HdnSrNo.Value = Session["EditSrNo"].ToString();
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
-            if(Convert.ToInt16(HdnSrNo.Value)>0)
+            if(Convert.ToInt32(HdnSrNo.Value)>0)
                 fillFormData();
         }
 

@@ -49,7 +49,7 @@ public partial class ITForms_FORM49AAnnexureB : System.Web.UI.Page
 
             // Convert.ToInt16 throws if the serial number is not numeric or is above 32767. A
             // positive number reloads a saved form; anything else prefills from client records.
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 fillFormData();
 

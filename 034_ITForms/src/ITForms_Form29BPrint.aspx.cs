@@ -29,7 +29,7 @@ public partial class ITForms_Form29BPrint : System.Web.UI.Page
             HdnSrNo.Value = Session["EditSrNo"].ToString();
             HdnPartyCode.Value = Session["ItPartyCode"].ToString();
 
-            if (Convert.ToInt16(HdnSrNo.Value) > 0)
+            if (Convert.ToInt32(HdnSrNo.Value) > 0)
             {
                 fillFormData();
             }
