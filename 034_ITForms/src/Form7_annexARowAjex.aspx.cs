@@ -56,7 +56,19 @@ public partial class Form7_annexARowAjex : System.Web.UI.Page
             comm.Parameters.AddWithValue("@PRid", patId);
             SqlDataAdapter sda = new SqlDataAdapter(comm);
             DataSet dsData = new DataSet();
-            sda.Fill(dsData);
+            try
+            {
+                sda.Fill(dsData);
+            }
+            finally
+            {
+                BOEConn.Close();
+            }
+            if (dsData.Tables[0].Rows.Count == 0)
+            {
+                Response.Write("");
+                return;
+            }
             string ss = dsData.Tables[0].Rows[0]["PRADD"].ToString().Trim() + "," + dsData.Tables[0].Rows[0]["PRcity"].ToString().Trim() + ","
                 + dsData.Tables[0].Rows[0]["PRState"].ToString().Trim() + "," + dsData.Tables[0].Rows[0]["PRpin"].ToString();
 
