@@ -156,7 +156,7 @@ public partial class FormA : System.Web.UI.Page
         if (chkprintfathername.Checked == true)
             checkseal = 1;
 
-        dst = dcn.FillDataset("usp_itf_FormA","@UserId~@SrNo~@PartyCode~@CreationDate~@FiledDate~@FirmName~@Filling~@FirmNameA~@BussPalace~@Principal~@OtherPalace~@PartnerShipDate~@Durationfirm~@Station~@IWeName~@DateofFormA~@BenifitPartner~@AssYear~@printFathername", HdnUserId.Value, HdnSrNo.Value, HdnPartyCode.Value, DateTime.Now.Date, DateTime.Now.Date, TxtFirmName.Text, TxtFilling.Text, TxtFirmNameA.Text, TxtBussPalace.Text, TxtPrincipal.Text, TxtOtherPalace.Text, dFirmpat, RadioButtonList2.SelectedIndex, TxtStation.Text, TxtIWeName.Text, dAFormDate, RadioButtonList1.SelectedIndex, HdnAssYear.Value, checkseal); 
+        dst = dcn.FillDataset("usp_itf_FormA","@UserId~@SrNo~@PartyCode~@CreationDate~@FiledDate~@FirmName~@Filling~@FirmNameA~@BussPalace~@Principal~@OtherPalace~@PartnerShipDate~@Durationfirm~@Station~@IWeName~@DateofFormA~@BenifitPartner~@AssYear~@printFathername", Convert.ToString(Session["ITUserId"]), Convert.ToString(Session["EditSrNo"]), Convert.ToString(Session["ItPartyCode"]), DateTime.Now.Date, DateTime.Now.Date, TxtFirmName.Text, TxtFilling.Text, TxtFirmNameA.Text, TxtBussPalace.Text, TxtPrincipal.Text, TxtOtherPalace.Text, dFirmpat, RadioButtonList2.SelectedIndex, TxtStation.Text, TxtIWeName.Text, dAFormDate, RadioButtonList1.SelectedIndex, HdnAssYear.Value, checkseal); 
 
             if(dst.Tables.Count>0)
             {
