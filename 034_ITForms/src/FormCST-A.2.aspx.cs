@@ -80,12 +80,13 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
             else
                 fillOffice();
             MasterData();
-            // From 2013 on, the old panel is hidden and all five link boxes start checked on every
-            // first load. Before 2013 the new-points panel is hidden instead.
+            // From 2013 on, the old panel is hidden and all five link boxes start checked on the
+            // first load of a new form. Before 2013 the new-points panel is hidden instead.
             if ((Convert.ToInt16(AssYear) >= 2013))
             {
                 pnlHide.Style.Add(HtmlTextWriterStyle.Display, "none");
-                ChkLinkResale.Checked = ChkLinkManu.Checked = ChkLinkMining.Checked = ChkLinkDist.Checked = ChkLinkPack.Checked = true;
+                if (SrNo == 0)
+                    ChkLinkResale.Checked = ChkLinkManu.Checked = ChkLinkMining.Checked = ChkLinkDist.Checked = ChkLinkPack.Checked = true;
             }
             else
             {
@@ -184,7 +185,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
             // An empty addressid stays 0. The lookup then matches no real address and the address
             // boxes keep their defaults.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                addressid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
 
             DataSet dsAdd = dcnAddress.FillDataset("select hno,bunm,phone1,area,street,city,pin,state,fax,mailid1 from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and addressid=" + addressid, CommandType.Text);
             string str;
@@ -272,7 +273,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
             txtManu.Enabled = !ChkLinkManu.Checked;
             txtdistributionelecticity.Enabled = !ChkLinkDist.Checked;
             txtPack.Enabled = !ChkLinkPack.Checked;
-            int MastId = Convert.ToInt16(dst.Tables[0].Rows[0]["EntryId"]);
+            int MastId = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
 
             // This entry id becomes Masterid after a save of an existing form (see SaveData).
             Session["MasterSrNo"] = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
@@ -291,6 +292,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
         IDataReader dtr = oComm.GetClientDetail("Name", sCodeNo, 0,true);//optiontypCodeno-1Pan_comp-2TFN-3TARN-4Pan_Indv -5 Files No-8 PJ_Code-9
         if (dtr.Read())
             Session["Status"] = dtr["statu"].ToString();
+        dtr.Close();
         CalriMex.Function.Function oFun = new CalriMex.Function.Function();
         DataTable dtmst = oFun.GetClientAddres(sCodeNo, 7);
         if (dtmst.Rows.Count > 0)
@@ -298,7 +300,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
             txt_name.Text = dtmst.Rows[0]["namert"].ToString();
             txt_Fname.Text = dtmst.Rows[0]["fnamert"].ToString();
         }
-        if (Session["Status"].ToString() == "01")
+        if (Session["Status"].ToString() == "01" && dtmst.Rows.Count > 0)
         {
             txt_name.Text = dtmst.Rows[0]["Name"].ToString();
             if (RdoFatherHusband.SelectedIndex == 0)
@@ -501,7 +503,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
     }
     private void fillLocation()
     {
-        dcn = new dataConnSQL(62, Convert.ToInt32(Session["ITAssYear"]));
+        dcn = new dataConnSQL(62, Convert.ToInt32(AssYear));
         DataSet ds = new DataSet();
         ds = dcn.FillDataset("usp_upvat_AppRegistration", "@QryType", "GetLocation");
         DDL_location.DataTextField = "locationName";
@@ -511,7 +513,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
     }
     private void fillOffice()
     {
-        dcn = new dataConnSQL(62, Convert.ToInt32(Session["ITAssYear"]));
+        dcn = new dataConnSQL(62, Convert.ToInt32(AssYear));
         // Without a selected location, the office list is left as it is.
         if (DDL_location.SelectedValue != "")
         {
@@ -606,14 +608,14 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
         if (drPerm != null)
         {
 
-            if (drPerm["ApplicableForm"] != null)
+            if (drPerm["ApplicableForm"] != DBNull.Value)
                 ApplicableForm = Convert.ToInt32(drPerm["ApplicableForm"].ToString());
 
-            if (drPerm["AnnualReturn"] != null)
+            if (drPerm["AnnualReturn"] != DBNull.Value)
                 AnnualRet = Convert.ToInt32(drPerm["AnnualReturn"].ToString());
 
             // Without interest calculation, payment is type 0 and Month moves to "3".
-            if (drPerm["InterestCalc"] != null && Convert.ToBoolean(drPerm["InterestCalc"]))
+            if (drPerm["InterestCalc"] != DBNull.Value && Convert.ToBoolean(drPerm["InterestCalc"]))
                 Session["PaymentType"] = "1";
             else
             {
@@ -675,7 +677,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
 
             bool Audit = Convert.ToBoolean(drPerm["ApplyAudit"]);
             // FormNo follows the applicable form chosen above.
-            Session["FormNo"] = Session["ApplicableForm"].ToString();
+            Session["FormNo"] = Convert.ToString(Session["ApplicableForm"]);
 
         }       
     Response.Redirect("~/CyleTec/UPVAT/PermanentInfo/FrmUpVatPermanentInfo.aspx");
