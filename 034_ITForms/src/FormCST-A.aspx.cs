@@ -152,7 +152,7 @@ public partial class ITForms_CSTA_BusinessPlace : System.Web.UI.Page
             AddType = dt.Rows[add]["Address Of"].ToString();
 
 
-            if (Address.Length > 0 && Address.Trim().Substring(Convert.ToInt16(Address.Length - 1), 1) == ",")
+            if (Address.Length > 0 && Address.Trim().Substring(Convert.ToInt16(Address.Trim().Length - 1), 1) == ",")
                 Address = Address.Substring(0, Convert.ToInt16(Address.Length - 1));
 
 
