@@ -207,6 +207,7 @@ public partial class FormSt_5New : System.Web.UI.Page
     {
         // Saving and reloading the page makes the freshly saved row load through LoadData, which
         // sets PnlNew and, when linked, refills the contact boxes from the registration.
+        if (ViewState["SrNo"] != null) SrNo = (int)ViewState["SrNo"];
         SaveData();
         Session["EditSrNo"] = GetSrNo();
         SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
