@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using RTFDoc;
+using System.Globalization;
 
 /// <summary>
 /// Code-behind for the FORM ST-6 page. A new form is pre-filled from the client master and the form
@@ -205,10 +206,10 @@ public class FormSt_6 : System.Web.UI.Page
                                     DbType.String,txtAppellant.Text ,DbType.String,txtRespondent.Text,DbType.String, txtCollectorate.Text,
                                     DbType.Date, new Cls_ITServe_GenFunc().getDateValue(txtNoticeDate), DbType.String,txtAppNoticeAddress.Text,
                                     DbType.String,txtRespNoticeAdd.Text,DbType.String,txtWhetherAppealed.Text,DbType.String,txtDisputePeriod.Text,
-                                    DbType.Int64, txtTaxAmount.Text==""?0:Convert.ToInt64(txtTaxAmount.Text),
-                                    DbType.Int64,  txtRefundAmount.Text==""?0:Convert.ToInt64(txtRefundAmount.Text),
-                                     DbType.Int64, txtInterestAmount.Text==""?0:Convert.ToInt64(txtInterestAmount.Text),
-                                     DbType.Int64, txtPenaltyAmount.Text==""?0:Convert.ToInt64(txtPenaltyAmount.Text),
+                                    DbType.Int64, txtTaxAmount.Text==""?0:Convert.ToInt64(Decimal.Parse(txtTaxAmount.Text, NumberStyles.Number)),
+                                    DbType.Int64,  txtRefundAmount.Text==""?0:Convert.ToInt64(Decimal.Parse(txtRefundAmount.Text, NumberStyles.Number)),
+                                     DbType.Int64, txtInterestAmount.Text==""?0:Convert.ToInt64(Decimal.Parse(txtInterestAmount.Text, NumberStyles.Number)),
+                                     DbType.Int64, txtPenaltyAmount.Text==""?0:Convert.ToInt64(Decimal.Parse(txtPenaltyAmount.Text, NumberStyles.Number)),
                                     DbType.String,FCKeditor1.Value, DbType.DateTime, DateTime.Now, DbType.String, txtGofAppeal.Text});
 
 
