@@ -281,6 +281,8 @@ public partial class FormSt_7New : System.Web.UI.Page
     /// </summary>
     protected void ChkLink1_CheckedChanged(object sender, EventArgs e)
     {
+        if (this.ViewState["SrNo"] != null)
+            this.SrNo = (int)ViewState["SrNo"];
         SaveData();
         Session["EditSrNo"] = GetSrNo();
         SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
