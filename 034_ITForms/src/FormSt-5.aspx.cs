@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -153,9 +154,9 @@ public partial class FormSt_5 : System.Web.UI.Page
             DbType.Date, ObjGen.getDateValue(txtOrderDate), DbType.Date, ObjGen.getDateValue(txtCommuDate),
             DbType.String, txtCommissionerate.Text, DbType.String, txtDesignation.Text,
             DbType.String, txtNoticeAddApp.Text, DbType.String, txtNoticeAddResp.Text, DbType.String, txtDecision.Text,
-            DbType.String, txtDeposited.Text, DbType.String, txtPeriod.Text, DbType.Int64, txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(txtTaxAmount.Text),
-            DbType.Int64, txtRefund.Text == "" ? 0 : Convert.ToInt64(txtRefund.Text), DbType.Int64, txtInterest.Text == "" ? 0 : Convert.ToInt64(txtInterest.Text),
-            DbType.Int64, txtPenalty.Text == "" ? 0 : Convert.ToInt64(txtPenalty.Text),
+            DbType.String, txtDeposited.Text, DbType.String, txtPeriod.Text, DbType.Int64, txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtTaxAmount.Text, NumberStyles.Number)),
+            DbType.Int64, txtRefund.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtRefund.Text, NumberStyles.Number)), DbType.Int64, txtInterest.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtInterest.Text, NumberStyles.Number)),
+            DbType.Int64, txtPenalty.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtPenalty.Text, NumberStyles.Number)),
             DbType.String, txtHeard.Text, DbType.String, FCKeditor1.Value, DbType.DateTime, DateTime.Now,
             DbType.String, txtStatement.Text);
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Web.UI;
 
 public partial class FormSt_5New : System.Web.UI.Page
@@ -147,9 +148,9 @@ public partial class FormSt_5New : System.Web.UI.Page
                     DbType.String, txtRespondent.Text, DbType.String, txtAuthDesig.Text, DbType.String, txtOrderNo.Text, DbType.Date, new Cls_ITServe_GenFunc().getDateValue(txtOrderDate),
                     DbType.Date, new Cls_ITServe_GenFunc().getDateValue(txtCommuDate), DbType.String, txtCommissionerate.Text, DbType.String, txtDesignation.Text,
                     DbType.String, txtNoticeAddApp.Text, DbType.String, txtNoticeAddResp.Text, DbType.String, txtDecision.Text, DbType.String, txtDeposited.Text,
-                    DbType.String, txtPeriod.Text, DbType.Int64, txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(txtTaxAmount.Text), DbType.Int64,
-                    txtRefund.Text == "" ? 0 : Convert.ToInt64(txtRefund.Text), DbType.Int64, txtInterest.Text == "" ? 0 : Convert.ToInt64(txtInterest.Text), DbType.Int64,
-                    txtPenalty.Text == "" ? 0 : Convert.ToInt64(txtPenalty.Text), DbType.String, txtHeard.Text, DbType.String, FCKeditor1.Value, DbType.DateTime, DateTime.Now,
+                    DbType.String, txtPeriod.Text, DbType.Int64, txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtTaxAmount.Text, NumberStyles.Number)), DbType.Int64,
+                    txtRefund.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtRefund.Text, NumberStyles.Number)), DbType.Int64, txtInterest.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtInterest.Text, NumberStyles.Number)), DbType.Int64,
+                    txtPenalty.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtPenalty.Text, NumberStyles.Number)), DbType.String, txtHeard.Text, DbType.String, FCKeditor1.Value, DbType.DateTime, DateTime.Now,
                     DbType.String, txtStatement.Text, DbType.String, TxtSNO6NewDes.Text, DbType.String, TxtAssCode.Text, DbType.String, TxtPCode.Text,
                     DbType.String, TxtPAN.Text, DbType.String, TxtEmail.Text, DbType.String, TxtPhone.Text, DbType.String, TxtFaxNo.Text, DbType.String, TxtP11.Text,
                     DbType.Decimal, TxtP14Penalty.Text == "" ? 0 : Convert.ToDecimal(TxtP14Penalty.Text), 

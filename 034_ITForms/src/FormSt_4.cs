@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -184,11 +185,11 @@ public class FormSt_4 : System.Web.UI.Page
             DbType.Date, objclassfun.getDateValue(txtCommuDate),
             DbType.String, txtNoticeAdd.Text,
             DbType.String, txtDisputePeriod.Text,
-            DbType.Int64, txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(txtTaxAmount.Text),
-            DbType.Int64, txtRefundAmount.Text == "" ? 0 : Convert.ToInt64(txtRefundAmount.Text),
-            DbType.Int64, txtInterestAmount.Text == "" ? 0 : Convert.ToInt64(txtInterestAmount.Text),
-            DbType.Int64, txtPenaltyAmount.Text == "" ? 0 : Convert.ToInt64(txtPenaltyAmount.Text),
-            DbType.Int64, txtTaxableValue.Text == "" ? 0 : Convert.ToInt64(txtTaxableValue.Text),
+            DbType.Int64, txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtTaxAmount.Text, NumberStyles.Number)),
+            DbType.Int64, txtRefundAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtRefundAmount.Text, NumberStyles.Number)),
+            DbType.Int64, txtInterestAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtInterestAmount.Text, NumberStyles.Number)),
+            DbType.Int64, txtPenaltyAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtPenaltyAmount.Text, NumberStyles.Number)),
+            DbType.Int64, txtTaxableValue.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtTaxableValue.Text, NumberStyles.Number)),
             DbType.String, txtDeposited.Text,
             DbType.String, txtHeard.Text,
             DbType.String, FCKeditor1.Value,

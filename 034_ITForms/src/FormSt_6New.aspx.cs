@@ -3,6 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 
 public partial class FormSt_6New : System.Web.UI.Page
@@ -122,7 +123,7 @@ public partial class FormSt_6New : System.Web.UI.Page
             DbType.Date, Gn.getDateValue(txtAppealDate), DbType.String, txtAppellant.Text, DbType.String, txtRespondent.Text,
             DbType.String, txtCollectorate.Text, DbType.Date, Gn.getDateValue(txtNoticeDate), DbType.String, txtAppNoticeAddress.Text,
             DbType.String, txtRespNoticeAdd.Text, DbType.String, txtWhetherAppealed.Text, DbType.String, txtDisputePeriod.Text,
-            DbType.Int64, (txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(txtTaxAmount.Text)), DbType.Int64, (txtRefundAmount.Text == "" ? 0 : Convert.ToInt64(txtRefundAmount.Text)), DbType.Int64, (txtInterestAmount.Text == "" ? 0 : Convert.ToInt64(txtInterestAmount.Text)), DbType.Int64, (txtPenaltyAmount.Text == "" ? 0 : Convert.ToInt64(txtPenaltyAmount.Text)), DbType.String, FCKeditor1.Value, DbType.DateTime, DateTime.Now,
+            DbType.Int64, (txtTaxAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtTaxAmount.Text, NumberStyles.Number))), DbType.Int64, (txtRefundAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtRefundAmount.Text, NumberStyles.Number))), DbType.Int64, (txtInterestAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtInterestAmount.Text, NumberStyles.Number))), DbType.Int64, (txtPenaltyAmount.Text == "" ? 0 : Convert.ToInt64(decimal.Parse(txtPenaltyAmount.Text, NumberStyles.Number))), DbType.String, FCKeditor1.Value, DbType.DateTime, DateTime.Now,
             DbType.String, txtGofAppeal.Text, DbType.String, TxtAssCode.Text, DbType.String, TxtPCode.Text, DbType.String, TxtPAN.Text, DbType.String, TxtEmail.Text, DbType.String, TxtPhone.Text, DbType.String, TxtFaxNo.Text,
             DbType.String, TxtP8.Text, DbType.String, TxtP10Bii.Text, DbType.String, TxtP12p1.Text, DbType.String, TxtP12p2.Text,
             DbType.String, TxtP13.Text, DbType.String, TxtP14.Text, DbType.Decimal, (TxtP111.Text == "" ? 0 : Convert.ToDecimal(TxtP111.Text)), DbType.Decimal, (TxtP112.Text == "" ? 0 : Convert.ToDecimal(TxtP112.Text)), DbType.Decimal, (TxtP113.Text == "" ? 0 : Convert.ToDecimal(TxtP113.Text)), DbType.Decimal, (TxtP114.Text == "" ? 0 : Convert.ToDecimal(TxtP114.Text)), DbType.String, TxtP11B.Text,
