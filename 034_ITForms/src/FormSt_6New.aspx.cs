@@ -205,6 +205,7 @@ public partial class FormSt_6New : System.Web.UI.Page
     }
     protected void ChkLink1_CheckedChanged(object sender, EventArgs e)
     {
+        if (ViewState["SrNo"] != null) SrNo = (Int32)ViewState["SrNo"];
         SaveData();
         Session["EditSrNo"] = GetSrNo();
         SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
