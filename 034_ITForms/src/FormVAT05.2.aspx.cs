@@ -40,7 +40,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Pa
         // defaults to "0" when it is empty, and that value is passed to the client script for
         // TD18.
         if (Request.QueryString["chk"] != null)
-            ChkLstAmandMent.SelectedValue = "18";
+            ChkLstAmandMent.Items.FindByValue("18").Selected = true;
         else if (HdnVAT02.Value == "")
             HdnVAT02.Value = "0";
         // Both branches read Session["EditSrNo"]. A missing value converts to 0, which is treated
@@ -50,7 +50,8 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Pa
         else
             SrNo = Convert.ToInt32(Session["EditSrNo"]);
 
-        MasterData();
+        if (!IsPostBack)
+            MasterData();
         SetJavaScript();
          
         // Everything in this block runs on the first request only. Later postbacks keep their
@@ -121,9 +122,12 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Pa
         }
 
 
-        txtOther.Style.Add(HtmlTextWriterStyle.Display, "none");
+        if (ChkNatureOfBusiness.Items[6].Selected)
+            txtOther.Style.Remove(HtmlTextWriterStyle.Display);
+        else
+            txtOther.Style.Add(HtmlTextWriterStyle.Display, "none");
         // Item 6 of the nature-of-business list shows the "other" text box while it is ticked. The
-        // box is hidden by default on the line above.
+        // box is hidden above unless that item is already ticked.
         ChkNatureOfBusiness.Items[6].Attributes.Add("onclick", "if(event.srcElement.checked==true){txtOther.style.display='';txtOther.focus();} else{txtOther.style.display='none';}");
 
 
@@ -310,7 +314,7 @@ private void AttachChTD(int idx, HtmlTableCell htc)
             // save.
             int addId = 0;
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                addId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
             HdnAddId.Value = Convert.ToString(addId);
             HdnVAT02.Value = dst.Tables[0].Rows[0]["LinkVAT02"].ToString();
 

@@ -120,7 +120,10 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
 
         // Runs on every request, so the address picker stays wired up after postbacks.
         frn.SetAddress(ImpAdd, HdnAddId, sCodeNo, txtBuilding, txtBuilding, txtArea, txtLocality, txtCity, txtPin, txtState, txtState, txtFaxNo, txtFaxNo);
-        txtOther.Style.Add(HtmlTextWriterStyle.Display, "none");
+        if (ChkNatureOfBusiness.Items[6].Selected)
+            txtOther.Style.Remove(HtmlTextWriterStyle.Display);
+        else
+            txtOther.Style.Add(HtmlTextWriterStyle.Display, "none");
         // Item index 6 toggles the Other text box, so the list needs at least seven items.
         ChkNatureOfBusiness.Items[6].Attributes.Add("onclick", "if(event.srcElement.checked==true){txtOther.style.display='';txtOther.focus()}else{txtOther.style.display='none'}");
     }
