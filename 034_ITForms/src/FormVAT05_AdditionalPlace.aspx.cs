@@ -19,7 +19,7 @@ public partial class ITFORMS_RVAT_FormVAT05_AdditionalPlace : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         CodeNo = Session["ItPartyCode"].ToString();
-        AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());
+        AssYear = Convert.ToInt32(Session["ITAssYear"].ToString().Substring(0, 4));
         if (Session["Period"] != null)
             Period = Convert.ToInt32(Session["Period"].ToString());
         else
