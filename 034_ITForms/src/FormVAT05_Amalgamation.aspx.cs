@@ -198,7 +198,7 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
                 // With no address id, 0 is used, and the address query then normally finds
                 // nothing.
                 if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                    addShiftid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                    addShiftid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
                 HdnAddId.Value = Convert.ToString(addShiftid);
 
                 DataSet dst2 = dcn.FillDataset("usp_rvt_05", "@QryType~@ClientId~@addressid", new Object[] { 6, sCodeNo, addShiftid });
@@ -241,7 +241,7 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
             CheckBoxFatch(str, ChkNatureOfBusiness);
             txtOther.Text = dst.Tables[0].Rows[0]["nature_other"].ToString();
             txtTIN.Text = dst.Tables[0].Rows[0]["TIN"].ToString();
-            int EntryId = Convert.ToInt16(dst.Tables[0].Rows[0]["EntryId"]);          //fill master sr. NO.
+            int EntryId = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);          //fill master sr. NO.
             masterSrNo = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);                     //Fill master SrNO in Valiable
             // The entry's EntryId is kept in session as MasterSrNo.
             Session["MasterSrNo"] = masterSrNo;
@@ -260,6 +260,14 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
         txtName.Text = "";
         txtOther.Text = "";
         txtTIN.Text = "";
+        HdnAddId.Value = "";
+        txtBuilding.Text = "";
+        txtArea.Text = "";
+        txtLocality.Text = "";
+        txtCity.Text = "";
+        txtPin.Text = "";
+        txtState.Text = "";
+        txtFaxNo.Text = "";
         for (int i = 0; i < ChkNatureOfBusiness.Items.Count; i++)
             ChkNatureOfBusiness.Items[i].Selected = false;
         rblType.Items[0].Selected = true;
