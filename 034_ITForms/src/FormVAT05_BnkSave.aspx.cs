@@ -59,11 +59,11 @@ public class ITFORMS_FormVAT05_BnkSave : System.Web.UI.Page
        
          if (ActionType == "UPDATE")
         {
-            NameBnk = Convert.ToString(PostMask["NameBnk"]).Trim();
-            Address = Convert.ToString(PostMask["AddBnk"]).Trim();
-            Nature = Convert.ToString(PostMask["Nature"]).Trim();
-            AccontNo = Convert.ToString(PostMask["AccontNo"]).Trim();
-            Description = Convert.ToString(PostMask["Description"]).Trim();
+            NameBnk = Convert.ToString(PostMask["NameBnk"] ?? "").Trim();
+            Address = Convert.ToString(PostMask["AddBnk"] ?? "").Trim();
+            Nature = Convert.ToString(PostMask["Nature"] ?? "").Trim();
+            AccontNo = Convert.ToString(PostMask["AccontNo"] ?? "").Trim();
+            Description = Convert.ToString(PostMask["Description"] ?? "").Trim();
 
             // Blank fields are sent as null instead of empty text, so the procedure gets no value
             // for them.
