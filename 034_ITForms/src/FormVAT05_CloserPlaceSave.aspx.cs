@@ -187,10 +187,9 @@ public partial class ITFORMS_FormVAT05_CloserPlaceSave : System.Web.UI.Page
                 dbase.AddInParameter(dbCmd, "@Other", System.Data.DbType.Boolean, @Other);
                 dbase.AddInParameter(dbCmd, "@CloserPlace", System.Data.DbType.Boolean, @CloserPlace);
 
-                // ExecuteNonQuery returns an int, and converting it never gives an empty string,
-                // so the error branch below is never taken. A value of -1 is still reported as
-                // success.
-                recUpdatedInserted = Convert.ToString(dbase.ExecuteNonQuery(dbCmd));
+                // The procedure answers the new row's id (as the additional places' save reads it);
+                // no answer takes the error branch below.
+                recUpdatedInserted = Convert.ToString(dbase.ExecuteScalar(dbCmd));
 
                 if (RowNo == "")
                 {
