@@ -72,10 +72,12 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
         SetJavaScript();
 
         CalriMex.Pridedor cl = new CalriMex.Pridedor();
-        IDataReader drd = cl.GetClientDetail("Name", sCodeNo, 0, true);
-        if (drd.Read())
+        using (IDataReader drd = cl.GetClientDetail("Name", sCodeNo, 0, true))
         {
-            Session["Status"] = drd["statu"].ToString();
+            if (drd.Read())
+            {
+                Session["Status"] = drd["statu"].ToString();
+            }
         }
 
         if (Session["Status"] != null)
@@ -163,7 +165,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
                 //Fill Address 
                 int addId = 0;
                 if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                    addId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                    addId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
                 HdnAddId.Value = Convert.ToString(addId);
                 DataSet addDs = dcn.FillDataset("usp_rvt_05", "@QryType~@ClientId~@addressid", 6, sCodeNo, addId);
                 string strName = "";
@@ -185,7 +187,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
 
                 int addId1 = 0;
                 if (dst.Tables[0].Rows[0]["addressid1"].ToString() != "")
-                    addId1 = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid1"]);
+                    addId1 = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid1"]);
                 HdnAddId1.Value = Convert.ToString(addId1);
                 if (addId1 != 0)
                 {
@@ -234,7 +236,6 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
                     rblStatus.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["StatusLst"]);
 
                 RdoYN.SelectedValue = dst.Tables[0].Rows[0]["copyaddr"].ToString();
-                Convert.ToInt16(dst.Tables[0].Rows[0]["EntryId"]);
                 masterSrNo = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryId"]);
                 Session["MasterSrNo"] = masterSrNo;
         }
@@ -263,7 +264,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
     protected void btnAddress_Click(object sender, EventArgs e)
     {
         SaveData();
-        Response.Redirect("~/Master/Forms/FrmAddress.aspx?CodeNo=" + sCodeNo + "&GoToPage=~/ITForms/RVAT/FormVAT01_Detail.aspx", true);
+        Response.Redirect("~/Master/Forms/FrmAddress.aspx?CodeNo=" + sCodeNo + "&GoToPage=~/ITForms/RVAT/FormVAT05_Partner.aspx", true);
         fillFormData(SrNo);
     }
     private void TextBlank()
