@@ -103,7 +103,8 @@ public partial class CyleTec_RVAT_FormVAT05_otherBusiness : System.Web.UI.Page
 
         MasterId = Convert.ToInt32(Session["Masterid"]);
         
-        Session["FormId"] = Request.QueryString["FormId"].ToString();
+        if (Request.QueryString["FormId"] != null)
+            Session["FormId"] = Request.QueryString["FormId"].ToString();
 
         CalriMex.CommFunctions.dataConnSQL SQLDB = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt32(AssYear));
         DataSet ds = SQLDB.FillDataset("usp_rvt_05_OtherBusiness", "@QryType~@ClientId~@MasterId~@FormId~@MasterSrNo",
