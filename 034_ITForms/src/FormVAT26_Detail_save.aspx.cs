@@ -75,6 +75,14 @@ public partial class ITForms_FormVAT26_Detail_save : System.Web.UI.Page
                 {
                     dcn.ExecSclrQry("usp_rvt_26_Detail", "@QryType~@ClientId~@MasterSrNo~@MasterId~@RowId~@Period~@GoodsExported~@ValueAsPerInvoice",
                         3, ClientId, MasterSrNo, MasterId, RowIndex, Period, GoodsExported, ValueAsPerInvoice);
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                    {
+                        Response.Write(RowIndex + "~true~~");
+                    }
+                    else
+                    {
+                        Response.Write(RowIndex + "~false~'Some Error Occured'~");
+                    }
                 }
 
                 break;
