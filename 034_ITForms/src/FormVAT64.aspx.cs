@@ -65,8 +65,10 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT64 : System.Web.UI.Pa
                 if (dr1.Read())
                 {
                     if (dr1["birth"] + "" != "")
-                        TxtAge.Text = Convert.ToString(DateTime.Now.Year - Convert.ToDateTime(dr1["birth"]).Year);
+                        TxtAge.Text = Convert.ToString(DateTime.Now.Year - Convert.ToDateTime(dr1["birth"]).Year - (DateTime.Now.Date < Convert.ToDateTime(dr1["birth"]).Date.AddYears(DateTime.Now.Year - Convert.ToDateTime(dr1["birth"]).Year) ? 1 : 0));
                 }
+                dr1.Close();
+                dr1.Dispose();
             }
             MasterDetail();
             // An existing serial loads the saved form. Otherwise sureties are pre-filled, either
@@ -247,10 +249,9 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT64 : System.Web.UI.Pa
             {
                 dataConnSQL dcn1 = new dataConnSQL();
                 int addId = 0;
-                // An empty addressid leaves addId at 0. Convert.ToInt16 throws for ids above
-                // 32767.
+                // An empty addressid leaves addId at 0.
                 if (dst.Tables[0].Rows[0]["addressid"].ToString() != ""){
-                    addId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                    addId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
                 }
                 DataRow dr1 = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addId, 0);
                 if (dr1 != null)
