@@ -83,7 +83,7 @@ public partial class ITForms_mpvat_CSTA_Signatory_save : System.Web.UI.Page
                 break;
 
             case "DELETE":
-                err = Convert.ToString(dcn.ExecNonQry("usp_mpvat_MastCSTA_Signatory", "@QryType~@RowIndex~@RowId", 4, RowIndex, sRowId));
+                err = Convert.ToString(dcn.ExecNonQry("usp_mpvat_MastCSTA_Signatory", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), RowIndex, sRowId));
                 break;
 
 
