@@ -40,8 +40,9 @@ public partial class FormVATcst03 : System.Web.UI.Page
 
         sCodeNo = Session["ClientId"].ToString();
 
-        // This runs before sUserId is assigned anywhere, so the session always gets the empty
-        // initial value. FillGrid later reads it back from here.
+        // The user id is the logged-in user's (ITUserId), parked under useId, where FillGrid and
+        // the grid's save page read it back.
+        sUserId = Convert.ToString(Session["ITUserId"]);
         Session["useId"] = sUserId;
         // Only the first four characters of the assessment year are kept. The same value selects
         // the database in both SaveData and FillGrid.
