@@ -150,11 +150,11 @@ public partial class ITForms_Rvat_Wt01 : System.Web.UI.Page
             dataConnSQL dcn1 = new dataConnSQL(0, 0);
             int Addid = 0;
             int AddId2 = 0;
-            // An empty address id becomes 0; Int16 conversion limits stored ids to 32767.
+            // An empty address id becomes 0.
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                Addid = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                Addid = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             if (dst.Tables[0].Rows[0]["AddressId2"].ToString() != "")
-                AddId2 = Convert.ToInt16(dst.Tables[0].Rows[0]["AddressId2"]);
+                AddId2 = Convert.ToInt32(dst.Tables[0].Rows[0]["AddressId2"]);
             // Single quotes are doubled because the code is placed inside a quoted SQL literal.
             string safeCodeNo = (sCodeNo ?? "").Replace("'", "''");
             DataSet dsAdd = dcn1.FillDataset("select hno,bunm,area,street,city,pin,state,phone1,fax,mailid1,mobile from pmadd where " +
@@ -182,6 +182,7 @@ public partial class ITForms_Rvat_Wt01 : System.Web.UI.Page
                     txtBuilding.Text = txtBuilding.Text.Substring(1, txtBuilding.Text.Length - 1);
             }
             HdnAddId.Value = Convert.ToString(Addid);
+            st = "";
             dsAdd = dcn1.FillDataset("select hno,bunm,area,street,city,pin,state,phone1,fax,mailid1,mobile from pmadd where " +
              "CodeNo='" + safeCodeNo + "' and addressid=" + AddId2, System.Data.CommandType.Text);
             if (dsAdd.Tables[0].Rows.Count>0)
@@ -284,6 +285,8 @@ public partial class ITForms_Rvat_Wt01 : System.Web.UI.Page
             
          );
 
+        if (!String.IsNullOrEmpty(dcn.LastError))
+            throw new Exception(dcn.LastError);
         dst = dcn.FillDataset("usp_rvt_W1", "@QryType~@CLIENTID~@UserId",
                                                 11, sCodeNo, sUserId);
         // QryType 11 is read as returning the client's latest entry in row 0; with no row this
