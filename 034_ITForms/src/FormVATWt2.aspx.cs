@@ -150,7 +150,7 @@ public partial class ITForms_Rvat_Wt02 : System.Web.UI.Page
 
     /// <summary>
     /// Loads a saved entry (QryType 1) and its two addresses by id. Blank address ids stay 0 and
-    /// then match no address row, so the text fields keep the defaults.
+    /// then match no address row, so the text fields and the hidden ids keep the defaults.
     /// </summary>
     private void fillFormData(int SNO)
     {
@@ -165,9 +165,9 @@ public partial class ITForms_Rvat_Wt02 : System.Web.UI.Page
             int Addressid = 0;
             int AddressId2 = 0;
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-            Addressid = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+            Addressid = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             if (dst.Tables[0].Rows[0]["AddressId2"].ToString() != "")
-               AddressId2 = Convert.ToInt16(dst.Tables[0].Rows[0]["AddressId2"]);
+               AddressId2 = Convert.ToInt32(dst.Tables[0].Rows[0]["AddressId2"]);
 
             // Single quotes are doubled because the code number is placed inside a quoted SQL
             // literal.
@@ -192,8 +192,8 @@ public partial class ITForms_Rvat_Wt02 : System.Web.UI.Page
                 txtEmail.Text = dst2.Tables[0].Rows[0]["mailid1"].ToString();
                 if (txtBuilding.Text.EndsWith(",")) txtBuilding.Text = txtBuilding.Text.Substring(0, txtBuilding.Text.Length - 1);
                 if (txtBuilding.Text.StartsWith(",")) txtBuilding.Text = txtBuilding.Text.Substring(1, txtBuilding.Text.Length - 1);
+                HdnAddId.Value = Convert.ToString(Addressid);
             }
-            HdnAddId.Value = Convert.ToString(Addressid);
 
             dst2 = dcn2.FillDataset("select hno,bunm,area,street,city,pin,state,phone1,fax,mailid1,mobile from pmadd where CodeNo='" + safeCodeNo + "' and addressid=" + AddressId2, CommandType.Text);
             if (dst2.Tables[0].Rows.Count > 0)
@@ -212,8 +212,8 @@ public partial class ITForms_Rvat_Wt02 : System.Web.UI.Page
                 txtEmail2.Text = dst2.Tables[0].Rows[0]["mailid1"].ToString();
                 if (txtBuilding2.Text.EndsWith(",")) txtBuilding2.Text = txtBuilding2.Text.Substring(0, txtBuilding2.Text.Length - 1);
                 if (txtBuilding2.Text.StartsWith(",")) txtBuilding2.Text = txtBuilding2.Text.Substring(1, txtBuilding2.Text.Length - 1);
+                HdnAddId2.Value=Convert .ToString( AddressId2);
             }
-            HdnAddId2.Value=Convert .ToString( AddressId2);
 
             
 
