@@ -106,7 +106,7 @@ public partial class ITFORMS_MP_Vat_Form1 : System.Web.UI.Page
 
     /// <summary>
     /// Query type 2 writes the form. The Id and Type parameters both take the same drop-down value.
-    /// Any exception is caught and dropped, so the calling button still redirects.
+    /// Any exception is passed on to the caller, so the calling button does not redirect.
     /// </summary>
     private void SaveData()
     {
@@ -165,6 +165,7 @@ public partial class ITFORMS_MP_Vat_Form1 : System.Web.UI.Page
         catch (Exception ex)
         {
             string str = ex.Message;
+            throw;
         }
     }
 
@@ -262,6 +263,7 @@ public partial class ITFORMS_MP_Vat_Form1 : System.Web.UI.Page
               TxtName.Text = _Name;
             TxtRead2.Text = _Name;
         }
+        rd.Close();
     }
 
     /// <summary>
