@@ -253,6 +253,11 @@ public partial class FormVat13 : System.Web.UI.Page
     {
         // The save runs before the redirect, because Response.Redirect ends the current response.
         SaveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "saveErr", "alert('The return could not be saved.');", true);
+            return;
+        }
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
 }
