@@ -365,15 +365,19 @@ public partial class FormVat22 : System.Web.UI.Page, System.Web.SessionState.IRe
                 Date1, txtplace1.Text, txtname1.Text, txtstatus1.Text,
                 Date2, txtplace2.Text, txtname2.Text, txtstatus2.Text, txtIFSCNo.Text,
                 TxtP5AI.Text, P5AII, TxtP5AIII.Text, TxtP5BI.Text, TxtP5BII.Text, P5BIII, TxtP5BIV.Text, TxtP5BV.Text, TxtP5BVI.Text);
-        // LastError is read but not acted on, so a failed save still goes on to the redirect.
         string sErrorMsg = dcn.LastError;
     }
     /// <summary>
-    /// Saves and then always redirects; an exception thrown during the save stops the redirect.
+    /// Saves and then redirects; a save that reports an error stays on the page with its entries.
     /// </summary>
     protected void Button1_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(GetType(), "saveErr", "alert('The form could not be saved.');", true);
+            return;
+        }
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
 }
