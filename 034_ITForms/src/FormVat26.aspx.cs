@@ -166,6 +166,8 @@ public partial class CyleTec_RVAT_FormVat26 : System.Web.UI.Page
 
         Session["MasterId"] = lastId;
         string Msgg = dcn.LastError;
+        if (!string.IsNullOrEmpty(Msgg))
+            throw new ApplicationException(Msgg);
     }
 
     protected void btnExit_Click(object sender, EventArgs e)
