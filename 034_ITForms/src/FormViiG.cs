@@ -331,7 +331,8 @@ using CalriMex.Function;
 						Convert.ToInt16(Value3[0]),
 						IsAddress);
 					// Only the first returned address row is used. If no row is read,
-					// TypeTableText is not set here and keeps whatever it held before.
+					// the value cell is left blank.
+					TypeTableText = "";
 					if (DataReader.Read())
 					{
 						// Each non-blank part is trimmed and followed by ", ". Blank parts are
@@ -362,6 +363,7 @@ using CalriMex.Function;
 							Value2 += DataReader["state"].ToString().Trim();
 						TypeTableText = Value2 + "";      
 					}
+					DataReader.Close();
 				}
 				else
 					TypeTableText = "";
@@ -402,6 +404,7 @@ using CalriMex.Function;
 						IsAddress);
 					// Value22 starts empty for this item. It is cleared again before item 4 reuses
 					// it.
+					TypeTableText = "";
 					if (DataReader.Read())
 					{
 						if (DataReader["flatno"].ToString().Trim() != "")
@@ -428,6 +431,7 @@ using CalriMex.Function;
 							Value22 += DataReader["state"].ToString().Trim();
 						TypeTableText = Value22 + "";
 					}
+					DataReader.Close();
 				}
 				else
 					TypeTableText = "";
@@ -513,6 +517,7 @@ using CalriMex.Function;
 						Convert.ToInt16(Value33[1]),
 						Convert.ToInt16(Value33[0]),
 						IsAddress);
+					TypeTableText = "";
 					if (DataReader.Read())
 					{
 						if (DataReader["flatno"].ToString().Trim() != "")
@@ -539,6 +544,7 @@ using CalriMex.Function;
 							Value22 += DataReader["state"].ToString().Trim();
 						TypeTableText = Value22 + "";
 					}
+					DataReader.Close();
 				}
 				else
 					TypeTableText = "";
