@@ -146,8 +146,9 @@ public partial class ITForms_mpvat_CSTA_BusinessPlace : System.Web.UI.Page
                 Addre = Addre + "";
 
             Addrs = dTab.Rows[i]["Address Of"].ToString();
-            // If every part is empty, Addre is "", and Substring(0, -1) throws.
-            Addre = Addre.Substring(0, Convert.ToInt32(Addre.Length - 1));
+            // If every part is empty, Addre stays "".
+            if (Addre.Length > 0)
+                Addre = Addre.Substring(0, Convert.ToInt32(Addre.Length - 1));
             DataRow dr = dt1.NewRow();
             dt1.Rows.Add(dr);
             dt1.Rows[i][1] = Addrs.ToString();
