@@ -198,7 +198,7 @@ public partial class ITForms_Form_ETLA_5 : System.Web.UI.Page
             int AID = 0;
             // A blank address id stays 0, and the address query then matches addressid 0.
             if (dst.Tables[0].Rows[0]["Addressid"].ToString() != "")
-                AID = Convert.ToInt16(dst.Tables[0].Rows[0]["Addressid"]);
+                AID = Convert.ToInt32(dst.Tables[0].Rows[0]["Addressid"]);
             DataSet DSDetail = dc.FillDataset("Select hno, bunm,phone1,area,street,city,pin,state,fax,mailid1,Mobile from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and Addressid=" + AID, CommandType.Text);
             string hno = "";
             if (DSDetail.Tables[0].Rows.Count > 0)
