@@ -371,7 +371,7 @@ public class Form_VIIA
             bool Padd = true;
 
             // Only the first row returned by the reader is used.
-            IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt16(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd);
+            using (IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt32(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd))
             if (IDR.Read() == true)
             {
                 // Each non-empty part is trimmed and appended followed by ", ". For example, flat
@@ -441,7 +441,7 @@ public class Form_VIIA
 
             // Uses the same "a~b" key layout as the present address, with the same exceptions for
             // a malformed key.
-            IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt16(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd);
+            using (IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt32(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd))
             if (IDR.Read() == true)
             {
                 if (IDR["flatno"].ToString().Trim() == "")
@@ -538,7 +538,7 @@ public class Form_VIIA
             CodeRemove = ds.Tables[0].Rows[0]["cPpAddress"].ToString();
             bool Padd = true;
 
-            IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt16(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd);
+            using (IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt32(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd))
 
             if (IDR.Read() == true)
             {
@@ -652,7 +652,7 @@ public class Form_VIIA
             CodeRemove = ds.Tables[0].Rows[0]["cAddOff"].ToString();
             bool Padd = true;
 
-            IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt16(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd);
+            using (IDataReader IDR = clscomp.GetClientDetailAddress("Address", CodeNo, Convert.ToInt32(CodeRemove.Split('~')[1]), Convert.ToInt16(CodeRemove.Split('~')[0]), Padd))
             if (IDR.Read() == true)
             {
                 if (IDR["flatno"].ToString().Trim() == "")
@@ -1295,6 +1295,18 @@ public class Form_VIIA
         TypeText = "registering authority / assessing authority in the Commercial Taxes Department of any change in the above particulars.";
         mrtf.TypeText(ref TypeText);
         mrtf.NewParaGraph();
+        LeftBorder = false;
+        BottomBorder = false;
+        RightBorder = false;
+        TopBorder = false;
+        rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3, 4);
+        rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4);
+        // All outer borders and side lines are removed, so the date, place, signature and
+        // status appear unboxed.
+        rtfFunc.DefineArray(ref TopLineDisplay, 0);
+        rtfFunc.DefineArray(ref colwidth, 700, 3500, 7400, 9000);
+
+        mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
         if (ds.Tables[0].Rows.Count > 0)
         {
             // TypeText temporarily holds the status value until it is printed in the signature
@@ -1304,18 +1316,6 @@ public class Form_VIIA
             // If that table is empty, Place keeps its "" initial value.
             if (ds.Tables["Setup"].Rows.Count > 0 && ds.Tables["Setup"].Rows[0]["ReturnPlace"].ToString() != "")
                 Place = ds.Tables["Setup"].Rows[0]["ReturnPlace"].ToString().ToUpper();
-            LeftBorder = false;
-            BottomBorder = false;
-            RightBorder = false;
-            TopBorder = false;
-            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3, 4);
-            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4);
-            // All outer borders and side lines are removed, so the date, place, signature and
-            // status appear unboxed.
-            rtfFunc.DefineArray(ref TopLineDisplay, 0);
-            rtfFunc.DefineArray(ref colwidth, 700, 3500, 7400, 9000);
-
-            mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
             // As in the header, the declaration date is the generation date, not a stored one.
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Date :", "\\L", "\\B", System.DateTime.Now.ToShortDateString(), "\\R", "Signature of the applicant", "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Place :", "\\B", (Place == null ? "" : Place), "\\R", "Status", "\\L", "\\B", TypeText);
