@@ -162,8 +162,11 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
         {
             CalriMex.CommFunctions.dataConnSQL newDcn = new CalriMex.CommFunctions.dataConnSQL(61, AssesYear);
             // The first row's SRNO from query type 11 picks which record query type 7 returns;
-            // this throws if query type 11 returns no rows.
-            string AX = newDcn.FillDataset("usp_rvt_01", "@QryType~@CLIENTID", new object[] { 11, HdnPartyCode.Value }).Tables[0].Rows[0]["SRNO"].ToString();
+            // nothing is loaded if query type 11 returns no rows.
+            DataTable dtAx = newDcn.FillDataset("usp_rvt_01", "@QryType~@CLIENTID", new object[] { 11, HdnPartyCode.Value }).Tables[0];
+            if (dtAx.Rows.Count == 0)
+                return;
+            string AX = dtAx.Rows[0]["SRNO"].ToString();
 
             DataSet ds = newDcn.FillDataset("usp_rvt_01", "@QryType~@CLIENTID~@UserId~@SrNO", new object[] { 7, HdnPartyCode.Value, 0, AX });
             DataSet dsInfo = newDcn.FillDataset("usp_rvt_PermanentInfo", "@QryType~@CLIENTID", new object[] { 12, HdnPartyCode.Value });
@@ -178,7 +181,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                 int addrId = 0;
                 // An empty addressid leaves addrId at 0 for the main address lookup.
                 if (ds.Tables[0].Rows[0]["addressid"].ToString() != "")
-                    addrId = Convert.ToInt16(ds.Tables[0].Rows[0]["addressid"]);
+                    addrId = Convert.ToInt32(ds.Tables[0].Rows[0]["addressid"]);
                 UserAddr = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
 
 
@@ -194,7 +197,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                         if (ds.Tables[2].Rows[i]["dob"].ToString().Length > 0)
                             SignDOB_1 = Convert.ToDateTime(ds.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         SignAddr_1 = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
                     }
                     else if (i == 1)
@@ -205,7 +208,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                             SignDOB_2 = Convert.ToDateTime(ds.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
 
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         SignAddr_2 = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
 
                     }
@@ -217,9 +220,9 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                             SignDOB_3 = Convert.ToDateTime(ds.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
 
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         SignAddr_3 = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
 
                     }
@@ -233,7 +236,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                             SignDOB_4 = Convert.ToDateTime(ds.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
 
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         SignAddr_4 = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
                     }
                     else if (i == 4)
@@ -244,7 +247,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                             SignDOB_5 = Convert.ToDateTime(ds.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
 
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         SignAddr_5 = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
                     }
                     else if (i == 5)
@@ -255,9 +258,9 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                             SignDOB_6 = Convert.ToDateTime(ds.Tables[2].Rows[i]["dob"]).ToString("dd/MM/yyyy");
 
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         if (ds.Tables[2].Rows[i]["addressid"].ToString() != "")
-                            addrId = Convert.ToInt16(ds.Tables[2].Rows[i]["addressid"]);
+                            addrId = Convert.ToInt32(ds.Tables[2].Rows[i]["addressid"]);
                         SignAddr_6 = ClsITFORM.GetAddressByAddrID(addrId, HdnPartyCode.Value);
                         // Setting i to the row count ends the loop after the sixth signatory; any
                         // further rows are ignored.
@@ -369,6 +372,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                 UserPin = dro["pin"].ToString().Trim();
             }
         }
+        reader.Close();
     }
     /// <summary>
     /// Maps the status code to a display name; any code not listed, including empty, falls back to
@@ -512,11 +516,11 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                         sTemp = sTemp + reader["state"].ToString().Trim();
                                 
                                 
-                // Phone, mobile, fax and email are appended from every address type without
-                // separators between types or checks for repeats, so the same number can appear
+                // Phone, mobile, fax and email are appended from every address type, each followed
+                // by a space, without checks for repeats, so the same number can appear
                 // more than once.
                 if (reader["Phone1"].ToString().Trim() != "" || reader["Phone2"].ToString().Trim() != "")
-                    PHNO = PHNO + reader["Phone1"].ToString().Trim() + " " + reader["Phone2"].ToString().Trim();
+                    PHNO = PHNO + reader["Phone1"].ToString().Trim() + " " + reader["Phone2"].ToString().Trim() + " ";
 
                 if (reader["Mobile"].ToString().Trim() != "")
                     MOBNO = MOBNO + reader["Mobile"].ToString().Trim() + " ";
@@ -525,7 +529,7 @@ public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
                     FAXNO = FAXNO + reader["Fax"].ToString().Trim() + " ";
 
                 if (reader["MailId1"].ToString().Trim() != "" || reader["MailId2"].ToString().Trim() != "")
-                    EMAIL = EMAIL + reader["MailId1"].ToString().Trim() + " " + reader["MailId2"].ToString().Trim();
+                    EMAIL = EMAIL + reader["MailId1"].ToString().Trim() + " " + reader["MailId2"].ToString().Trim() + " ";
                 
                 //DEPEND ON ID STORE THE INFO ON VARIABLE
 

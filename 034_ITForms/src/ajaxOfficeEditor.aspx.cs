@@ -314,6 +314,8 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
         {
             dataConnSQL dcm = new dataConnSQL(61, ayy);
             DataSet dst = dcm.FillDataset("usp_rvt_01", "@QryType~@CLIENTID", new object[] { 11, codeNo });
+            if (dst.Tables[0].Rows.Count == 0)
+                return;
             string srNo = dst.Tables[0].Rows[0]["SRNO"].ToString();
 
             dst = dcm.FillDataset("usp_rvt_01", "@QryType~@CLIENTID~@UserId~@SrNO", new object[] { 7, codeNo, 0, srNo });
@@ -334,7 +336,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                 {
                     int aid = 0;
                     if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                        aid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                        aid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
                     UserAddr = ClsITFORM.GetAddressByAddrID(aid, codeNo);
 
                     if (dst.Tables[2].Rows.Count > 0)
@@ -349,7 +351,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                                     SignDOB_1 = Convert.ToDateTime(dst.Tables[2].Rows[pg]["dob"]).ToString("dd/MM/yyyy");
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 SignAddr_1 = ClsITFORM.GetAddressByAddrID(aid,codeNo);
                             }
@@ -361,7 +363,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                                     SignDOB_2 = Convert.ToDateTime(dst.Tables[2].Rows[pg]["dob"]).ToString("dd/MM/yyyy");
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 SignAddr_2 = ClsITFORM.GetAddressByAddrID(aid, codeNo);
                             }
@@ -373,10 +375,10 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                                     SignDOB_3 = Convert.ToDateTime(dst.Tables[2].Rows[pg]["dob"]).ToString("dd/MM/yyyy");
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 SignAddr_3 = ClsITFORM.GetAddressByAddrID(aid, codeNo);
                             }
@@ -389,7 +391,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                                     SignDOB_4 = Convert.ToDateTime(dst.Tables[2].Rows[pg]["dob"]).ToString("dd/MM/yyyy");
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 SignAddr_4 = ClsITFORM.GetAddressByAddrID(aid, codeNo);
                             }
@@ -401,7 +403,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                                     SignDOB_5 = Convert.ToDateTime(dst.Tables[2].Rows[pg]["dob"]).ToString("dd/MM/yyyy");
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 SignAddr_5 = ClsITFORM.GetAddressByAddrID(aid, codeNo);
                             }
@@ -413,10 +415,10 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                                     SignDOB_6 = Convert.ToDateTime(dst.Tables[2].Rows[pg]["dob"]).ToString("dd/MM/yyyy");
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 if (dst.Tables[2].Rows[pg]["addressid"].ToString() != "")
-                                    aid = Convert.ToInt16(dst.Tables[2].Rows[pg]["addressid"]);
+                                    aid = Convert.ToInt32(dst.Tables[2].Rows[pg]["addressid"]);
 
                                 SignAddr_6 = ClsITFORM.GetAddressByAddrID(aid, codeNo);
                                 pg = dst.Tables[2].Rows.Count;
@@ -587,6 +589,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
 
 
         }
+        myr.Close();
     }
     public string StatusName(string Status)
     {
@@ -690,7 +693,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                         address = address + myr["state"].ToString().Trim();
 
                 if (myr["Phone1"].ToString().Trim() != "" || myr["Phone2"].ToString().Trim() != "")
-                    PHNO = PHNO + myr["Phone1"].ToString().Trim() + " " + myr["Phone2"].ToString().Trim();
+                    PHNO = PHNO + myr["Phone1"].ToString().Trim() + " " + myr["Phone2"].ToString().Trim() + " ";
 
                 if (myr["Mobile"].ToString().Trim() != "")
                     MOBNO = MOBNO + myr["Mobile"].ToString().Trim() + " ";
@@ -699,7 +702,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                     FAXNO = FAXNO + myr["Fax"].ToString().Trim() + " ";
 
                 if (myr["MailId1"].ToString().Trim() != "" || myr["MailId2"].ToString().Trim() != "")
-                    EMAIL = EMAIL + myr["MailId1"].ToString().Trim() + " " + myr["MailId2"].ToString().Trim();
+                    EMAIL = EMAIL + myr["MailId1"].ToString().Trim() + " " + myr["MailId2"].ToString().Trim() + " ";
 
 
 

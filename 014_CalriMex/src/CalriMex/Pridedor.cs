@@ -49,7 +49,7 @@ namespace CalriMex
             {
                 //If Id is passed then no need to query the latest client
                 //address detail which is very time consuming.
-                Db.AddInParameter(cmd, "@id", DbType.Int16, Id);
+                Db.AddInParameter(cmd, "@id", DbType.Int32, Id);
             }
             else
             {
@@ -64,10 +64,10 @@ namespace CalriMex
 
                 if (dsId.Tables.Count > 0 && dsId.Tables[0].Rows.Count > 0)
                 {
-                    // The id from the lookup is passed as a string under DbType.Int16. If the
+                    // The id from the lookup is passed as a string under DbType.Int32. If the
                     // lookup returns no rows, @id is never added, so "SelectWithId" runs without
                     // it.
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
                 }
             }
 
@@ -135,7 +135,7 @@ namespace CalriMex
             {
                 //If Id is passed then no need to query the latest client
                 //address detail which is very time consuming.
-                Db.AddInParameter(cmd, "@id", DbType.Int16, Id);
+                Db.AddInParameter(cmd, "@id", DbType.Int32, Id);
             }
             else
             {
@@ -152,7 +152,7 @@ namespace CalriMex
 
                 if (dsId.Tables.Count > 0 && dsId.Tables[0].Rows.Count > 0)
                 {
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
                 }
 
             }
@@ -192,7 +192,7 @@ namespace CalriMex
             {
                 //If Id is passed then no need to query the latest client
                 //address detail which is very time consuming.
-                Db.AddInParameter(cmd, "@id", DbType.Int16, Id);
+                Db.AddInParameter(cmd, "@id", DbType.Int32, Id);
             }
             else
             {
@@ -207,7 +207,7 @@ namespace CalriMex
 
                 if (dsId.Tables.Count > 0 && dsId.Tables[0].Rows.Count > 0)
                 {
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
                 }
             }
 
@@ -244,7 +244,7 @@ namespace CalriMex
             {
                 //If Id is passed then no need to query the latest client
                 //address detail which is very time consuming.
-                Db.AddInParameter(cmd, "@id", DbType.Int16, Id);
+                Db.AddInParameter(cmd, "@id", DbType.Int32, Id);
             }
             else
             {
@@ -259,7 +259,7 @@ namespace CalriMex
 
                 if (dsId.Tables.Count > 0 && dsId.Tables[0].Rows.Count > 0)
                 {
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
                 }
             }
 
@@ -287,7 +287,7 @@ namespace CalriMex
             {
                 //If Id is passed then no need to query the latest client
                 //address detail which is very time consuming.
-                Db.AddInParameter(cmd, "@id", DbType.Int16, Id);
+                Db.AddInParameter(cmd, "@id", DbType.Int32, Id);
             }
             else
             {
@@ -303,7 +303,7 @@ namespace CalriMex
 
                 if (dsId.Tables.Count > 0 && dsId.Tables[0].Rows.Count > 0)
                 {
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId.Tables[0].Rows[0]["id"]));
                 }
 
             }
@@ -343,7 +343,7 @@ namespace CalriMex
                 {
                     //If Id is passed then no need to query the latest client
                     //address detail which is very time consuming.
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Id);
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Id);
                 }
                 else//Latest record id in modify case
                 {
@@ -353,7 +353,7 @@ namespace CalriMex
                     Db.AddInParameter(UspClientDetailLatest, "@Type", DbType.String, Type);
                     Db.AddInParameter(UspClientDetailLatest, "@CodeNo", DbType.String, ClientCode);
                     Db.AddInParameter(UspClientDetailLatest, "@addresstype", DbType.Int16, AddrsTyp == 0 ? 2 : AddrsTyp);
-                    Db.AddInParameter(UspClientDetailLatest, "@id", DbType.Int16, Id);
+                    Db.AddInParameter(UspClientDetailLatest, "@id", DbType.Int32, Id);
 
                     DataSet dsId1 = new DataSet();
                     dsId1 = DbExecuteDataSet(UspClientDetailLatest);
@@ -361,7 +361,7 @@ namespace CalriMex
                     if (dsId1.Tables.Count > 0 && dsId1.Tables[0].Rows.Count > 0)
                     {
                         // If "SelectLatestId" returns no rows, @id is left off the main command.
-                        Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId1.Tables[0].Rows[0]["id"]));
+                        Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId1.Tables[0].Rows[0]["id"]));
                     }
 
                 }
@@ -381,7 +381,7 @@ namespace CalriMex
 
                 if (dsId2.Tables.Count > 0 && dsId2.Tables[0].Rows.Count > 0)
                 {
-                    Db.AddInParameter(cmd, "@id", DbType.Int16, Convert.ToString(dsId2.Tables[0].Rows[0]["id"]));
+                    Db.AddInParameter(cmd, "@id", DbType.Int32, Convert.ToString(dsId2.Tables[0].Rows[0]["id"]));
                 }
             }
 
