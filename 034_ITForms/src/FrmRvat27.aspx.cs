@@ -257,7 +257,7 @@ public class CyleTec_RVAT_OtherForms_FrmRvat27 : System.Web.UI.Page
             // A blank addressid leaves intAddressId at 0. The pmadd lookup then matches no row,
             // and the address boxes keep the values set by MasterDetail.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") 
-                intAddressId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                intAddressId = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
             string Ad1 = "";
             string Ad2 = "";
             // Single quotes in the client code are doubled before the code is placed into the SQL
