@@ -26,6 +26,7 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
     int masterid, masterSrNo;
     DataSet dst;
     int SrNo;
+    bool saveFailed;
     #endregion
     /// <summary>
     /// Loads the works-contract application form, filling it from the database on the first request
@@ -117,21 +118,37 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
        // An amount that does not parse is saved as zero, with no message.
        double.TryParse(txtExemFeeAmt.Text,out exemptAmt);
         sVarDate = TxtVarDate.Text;
-        // A blank date is sent as null. Any other text must parse as a date, or Convert throws
-        // before anything is saved.
+        // A blank date is sent as null. Any other text must parse as a date, or a message is
+        // shown and nothing is saved.
+        DateTime parsedDate;
         if (sVarDate.Length == 0)
             sVarDate = null;
+        else if (DateTime.TryParse(sVarDate, out parsedDate))
+            sVarDate = parsedDate.ToString("dd-MMM-yyyy");
         else
-            sVarDate = Convert.ToDateTime(sVarDate).ToString("dd-MMM-yyyy");
+        {
+            ShowSaveError("Please enter a valid date of challan.");
+            return;
+        }
 
         sDTVarDate = TxtDTVarDate.Text;
         if (sDTVarDate.Length == 0)
             sDTVarDate = null;
+        else if (DateTime.TryParse(sDTVarDate, out parsedDate))
+            sDTVarDate = parsedDate.ToString("dd-MMM-yyyy");
         else
-            sDTVarDate = Convert.ToDateTime(sDTVarDate).ToString("dd-MMM-yyyy");
+        {
+            ShowSaveError("Please enter a valid notification date.");
+            return;
+        }
 
         dcn.ExecNonQry("usp_rvt_W1", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@ApplicantName~@Status1~@Status2~@VarWef~@PeriodForExemp~@NatureOfWorkContract~@NotiFiNo~@NotiFyDate~@ExemptAmt~@ChallanNo~@BankName~@Treasury~@OptI_We~@Circle~@OptI_We1~@OptI_We2~@OptI_We3~@OptI_We4~@DateOfChallan", sCodeNo, sUserId, SrNo, AssYear,PartyCode,Txt_DealerName.Text, txtStatus.Text, txtStatus2.Text, txtWef.Text, txtPeriod.Text, txtNatureOfCont.Text, TxtNotifiNo.Text,
             sDTVarDate, exemptAmt, TxtChallanNo.Text, TxtBankName.Text, TxtTreasury.Text, RdoOpt_IWe.SelectedIndex, txtCircle.Text, RdoOpt_IWe1.SelectedIndex, RdoOpt_IWe2.SelectedIndex, RdoOpt_IWe3.SelectedIndex, RdoOpt_IWe4.SelectedIndex, sVarDate);
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ShowSaveError("The entry could not be saved. Please try again.");
+            return;
+        }
 
         // QryType 11 lists entries for the client and user, and the loop keeps the EntryId of the
         // last row. That row is taken as the new entry, so the order of rows from the procedure
@@ -140,14 +157,22 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
         for (int i = 0; i < dst.Tables[0].Rows.Count; i++)
             masterid = Convert.ToInt32(dst.Tables[0].Rows[i]["EntryId"]);
 
-        // A new entry (SrNo 0) uses the id just read. An edited one uses masterSrNo, which
-        // fillFormData must have set in session or ToString throws.
+        // A new entry (SrNo 0) uses the id just read. An edited one uses masterSrNo when
+        // fillFormData set it in session, else the id just read.
         if (SrNo == 0)
             Session["Masterid"] = masterid;
-        else
+        else if (Session["masterSrNo"] != null)
             Session["Masterid"] = Session["masterSrNo"].ToString();
+        else
+            Session["Masterid"] = masterid;
         string errMsg = dcn.LastError;
        
+    }
+
+    private void ShowSaveError(string message)
+    {
+        saveFailed = true;
+        ClientScript.RegisterStartupScript(GetType(), "saveError", "alert('" + message + "');", true);
     }
 
     protected void DDLSRNO_SelectedIndexChanged(object sender, EventArgs e)
@@ -160,6 +185,8 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (saveFailed)
+            return;
         Session.Remove("ExitSrno");
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
@@ -170,11 +197,15 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
     {
 
         SaveData();
+        if (saveFailed)
+            return;
             Response.Redirect("FormVATWt1_grid1.aspx");
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (saveFailed)
+            return;
             Response.Redirect("FormVATWt1_grid2.aspx");
     }
     protected void RdoOpt_IWe_SelectedIndexChanged(object sender, EventArgs e)
