@@ -165,7 +165,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmVat43 : System.Web.UI.Pag
             // An empty address id stays 0, so the lookup below finds no row and the dealer address
             // fields keep their defaults.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
-                dealerAddID = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                dealerAddID = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
             string hno = "";
             string tel = "";
             DataSet dsAdd = dcn1.FillDataset("select * from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and addressid=" + dealerAddID, System.Data.CommandType.Text);
@@ -202,7 +202,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmVat43 : System.Web.UI.Pag
 
 
             if (dst.Tables[0].Rows[0]["addressid1"].ToString() != "")
-                placeOf = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid1"]);
+                placeOf = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid1"]);
             string hno1 = "";
             string tel1 = "";
             dsAdd = dcn1.FillDataset("select * from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and addressid=" + placeOf, System.Data.CommandType.Text);
@@ -301,6 +301,9 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmVat43 : System.Web.UI.Pag
         // loaded for editing.
         dcn.ExecNonQry("usp_rvt_MastRvat43", "@CLIENTID~@UserId~@SRNO~PartyCode~AssYear~@addressid~@addressid1~@DealerName~@vrn~@To43~@BussinessDate~@FromDate~@ToDate~@Name1~@Status1~@Date1~@Place1~@Name2~@Status2~@Date2~@Place2"
             , sCodeNo, sUserId, SrNo, PartyCode, AssYear, HdnAddId.Value, HdnAddId1.Value, txtDealer.Text, txtVat.Text, TxtTo.Text, DateBs, From, To, txtName1.Text, txtStatus1.Text, Date1, txtPlace1.Text, txtName2.Text, txtStatus2.Text, Date2, txtPlace2.Text);
+        string err = dcn.LastError;
+        if (!string.IsNullOrEmpty(err))
+            throw new Exception(err);
 
         
         // Query type 11 reads an entry id for this client and user after the save; it is read from
@@ -315,7 +318,6 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmVat43 : System.Web.UI.Pag
         else
             Session["Masterid"] = Session["MasterSrNo"].ToString();
         
-        string err = dcn.LastError;
     }
 
     protected void Button1_Click(object sender, EventArgs e)
