@@ -129,7 +129,7 @@ public partial class ITForms_RVAT_Frm_CommoditySelection : System.Web.UI.Page, I
         dst = dcn.FillDataset("Select * from tbl_rvt_01 where CLIENTID='" + sCodeNo.Replace("'", "''") + "' and UserId=" + sUserId + " and SRNO ="+ SrNo, CommandType.Text);
         if (dst.Tables.Count > 0)
             if (dst.Tables[0].Rows.Count > 0)
-                MasterId = Convert.ToInt16(dst.Tables[0].Rows[0]["EntryID"].ToString());
+                MasterId = Convert.ToInt32(dst.Tables[0].Rows[0]["EntryID"].ToString());
             else MasterId = 0;
         dst.Dispose();
 
@@ -142,7 +142,7 @@ public partial class ITForms_RVAT_Frm_CommoditySelection : System.Web.UI.Page, I
           }
         int count = 0;
         int NextId = 0;
-        if (dst.Tables[0].Rows.Count > 0)
+        if (SrNo > 0 && dst.Tables[0].Rows.Count > 0)
         {
             count = dst.Tables[0].Rows.Count;
             NextId = Convert.ToInt32(dst.Tables[0].Rows[count - 1]["Gridsno"]);
