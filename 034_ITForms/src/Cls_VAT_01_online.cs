@@ -175,8 +175,8 @@ public class Cls_VAT_01_online
         string strResponse = string.Empty;
         try
         {
-            HttpWebResponse webResponse = GetOnlineWebResponse(Url, Referer, Method, Accept, ccCookie, ContentType, PostData);
-            strResponse = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
+            using (HttpWebResponse webResponse = GetOnlineWebResponse(Url, Referer, Method, Accept, ccCookie, ContentType, PostData))
+                strResponse = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
         }
         catch (Exception ex)
         {

@@ -34,9 +34,11 @@ public partial class ITForms_RVAT_GetDealerName : System.Web.UI.Page
         string sResponse = string.Empty;
         try
         {
-            System.Net.HttpWebResponse oWebResponse = GetOnlineWebResponse(Url, Referer, Method, Accept, ccCookie, ContentType, PostData);
-            System.IO.StreamReader sIStream = new System.IO.StreamReader(oWebResponse.GetResponseStream());
-            sResponse = sIStream.ReadToEnd();
+            using (System.Net.HttpWebResponse oWebResponse = GetOnlineWebResponse(Url, Referer, Method, Accept, ccCookie, ContentType, PostData))
+            using (System.IO.StreamReader sIStream = new System.IO.StreamReader(oWebResponse.GetResponseStream()))
+            {
+                sResponse = sIStream.ReadToEnd();
+            }
         }
         catch (Exception ex)
         {
