@@ -342,6 +342,7 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
             txtAppName.Text = Nm;
             lblPan.Text = PanNo;
         }
+        DrMasterFile.Close();
     }
 
     private void SaveData()
@@ -426,6 +427,7 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         catch (Exception ex)
         {
             string sExMsg = ex.Message;
+            throw;
         }
     }
 
@@ -491,8 +493,8 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
             if (DRAdd["MailId1"].ToString().Trim() != "" || DRAdd["MailId2"].ToString().Trim() != "") Email += DRAdd["MailId1"].ToString().Trim() + " " + DRAdd["MailId2"].ToString().Trim();
             if (DRAdd["district"].ToString().Trim() != "") Add += DRAdd["district"].ToString().Trim() + ", ";
             if (DRAdd["state"].ToString().Trim() != "") Add += DRAdd["state"].ToString().Trim();
-            DRAdd.Close();
         }
+        DRAdd.Close();
 
         Addr = Add;
 
@@ -503,8 +505,8 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         if (DRAdd.Read())
         {
             if (DRAdd["Phone1"].ToString().Trim() != "" || DRAdd["Phone2"].ToString().Trim() != "") PHNOR += DRAdd["Phone1"].ToString().Trim() + " " + DRAdd["Phone2"].ToString().Trim();
-            DRAdd.Close();
         }
+        DRAdd.Close();
     }
 
     protected void btnPartA_Click(object sender, EventArgs e)
