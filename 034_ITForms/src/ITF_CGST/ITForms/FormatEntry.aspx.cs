@@ -134,7 +134,7 @@ namespace ITF_CGST.ITForms {
         private void openOldForm()
         {
             DataSet dst = dcn.FillDataset("usp_itf_GetFormatData", "@FType~@FormName~@PartyCode~@UserId~@Srno~@SoftId",
-                     new object[] {1,HdnFormatName.Value, HdnPartyCode.Value,HdnUserId.Value,HdnSrNo.Value,softdID});
+                     new object[] {1,HdnFormatName.Value, HdnPartyCode.Value,HdnUserId.Value,HdnSrNo.Value,HdnSoftId.Value});
             if (dst != null && dst.Tables.Count > 0)
             {
                 if (dst.Tables[0].Rows.Count > 0)
