@@ -134,6 +134,8 @@ namespace ITF_CGST.ITForms
             string Fname = "";
             Fname = nvc["FileId"] + nvc["ext"];
             String formatedfilepath = GetPathInFileLocation(Fname);
+            if (IsServerExecutableFile(formatedfilepath))
+                throw new ArgumentException("Invalid file name.");
             Request.Files[0].SaveAs(formatedfilepath);
             string str = Fname;
             Response.Write(str);
@@ -264,6 +266,16 @@ namespace ITF_CGST.ITForms
             if (!fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase) || fullPath.Length == basePath.Length)
                 throw new ArgumentException("Invalid file name.");
             return fullPath;
+        }
+
+        private static readonly string[] serverExecutableExtensions = { ".aspx", ".asp", ".ashx", ".asmx", ".asax", ".ascx", ".axd", ".svc", ".cshtml", ".vbhtml", ".config", ".master", ".cer", ".asa", ".cdx", ".rem", ".soap", ".xamlx", ".shtml", ".shtm", ".stm", ".cs", ".vb", ".dll", ".exe", ".bat", ".cmd", ".php", ".ps1" };
+
+        private bool IsServerExecutableFile(string path)
+        {
+            string name = Path.GetFileName(path).TrimEnd('.', ' ');
+            if (name.IndexOf(':') >= 0) return true;
+            string ext = Path.GetExtension(name);
+            return Array.Exists(serverExecutableExtensions, x => string.Equals(x, ext, StringComparison.OrdinalIgnoreCase));
         }
         #endregion
     }//pblic class form29b
