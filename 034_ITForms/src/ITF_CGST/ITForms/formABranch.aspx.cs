@@ -76,7 +76,7 @@ namespace ITF_CGST.ITForms
                 HdnUserId.Value = Session["ITUserId"].ToString();
                 HdnSrNo.Value = Session["EditSrNo"].ToString();
                 HdnPartyCode.Value = Session["ItPartyCode"].ToString();
-                if (System.Convert.ToInt16(HdnSrNo.Value) > 0 ) 
+                if (System.Convert.ToInt32(HdnSrNo.Value) > 0 ) 
                     fillFormData();
             }
             TxtDateofcomm.Attributes.Add("onkeyup", "return isValidDate(this)");
@@ -115,11 +115,18 @@ namespace ITF_CGST.ITForms
             int brid;
             int.TryParse(BranchId.Value,out brid); 
             object th;
+            DateTime dtComm;
             if (TxtDateofcomm.Text == "")
                 th = null;
-            else th = Convert.ToDateTime(TxtDateofcomm.Text).ToString("dd-MMM-yyyy");
+            else if (DateTime.TryParse(TxtDateofcomm.Text, out dtComm))
+                th = dtComm.ToString("dd-MMM-yyyy");
+            else
+            {
+                ScriptManager.RegisterStartupScript(this, GetType(), "InvalidDate", "alert('Please enter a valid date');", true);
+                return;
+            }
             dcn.ExecNonQry("usp_itf_FormABranch", "@UserId~@SrNo~@PartyCode~@BranchId~@Branch~@Flat~@Building~@Road~@Area~@City~@Dateofcomm~@State~@Pin~@ACNo~@BussNature",
-                new object[] { HdnUserId.Value, HdnSrNo.Value, HdnPartyCode.Value, brid, TxtBranch.Text,TxtFlat.Text,TxtBuilding.Text,TxtRoad.Text,
+                new object[] { Convert.ToString(Session["ITUserId"]), Convert.ToString(Session["EditSrNo"]), Convert.ToString(Session["ItPartyCode"]), brid, TxtBranch.Text,TxtFlat.Text,TxtBuilding.Text,TxtRoad.Text,
                  TxtArea.Text, TxtCity.Text,th, TxtState.Text , TxtPin.Text,TxtACNo.Text, TxtBussNature.Text});
             BranchId.Value = "0";
             fillFormData();
@@ -133,7 +140,7 @@ namespace ITF_CGST.ITForms
             if (brid >= 0)
             {
                 dcn.ExecNonQry("usp_itf_DeleteFormABranch", "@UserId~@SrNo~@PartyCode~@BranchId",
-                  new object[] { HdnUserId.Value, HdnSrNo.Value, HdnPartyCode.Value, brid });
+                  new object[] { Convert.ToString(Session["ITUserId"]), Convert.ToString(Session["EditSrNo"]), Convert.ToString(Session["ItPartyCode"]), brid });
                 BranchId.Value = "0";
                 fillFormData();
                 ResetText();
