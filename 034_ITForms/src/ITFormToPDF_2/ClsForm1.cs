@@ -305,7 +305,7 @@ ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref 
             string status = "";
             // These status codes map to the printed wording. Any other code leaves the cell blank.
             // Codes 12, 13 and 14 all print as "Company".
-            if (ArrPInfo["Status"].ToString() == "01") status = "individual";
+            if (ArrPInfo["Status"].ToString().Trim() == "01") status = "individual";
             else if (ArrPInfo["Status"].ToString().Trim() == "03") status = "HUF";
             else if (ArrPInfo["Status"].ToString().Trim() == "05") status = "Firm";
             else  if
@@ -844,8 +844,8 @@ ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref 
             mrtf.FontSize(ref FontSizeRTF, ref FontSizeDOS);
             // The declarant's name is upper-cased to fill the "block letters" blank. The father's
             // name is printed as stored.
-            Amt = "I " + dst.Tables[0].Rows[0]["verifyName"].ToString().ToUpper() + " (name in block letters) son/daughter of Shri ";
-            Amt = Amt + dst.Tables[0].Rows[0]["verifyFName"].ToString() + " solemnly declare that to the best of my knowledge and belief, -";
+            Amt = "I " + (dtbl.Rows.Count > 0 ? dtbl.Rows[0]["verifyName"].ToString().ToUpper() : "") + " (name in block letters) son/daughter of Shri ";
+            Amt = Amt + (dtbl.Rows.Count > 0 ? dtbl.Rows[0]["verifyFName"].ToString() : "") + " solemnly declare that to the best of my knowledge and belief, -";
             RTFFunc.PrintInTable(ref mrtf, "\\L", Amt);
             mrtf.EndTable();
             
@@ -875,7 +875,7 @@ ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref 
                 ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
             // The capacity text joins the stored designation with the form's fixed bracketed
             // wording.
-            Amt = "I further declare that I am making this declaration in my capacity as "+  dst.Tables[0].Rows[0]["verifyDesig"].ToString();
+            Amt = "I further declare that I am making this declaration in my capacity as "+  (dtbl.Rows.Count > 0 ? dtbl.Rows[0]["verifyDesig"].ToString() : "");
             Amt += " [(designation) (please specify if you are making a declaration on behalf of declarant)] and that I am competent to make this declaration and verify it.";
             RTFFunc.PrintInTable(ref mrtf, "\\L", Amt);
             mrtf.EndTable();
@@ -895,10 +895,10 @@ ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref 
        ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 
             RTFFunc.PrintInTable(ref mrtf, "\\L", "Place ", "\\B", "\\L", 
-                dst.Tables[0].Rows[0]["verifyplace"].ToString(), "\\L", "Name and signature of the declarant");
+                (dtbl.Rows.Count > 0 ? dtbl.Rows[0]["verifyplace"].ToString() : ""), "\\L", "Name and signature of the declarant");
             // The verification date follows the same rule: a blank stays blank, and other text is
             // parsed and printed in the current culture's short date format.
-            string strdate = dst.Tables[0].Rows[0]["verifyDate"].ToString();
+            string strdate = dtbl.Rows.Count > 0 ? dtbl.Rows[0]["verifyDate"].ToString() : "";
             if (strdate.Trim() != "")
                 strdate = Convert.ToDateTime(strdate).ToShortDateString();
             // The trailing "" fills the third column, so the Date row has the same number of cells
