@@ -95,7 +95,7 @@ public partial class ITForm_CST14 : System.Web.UI.Page
             {
                 dataConnSQL dcn1 = new dataConnSQL(0, 0);
                 Int32 vaddid = 0;
-                if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") vaddid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
+                if (dst.Tables[0].Rows[0]["addressid"].ToString() != "") vaddid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
                 string sadd1 = "";
                 string stel = "";
                 DataSet dstadd = dcn1.FillDataset("select * from pmadd where CodeNo='" + sCodeNo.Replace("'", "''") + "' and addressid=" + vaddid, CommandType.Text);
@@ -180,6 +180,11 @@ public partial class ITForm_CST14 : System.Web.UI.Page
     protected void Button2_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            ClientScript.RegisterStartupScript(this.GetType(), "SaveError", "alert('Unable to save the form.');", true);
+            return;
+        }
         Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
 }
