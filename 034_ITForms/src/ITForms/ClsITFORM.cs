@@ -190,14 +190,14 @@ namespace ITForms
                 if (((IDataRecord)IDReaderView)["Phone1"].ToString().Trim() != "") Phone = Phone + ((IDataRecord)IDReaderView)["Phone1"].ToString().Trim() + " ";
                 // Every branch of this statement ends the phone slot with '~', which keeps the
                 // positions of the later fields fixed.
-                if (((IDataRecord)IDReaderView)["Phone2"].ToString().Trim() != "") if (Phone.Length > 0) Phone = Phone + ", " + ((IDataRecord)IDReaderView)["Phone2"].ToString().Trim() + "~"; else Phone = "~"; else Phone += "~";
+                if (((IDataRecord)IDReaderView)["Phone2"].ToString().Trim() != "") if (Phone.Length > 0) Phone = Phone + ", " + ((IDataRecord)IDReaderView)["Phone2"].ToString().Trim() + "~"; else Phone = ((IDataRecord)IDReaderView)["Phone2"].ToString().Trim() + "~"; else Phone += "~";
                 ResultAssesDet += Phone;
                 ResultAssesDet = ResultAssesDet + ((IDataRecord)IDReaderView)["Mobile"].ToString().Trim() + "~";
                 ResultAssesDet = ResultAssesDet + ((IDataRecord)IDReaderView)["Fax"].ToString().Trim() + "~";
                 // Phone is reused here as a buffer for the mail-id slot.
                 Phone = "";
                 if (((IDataRecord)IDReaderView)["MailId1"].ToString().Trim() != "") Phone = ((IDataRecord)IDReaderView)["MailId1"].ToString().Trim() + " ";
-                if (((IDataRecord)IDReaderView)["MailId2"].ToString().Trim() != "") if (Phone.Length > 0) Phone = Phone + ", " + ((IDataRecord)IDReaderView)["MailId2"].ToString().Trim() + "~"; else Phone = "~"; else Phone += "~";
+                if (((IDataRecord)IDReaderView)["MailId2"].ToString().Trim() != "") if (Phone.Length > 0) Phone = Phone + ", " + ((IDataRecord)IDReaderView)["MailId2"].ToString().Trim() + "~"; else Phone = ((IDataRecord)IDReaderView)["MailId2"].ToString().Trim() + "~"; else Phone += "~";
                 ResultAssesDet += Phone;
             }
             else
