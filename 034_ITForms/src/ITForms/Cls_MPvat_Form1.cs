@@ -291,14 +291,14 @@ namespace ITForms
             mrtf.TypeText(ref strTypeText);
             mrtf.NewParaGraph();
             //Table Section-2
-            rtfFunc.DefineArray(ref colwidth, 1200, 5000, 9200);
+            rtfFunc.DefineArray(ref colswidth, 1200, 5000, 9200);
             TopBorder = false;
             BottomBorder = false;
             RightBorder = false;
             LeftBorder = false;
-            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3);
-            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
-            rtfFunc.DefineArray(ref TopLineDisplay, 0);
+            rtfFunc.DefineArray(ref RemoveLeftLine, 1, 2, 3);
+            rtfFunc.DefineArray(ref RemoveRightLine, 1, 2, 3);
+            rtfFunc.DefineArray(ref DisplayTopLine, 0);
             mrtf.AddTable(ref colswidth, ref RemoveLeftLine, ref RemoveRightLine, ref DisplayTopLine, ref MergeColsOfFirRow, ref MergeColsOfSecRow, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColsHight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowTogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAllignment, FontRotateOnMergeRow, ref strShowShadow);
             // In this overload each cell's text is preceded by its alignment code: \L for left, \C
             // for centre. Here, Place and the date sit on the left, and the signature line is
@@ -320,6 +320,7 @@ namespace ITForms
             mrtf.TypeText(ref strTypeText);
             mrtf.NewParaGraph();
             fontsize = "8";
+            mrtf.FontSize(ref fontsize, ref fb);
             mrtf.FontBold(ref F);
             strTypeText = "(Particulars of name and address to be filled in by the applicant)";
             mrtf.TypeText(ref strTypeText);
@@ -342,14 +343,14 @@ namespace ITForms
             mrtf.NewParaGraph();
 
             //Table Section-3
-            rtfFunc.DefineArray(ref colwidth, 1200, 5000, 9200);
+            rtfFunc.DefineArray(ref colswidth, 1200, 5000, 9200);
             TopBorder = false;
             BottomBorder = false;
             RightBorder = false;
             LeftBorder = false;
-            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3);
-            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
-            rtfFunc.DefineArray(ref TopLineDisplay, 0);
+            rtfFunc.DefineArray(ref RemoveLeftLine, 1, 2, 3);
+            rtfFunc.DefineArray(ref RemoveRightLine, 1, 2, 3);
+            rtfFunc.DefineArray(ref DisplayTopLine, 0);
             mrtf.AddTable(ref colswidth, ref RemoveLeftLine, ref RemoveRightLine, ref DisplayTopLine, ref MergeColsOfFirRow, ref MergeColsOfSecRow, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColsHight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowTogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAllignment, FontRotateOnMergeRow, ref strShowShadow);
             // This is the same place/date layout as the declaration block. The right-hand cell is
             // for the receiving officer, and it is left empty on the date row.
@@ -372,7 +373,7 @@ namespace ITForms
         private void GetDataFromMaster()
         {
             CalriMex.Pridedor Coffice = new CalriMex.Pridedor();
-            IDataReader dr = Coffice.GetClientDetail("Name", CodeNo, 0, true);
+            using (IDataReader dr = Coffice.GetClientDetail("Name", CodeNo, 0, true))
             if (dr.Read())
             {
                 // Each value is trimmed so padded database columns do not carry trailing spaces
