@@ -158,8 +158,8 @@ namespace ITForms
         {
             int AddID = 0;
             // An empty addressid leaves AddID at 0, which is then passed to the principal-address
-            // lookup. Convert.ToInt16 throws an OverflowException for ids above 32767.
-            if (dsform_01.Tables[0].Rows[0]["addressid"].ToString() != "") AddID = Convert.ToInt16(dsform_01.Tables[0].Rows[0]["addressid"]);
+            // lookup.
+            if (dsform_01.Tables[0].Rows[0]["addressid"].ToString() != "") AddID = Convert.ToInt32(dsform_01.Tables[0].Rows[0]["addressid"]);
 
             CalriMex.CommFunctions.dataConnSQL MBdt = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt32(AssYear));
             mrtf.Alignment("L");
@@ -1087,11 +1087,12 @@ namespace ITForms
             TopBorder = false;
 
             // The client's status is cached in the session. If the reader returns no row, whatever
-            // Status an earlier request left in the session decides the layout. The reader is not
-            // closed here.
+            // Status an earlier request left in the session decides the layout. The reader is
+            // closed once it has been read.
             IDataReader drReader = co.GetClientDetail("Name", sCodeNo, 0, true);
             if (drReader.Read())
                 System.Web.HttpContext.Current.Session["Status"] = drReader["statu"].ToString();
+            drReader.Close();
             // Status "01" prints the person particulars (item 12) inline. Every other status
             // prints blank 12 A–C here and moves the real particulars to Annexure-I at the end of
             // the document.
@@ -1459,9 +1460,8 @@ namespace ITForms
                         Check(mrtf);
                         Fact = 1;
                         Addr5 = 5;
-                        // Convert.ToInt16 throws for ids above 32767. The stored id picks the
-                        // exact address record in Addi_Place.
-                        AddiId5 = Convert.ToInt16(DtAddBusi.Rows[i]["id"]);
+                        // The stored id picks the exact address record in Addi_Place.
+                        AddiId5 = Convert.ToInt32(DtAddBusi.Rows[i]["id"]);
 
                     }
                     if (Fact == 0)
@@ -1479,7 +1479,7 @@ namespace ITForms
                         Check(mrtf);
                         Godo = 1;
                         Addr6 = 6;
-                        AddiId6 = Convert.ToInt16(DtAddBusi.Rows[i]["id"]);
+                        AddiId6 = Convert.ToInt32(DtAddBusi.Rows[i]["id"]);
 
                     }
                     if (Godo == 0)
@@ -1494,7 +1494,7 @@ namespace ITForms
                         Check(mrtf);
                         Bran = 1;
                         Addr8 = 8;
-                        AddiId8 = Convert.ToInt16(DtAddBusi.Rows[i]["id"]);
+                        AddiId8 = Convert.ToInt32(DtAddBusi.Rows[i]["id"]);
 
                     }
                     if (Bran == 0)
@@ -1509,7 +1509,7 @@ namespace ITForms
                         Check(mrtf);
                         Othe = 1;
                         Addr1 = 1;
-                        AddiId1 = Convert.ToInt16(DtAddBusi.Rows[i]["id"]);
+                        AddiId1 = Convert.ToInt32(DtAddBusi.Rows[i]["id"]);
                     }
 
                     if (Othe == 0)
@@ -1729,8 +1729,8 @@ namespace ITForms
 
                 for (int i = 0; i < dsform_01.Tables["GridVerification"].Rows.Count; i++)
                 {
-                    // An empty name keeps the previous row's name in Names, because the variable
-                    // is not reset inside the loop.
+                    // Names is reset for each row, so an empty name prints an empty cell.
+                    Names = "";
                     if (dsform_01.Tables["GridVerification"].Rows[i]["Name"].ToString() != "")
                         Names = dsform_01.Tables["GridVerification"].Rows[i]["Name"].ToString();
                     rtfFunc.PrintInTable(ref mrtf, "\\L", (i + 1).ToString(), "\\L", "\\B", Names, "\\B", dsform_01.Tables["GridVerification"].Rows[i]["Status"].ToString(), "");
@@ -1814,7 +1814,7 @@ namespace ITForms
 
 
             //==================================================================================================
-            if (System.Web.HttpContext.Current.Session["Status"] != null && System.Web.HttpContext.Current.Session["Status"].ToString() != "01")
+            if (System.Web.HttpContext.Current.Session["Status"] == null || System.Web.HttpContext.Current.Session["Status"].ToString() != "01")
             {
                 mrtf.pagebreak();
                 point12(mrtf);
@@ -2033,7 +2033,7 @@ namespace ITForms
             string WitAddress = "";
             if (dsform_01.Tables[6].Rows.Count > 0)
             {
-                if (System.Web.HttpContext.Current.Session["Status"] != null && System.Web.HttpContext.Current.Session["Status"].ToString() != "01")
+                if (System.Web.HttpContext.Current.Session["Status"] == null || System.Web.HttpContext.Current.Session["Status"].ToString() != "01")
                 {
                     fontsize = "14"; mrtf.FontSize(ref fontsize, ref fb);
                     mrtf.Alignment("C");
@@ -2102,7 +2102,7 @@ namespace ITForms
                     string Addr1 = string.Empty;
                     // A DBNull or zero addressid skips the lookup and uses the address, phone and
                     // email typed on the person row instead.
-                    if (dsform_01.Tables[6].Rows[i]["addressid"] != DBNull.Value) AddId1 = Convert.ToInt16(dsform_01.Tables[6].Rows[i]["addressid"]);
+                    if (dsform_01.Tables[6].Rows[i]["addressid"] != DBNull.Value) AddId1 = Convert.ToInt32(dsform_01.Tables[6].Rows[i]["addressid"]);
                     DataRow row1 = null;
                     if (AddId1 != 0)
                         row1 = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, AddId1, 0);
@@ -2228,8 +2228,9 @@ namespace ITForms
                                 Name_Business7 = ds.Tables[0].Rows[j]["Name_Business"].ToString();
                                 Address7 = ds.Tables[0].Rows[j]["Address"].ToString();                                
                                 RCno7 = ds.Tables[0].Rows[j]["RCno"].ToString();
-                                // An empty closure date keeps the date from the previous closed
-                                // business, since Date_Closer is declared outside the loop.
+                                // Date_Closer is reset for each closed business, so an empty
+                                // closure date prints an empty cell.
+                                Date_Closer = "";
                                 if (ds.Tables[0].Rows[j]["Date_Closer"].ToString() != "")
                                     Date_Closer = Convert.ToDateTime(ds.Tables[0].Rows[j]["Date_Closer"]).ToString("dd-MMM-yyyy");
                                  Interest7 = ds.Tables[0].Rows[j]["Interest"].ToString();
@@ -2245,9 +2246,8 @@ namespace ITForms
 
                     }
                     // The break is written after the person's sections, for every person except
-                    // the first. The first and second persons therefore share a page, and each
-                    // later person starts a new one.
-                    if (i != 0)
+                    // the last, so each person starts a new page.
+                    if (i != dsform_01.Tables[6].Rows.Count - 1)
                     {
                         mrtf.pagebreak();
                         mrtf.NewParaGraph();
