@@ -152,7 +152,7 @@ namespace ITForms
             int intAddrId = 0;
             // An empty addressid leaves 0, which is passed on as the principal address id. Values
             // above 32767 overflow Int16.
-            if (dsform_01.Tables[0].Rows[0]["addressid"].ToString() != "") intAddrId = Convert.ToInt16(dsform_01.Tables[0].Rows[0]["addressid"]);
+            if (dsform_01.Tables[0].Rows[0]["addressid"].ToString() != "") intAddrId = Convert.ToInt32(dsform_01.Tables[0].Rows[0]["addressid"]);
             new dataConnSQL(61, Convert.ToInt32(AssYear));
 
             mrtf.Alignment("L");
@@ -951,7 +951,7 @@ namespace ITForms
                     intAddrId = 0;
                     // An empty addressid becomes 0 for that manager and is looked up like any
                     // other id.
-                    if (dsform_01.Tables["Vat02"].Rows[i]["addressid"].ToString()!="") intAddrId = Convert.ToInt16(dsform_01.Tables["Vat02"].Rows[i]["addressid"]);
+                    if (dsform_01.Tables["Vat02"].Rows[i]["addressid"].ToString()!="") intAddrId = Convert.ToInt32(dsform_01.Tables["Vat02"].Rows[i]["addressid"]);
                      fullnamePerplace = dsform_01.Tables["Vat02"].Rows[i]["Busi_Manager_Name"].ToString();
                      buildingPerplace = "";
                      cityPerplace = "";
@@ -1522,8 +1522,8 @@ namespace ITForms
                     int itemp = 0; int itemp1 = 0; string s = string.Empty;
                     // DBNull leaves 0, which selects the values typed on the row instead of a
                     // stored address.
-                    if (dsform_01.Tables[6].Rows[i]["addressid"]!= DBNull.Value) itemp = Convert.ToInt16(dsform_01.Tables[6].Rows[i]["addressid"]);
-                    if (dsform_01.Tables[6].Rows[i]["addressid1"]!= DBNull.Value) itemp1 = Convert.ToInt16(dsform_01.Tables[6].Rows[i]["addressid1"]);
+                    if (dsform_01.Tables[6].Rows[i]["addressid"]!= DBNull.Value) itemp = Convert.ToInt32(dsform_01.Tables[6].Rows[i]["addressid"]);
+                    if (dsform_01.Tables[6].Rows[i]["addressid1"]!= DBNull.Value) itemp1 = Convert.ToInt32(dsform_01.Tables[6].Rows[i]["addressid1"]);
                         Mbile = "";
                     if (itemp != 0)
                     {
@@ -1540,7 +1540,7 @@ namespace ITForms
                         // part ends up empty.
                         s = dsform_01.Tables[6].Rows[i]["PermanantAddress"].ToString().ToUpper();
                         Mbile = dsform_01.Tables[6].Rows[i]["Phone"].ToString().ToUpper();
-                        TeleNo = "";
+                        TeleNo = Mbile;
                         EMail = dsform_01.Tables[6].Rows[i]["Email"].ToString().ToUpper();
                         Mbile = "";
                     }
@@ -1561,7 +1561,7 @@ namespace ITForms
                         // That table needs at least as many rows as table 6.
                         s = dsform_01.Tables["Grid01_Signatory1"].Rows[i]["PermanantAddress"].ToString().ToUpper();
                         Mbile = dsform_01.Tables["Grid01_Signatory1"].Rows[i]["Phone"].ToString().ToUpper();
-                        TeleNo = "";
+                        TeleNo = Mbile;
                         EMail = dsform_01.Tables["Grid01_Signatory1"].Rows[i]["Email"].ToString().ToUpper();
                         Mbile = "";
                     }
@@ -1633,6 +1633,7 @@ namespace ITForms
                                 Address = dsNew.Tables[0].Rows[j]["Address"].ToString();
                                 RCno = dsNew.Tables[0].Rows[j]["RCno"].ToString();
                                 if (dsNew.Tables[0].Rows[j]["Date_Closer"].ToString() != "") Date_Closer = Convert.ToDateTime(dsNew.Tables[0].Rows[j]["Date_Closer"]).ToString("dd-MMM-yyyy");
+                                else Date_Closer = "";
                                 Interest = dsNew.Tables[0].Rows[j]["Interest"].ToString();
                                 Extent = dsNew.Tables[0].Rows[j]["Extent"].ToString();
                                 BlankPoint12_C(mrtf, Name_Business, Address, TIN, CSTNo, Interest, Extent, RCno, Date_Closer);
