@@ -911,7 +911,7 @@ namespace ITForms
             TypeTableText = "Others,please specify";
             mrtf.TypeTableText(ref TypeTableText);
             for (int j = 0; j < number; j++)
-                if (words[j] == "6")
+                if (words[j] == "7")
                 {
                     Check(mrtf);
                     f1 = 1;
