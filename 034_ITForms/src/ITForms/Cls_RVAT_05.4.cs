@@ -203,9 +203,9 @@ namespace ITForms
              ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
              this.FontRotateOnMergeRow, ref strShowShadow);
                 rtfFunc.PrintInTable(ref mrtf, "\\C", "", "\\L", "TIN of seller", "\\B", dr_Amal[i]["TIN"].ToString());
-                // Convert.ToInt16 throws InvalidCastException on DBNull and OverflowException for
-                // ids above 32767, so the row must carry a small non-null addressid.
-                int addressid = Convert.ToInt16(dr_Amal[i]["addressid"]);
+                // Convert.ToInt32 throws InvalidCastException on DBNull, so the row must carry a
+                // non-null addressid.
+                int addressid = Convert.ToInt32(dr_Amal[i]["addressid"]);
                 DataRow dr = null;
                 // These fields are shared instance fields. They are cleared here so that a row
                 // without a matching address prints blanks instead of the previous row's address.
@@ -423,8 +423,8 @@ namespace ITForms
              ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
              this.FontRotateOnMergeRow, ref strShowShadow);
                 rtfFunc.PrintInTable(ref mrtf, "\\C", "", "\\L", "TIN of seller", "\\B", dr_Dispo[i]["TIN"].ToString());
-                // As above, a DBNull addressid or a value above 32767 throws here.
-                int addressid = Convert.ToInt16(dr_Dispo[i]["addressid"]);
+                // As above, a DBNull addressid throws here.
+                int addressid = Convert.ToInt32(dr_Dispo[i]["addressid"]);
                 DataRow dr = null;
                 // The address fields are cleared so that values from the previous iteration do not
                 // leak into this one.
