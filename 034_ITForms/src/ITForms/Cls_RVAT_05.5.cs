@@ -21,9 +21,9 @@ namespace ITForms
             for (int i = 0; i < dr_Partner.Length; i++)
             {
                
-                // Convert.ToInt16 throws OverflowException for an address id above 32767 and fails
-                // on DBNull, so the partner row must carry a small, non-null addressid.
-                addressid = Convert.ToInt16(dr_Partner[i]["addressid"]);
+                // Convert.ToInt32 fails on DBNull, so the partner row must carry a non-null
+                // addressid.
+                addressid = Convert.ToInt32(dr_Partner[i]["addressid"]);
                 dradd = null;
 
                 // These shared fields are cleared before each lookup so a partner with no matching
@@ -153,11 +153,9 @@ namespace ITForms
                 // all.
                 if (dt2.Rows.Count > 0)
                 {
-                    for (int j = 0; j < dt2.Rows.Count; j++)
-                    {
 
-                        // Heading (B) is written inside the loop, so it is repeated above every
-                        // business the partner holds, not once per partner.
+                        // Heading (B) is written once per partner, before the loop over the
+                        // businesses the partner holds.
                         rtfFunc.DefineArray(ref colwidth, 500, 10500);
                         mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                        ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo,
@@ -167,6 +165,8 @@ namespace ITForms
                         mrtf.EndTable();
 
 
+                    for (int j = 0; j < dt2.Rows.Count; j++)
+                    {
                         rtfFunc.DefineArray(ref colwidth, 500,5000, 10500);
                         mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                        ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo,
