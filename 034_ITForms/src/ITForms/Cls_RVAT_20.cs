@@ -134,7 +134,7 @@ namespace ITForms
             // A blank addressid stays 0, which selects the fallback address query below.
             int addressid = 0;
             if (ds_form20.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(ds_form20.Tables[0].Rows[0]["addressid"]);
+                addressid = Convert.ToInt32(ds_form20.Tables[0].Rows[0]["addressid"]);
             dataConnSQL dataConnSql2 = new dataConnSQL(0, 0);
             DataSet dsVatOff1 = null;
 
