@@ -147,7 +147,7 @@ public class Cls_RVAT_22
             // An empty addressid leaves 0, which selects the client's address of type 2 instead of
             // a specific address row.
             if (ds_form22.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid1 = Convert.ToInt16(ds_form22.Tables[0].Rows[0]["addressid"]);
+                addressid1 = Convert.ToInt32(ds_form22.Tables[0].Rows[0]["addressid"]);
             CalriMex.CommFunctions.dataConnSQL obj9c = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             DataSet ds = null;
 
@@ -566,6 +566,7 @@ public class Cls_RVAT_22
 
             mrtf.NewParaGraph();
 
+            mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
             // These rows hold the works-contract awarder details of part 5b.
             rtfFunc.PrintInTable(ref mrtf, "\\L", "b.", "\\L", "If deducted by works contract awarder", "\\L", "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "(i)", "\\L", "Name of the awarder", "\\L", P5BI == null ? "" : P5BI);
@@ -668,7 +669,7 @@ public class Cls_RVAT_22
 
             // An empty addressid leaves 0, which falls back to the client's type 2 address below.
             if (ds_form22.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(ds_form22.Tables[0].Rows[0]["addressid"]);
+                addressid = Convert.ToInt32(ds_form22.Tables[0].Rows[0]["addressid"]);
             CalriMex.CommFunctions.dataConnSQL obj9c = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             DataSet ds = null;
 
