@@ -134,7 +134,7 @@ namespace ITForms
             // row both leave addressId at 0. Zero is then treated as "no saved address".
             if (((this.dsform_27.Tables.Count > 0) && (this.dsform_27.Tables[0].Rows.Count > 0)) && (this.dsform_27.Tables[0].Rows[0]["addressid"].ToString() != ""))
             {
-                addressId = Convert.ToInt16(this.dsform_27.Tables[0].Rows[0]["addressid"]);
+                addressId = Convert.ToInt32(this.dsform_27.Tables[0].Rows[0]["addressid"]);
             }
             dataConnSQL conn = new dataConnSQL(0, 0);
             DataSet addressData = null;
@@ -580,10 +580,6 @@ namespace ITForms
                 }
                 phoneText = addressText + phoneText;
                 phones = phoneText;
-                if (addressSet.Tables[0].Rows[0]["street"].ToString() != "")
-                {
-                    townCity = addressSet.Tables[0].Rows[0]["street"].ToString() + ",";
-                }
                 if (addressSet.Tables[0].Rows[0]["city"].ToString() != "")
                 {
                     townCity = townCity + addressSet.Tables[0].Rows[0]["city"].ToString();
