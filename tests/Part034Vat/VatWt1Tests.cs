@@ -77,5 +77,13 @@ namespace Tests.Part034Vat
             Assert.Contains("WARD 5, KOTA", rtf);
             Assert.Contains("TREASURY CHALLAN COPY", rtf);
         }
+
+        // Form VAT-29's item 8(d) prints the penalty or interest chosen on the form.
+        [Fact]
+        public void FormVat29PrintsThePenaltyOrInterestChosenFor8d()
+        {
+            SaveRvatApplicationAndOpenAgain("FrmRvatVAT29", "tbl_rvt_29", "Button2", "TxtAppealNo", "112/2012", "RdoPenalty1", "1", "RdoPenalty2", "0");
+            Assert.Contains("Section under which Penalty is disputed", PreviewRvatApplication("tbl_rvt_29"));
+        }
     }
 }

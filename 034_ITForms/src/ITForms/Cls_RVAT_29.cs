@@ -198,9 +198,9 @@ namespace ITForms
 
             int AddressId = 0;
             // When addressid1 is empty, AddressId stays 0 and the fallback query is used.
-            // Convert.ToInt16 throws for ids above 32767.
+            // Convert.ToInt32 throws for ids that do not fit in an int.
             if (ds_form29.Tables.Count > 0 && ds_form29.Tables[0].Rows.Count > 0 && ds_form29.Tables[0].Rows[0]["addressid1"].ToString() != "")
-                AddressId = Convert.ToInt16(ds_form29.Tables[0].Rows[0]["addressid1"]);
+                AddressId = Convert.ToInt32(ds_form29.Tables[0].Rows[0]["addressid1"]);
 
             dataConnSQL dcSql = new dataConnSQL(0, 0);
             DataSet myAddRow2 = null;
@@ -331,7 +331,7 @@ namespace ITForms
                     OptPanalityInterest1 = "Penalty";
                 else
                     OptPanalityInterest1 = "Interest";
-                OptPanalityInterest2 = ds_form29.Tables[0].Rows[0]["AppealNo"].ToString();
+                OptPanalityInterest2 = ds_form29.Tables[0].Rows[0]["OptPanalityInterest2"].ToString();
                 if (OptPanalityInterest2 == "0")
                     OptPanalityInterest2 = "Penalty";
                 else
