@@ -130,10 +130,9 @@ namespace ITForms
             // this method runs.
             Int32 addressid = 0;
             // An empty addressid leaves 0, which selects the address-type fallback query below.
-            // The value is converted through Int16, so anything outside -32768..32767 throws
-            // OverflowException before the widening to Int32.
+            // The value is converted directly to Int32.
             if (ds_form35.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(ds_form35.Tables[0].Rows[0]["addressid"]);
+                addressid = Convert.ToInt32(ds_form35.Tables[0].Rows[0]["addressid"]);
             CalriMex.CommFunctions.dataConnSQL cmd = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             DataSet dsAddress = null;
             if (addressid != 0)
@@ -991,7 +990,7 @@ namespace ITForms
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Place:- ", "\\B", DISPATCHPLACE, "\\L", "Name:- ", "\\B", DISPATCHNAME);
             // The status line is added as a second row of the same table, so it shares the column
             // layout of the name row.
-            rtfFunc.PrintInTable(ref mrtf, "\\L", "", "", "Status:- ", "", "\\B", DISPATCHSTATUS);
+            rtfFunc.PrintInTable(ref mrtf, "\\L", "", "", "Status:- ", "\\B", DISPATCHSTATUS);
             mrtf.EndTable();
 
 
