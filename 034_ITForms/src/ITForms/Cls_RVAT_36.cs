@@ -138,7 +138,7 @@ namespace ITForms
             // falls back to the address with addresstyp 2.
             int addressid = 0;
             if (ds_form36.Tables[0].Rows[0]["addressid"].ToString() != "")
-                addressid = Convert.ToInt16(ds_form36.Tables[0].Rows[0]["addressid"]);
+                addressid = Convert.ToInt32(ds_form36.Tables[0].Rows[0]["addressid"]);
             DataSet dschecking = null;
             CalriMex.CommFunctions.dataConnSQL con = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             // Single quotes are doubled so that the client code stays inside the quoted SQL
