@@ -78,14 +78,13 @@ public class Cls_RVAT_43
 		public void PrintRTF(RTF mrtf)
 		{
 			int addid = 0, addid1 = 0;
-			// Row 0 of table 0 is read here before the Rows.Count check further down, so table 0
-			// must already contain a row at this point. An empty addressid leaves addid at 0,
-			// which selects the fallback lookup below.
-			if(ds_form43.Tables[0].Rows[0]["addressid"].ToString() != "")            
-			addid = Convert.ToInt16(ds_form43.Tables[0].Rows[0]["addressid"]);
+			// Row 0 of table 0 is read here only when table 0 has a row. An empty or missing
+			// addressid leaves addid at 0, which selects the fallback lookup below.
+			if(ds_form43.Tables[0].Rows.Count > 0 && ds_form43.Tables[0].Rows[0]["addressid"].ToString() != "")            
+			addid = Convert.ToInt32(ds_form43.Tables[0].Rows[0]["addressid"]);
 
-			if(ds_form43.Tables[0].Rows[0]["addressid1"].ToString() != "")            
-			addid1 = Convert.ToInt16(ds_form43.Tables[0].Rows[0]["addressid1"]);
+			if(ds_form43.Tables[0].Rows.Count > 0 && ds_form43.Tables[0].Rows[0]["addressid1"].ToString() != "")            
+			addid1 = Convert.ToInt32(ds_form43.Tables[0].Rows[0]["addressid1"]);
 			
 
 			
@@ -595,7 +594,7 @@ TopBotBothBorder = 3;
 			rtfFunc.DefineArray(ref TopLineDisplay, 0);
 			rtfFunc.DefineArray(ref ButtomLineDisplay, 0);
 			rtfFunc.DefineArray(ref LeftLineRemove, 0);
-			rtfFunc.DefineArray(ref LeftLineRemove, 0);
+			rtfFunc.DefineArray(ref RightLineRemove, 0);
 			// Header row of the goods list, in its own table, so its borders differ from those of
 			// the data rows.
 			mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1,ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight,ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin,ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,FontRotateOnMergeRow, ref strShowShadow);	
