@@ -251,6 +251,7 @@ namespace ImportSoftwareData
             Ds1.Tables.Add(Address);
             Ds1.Tables.Add(Director);
             Ds1.Tables.Add(ShareHolder);
+            Ds1.Tables.Add(OwnershipInfo);
             Ds1.Tables.Add(HoldingCompany);
             Ds1.Tables.Add(SubsidiaryCompany);
             Ds1.Tables.Add(BusOrganisation);
@@ -513,6 +514,7 @@ namespace ImportSoftwareData
             Ds1.Tables.Add(Address);
             Ds1.Tables.Add(Director);
             Ds1.Tables.Add(ShareHolder);
+            Ds1.Tables.Add(OwnershipInfo);
             Ds1.Tables.Add(HoldingCompany);
             Ds1.Tables.Add(SubsidiaryCompany);
             Ds1.Tables.Add(BusOrganisation);
@@ -1562,7 +1564,7 @@ namespace ImportSoftwareData
                     {
                         for (int h = 0; h < dsbs.Tables["Provisions"].Rows.Count; h++)
                         {
-                            if (ClsCommon.GetColValue(dsbs.Tables["Provisions"], 0, "NonCurrLiabilities_Id") != "")
+                            if (ClsCommon.GetColValue(dsbs.Tables["Provisions"], h, "NonCurrLiabilities_Id") != "")
                             {
                                 dr1["BSI2A2a"] = ClsCommon.GetColValue(dsbs.Tables["Provisions"], h, "ProvEmpBenefits");
                                 dr1["BSI2A2b"] = ClsCommon.GetColValue(dsbs.Tables["Provisions"], h, "OthersTotal");
@@ -1594,8 +1596,8 @@ namespace ImportSoftwareData
                     {
                         if (ClsCommon.GetColValue(dsbs.Tables["NonCurrLiabilities"], h, "Liabilities_Id") != "")
                         {
-                            dr1["BSI2A3"] = ClsCommon.GetColValue(dsbs.Tables["NonCurrLiabilities"], 0, "DefrdTaxCurrLiabilites");
-                            dr1["BSI2A"] = ClsCommon.GetColValue(dsbs.Tables["NonCurrLiabilities"], 0, "TotalNonCurrLiab");
+                            dr1["BSI2A3"] = ClsCommon.GetColValue(dsbs.Tables["NonCurrLiabilities"], h, "DefrdTaxCurrLiabilites");
+                            dr1["BSI2A"] = ClsCommon.GetColValue(dsbs.Tables["NonCurrLiabilities"], h, "TotalNonCurrLiab");
                         }
                     }
                 }
