@@ -108,7 +108,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
             case CalriMex.CommFunctions.sSoftwares.FBT:
 
                 LblSoft.Text = "CompuFBT";
-                BtnCreate.Attributes.Add("onclick", "if (" + HdnCreate.ClientID + ".value=='False' ){alert('You Do Not Have Permission For This Operation'); return false;};" + "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return ShowMsg('New');}; ");
+                BtnCreate.Attributes.Add("onclick", "if (" + HdnCreate.ClientID + ".value=='False' ){alert('You Do Not Have Permission For This Operation'); return false;};" + "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return false;}; return ShowMsg('New');");
                 BtnPrintBlank.Attributes.Add("onclick", "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return false;}; return ShowMsg('Print');");
                 TabContainer1.Tabs[1].Visible = false;
                 Session["TabIndex"] = "0";
@@ -166,7 +166,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
 
                 BtnRoc.BackColor = System.Drawing.Color.FromName(sHover);
                 LblSoft.Text = "CompuRoc";
-                BtnCreate.Attributes.Add("onclick", "if (" + HdnCreate.ClientID + ".value=='False' ){alert('You Do Not Have Permission For This Operation'); return false;};" + "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return ShowMsg('New');}; ");
+                BtnCreate.Attributes.Add("onclick", "if (" + HdnCreate.ClientID + ".value=='False' ){alert('You Do Not Have Permission For This Operation'); return false;};" + "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return false;}; return ShowMsg('New');");
                 BtnPrintBlank.Attributes.Add("onclick", "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return false;}; return ShowMsg('Print');");
                 TabContainer1.Tabs[1].Visible = false;
                 Session["TabIndex"] = "0";
@@ -402,6 +402,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                 System.IO.Stream str = System.IO.File.OpenRead(@sPath);
                 System.IO.MemoryStream outputStream = new System.IO.MemoryStream();
                 Aspose.Words.Document doc = new Aspose.Words.Document(str);
+                str.Close();
                 string srt = "[NAME]~[PAN]~[AYEAR]~[ASYR]~[STCNO]~[SRVDIVISION]~[SRVCOMM]";
                 srt += "~[ADDRESS]~[SYSDATE]~[PLACE]~[WARD]~[ASS_STATUS]~";
                 srt += "[TIN]~[SNAME]~[STATUS]~[PRADDR]~[PRPIN]~";
@@ -444,7 +445,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                     doc.Range.Replace(strVal[cnt], sLocPin, false, false);
 
                 doc.Save(outputStream, Aspose.Words.SaveFormat.Doc);
-                imgByte = outputStream.GetBuffer();
+                imgByte = outputStream.ToArray();
                 string sImage = Convert.ToBase64String(imgByte);
                 PrintRTFWord(sImage, false, isPrint);
             }
