@@ -176,7 +176,7 @@ namespace ITForms
                  filename = "Form Vat 64.rtf";
                  mrtf.Add(ref filename);
                  mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
-                 if (dsform_64.Tables[0].Rows.Count > 0)
+                 if (dsform_64.Tables.Count > 0 && dsform_64.Tables[0].Rows.Count > 0)
                  {
                      DealerName = dsform_64.Tables[0].Rows[0]["DealerName"].ToString(); 
                      // Only "0" means a single bounden. Any other value, including blank, prints
@@ -469,7 +469,7 @@ namespace ITForms
                  mrtf.FontBold(ref t);
                  // dealerName1 is a separate column from DealerName. The first fills the firm's
                  // name and the second the bounden's name.
-                 str = (dsform_64.Tables[0].Rows.Count > 0 ? dsform_64.Tables[0].Rows[0]["dealerName1"].ToString() : "") + "  -  " + _ADD; 
+                 str = (dsform_64.Tables.Count > 0 && dsform_64.Tables[0].Rows.Count > 0 ? dsform_64.Tables[0].Rows[0]["dealerName1"].ToString() : "") + "  -  " + _ADD; 
                  mrtf.TypeText(ref str);
                  mrtf.FontBold(ref f);
                  str = "(Address), "; 
@@ -500,16 +500,16 @@ namespace ITForms
                  // With a stored row, Opt_2 picks exactly one clause of paragraph 2. "0" to "2"
                  // give clauses (i) to (iii), and any other value prints (iv) followed by free
                  // text.
-                 if (dsform_64.Tables[0].Rows.Count > 0)
+                 if (dsform_64.Tables.Count > 0 && dsform_64.Tables[0].Rows.Count > 0)
                  {
                      Opt_2 = dsform_64.Tables[0].Rows[0]["Opt_2"].ToString();
                      if (Opt_2 == "0")
                      {
-                         str = "2. (i) Whereas the above bounden has been required under the Act by the " + Opt_By + " to furnish " + Opt_Security + " security for the said sum for the purpose of securing timely payment of the amount of any tax or other sum payable under the act by " + Opt_HimThem + "/ " + Opt_andOr + " for the save custody and proper use of declaration forms supplied under the Act and the Rules made their"; 
+                         str = "2. (i) Whereas the above bounden has been required under the Act by the " + Opt_By + " to furnish " + Opt_Security + " for the said sum for the purpose of securing timely payment of the amount of any tax or other sum payable under the act by " + Opt_HimThem + "/ " + Opt_andOr + " for the save custody and proper use of declaration forms supplied under the Act and the Rules made their"; 
                          mrtf.TypeText(ref str);
-                         // Opt_UnderThe is joined to "said act" here with no space in between. The
-                         // blank-form branch below puts a space before "said".
-                         str = " under to " + Opt_HimThem + " and for indemnifying the Government against all losses, costs or expenses which the Government may, in any way, suffer, sustain or pay by reason of the omission, default or failure of the above bounden or any person acting under or for " + Opt_HimThem + " to pay such tax or sum in the manner and by the time provided by or prescribed " + Opt_UnderThe + "said act;";
+                         // Opt_UnderThe is followed by a space and "said act", as in the
+                         // blank-form branch below.
+                         str = " under to " + Opt_HimThem + " and for indemnifying the Government against all losses, costs or expenses which the Government may, in any way, suffer, sustain or pay by reason of the omission, default or failure of the above bounden or any person acting under or for " + Opt_HimThem + " to pay such tax or sum in the manner and by the time provided by or prescribed " + Opt_UnderThe + " said act;";
                          mrtf.TypeText(ref str);
                          mrtf.NewParaGraph();
                          mrtf.NewParaGraph();
