@@ -532,10 +532,9 @@ namespace ITForms
             TypeTableText = "";
             mrtf.TypeTableText(ref TypeTableText);
 
-            // In this branch the row is closed here and one more box is printed at the start of
-            // the next row. The branch with data prints nothing more before the next table.
+            // The row is closed here. As in the branch with data, nothing more is printed before
+            // the next table.
             mrtf.MoveNextRow();
-            funcheck(mrtf);
 
 
             }
@@ -1029,6 +1028,7 @@ namespace ITForms
 
             // Rows a and b both come from the single applicant row in Table 0. Each row reuses
             // txt3 and txt4, which are overwritten just before it is printed.
+            txt3 = ""; txt4 = "";
             if (ds.Tables[0].Rows.Count>0)
             {
                 txt3=ds.Tables[0].Rows[0]["cSTRegNo"].ToString();
@@ -1058,6 +1058,7 @@ namespace ITForms
 
                 // For row c, the free-text "any other" value goes in the registration number
                 // column, and the authority cell is left blank.
+                txt2 = "";
                 if (ds.Tables[0].Rows.Count>0) txt2=ds.Tables[0].Rows[0]["cAnyOther"].ToString();
 
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\L", "", "\\C", "c", "\\L", "Any Other (specify)", "\\C", txt2??"", "\\C", "", "\\C", "");
@@ -1098,6 +1099,7 @@ namespace ITForms
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\L", "", "\\C", "Sl. No.", "\\C", "Description", "\\C", "Amount", "\\C", "Treasury Challan No.", "\\C", "Date", "\\C", "Name of branch of the bank", "\\C", "");
 
 
+                txt3 = ""; txt4 = ""; txt5 = ""; txt6 = "";
                 if (ds.Tables[0].Rows.Count>0)
                 {
                     txt3 = ds.Tables[0].Rows[0]["nLateFeeAmt"].ToString();
@@ -1834,6 +1836,7 @@ rtfFunc.DefineArray(ref LeftLineRemove, 0);
                                         {
                                             for (i=0;i<ds.Tables[7].Rows.Count;i++)
                                         {
+                                            txt30 = ""; txt31 = ""; txt32 = ""; txt33 = ""; txt34 = ""; txt35 = "";
                                             if (ds.Tables[7].Rows[i]["Name"].ToString()!="") txt30=ds.Tables[7].Rows[i]["Name"].ToString().ToUpper();
                                             if (ds.Tables[7].Rows[i]["Age"].ToString()!="") txt31=ds.Tables[7].Rows[i]["Age"].ToString();
                                             if (ds.Tables[7].Rows[i]["FatherName"].ToString()!="") txt32=ds.Tables[7].Rows[i]["FatherName"].ToString().ToUpper();
@@ -1905,6 +1908,7 @@ rtfFunc.DefineArray(ref LeftLineRemove, 0);
                                         {
                                         for (i = 0; i < ds.Tables[8].Rows.Count; i++)
                                                 {
+                                                    txt30 = ""; txt36 = ""; txt37 = ""; txt38 = ""; txt39 = "";
 
                                                     if (ds.Tables[8].Rows[i]["Name"].ToString() != "") txt30 = ds.Tables[8].Rows[i]["Name"].ToString().ToUpper();
                                                     if (ds.Tables[8].Rows[i]["CurrentAdd"].ToString() != "") txt36 = ds.Tables[8].Rows[i]["CurrentAdd"].ToString().ToUpper();
