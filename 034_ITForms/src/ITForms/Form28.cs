@@ -493,7 +493,7 @@ namespace ITForms
 
                     mrtf.TypeText(ref txt);
                 }
-                mrtf.FontBold(ref T);
+                mrtf.FontBold(ref F);
             }
             else
             {
