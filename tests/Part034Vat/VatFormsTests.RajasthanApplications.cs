@@ -164,6 +164,15 @@ namespace Tests.Part034Vat
             Assert.Contains("STATE OF RAJASTHAN", rtf);
         }
 
+        // Paragraph 1 tells of the appeal decided by the tax board, against its own respondent.
+        [Fact]
+        public void FormVat31PrintsTheAppealsRespondentInItsFirstParagraph()
+        {
+            SaveRvatApplicationAndOpenAgain("ApplicationVAT31", "tbl_rvt_31", "Button1", "TxtRespondents", "STATE OF RAJASTHAN",
+                "Txt_1_Respondents", "ASSISTANT COMMISSIONER BIKANER");
+            Assert.Contains("ASSISTANT COMMISSIONER BIKANER", PreviewRvatApplication("tbl_rvt_31"));
+        }
+
         [Fact]
         public void FormVat32SavesOpensAndPrints()
         {

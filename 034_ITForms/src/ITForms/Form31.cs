@@ -480,9 +480,9 @@ namespace ITForms
 			mrtf.TypeText(ref str);
 			mrtf.NewParaGraph();
 			mrtf.FontBold(ref T);
-			// The respondent in this paragraph comes from strRespondents, the same value printed
-			// in the title line.
-			str = "1. That the appeal No. " + strAppelNo1 + "..of ." + strOf1 + "..20.  " + strYear_20 + ".in the matter of " + strAppllents1 + "..(Appellant) versus  " + strRespondents + "..(Respondent) has been decided by the " + strDecidedBy1 + "..Bench of the Tax Board on ." + strBoardName1 + "..";
+			// The respondent in this paragraph comes from strRespondents1, the appeal respondent,
+			// which may differ from the value printed in the title line.
+			str = "1. That the appeal No. " + strAppelNo1 + "..of ." + strOf1 + "..20.  " + strYear_20 + ".in the matter of " + strAppllents1 + "..(Appellant) versus  " + strRespondents1 + "..(Respondent) has been decided by the " + strDecidedBy1 + "..Bench of the Tax Board on ." + strBoardName1 + "..";
 			mrtf.TypeText(ref str);
 			mrtf.FontBold(ref F);
 			mrtf.NewParaGraph();
