@@ -450,8 +450,8 @@ namespace ITForms
             { 0 });
             rtfFunc.DefineArray(ref RightLineRemove, new object[]  
             { 0 });
-            // Declared outside the loop, so each value holds across rows. A row whose column is
-            // empty prints the value from the row before it.
+            // Declared outside the loop and cleared at the start of each row, so a row whose
+            // column is empty prints a blank cell.
             string EP = "";
             string UNI = "";
             string YE = "";
@@ -474,6 +474,7 @@ namespace ITForms
                 for (int i = 0; i < Ds.Tables[1].Rows.Count; i++)
                 {
 
+                    EP = ""; UNI = ""; YE = "";
                     if (Ds.Tables[1].Rows[i]["ExamPassed"].ToString() !="") {EP = Ds.Tables[1].Rows[i]["ExamPassed"].ToString();}
                     if (Ds.Tables[1].Rows[i]["University"].ToString() !=""){UNI = Ds.Tables[1].Rows[i]["University"].ToString();}
                     if (Ds.Tables[1].Rows[i]["nYear"].ToString() !=""){YE = Ds.Tables[1].Rows[i]["nYear"].ToString();}
