@@ -218,6 +218,7 @@ namespace ITForms
                 // The district goes first and the state is appended after ", ". For example,
                 // "pune" and "maharashtra" give "PUNE, MAHARASHTRA". If the district is empty,
                 // only the state is shown.
+                state = "";
                 if (Ds.Tables[1].Rows[0]["district"].ToString() != "") state = Ds.Tables[1].Rows[0]["district"].ToString().ToUpper();
 
                 if (Ds.Tables[1].Rows[0]["state"].ToString() != "") if (state.Length > 0) state += ", "+Ds.Tables[1].Rows[0]["state"].ToString().ToUpper(); else state += Ds.Tables[1].Rows[0]["state"].ToString().ToUpper();
@@ -225,6 +226,7 @@ namespace ITForms
                 if (Ds.Tables[1].Rows[0]["fax"].ToString() != "") FaxNo = Ds.Tables[1].Rows[0]["fax"].ToString().ToUpper();
                 // The STD code is wrapped in brackets and held aside in q. TelNo is then cleared
                 // so the comma logic below sees only the phone numbers.
+                TelNo = "";
                 if (Ds.Tables[1].Rows[0]["STD"].ToString() != "") TelNo = "( "+Ds.Tables[1].Rows[0]["STD"].ToString().ToUpper()+" )";
 
                 string q=TelNo;
@@ -241,6 +243,7 @@ namespace ITForms
                 // stands alone.
                 TelNo = q + TelNo;
 
+                EmailId = "";
                 if (Ds.Tables[1].Rows[0]["mailid1"].ToString() != "") EmailId = Ds.Tables[1].Rows[0]["mailid1"].ToString().ToUpper();
                 // The second address is appended after ", " only when the first one exists, so a
                 // lone mailid2 has no leading comma.
