@@ -257,6 +257,7 @@ namespace ITForms
 				if (Ds.Tables[1].Rows[0]["pin"].ToString() != "") PinNo = Ds.Tables[1].Rows[0]["pin"].ToString().ToUpper();
 
 
+				state = "";
 				if (Ds.Tables[1].Rows[0]["district"].ToString() != "") state = Ds.Tables[1].Rows[0]["district"].ToString().ToUpper();
 				// District and state are joined into one value, such as "NORTH, KERALA". If
 				// district is empty, only the state is shown, with no leading comma.
@@ -265,6 +266,7 @@ namespace ITForms
 				if (Ds.Tables[1].Rows[0]["fax"].ToString() != "") FaxNo = Ds.Tables[1].Rows[0]["fax"].ToString().ToUpper();
 
 				// The brackets are added only when STD is present.
+				TelNo = "";
 				if (Ds.Tables[1].Rows[0]["STD"].ToString() != "") TelNo = "( " + Ds.Tables[1].Rows[0]["STD"].ToString().ToUpper() + " )";
 				// TelNo is reused to collect the phone numbers, so the bracketed STD prefix is
 				// kept in tt for the moment. Clearing TelNo makes the ", " test below look only at
@@ -283,6 +285,7 @@ namespace ITForms
 
 				// The two mail ids are joined with ", ". If mailid1 is empty, mailid2 stands
 				// alone.
+				EmailId = "";
 				if (Ds.Tables[1].Rows[0]["mailid1"].ToString() != "") EmailId = Ds.Tables[1].Rows[0]["mailid1"].ToString().ToUpper();
 				if (Ds.Tables[1].Rows[0]["mailid2"].ToString() != "") if (EmailId.Length > 0) EmailId += ", " + Ds.Tables[1].Rows[0]["mailid2"].ToString().ToUpper(); else EmailId += Ds.Tables[1].Rows[0]["mailid2"].ToString().ToUpper();
 
