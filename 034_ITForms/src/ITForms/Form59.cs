@@ -581,9 +581,9 @@ namespace ITForms
             mrtf.TypeTableText(ref TypeTableText);
             TypeTableText = "Yes";
             mrtf.TypeTableText(ref TypeTableText);
-            // Unlike sections 3, 4, 5, (i) and 9, this flag marks No on "1" and Yes on anything
-            // else, including "0" and empty.
-            if (TransactionQuestion7NO == "1")
+            // Like sections 3, 4, 5, (i) and 9, this flag marks No on "0" and Yes on anything
+            // else, including empty.
+            if (TransactionQuestion7NO == "0")
             { funcheck(mrtf); }
             else
             { Check(mrtf); }
@@ -591,7 +591,7 @@ namespace ITForms
             mrtf.TypeTableText(ref TypeTableText);
             TypeTableText = "No";
             mrtf.TypeTableText(ref TypeTableText);
-            if (TransactionQuestion7NO == "1")
+            if (TransactionQuestion7NO == "0")
             { Check(mrtf); }
             else
             { funcheck(mrtf); }
