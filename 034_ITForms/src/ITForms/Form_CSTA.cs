@@ -100,9 +100,9 @@ namespace ITForms
             // When the dealer row has a blank Addressid, 2 is used as the address type for the
             // principal-place lookup. A non-numeric value makes Convert.ToInt32 throw.
             int AssesseeTypeId = 2;
-            // This reads row 0 of table 0 before the row-count check further down, so an empty
-            // table 0 fails here.
-            if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
+            // Row 0 of table 0 is read only when table 0 has rows, so an empty table 0 keeps the
+            // default.
+            if (dsForm_CSTA.Tables[0].Rows.Count > 0 && dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
                 AssesseeTypeId = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
             // FirstPage is set right before PageSettings, which takes it by ref together with the
             // margins and orientation.
