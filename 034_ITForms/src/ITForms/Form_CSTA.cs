@@ -573,7 +573,7 @@ namespace ITForms
             rtfFunc.PrintInTable(ref mrtf, new Object[]{"\\L",
                      "9.","We are member of ","\\B",Memberof??""});
             rtfFunc.PrintInTable(ref mrtf, new Object[]{"\\L",
-                     "10.","We Keep our accounts in English language and script.","\\B",account_Language??""});
+                     "10.","We Keep our accounts in the following language and script.","\\B",account_Language??""});
             rtfFunc.PrintInTable(ref mrtf, new Object[]{"\\L",
                      "11.","Name(s) and address(es) of the proprietor of the business/partners of the business together with their age, father's name etc.:-",""});
             mrtf.EndTable();

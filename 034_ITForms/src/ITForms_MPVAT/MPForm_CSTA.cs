@@ -525,7 +525,7 @@ namespace ITForms_MPVAT
             rtfFunc.PrintInTable(ref mrtf, "\\L", "", "Partly", "\\B", partly3);
             rtfFunc.PrintInTable(ref mrtf, "\\L", "8.", "Particulars relating to registration license, permission etc. issued under any law for the time being in force, of the dealer.", "\\B", Particulars_license);
             rtfFunc.PrintInTable(ref mrtf, "\\L", "9.", "We are member of ", "\\B", Memberof);
-            rtfFunc.PrintInTable(ref mrtf, "\\L", "10.", "We Keep our accounts in English language and script.", "\\B", account_Language);
+            rtfFunc.PrintInTable(ref mrtf, "\\L", "10.", "We Keep our accounts in the following language and script.", "\\B", account_Language);
             rtfFunc.PrintInTable(ref mrtf, "\\L", "11.", "Name(s) and address(es) of the proprietor of the business/partners of the business together with their age, father's name etc.:-", "");
             mrtf.EndTable();
             // Four equal-purpose columns for the partner particulars. These widths stay in effect
