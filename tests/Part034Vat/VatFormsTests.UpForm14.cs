@@ -31,6 +31,16 @@ namespace Tests.Part034Vat
             Assert.Matches("value=\"2\" checked=\"checked\"|checked=\"checked\" value=\"2\"", page);
         }
 
+        // A service tax registration number is letters and digits; it is saved as typed.
+        [Fact]
+        public void UpFormXIVSavesAServiceTaxRegistrationNumberWithLetters()
+        {
+            ClearForm14();
+            string page = Create(2, "UPVAT_Form14", "Form XIV (UP VAT)");
+            Post(Current, page, "btnExit", "btnExit", "txt_ServiceTaxReg", "AAACS1234ZST001");
+            Assert.Equal("AAACS1234ZST001", Scalar("CyleTec_UPVAT", "SELECT cSTRegNo FROM tbl_upvat_FormXVI WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
+        }
+
         [Fact]
         public void UpFormXIVAnnexuresSaveThroughTheirEndpointsAndItsPreviewPrintsThem()
         {

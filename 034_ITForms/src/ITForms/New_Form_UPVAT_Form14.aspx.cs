@@ -61,6 +61,8 @@ namespace ITForms
                 txt_TradeName.Text = Read["businessnm"].ToString();
             }
 
+            Read.Close();
+
             IDataReader ReadAdd = Obj.GetClientDetailAddress("Address", CodeNo, 1, 4, true);
             if (ReadAdd.Read())
             {
@@ -80,10 +82,13 @@ namespace ITForms
                 txt_PresentAdd.Text = Address;
             }
 
+            ReadAdd.Close();
+
             IDataReader ReadFixAdd = Obj.GetClientDetailAddress("Address", CodeNo, 3, 7, true);
             if (ReadFixAdd.Read())
             {
                 //Fix Address States
+                States = "";
                 if (ReadFixAdd["statecode"].ToString() != "" && ReadFixAdd["statecode"].ToString() != "-1" && ReadFixAdd["statecode"].ToString() != "0" && ReadFixAdd["statecode"].ToString() != "100")
                     States = new CalriMex.Function.Function().GetStateNameByCode(Convert.ToInt32(ReadFixAdd["statecode"].ToString()));
                 // Unlike the other two addresses, every part is added even when it is empty. The
@@ -98,10 +103,13 @@ namespace ITForms
                 txt_Fax.Text = ReadFixAdd["fax"].ToString() == "" ? "" : ReadFixAdd["fax"].ToString();
             }
 
+            ReadFixAdd.Close();
+
             IDataReader ReadHOAdd = Obj.GetClientDetailAddress("Address", CodeNo, 4, 2, true);
             if (ReadHOAdd.Read())
             {
                 //Address States
+                States = "";
                 if (ReadHOAdd["statecode"].ToString() != "" && ReadHOAdd["statecode"].ToString() != "-1" && ReadHOAdd["statecode"].ToString() != "0" && ReadHOAdd["statecode"].ToString() != "100")
                     States = new CalriMex.Function.Function().GetStateNameByCode(Convert.ToInt32(ReadHOAdd["statecode"].ToString()));
                 // The first part resets Address, so the present address built earlier is not
@@ -116,6 +124,7 @@ namespace ITForms
                 if (ReadHOAdd["pin"].ToString() != "") Address = Address + ReadHOAdd["pin"].ToString() + ","; else Address = Address + "";
                 txt_HoAdd.Text = Address;
             }
+            ReadHOAdd.Close();
         }
 
         private void LoadData()
@@ -161,8 +170,8 @@ namespace ITForms
             new object[] { DbType.Int32, SrNo, DbType.String, CodeNo, DbType.String, "Update", DbType.String, UserId, DbType.String, CodeNo, DbType.Int32, AssYear,
             DbType.String, txt_TradeName.Text,DbType.String, txt_AppName.Text,DbType.String, txt_F_H_Name.Text,DbType.String, ddl_StatusCode.SelectedValue.ToString(),DbType.String, txt_PresentAdd.Text,DbType.String, txt_FixAdd.Text,
            DbType.String, txt_HoAdd.Text,DbType.String, txt_phone.Text,DbType.String, txt_Mobile.Text,DbType.String, txt_Email.Text,DbType.String,txt_Fax.Text,
-            DbType.String,rdo_ConsBuss.SelectedValue.ToString()== ""?"":rdo_ConsBuss.SelectedValue.ToString(),DbType.Int32,Convert.ToInt32(txt_ServiceTaxReg.Text == ""?"0":txt_ServiceTaxReg.Text),
-                DbType.String,txt_ServiceTaxDeg.Text,DbType.Int32,Convert.ToInt32(txt_RoadActReg.Text==""?"0": txt_RoadActReg.Text),DbType.String,txt_RoadActDeg.Text,
+            DbType.String,rdo_ConsBuss.SelectedValue.ToString()== ""?"":rdo_ConsBuss.SelectedValue.ToString(),DbType.String,(txt_ServiceTaxReg.Text == ""?"0":txt_ServiceTaxReg.Text),
+                DbType.String,txt_ServiceTaxDeg.Text,DbType.String,(txt_RoadActReg.Text==""?"0": txt_RoadActReg.Text),DbType.String,txt_RoadActDeg.Text,
                 DbType.String,txt_AnyOther.Text,DbType.Decimal,Convert.ToDecimal(txt_LateFeeAmt.Text == "" ? "0" :txt_LateFeeAmt.Text),DbType.Int64,Convert.ToInt64(txt_LateFeeChallan.Text==""?"0":txt_LateFeeChallan.Text),
                 DbType.Date,new  Cls_ITServe_GenFunc().getDateValue(txt_LateFeeDate),DbType.String,txt_LateFeeBank.Text,DbType.Decimal,Convert.ToDecimal(txt_RegAmt.Text == "" ? "0" :txt_RegAmt.Text),
                 DbType.Int64,Convert.ToInt64(txt_RegChallan.Text == ""?"0":txt_RegChallan.Text),DbType.Date,new  Cls_ITServe_GenFunc().getDateValue(txt_RegDate),DbType.String,txt_RegBank.Text});
