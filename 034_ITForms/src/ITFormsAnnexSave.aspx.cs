@@ -124,7 +124,7 @@ public partial class ITFormsAnnexSave : System.Web.UI.Page, System.Web.SessionSt
                 RowIndex = Convert.ToString(Convert.ToInt64(RowIndex) + 1);
             else
             {
-                Response.Write("");
+                Response.Write(RowIndex + "~false~" + sErr);
                 return;
             }
         if (sErr != "")
