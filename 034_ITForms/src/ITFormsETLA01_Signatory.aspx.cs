@@ -75,11 +75,17 @@ public partial class ITFormsETLA01_Signatory : System.Web.UI.Page
 
         string Editrowvalue = "";
 
-        Editrowvalue = Session["EditSrNo"].ToString();
+        Editrowvalue = Convert.ToString(Session["EditSrNo"]);
 
         Int32 MasterId = Convert.ToInt32(Session["Masterid"]);
 
         dataConnSQL dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
+        // A new form's rows go under the number its save just gave it, as the grid's save page does.
+        if (Editrowvalue == "" || Editrowvalue == "0")
+        {
+            DataTable dtForm = dcn.FillDataset("usp_rvt_MastETLA01", "@QryType~@ClientId~@UserId", new object[] { 11, sCodeNo, sUserId }).Tables[0];
+            if (dtForm.Rows.Count > 0) Editrowvalue = dtForm.Rows[0]["SrNo"].ToString();
+        }
         DataSet dst = dcn.FillDataset("usp_rvt_MastETLA01_Signatory", "@QryType~@ClientId~@UserId~@MasterId", new object[] { 1, sCodeNo, sUserId, MasterId });
 
 
