@@ -91,7 +91,7 @@ public partial class ITForms_Form01_Signatory_save : System.Web.UI.Page
                 }
                 break;
             case "DELETE":
-                x = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_Signatory", "@QryType~@RowIndex~@RowId", 4, rIndex, rId));
+                x = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_Signatory", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), rIndex, rId));
                 break;
         }
     }

@@ -98,7 +98,7 @@ public partial class ITForms_Form01_close_save : System.Web.UI.Page, System.Web.
                 }
                 break;
             case "DELETE":
-                sErr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_closeBusiness", "@QryType~@RowIndex~@RowId", 4, iRowIndex, RowId));
+                sErr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_closeBusiness", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), iRowIndex, RowId));
 
 
                 break;

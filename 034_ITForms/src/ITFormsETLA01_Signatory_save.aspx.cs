@@ -76,7 +76,7 @@ public partial class ITFormsETLA01_Signatory_save : System.Web.UI.Page
                 }
             case "DELETE":
                 {
-                    msg = Convert.ToString(dcn.ExecNonQry("usp_rvt_MastETLA01_Signatory", "@QryType~@RowIndex~@RowId", 4, rowIndex, rowId));
+                    msg = Convert.ToString(dcn.ExecNonQry("usp_rvt_MastETLA01_Signatory", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), rowIndex, rowId));
                     break;
                 }
         }

@@ -2701,7 +2701,7 @@ ELSE IF @QryType = 3
     UPDATE tbl_rvt_MastETLA01_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
         Extent_Interest = @Extent_Interest, Permanent_Add = @Permanent_Add, WitName = @WitName, WitAddress = @WitAddress WHERE RowId = @RowId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_MastETLA01_Signatory WHERE RowId = @RowId
+    DELETE FROM tbl_rvt_MastETLA01_Signatory WHERE RowId = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT WT-01 (online), the works contractor's application for exemption fee from 01-Oct-2013 (ITForms_Rvat_FormWT1online,
 -- ~/ITForms/RVAT/FormWT1online.aspx): one row per party and form number; the proofs the names of the files sent with it.
