@@ -68,7 +68,7 @@ public partial class ITForms_CSTA_BusinessPlace_save : System.Web.UI.Page
                 }
                 break;
             case "DELETE":
-                DbError = Convert.ToString(dcn.ExecNonQry("usp_rvt_MastCSTADetail", "@QryType~@RowIndex~@RowId", 4, RowIndex, RowId));
+                DbError = Convert.ToString(dcn.ExecNonQry("usp_rvt_MastCSTADetail", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), RowIndex, RowId));
                 break;
         }
     }

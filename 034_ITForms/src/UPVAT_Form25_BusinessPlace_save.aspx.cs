@@ -83,7 +83,7 @@ public partial class ITForms_upvat_CSTA_BusinessPlace_save : System.Web.UI.Page
                 
             case "DELETE":
 
-                ret =Convert.ToString( dcn.ExecNonQry("usp_upvat_MastCSTADetail", "@QryType~@RowIndex~@RowId", 4, RowIndex, RowId));
+                ret =Convert.ToString( dcn.ExecNonQry("usp_upvat_MastCSTADetail", "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), RowIndex, RowId));
                 break;
         }
     }

@@ -493,7 +493,7 @@ END
 ELSE IF @QryType = 3
     UPDATE tbl_rvt_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_MastCSTADetail WHERE RowId = @RowId
+    DELETE FROM tbl_rvt_MastCSTADetail WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 11
     SELECT * FROM tbl_rvt_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO

@@ -384,7 +384,7 @@ END
 ELSE IF @QryType = 3
     UPDATE tbl_upvat_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_MastCSTADetail WHERE RowId = @RowId
+    DELETE FROM tbl_upvat_MastCSTADetail WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 11
     SELECT * FROM tbl_upvat_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
