@@ -345,6 +345,8 @@ public partial class ITForms_FORM49AAnnexureB : System.Web.UI.Page
             HdnAddId.Value, HdnAddIdO.Value,
             txtempperiod.Text, Sig_pan.Text);
         string SQl = dcn.LastError;
+        if (!string.IsNullOrEmpty(SQl))
+            throw new Exception("Form 49A annexure could not be saved: " + SQl);
     }
 
     private DataSet dst;
