@@ -79,11 +79,19 @@ public partial class ITForms_Form01_Encloser_save : System.Web.UI.Page, System.W
                     dcn.ExecNonQry("usp_Rvat_01_Encloser",
                                                "@QryType~@ClientId~@UserId~@SrNo~@RowIndex~@MasterId~@GridName~@RowId~@Encloser", 
                                                new object[] { 3,  ClientId, useId, SrNo, RowIndex, MasterId, GridName, Id, Encloser });
+                    if (string.IsNullOrEmpty(dcn.LastError))
+                        Response.Write(HttpUtility.HtmlEncode(Id) + "~true~" + "~");
+                    else
+                        Response.Write(HttpUtility.HtmlEncode(Id) + "~false~'Some Error Occured'~");
                 }
                 break;
             case "DELETE":
                 Error = Convert.ToString(dcn.ExecNonQry("usp_Rvat_01_Encloser", "@QryType~@RowIndex~@RowId",
                                       new object[] { 4, RowIndex, Id }));
+                if (string.IsNullOrEmpty(dcn.LastError))
+                    Response.Write(HttpUtility.HtmlEncode(Id) + "~true~" + "~");
+                else
+                    Response.Write(HttpUtility.HtmlEncode(Id) + "~false~'Some Error Occured'~");
                 break;
         }
     }
