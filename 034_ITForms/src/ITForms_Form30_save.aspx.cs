@@ -85,8 +85,8 @@ public partial class ITForms_Form30_save : System.Web.UI.Page
                 break;
 
             case "DELETE":
-                ErrMsg = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form30_Detail", "@QryType~@RowIndex~@RowId"
-                                      , 4, sRowIndex, sRowId));
+                ErrMsg = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form30_Detail", "@QryType~@ClientId~@UserId~@RowIndex~@RowId"
+                                      , 4, Session["ClientId"].ToString(), Session["useId"].ToString(), sRowIndex, sRowId));
                 break;
         }
     }

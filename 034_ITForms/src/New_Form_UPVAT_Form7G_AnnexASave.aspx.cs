@@ -92,7 +92,7 @@ public partial class New_Form_UPVAT_Form7G_AnnexASave : System.Web.UI.Page
                     break;
 
                 case "DELETE":
-                    Rtrn = Convert.ToString(dcn.ExecNonQry("usp_upvat_FormVIIG_Annexure_A", "@QryType~@RowId~@RowIndex", 4, RowId,RowIndex));
+                    Rtrn = Convert.ToString(dcn.ExecNonQry("usp_upvat_FormVIIG_Annexure_A", "@QryType~@CodeNo~@RowId~@RowIndex", 4, Session["ItPartyCode"].ToString(), RowId,RowIndex));
                   
                     break;
 

@@ -1640,7 +1640,7 @@ END
 ELSE IF @QryType = 3
     UPDATE tbl_rvt_30Detail SET RowIndex = @RowIndex, Particular = @Particular, Amount = @Amount WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_30Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_30Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-34, the register of goods (CyleTec_RVAT_Register_FrmRvat34, ~/ITForms/RVAT/FormVAT34.aspx): a row per party and
 -- form number; its entries are the grid Grid34_Detail (tbl_rvt_34Detail).

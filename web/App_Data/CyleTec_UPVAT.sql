@@ -240,7 +240,7 @@ END
 ELSE IF @QryType = 3
     UPDATE tbl_upvat_FormVIIG_AnnexA SET PName = @PName, Address = @Address, Status = @Status WHERE RowId = @RowId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE RowId = @RowId
+    DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE RowId = @RowId AND CodeNo = @CodeNo
 GO
 -- Form XIII (ITForms_UPVat_FormXIII): the surety's undertaking, one row per party, year and form number.
 CREATE TABLE tbl_upvat_UndertakingSurety (
