@@ -99,7 +99,7 @@ public partial class ITForms_Form36_save : System.Web.UI.Page
                 break;
             case "DELETE":
                 dcn = new dataConnSQL(61, Convert.ToInt16(Session["ITAssYear"].ToString().Substring(0, 4)));
-                Returned_Msg = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form36_Detail", "@QryType~@RowIndex~@RowId",  4, rowIndex, RowId));
+                Returned_Msg = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form36_Detail", "@QryType~@ClientId~@UserId~@RowIndex~@RowId",  4, Session["ClientId"].ToString(), Session["useId"].ToString(), rowIndex, RowId));
                 break;
         }
     }

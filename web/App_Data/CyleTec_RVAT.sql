@@ -1874,7 +1874,7 @@ ELSE IF @QryType = 3
         GoodsReceived_No = @GoodsReceived_No, GoodsReceived_Date = @GoodsReceived_Date, Bags_No = @Bags_No, Weight = @Weight, Rate = @Rate,
         Amount = @Amount, Expences = @Expences, Vat = @Vat WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_36Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_36Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-36's other charges (grid Grid36_other, saved row by row through ~/ITForms/RVAT/FormVAT36_other_save.aspx): eight
 -- key columns, then the grid's own.
