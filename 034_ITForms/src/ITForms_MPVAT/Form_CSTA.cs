@@ -99,7 +99,7 @@ namespace ITForms_MPVAT
             // Zero means no saved address id. In that case the lookup falls back to the client's
             // address with addresstyp 2.
             int addressid = 0;
-            if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
+            if (dsForm_CSTA.Tables[0].Rows.Count > 0 && dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
                 addressid = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
 
             CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
