@@ -144,6 +144,8 @@ public class ITForms_RVAT_FormVAT05_OutgoingSave : System.Web.UI.Page, System.We
         {
             DbCommand dcmd = dbase.GetStoredProcCommand("usp_rvt_05_Outgoing");
             dbase.AddInParameter(dcmd, "@QryType", System.Data.DbType.Int16, 2);
+            dbase.AddInParameter(dcmd, "@MasterId", System.Data.DbType.Int64, MasterId);
+            dbase.AddInParameter(dcmd, "@ClientId", System.Data.DbType.String, ClientId);
             dbase.AddInParameter(dcmd, "@RowNo", System.Data.DbType.String, rowNo);
             recDeleted = dbase.ExecuteNonQuery(dcmd);
         }

@@ -3217,7 +3217,7 @@ BEGIN
     END
 END
 ELSE IF @QryType = 2
-    DELETE FROM tbl_rvt_05_Outgoing WHERE EntryId = @RowNo
+    DELETE FROM tbl_rvt_05_Outgoing WHERE EntryId = @RowNo AND ClientId = @ClientId AND MasterId = @MasterId
 ELSE IF @QryType = 3
     SELECT * FROM tbl_rvt_05_Outgoing WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND Outgoing = @Outgoing ORDER BY RowIndex, EntryId
 GO
