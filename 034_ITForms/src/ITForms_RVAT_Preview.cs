@@ -805,7 +805,7 @@ public class ITForms_RVAT_Preview
                         // by that name.
                         dst.Tables[0].TableName = "Tblrvt_53";
                         if (dst != null && dst.Tables[0].Rows.Count > 0)
-                            EntryId = Convert.ToInt16(dst.Tables[0].Rows[0][0].ToString());
+                            EntryId = Convert.ToInt32(dst.Tables[0].Rows[0][0].ToString());
 
                         // The qualification query runs only when SrNo is positive.
                         if (SrNo1 > 0)
@@ -815,6 +815,8 @@ public class ITForms_RVAT_Preview
                             newDs = dcn.FillDataset("select ExamPassed,University,nYear from tbl_rvt_53Detail where CLIENTID='" + SqlText(PtCode) + "' and SRNO=" + SrNo + " and  MasterId=" + EntryId + "", CommandType.Text);
                         }
 
+                        if (newDs.Tables.Count == 0)
+                            newDs.Tables.Add();
                         newDs.Tables[0].TableName = "QliGrid";
                         dst.Merge(newDs);
 
