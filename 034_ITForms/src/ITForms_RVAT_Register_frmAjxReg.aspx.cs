@@ -73,11 +73,11 @@ public partial class ITForms_RVAT_Register_frmAjxReg : System.Web.UI.Page
         }
         if (expmsg != "")
         {
-            Response.Write(RowId.ToString() + "~false~" + expmsg);
+            Response.Write(HttpUtility.HtmlEncode(RowId.ToString()) + "~false~" + HttpUtility.HtmlEncode(expmsg));
         }
         else
         {
-            Response.Write(RowId.ToString() + "~true~" + expmsg);
+            Response.Write(HttpUtility.HtmlEncode(RowId.ToString()) + "~true~" + HttpUtility.HtmlEncode(expmsg));
         }
     }
 }
