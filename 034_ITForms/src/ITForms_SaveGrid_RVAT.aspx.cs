@@ -107,7 +107,7 @@ public partial class ITForms_SaveGrid_RVAT : System.Web.UI.Page
 
                                 break;
                             case "STR":
-                                dataConnSql.entDb.AddInParameter(dc, "@" + arr_sFields[i], DbType.String, collection[arr_sFields[i]].ToString());
+                                dataConnSql.entDb.AddInParameter(dc, "@" + arr_sFields[i], DbType.String, collection[arr_sFields[i]] ?? "");
                                 break;
                             case "INT":
                                 if (collection[arr_sFields[i]] == "" || collection[arr_sFields[i]] == " " || collection[arr_sFields[i]] == null)
