@@ -23,8 +23,9 @@ public partial class ITForms_UPVAT_Image : System.Web.UI.Page
                 if (!Directory.Exists(Server.MapPath(@"~/ITForms/Upvat/Uploaded/")))
                     Directory.CreateDirectory(Server.MapPath(@"~/ITForms/Upvat/Uploaded/"));
 
-                string imageFilePath = Server.MapPath(@"~/ITForms/Upvat/Uploaded/" + Session["clientid"].ToString() + @"_" + Request.QueryString["fPath"].ToString() + @"_" + Request.QueryString["rowId"].ToString() + ".png");
-                Bitmap img = new Bitmap(imageFilePath);
+                string imageFilePath = Server.MapPath(@"~/ITForms/Upvat/Uploaded/" + Session["clientid"].ToString() + @"_" + Path.GetFileName(Request.QueryString["fPath"].ToString()) + @"_" + Path.GetFileName(Request.QueryString["rowId"].ToString()) + ".png");
+                using (Bitmap img = new Bitmap(imageFilePath))
+                {
 
                 int ImageWidth = 0;
                 int ImageHeight = 0;
@@ -32,13 +33,13 @@ public partial class ITForms_UPVAT_Image : System.Web.UI.Page
 
                 if (img.Height > sizeCnfg)
                 {
+                    ImageHeight = sizeCnfg;
                     ImageWidth = (sizeCnfg * img.Width) / (img.Height);
                     if (ImageWidth > sizeCnfg)
                     {
                         ImageHeight = (sizeCnfg * img.Height) /img.Width;
                         ImageWidth = sizeCnfg;
                     }
-                    ImageHeight = sizeCnfg;
                 }
                 else if (img.Width > sizeCnfg)
                 {
@@ -56,14 +57,19 @@ public partial class ITForms_UPVAT_Image : System.Web.UI.Page
                     ImageHeight = img.Height;
                 }
 
-                Bitmap bmp = new Bitmap(ImageWidth, ImageHeight);
+                using (Bitmap bmp = new Bitmap(ImageWidth, ImageHeight))
+                {
                 Rectangle rect = new Rectangle(0, 0, bmp.Width, bmp.Height);
-                Graphics gbmp = Graphics.FromImage(bmp);
+                using (Graphics gbmp = Graphics.FromImage(bmp))
+                {
                 gbmp.InterpolationMode = InterpolationMode.Default;
                 gbmp.DrawImage(img, rect);
+                }
 
                 bmp.Save(Response.OutputStream, ImageFormat.Gif);
+                }
                 Response.Flush();
+                }
             }
             catch
             {
