@@ -92,7 +92,7 @@ public partial class ITForms_UPVat_FormXIII : System.Web.UI.Page
         Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
        int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_UndertakingSurety", "@SrNo~@PartyCode~@QryType~@UserID~@CodeNo~@AssYear~@cName~@nPhone1~@nTIN1~@nWef1~@cDealerAdd~@nPhone2~@nTIN2~@nWef2",
                     DbType.Int32, SrNo, DbType.String,CodeNo, DbType.String, "Update", DbType.String,UserId, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, txtSuretyName.Text, DbType.String, txtPhone1.Text, DbType.String, txtTin1.Text, DbType.String,
-                    txtWef1.Text, DbType.String, txtDealerName.Text, DbType.String, txtPhone2.Text, DbType.String, txtTin2.Text, DbType.String, txtWef2.Text);
+                    txtWef1.Text, DbType.String, txtAddress.Text, DbType.String, txtPhone2.Text, DbType.String, txtTin2.Text, DbType.String, txtWef2.Text);
        
     }
         /// <summary>

@@ -122,6 +122,16 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"15-Apr-2012\"", page);
         }
 
+        // Exit keeps the dealer's address (the page fills it from the party's address) as the dealer's address.
+        [Fact]
+        public void UpFormXIIISavesTheDealersAddress()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_UndertakingSurety WHERE CodeNo = 'V034'");
+            string page = Open("Form XIII", 0, "UPVAT");
+            Post(Current, page, "btnExit", "btnExit", "txtSuretyName", "MOHAN LAL", "txtDealerName", "RAMESH GUPTA", "txtAddress", "12, STATION ROAD, LUCKNOW");
+            Assert.Equal("12, STATION ROAD, LUCKNOW", Scalar("CyleTec_UPVAT", "SELECT cDealerAdd FROM tbl_upvat_UndertakingSurety WHERE CodeNo = 'V034' AND AssYear = 2012"));
+        }
+
         [Fact]
         public void MpForm3SavesOnExitAndOpensWithTheSavedValues()
         {
