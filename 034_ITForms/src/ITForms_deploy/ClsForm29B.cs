@@ -1173,7 +1173,7 @@ namespace ITForms_deploy
             RTFFunc.PrintInTable(ref mrtf, "\\C", "14.", "\\J", "Add/(Less): Amount of adjustments as referred to in sub-section (2A) of this section where the financial statements of the company are drawn up in compliance with the Indian Accounting Standards specified in Annexure to the Companies (Indian Accounting Standards) Rules, 2015 for the previous year or any part thereof(amount from Sl. No 26 of Part B).", "\\C", x2, "\\R", "\\B", x1);
 
             x1 = dst.Tables[0].Rows[0]["txtPASubSection2C"].ToString();
-            RTFFunc.PrintInTable(ref mrtf, "\\C", "15.", "\\J", "Add/(Less): Amount of adjustments as referred to in sub-section (2C) of this section where the financial statements of the company are drawn up in compliance with the Indian Accounting Standards specified in Annexure to the Companies (Indian Accounting Standards) Rules, 2015 for the previous year or any part thereof (amount from Sl. No 33 of Part C).", "\\C", x2, "\\R", "\\B", x1);
+            RTFFunc.PrintInTable(ref mrtf, "\\C", "15.", "\\J", "Add/(Less): Amount of adjustments as referred to in sub-section (2C) of this section where the financial statements of the company are drawn up in compliance with the Indian Accounting Standards specified in Annexure to the Companies (Indian Accounting Standards) Rules, 2015 for the previous year or any part thereof (amount from Sl. No 32 of Part C).", "\\C", x2, "\\R", "\\B", x1);
 
             x1 = dst.Tables[0].Rows[0]["txtPASubClauseBtoE"].ToString();
             RTFFunc.PrintInTable(ref mrtf, "\\C", "16.", "\\J", "Add/(Less): Amount or aggregate of the amounts referred to in the sub-clauses (B) to (E) of clause (iii) of Explanation to sub-section (2C) of this section for the previous year or any of the preceding previous years and relatable to such asset or investment retired, disposed, realised or otherwise transferred during the previous year (attach working separately, where required).", "\\C", x2, "\\R", "\\B", x1);
@@ -1563,6 +1563,15 @@ namespace ITForms_deploy
             x1 = dst.Tables[0].Rows[0]["txtPCTotal"].ToString();
             RTFFunc.PrintInTable(ref mrtf, "\\C", "31.", "\\J", "Total [29 +/ (-) 30 (i) to (ix)].", "\\C", x2, "\\B", "\\R", x1);
             mrtf.EndTable();
+
+            mrtf.AddTable(ref colwidth, ref lline, ref rline, ref bk, ref MrgCol1, ref MrgCol2,
+               ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
+               ref ColumnHeight, ref MergeRowNo,
+               ref TableAlignment, ref ColDataAlignment,
+               ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin,
+               ref KeepRowtogether,
+               inncol,
+               ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 
             x2 = ":";
             x1 = dst.Tables[0].Rows[0]["txtpcTotalcarried"].ToString();
