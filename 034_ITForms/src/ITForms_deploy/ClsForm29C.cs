@@ -308,7 +308,7 @@ namespace ITForms_deploy
             // Only one of the two paragraph 3 forms is printed. A blank Reason gives the standard
             // true-and-correct opinion; a non-blank Reason gives the qualification wording
             // followed by the reason in upper case.
-            if (this.dst.Tables[0].Rows[0]["Reason"].ToString().Trim() == "")
+            if (this.dst.Tables[0].Rows.Count == 0 || this.dst.Tables[0].Rows[0]["Reason"].ToString().Trim() == "")
             {
                 mrtf.FontBold(ref this.f);
                 this.TypeText = "3. In " + this.UserMyOur;
@@ -325,7 +325,7 @@ namespace ITForms_deploy
                 mrtf.NewParaGraph();
                 mrtf.NewParaGraph();
             }
-            if (this.dst.Tables[0].Rows[0]["Reason"].ToString().Trim() != "")
+            if (this.dst.Tables[0].Rows.Count > 0 && this.dst.Tables[0].Rows[0]["Reason"].ToString().Trim() != "")
             {
                 mrtf.FontBold(ref this.f);
                 this.TypeText = "3. Where any of the matter stated in this report is answered in the negative or with a qualification, the report shall state the reasons therefor:- ";
