@@ -23,7 +23,7 @@ public partial class ITForms_Form01_Encloser_save : System.Web.UI.Page, System.W
         for (int i = 0; i < nvc1.Count; i++)
             nvc.Add(nvc1.AllKeys[i], nvc1[i]);
 
-        nvc.Add(nvc1["ColId"], nvc1["CellText"]);
+        nvc.Set(nvc1["ColId"], nvc1["CellText"]);
 
         string Type = Convert.ToString(nvc["ActionType"]);
         string Id = Convert.ToString(nvc["RowId"]);

@@ -25,7 +25,7 @@ public partial class ITForms_Form30_save : System.Web.UI.Page
             nvReqQS.Add(nvReqQ.AllKeys[i], nvReqQ[i]);
         }
 
-        nvReqQS.Add(nvReqQS["ColId"], nvReqQS["CellText"]);
+        nvReqQS.Set(nvReqQS["ColId"], nvReqQS["CellText"]);
         string sActType = Convert.ToString(nvReqQS["ActionType"]);
         string sRowId = Convert.ToString(nvReqQS["RowId"]);
         int iColIndex = Convert.ToInt16(Request.QueryString["ColIndex"]);

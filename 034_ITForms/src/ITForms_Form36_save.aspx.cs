@@ -19,7 +19,7 @@ public partial class ITForms_Form36_save : System.Web.UI.Page
         for (int i = 0; i < coll.Count; i++)
             strData.Add(coll.AllKeys[i], coll[i]);
 
-        strData.Add(coll["ColId"], coll["CellText"]);
+        strData.Set(coll["ColId"], coll["CellText"]);
         string actType = Convert.ToString(strData["ActionType"]);
         string RowId = Convert.ToString(strData["RowId"]);
         short colno = Convert.ToInt16(Request.QueryString["ColIndex"]);

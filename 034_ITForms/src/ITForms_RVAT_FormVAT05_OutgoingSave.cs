@@ -58,7 +58,7 @@ public class ITForms_RVAT_FormVAT05_OutgoingSave : System.Web.UI.Page, System.We
 
         NameValueCollection NV = new NameValueCollection(Request.QueryString);
         if (NV["ActionType"] == "UPDATE")
-            NV.Add(NV["ColId"], NV["CellText"]);
+            NV.Set(NV["ColId"], NV["CellText"]);
         string rowNo = NV["RowId"].ToString();
         string actionType = NV["ActionType"].ToString();
         string Outgoing = "";

@@ -76,11 +76,11 @@ public partial class ITForms_SaveGrid_RVAT : System.Web.UI.Page
             {
                 if (collection["CheckBox"] == null)
                 {
-                    collection.Add(collection["ColId"].ToString(), collection["cellText"].ToString());
+                    collection.Set(collection["ColId"].ToString(), collection["cellText"].ToString());
                 }
                 else
                 {
-                    collection.Add(collection["ColId"].ToString(), collection["CheckBox"].ToString());
+                    collection.Set(collection["ColId"].ToString(), collection["CheckBox"].ToString());
                 }
 
                 dataConnSql.entDb.AddInParameter(dc, "@PartyCode", DbType.String, sPartyCode);

@@ -21,7 +21,7 @@ public partial class ITFORMS_MPVAT_MPVAT_Form06PartBSaveGrid : System.Web.UI.Pag
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
         System.Collections.Specialized.NameValueCollection col = new System.Collections.Specialized.NameValueCollection(Request.QueryString);
         if (col["ActionType"] == "UPDATE")
-            col.Add(col["ColId"], col["CellText"]);
+            col.Set(col["ColId"], col["CellText"]);
         string actionType = System.Convert.ToString(col["ActionType"]);
         string str_RowID = Request.QueryString["RowId"].ToString();
         string ClientCode = System.Convert.ToString(Session["ItPartyCode"].ToString());
@@ -97,7 +97,7 @@ public partial class ITFORMS_MPVAT_MPVAT_Form06PartBSaveGrid : System.Web.UI.Pag
             recDeleted = System.Convert.ToInt32(fndatabase.ExecuteNonQuery(cmd));
         }
 
-        Response.Write(str_RowID);
+        Response.Write(HttpUtility.HtmlEncode(str_RowID));
 
     }
 }

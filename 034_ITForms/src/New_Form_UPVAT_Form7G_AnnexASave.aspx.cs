@@ -31,7 +31,7 @@ public partial class New_Form_UPVAT_Form7G_AnnexASave : System.Web.UI.Page
             for (int i = 0; i < requestedNameValues.Count; i++)
                 FormValues.Add(requestedNameValues.AllKeys[i], requestedNameValues[i]);
 
-            FormValues.Add(requestedNameValues["ColId"], requestedNameValues["CellText"]);
+            FormValues.Set(requestedNameValues["ColId"], requestedNameValues["CellText"]);
 
             string ActionType = Convert.ToString(FormValues["ActionType"]);
             string RowId = Convert.ToString(FormValues["RowId"]);
