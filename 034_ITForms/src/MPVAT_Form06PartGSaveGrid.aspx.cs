@@ -44,11 +44,11 @@ public partial class ITFORMS_MPVAT_MPVAT_Form06PartGSaveGrid : System.Web.UI.Pag
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
 
         NameValueCollection qscoll = new NameValueCollection(Request.QueryString);
-        // For UPDATE the edited cell value is added under the name held in ColId, so it overrides
-        // the column of that name when read below, e.g. ColId=ACNO&CellText=123 gives ACNO a
-        // second value "123".
+        // For UPDATE the edited cell value is set under the name held in ColId, so it overrides
+        // the column of that name when read below, e.g. ColId=ACNO&CellText=123 sets ACNO to
+        // "123".
         if (qscoll["ActionType"] == "UPDATE")
-            qscoll.Add(qscoll["ColId"], qscoll["CellText"]);
+            qscoll.Set(qscoll["ColId"], qscoll["CellText"]);
 
         //Get QueryStrings
         String actionType = Convert.ToString(qscoll["ActionType"]);
