@@ -10,7 +10,7 @@ public partial class New_Form_UPVAT_Form14_TransInnovProp : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         new Cls_ITServe_GenFunc().SetPageTitles(
-                "Form-XVI",
+                "Form-XIV",
                 LblCode,
                 LblHeading,
                 LblAssYear
