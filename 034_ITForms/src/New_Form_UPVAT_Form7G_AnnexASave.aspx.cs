@@ -102,6 +102,8 @@ public partial class New_Form_UPVAT_Form7G_AnnexASave : System.Web.UI.Page
         catch (Exception ex1)
         {
             string err1 = ex1.Message;
+            strErr = err1;
+            Response.Write("~false" + "~" + "'Some Error Occured'" + "~");
         }
         
         Session["Error"] = strErr;
