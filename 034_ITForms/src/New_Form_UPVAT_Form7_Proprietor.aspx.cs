@@ -88,7 +88,7 @@ public partial class New_Form_UPVAT_Form7_Proprietor : System.Web.UI.Page
             dtAddr = orgDataView.ToTable(true, new string[] { "Flat No.", "Building No.", "House No.", "Area", "Street", "District", "City", "State", "Pin" });
 
             if (dtAddr.Rows.Count > 0)
-                Addr = dtAddr.Rows[0][0].ToString() + "," + dtAddr.Rows[0][1].ToString() + "," + dtAddr.Rows[0][2].ToString() + "," + dtAddr.Rows[0][3].ToString() + "," + dtAddr.Rows[0][4].ToString() + "," + dtAddr.Rows[0][5].ToString() + "," + dtAddr.Rows[0][6].ToString() + "," + dtAddr.Rows[0][7].ToString();
+                Addr = dtAddr.Rows[0][0].ToString() + "," + dtAddr.Rows[0][1].ToString() + "," + dtAddr.Rows[0][2].ToString() + "," + dtAddr.Rows[0][3].ToString() + "," + dtAddr.Rows[0][4].ToString() + "," + dtAddr.Rows[0][5].ToString() + "," + dtAddr.Rows[0][6].ToString() + "," + dtAddr.Rows[0][7].ToString() + "," + dtAddr.Rows[0][8].ToString();
 
             //--statu
 
@@ -128,7 +128,7 @@ public partial class New_Form_UPVAT_Form7_Proprietor : System.Web.UI.Page
 
                     dt.Rows.Add(dc);
                     dt.Rows[t]["name"] = DSPR.Tables[0].Rows[t]["PRnm"].ToString();
-                    dt.Rows[t]["Addr"] = DSPR.Tables[0].Rows[t]["PRAdd"].ToString() + DSPR.Tables[0].Rows[t]["PRCity"].ToString() + state;
+                    dt.Rows[t]["Addr"] = DSPR.Tables[0].Rows[t]["PRAdd"].ToString() + "," + DSPR.Tables[0].Rows[t]["PRCity"].ToString() + "," + state;
                     if (Session["Status"].ToString() == "03" || Session["Status"].ToString() == "07" || Session["Status"].ToString() == "11")
                         dt.Rows[t]["statu"] = "Member";
                     if (Session["Status"].ToString() == "05")
