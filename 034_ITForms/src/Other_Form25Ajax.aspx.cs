@@ -59,6 +59,7 @@ public partial class Other_Form25Ajax : System.Web.UI.Page
         catch (Exception ex)
         {
             string st = ex.Message;
+            Response.StatusCode = 500;
         }
         // This is outside the try block, so a request without ColId ends in an unhandled
         // exception.
