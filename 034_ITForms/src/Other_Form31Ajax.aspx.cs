@@ -55,6 +55,7 @@ public partial class Other_Form31Ajax : System.Web.UI.Page
         catch (Exception ex)
         {
             string st = ex.Message;
+            Response.StatusCode = 500;
         }
         // This runs outside the try block, so it throws if ColId is absent. For the SRNO column
         // the cell text is echoed back HTML-encoded.
