@@ -172,6 +172,8 @@ public partial class Pages_formVIWeltador : System.Web.UI.Page
 
 
             string lastErr = mydataconnSQL.LastError;
+            if (!string.IsNullOrEmpty(lastErr))
+                strErr = lastErr;
 
 
         }
