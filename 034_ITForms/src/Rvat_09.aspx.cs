@@ -128,7 +128,7 @@ public partial class ITForms_Rvat_09 : System.Web.UI.Page
         dst = dcn.FillDataset("usp_rvt_PermanentInfo", "@QryType~@ClientId~@FormType"
                 , 1, sCodeNo, "P");
 
-        if (dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
+        if (dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0 && dt.Rows.Count > 0)
         {
 
             if (dst.Tables[0].Rows[0]["BusinessStyle"].ToString() != "")
@@ -367,6 +367,8 @@ public partial class ITForms_Rvat_09 : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
             SaveData();
+            if (!string.IsNullOrEmpty(dcn.LastError))
+                return;
 
             // Cleared before leaving, so the next visit to this page does not reopen the record
             // just finished.
