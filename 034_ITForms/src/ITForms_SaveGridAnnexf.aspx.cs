@@ -23,9 +23,8 @@ public partial class ITForms_SaveGridAnnexf : System.Web.UI.Page
             if (dtdeduction.Rows.Count == 0)
                 dtdeduction.Rows.Add(0, "", 0, "");
 
-            // Only one row is appended per call, so RowIndex may run at most one past the last
-            // row; a larger gap throws.
-            if (dtdeduction.Rows.Count - 1 < Convert.ToInt16(RowIndex))
+            // Blank rows are appended up to RowIndex, so an edit beyond the last row lands there.
+            while (dtdeduction.Rows.Count - 1 < Convert.ToInt16(RowIndex))
                 dtdeduction.Rows.Add(0, "", 0, "");
 
             dtdeduction.Rows[Convert.ToInt16(RowIndex)][ColId] = CellText;

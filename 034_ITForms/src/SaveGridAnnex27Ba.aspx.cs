@@ -29,7 +29,7 @@ public partial class ITForms_SaveGridAnnex27Ba : System.Web.UI.Page
             string colId = nvc["ColId"].ToString();
             string colTXT = nvc["cellText"].ToString();
             if (dtn.Rows.Count == 0) dtn.Rows.Add(0, "", 0, "");
-            if (dtn.Rows.Count - 1 < Convert.ToInt16(rwIndx))
+            while (dtn.Rows.Count - 1 < Convert.ToInt16(rwIndx))
             {
                 dtn.Rows.Add(0, "", 0, "");
             }

@@ -22,7 +22,7 @@ public partial class ITForms_SaveGridAnnexform1_1 : System.Web.UI.Page
             string Text = qs["cellText"].ToString();
 
             if (d.Rows.Count == 0) d.Rows.Add(0, "", "", "", 0, null, 0, 0, 0, "", "", null);
-            if ((d.Rows.Count - 1) < Convert.ToInt16(RowIndex)) d.Rows.Add(0, "", "", "", 0, null, 0, 0, 0, "", "", null);
+            while ((d.Rows.Count - 1) < Convert.ToInt16(RowIndex)) d.Rows.Add(0, "", "", "", 0, null, 0, 0, 0, "", "", null);
             d.Rows[Convert.ToInt16(RowIndex)][ColId] = Text;
             Session["Form1_1_annexure"] = d;
         }
