@@ -127,6 +127,7 @@ public partial class ITForms_TaxPaidDetailSave : System.Web.UI.Page
                     {
                         r = dcn.ExecNonQry("usp_rvt_ETLA05Detail", "@QryType~@SrNo~@PartyCode~@ClientId~@AssYear~@Taxpaid~@No~@Amount~@Date~@RowIndex",
                             3, SrNo, PartyCode, ClientId, AssYear, TaxPaid, No, Amount, Date, RowIndex);
+                        Response.Write(string.IsNullOrEmpty(dcn.LastError) ? r + "~true~~" : r + "~false~'Some Error Occured'~");
                     }
 
                     break;
@@ -135,15 +136,17 @@ public partial class ITForms_TaxPaidDetailSave : System.Web.UI.Page
                 case "DELETE":
 
 
+                    RowIndex = Convert.ToInt32(Request.QueryString["RowIndex"]);
                     r = dcn.ExecNonQry("usp_rvt_ETLA05Detail", "@QryType~@CLIENTID~@SrNo~@RowIndex",
                             4, ClientId, SrNo, RowIndex);
+                    Response.Write(string.IsNullOrEmpty(dcn.LastError) ? r + "~true~~" : r + "~false~'Some Error Occured'~");
 
                     break;
             }
         }
         catch (Exception ex)
         {
-            Response.Write("~true~" + "Error occured in : '" + "" + "' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message + "~");
+            Response.Write("~false~" + "Error occured in : '" + "" + "' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message + "~");
         }
 
         #endregion Detail Grid

@@ -140,6 +140,20 @@ namespace Tests.Part034Vat
             Assert.Contains("CHALLAN", rtf);
         }
 
+        // A tax paid row deleted from the grid is the row at its place, not the first.
+        [Fact]
+        public void FormEtla05TaxPaidRowDeletedIsTheRowAtItsPlace()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_ETLA05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_ETLA05Detail WHERE ClientId = 'V034'");
+            string page = Open("Form_ETLA_5", 0);
+            Post(Current, page, "BtnTaxPaid", "BtnTaxPaid", "TxtTaxPayable", "12000", "TxtPlace", "BHILWARA");
+            const string row = "/ITForms/RVAT/ETLA05TaxPaidDetailSave.aspx?ActionType=UPDATE&RowId=&ColIndex=3&ColId=Amount&TaxPaid=CHALLAN&Date=";
+            Get(row + "&RowIndex=0&CellText=4000&No=77");
+            Get(row + "&RowIndex=1&CellText=3000&No=78");
+            Get("/ITForms/RVAT/ETLA05TaxPaidDetailSave.aspx?ActionType=DELETE&RowId=1&RowIndex=1&ColId=Amount&CellText=");
+            Assert.Equal("77", Scalar("CyleTec_RVAT", "SELECT [No] FROM tbl_rvt_ETLA05Detail WHERE ClientId = 'V034'"));
+        }
+
         // Form ETLA-01: saved on its way to its persons' grid, which starts with the party's signatory and saves a row through
         // its endpoint; opened again with its values and printed with the persons.
         [Fact]
