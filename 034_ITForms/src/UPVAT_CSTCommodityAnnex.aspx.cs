@@ -73,9 +73,9 @@ public partial class ITForms_UPVAT_CSTCommodityAnnex : System.Web.UI.Page
         dtList.Rows.Add("2", "Use in manufacture");
         dtList.Rows.Add("3", "Use in mining");
         dtList.Rows.Add("4", "Use in Distribution of electricity");
-        // Two rows share Id "4", so a lookup by Id cannot tell distribution of electricity from
+        // Each row has its own Id, so a lookup by Id can tell distribution of electricity from
         // packing.
-        dtList.Rows.Add("4", "Use in Packing of good");
+        dtList.Rows.Add("5", "Use in Packing of good");
 
         Cls_ITServe_GenFunc itcls = new Cls_ITServe_GenFunc();
         
