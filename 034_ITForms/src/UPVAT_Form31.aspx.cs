@@ -26,7 +26,7 @@ public partial class New_Form_UPVAT_Form31 : System.Web.UI.Page
         AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());
         Period = Convert.ToInt32(Session["Period"]);
         SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
-        PartyCode = "dfs2323";
+        PartyCode = Session["ItPartyCode"].ToString();
         UserId = Session["ITUserId"].ToString();
 
         if (!IsPostBack)
