@@ -88,7 +88,7 @@ public partial class Form14Save : System.Web.UI.Page
                 break;
         }
 
-        Response.Write(recUpdatedInserted); 
+        Response.Write(ActionType == "UPDATE" ? recUpdatedInserted : recDeleted); 
     }
     #region Declare member variables
 
