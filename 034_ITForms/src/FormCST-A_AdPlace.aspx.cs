@@ -138,8 +138,9 @@ public partial class ITForms_mpvat_FormCSTA_AdPlace : System.Web.UI.Page
               Address = Dt1.Rows[i]["Address Of"].ToString();
 
               // Removes the trailing comma, so "12,MG Road,Bhopal," becomes "12,MG Road,Bhopal".
-              // If every part is empty, Addr has length 0 and Substring throws.
-              Addr = Addr.Substring(0, Convert.ToInt32( Addr.Length  - 1));
+              // If every part is empty, Addr stays empty.
+              if (Addr.Length > 0)
+                  Addr = Addr.Substring(0, Convert.ToInt32( Addr.Length  - 1));
               DataRow dr = Dt2.NewRow();
               // The row is added before it is filled, so Rows[i] refers to the row just added.
               Dt2.Rows.Add(dr);

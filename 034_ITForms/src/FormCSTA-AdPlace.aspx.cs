@@ -132,7 +132,8 @@ public partial class ITForms_upvat_FormCSTA_AdPlace : System.Web.UI.Page
                 address = address + dt.Rows[i]["Pin"].ToString() + ",";
 
             addresof = dt.Rows[i]["Address Of"].ToString();
-            address = address.Substring(0, Convert.ToInt32(address.Length-1));
+            if (address.Length > 0)
+                address = address.Substring(0, Convert.ToInt32(address.Length-1));
 
             DataRow dr = dtGrid.NewRow();
             dtGrid.Rows.Add(dr);

@@ -127,7 +127,8 @@ public partial class ITForms_FormCSTA_AdPlace : System.Web.UI.Page
                 Address = Address + "";
 
             AddressOf = dt.Rows[i]["Address Of"].ToString();
-            Address = Address.Substring(0, Convert.ToInt32(Address.Length - 1));
+            if (Address.Length > 0)
+                Address = Address.Substring(0, Convert.ToInt32(Address.Length - 1));
             DataRow r1 = dt1.NewRow();
             dt1.Rows.Add(r1);
 

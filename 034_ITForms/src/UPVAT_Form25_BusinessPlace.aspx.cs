@@ -122,7 +122,8 @@ public partial class ITForms_upvat_CSTA_BusinessPlace : System.Web.UI.Page
             else sAdd = sAdd + "";
             sValue = data.Rows[i]["Address Of"].ToString();
 
-            sAdd = sAdd.Substring(0, System.Convert.ToInt32(sAdd.Length - 1));
+            if (sAdd.Length > 0)
+                sAdd = sAdd.Substring(0, System.Convert.ToInt32(sAdd.Length - 1));
             DataRow newRow = sTable.NewRow();
             sTable.Rows.Add(newRow);
             sTable.Rows[i][1] = sValue.ToString();

@@ -505,7 +505,7 @@ namespace ITForms
                 if (dt1.Rows[i]["City"].ToString() != "") address = address + dt1.Rows[i]["City"].ToString() + ","; else address = address;
                 if (dt1.Rows[i]["State"].ToString() != "") address = address + dt1.Rows[i]["State"].ToString() + ","; else address = address;
                 if (dt1.Rows[i]["Pin"].ToString() != "") address = address + dt1.Rows[i]["Pin"].ToString() + ","; else address = address;
-                Address_Of = dt1.Rows[i]["Address Of"].ToString(); address = address.Substring(0, Convert.ToInt32(address.Length - 1));
+                Address_Of = dt1.Rows[i]["Address Of"].ToString(); if (address.Length > 0) address = address.Substring(0, Convert.ToInt32(address.Length - 1));
                 // Serial numbers start at 1 and follow the row order of the filtered table.
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\B", (i + 1).ToString(), "\\B", Address_Of == null ? "" : Address_Of, "\\B", address == null ? "" : address);
             }
@@ -541,7 +541,7 @@ namespace ITForms
                 if (dt1.Rows[i]["City"].ToString() != "") address = address + dt1.Rows[i]["City"].ToString() + ","; else address = address;
                 if (dt1.Rows[i]["State"].ToString() != "") address = address + dt1.Rows[i]["State"].ToString() + ","; else address = address;
                 if (dt1.Rows[i]["Pin"].ToString() != "") address = address + dt1.Rows[i]["Pin"].ToString() + ","; else address = address;
-                Address_Of = dt1.Rows[i]["Address Of"].ToString(); address = address.Substring(0, Convert.ToInt32(address.Length - 1));
+                Address_Of = dt1.Rows[i]["Address Of"].ToString(); if (address.Length > 0) address = address.Substring(0, Convert.ToInt32(address.Length - 1));
                 // The godown rows print only the serial number and the address; Address_Of is read
                 // but not placed in this three-column table.
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\B", (i + 1).ToString(), "\\B", address == null ? "" : address);

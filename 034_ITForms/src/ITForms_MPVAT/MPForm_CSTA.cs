@@ -372,7 +372,8 @@ namespace ITForms_MPVAT
                 // Every part appended above ends with a comma, so one character is trimmed to drop
                 // the trailing comma. For example, "12,Main Road,Bhopal," becomes "12,Main
                 // Road,Bhopal".
-                Add = Add.Substring(0, Convert.ToInt32(Add.Length - 1));
+                if (Add.Length > 0)
+                    Add = Add.Substring(0, Convert.ToInt32(Add.Length - 1));
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\B", (i + 1).ToString(), "\\B", Address, "\\B", Add);
             }
             // A trailing blank row is always printed so the list has room for handwritten entries.
@@ -431,7 +432,8 @@ namespace ITForms_MPVAT
                 else
                     Add = Add + "";
                 Address = ds.Rows[i]["Address Of"].ToString();
-                Add = Add.Substring(0, Convert.ToInt32(Add.Length - 1));
+                if (Add.Length > 0)
+                    Add = Add.Substring(0, Convert.ToInt32(Add.Length - 1));
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\B", (i + 1).ToString(), "\\B", Address, "\\B", Add);
             }
             // Same trailing blank row as in item 4. The bold markers change nothing on empty
@@ -501,7 +503,8 @@ namespace ITForms_MPVAT
                 else
                     Add = Add + "";
                 Address = ds.Rows[i]["Address Of"].ToString();
-                Add = Add.Substring(0, Convert.ToInt32(Add.Length - 1));
+                if (Add.Length > 0)
+                    Add = Add.Substring(0, Convert.ToInt32(Add.Length - 1));
                 // Registration numbers are matched to out-of-state places by row position alone.
                 // The i-th row of Tables[1] goes with the i-th filtered address, so reordering
                 // either list pairs the wrong number with a place. Rows beyond the end of

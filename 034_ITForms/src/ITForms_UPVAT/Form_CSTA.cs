@@ -308,10 +308,10 @@ namespace ITForms_UPVAT
                     Address += ds1.Tables[0].Rows[0]["state"].ToString() + ",";
                 // The trailing comma is only removed when pin is empty. When pin is present it is
                 // appended without a comma, so the string ends cleanly. If every part is empty,
-                // Address is "" and Substring(0, -1) throws.
+                // Address stays "".
                 if (ds1.Tables[0].Rows[0]["pin"].ToString() != "")
                     Address += ds1.Tables[0].Rows[0]["pin"].ToString();
-                else
+                else if (Address.Length > 0)
                     Address = Address.Substring(0, Address.Length - 1);
             }
 
@@ -411,9 +411,9 @@ namespace ITForms_UPVAT
 
                 str4 = dt.Rows[i]["Address Of"].ToString();
                 // Every non-empty part was added with a trailing comma, so this strips the last
-                // one. If all eight columns are empty, str3 is "" and Substring(0, -1) throws
-                // ArgumentOutOfRangeException.
-                str3 = str3.Substring(0, Convert.ToInt32(str3.Length - 1));
+                // one. If all eight columns are empty, str3 stays "".
+                if (str3.Length > 0)
+                    str3 = str3.Substring(0, Convert.ToInt32(str3.Length - 1));
 
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\B", Convert.ToString(i + 1), "\\B", str4, "\\B", str3);
             }
@@ -490,8 +490,9 @@ namespace ITForms_UPVAT
 
                 str4 = dt.Rows[i]["Address Of"].ToString();
                 // Strips the trailing comma added after each part. A warehouse row with every
-                // address column empty leaves str3 as "", and Substring(0, -1) throws.
-                str3 = str3.Substring(0, Convert.ToInt32(str3.Length - 1));
+                // address column empty leaves str3 as "".
+                if (str3.Length > 0)
+                    str3 = str3.Substring(0, Convert.ToInt32(str3.Length - 1));
 
                 rtfFunc.PrintInTable(ref mrtf, "\\L", "", "\\B", Convert.ToString(i + 1), "\\B", str4, "\\B", str3);
             }
@@ -569,8 +570,9 @@ namespace ITForms_UPVAT
 
                 str4 = dt.Rows[i]["Address Of"].ToString();
                 // Strips the trailing comma left by the part-building above. A row whose address
-                // columns are all empty makes the length -1 and Substring throws.
-                str3 = str3.Substring(0, Convert.ToInt32(str3.Length - 1));
+                // columns are all empty stays "".
+                if (str3.Length > 0)
+                    str3 = str3.Substring(0, Convert.ToInt32(str3.Length - 1));
                 // Registration numbers are taken from Tables[1] by position, not by any key. Row i
                 // of the filtered out-of-state address list gets Tables[1] row i. If the filter or
                 // the DISTINCT step changes which rows survive, or in what order, numbers land
