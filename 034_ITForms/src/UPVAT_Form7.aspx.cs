@@ -99,7 +99,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
         RdoIntroducerType.Attributes.Add("onclick", "return DisableCtrl('" + RdoIntroducerType.ClientID + "','" + ddl_StatusCode2.ClientID + "','" + txtTin.ClientID + "');");
         ClientScript.RegisterStartupScript(this.GetType(), "js", "DisableCtrl('" + RdoIntroducerType.ClientID + "','" + ddl_StatusCode2.ClientID + "','" + txtTin.ClientID + "');", true);
         RdoFatherHusband.Attributes.Add("onclick", "return FillFatherHusband('" + RdoFatherHusband.ClientID + "','" + txt_Fname.ClientID + "','" + hdnFname.ClientID + "','" + HdnHname.ClientID + "');");
-        ClientScript.RegisterStartupScript(this.GetType(), "js", "return FillFatherHusband('" + RdoFatherHusband.ClientID + "','" + txt_Fname.ClientID + "','" + hdnFname.ClientID + "','" + HdnHname.ClientID + "');", true);
+        ClientScript.RegisterStartupScript(this.GetType(), "jsFatherHusband", "FillFatherHusband('" + RdoFatherHusband.ClientID + "','" + txt_Fname.ClientID + "','" + hdnFname.ClientID + "','" + HdnHname.ClientID + "');", true);
 
     }
 
@@ -148,6 +148,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
         {
             Session["Status"] = dr["statu"].ToString();
         }
+        dr.Close();
         // Name fields come from the "namert"/"fnamert" columns of address type 7 when such a row
         // exists.
         DataTable dtClient = new CalriMex.Function.Function().GetClientAddres(CodeNo, 7);
@@ -160,8 +161,8 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
 
         // For status "01", the name is taken from the "Name" column instead. The relation box
         // shows the father's or the husband's name depending on RdoFatherHusband. This branch
-        // reads row 0 without checking the row count, so an empty client table throws here.
-        if (Session["Status"].ToString() == "01")
+        // is skipped when the client table is empty.
+        if (Session["Status"].ToString() == "01" && dtClient.Rows.Count > 0)
         {
             txt_name.Text = dtClient.Rows[0]["Name"].ToString();
             if (RdoFatherHusband.SelectedIndex == 0)
@@ -214,6 +215,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
                 txt_fax_no.Text = dr1["fax"].ToString() == null ? "" : dr1["fax"].ToString();
             }
         }
+        dr1.Close();
     }
     #endregion
 
@@ -502,9 +504,10 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            // On any failure the stack trace is written to the response and nothing is rethrown.
-            // The caller still redirects, and EditSrNo keeps its old value.
+            // On any failure the stack trace is written to the response and the exception is
+            // rethrown, so the caller does not redirect, and EditSrNo keeps its old value.
             Response.Write(er.StackTrace.ToString());
+            throw;
         }
     }
     #endregion
@@ -589,8 +592,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
         ddlAddress3.DataValueField = "AddressId_Type";
         DataView dv = dt.DefaultView;
         // The additional-office dropdown lists only address types 1, 2 and 3 outside Uttar
-        // Pradesh. The fallback still takes row 0 of the unfiltered table, which may be missing
-        // from this list.
+        // Pradesh. The fallback takes row 0 of this filtered list.
         dv.RowFilter = "state not in ('UTTAR PRADESH') and  AddressTyp in (1,2,3)";
         DataTable dt1 = dv.ToTable();
         ddlAddress3.DataSource = dt1;
@@ -602,7 +604,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
             if (ds2.Tables[0].Rows.Count > 0 && ds2.Tables[0].Rows[0]["cAddOff"].ToString() != "")
                 useAdd = ds2.Tables[0].Rows[0]["cAddOff"].ToString();
             else
-                useAdd = dt.Rows[0]["AddressId_Type"].ToString();
+                useAdd = dt1.Rows[0]["AddressId_Type"].ToString();
             string[] incAdd = useAdd.Split('~');
             ResAdd = GetAddressDetailByCode(CodeNo, Convert.ToInt32(incAdd[0]), Convert.ToInt32(incAdd[1])).Trim();
             string[] Add = ResAdd.Split('~');
@@ -1046,8 +1048,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
     }
     /// <summary>
     /// Prepares session settings for the permanent-information page from the client's default
-    /// return settings. The first row is read without a count check, so a client with no settings
-    /// throws.
+    /// return settings. A client with no settings goes to the page without them being set.
     /// </summary>
     protected void goToPinfo()
     {
@@ -1060,18 +1061,18 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
 
         dataConnSQL dataconnSql = new dataConnSQL(62, Convert.ToInt32(Session["ITAssYear"]));
         DataSet permanentDs = dataconnSql.FillDataset("usp_upvat_Pinfo", "@QryType~@ClientId", new object[] { "Select_Defult", CodeNo });
-        DataRow dr = permanentDs.Tables[0].Rows[0];
+        DataRow dr = permanentDs.Tables[0].Rows.Count > 0 ? permanentDs.Tables[0].Rows[0] : null;
         int ApplicableForm = 0;
         int AnnualReturn = 0;
         if (dr != null)
         {
-            if (dr["ApplicableForm"] != null)
+            if (!dr.IsNull("ApplicableForm"))
                 ApplicableForm = Convert.ToInt32(dr["ApplicableForm"].ToString());
-            if (dr["AnnualReturn"] != null)
+            if (!dr.IsNull("AnnualReturn"))
                 AnnualReturn = Convert.ToInt32(dr["AnnualReturn"].ToString());
             // Interest calculation gives payment type "1". Otherwise the type is "0" and the month
             // becomes 3.
-            if (dr["InterestCalc"] != null && Convert.ToBoolean(dr["InterestCalc"]))
+            if (!dr.IsNull("InterestCalc") && Convert.ToBoolean(dr["InterestCalc"]))
             {
                 Session["PaymentType"] = "1";
             }
@@ -1083,14 +1084,14 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
 
             // FormType 1 means monthly filing ("M"). Any other value means quarterly ("Q"), and
             // PaymentTerm 2 then also sets payment type "0" and month 3.
-            if (dr["FormType"] != null && Convert.ToInt32(dr["FormType"]) == 1)
+            if (!dr.IsNull("FormType") && Convert.ToInt32(dr["FormType"]) == 1)
             {
                 Session["RetFileMode"] = "M";
             }
             else
             {
                 Session["RetFileMode"] = "Q";
-                if (dr["PaymentTerm"] != null && Convert.ToInt32(dr["PaymentTerm"]) == 2)
+                if (!dr.IsNull("PaymentTerm") && Convert.ToInt32(dr["PaymentTerm"]) == 2)
                 {
                     Session["PaymentType"] = "0";
                     Session["Month"] = "3";

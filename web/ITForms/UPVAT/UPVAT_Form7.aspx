@@ -18,6 +18,12 @@ function savedata(box) {
     x.open('GET', 'Form7_annexARowAjex.aspx?ToDo=4&RowId=' + f.rowid + '&comm=' + f.txt1 + '&commName=' + f.txt2, false);
     x.send();
 }
+// The father's or the husband's name (kept in hidden fields) into the relation box, as the radio list picks.
+function FillFatherHusband(list, box, father, husband) {
+    var name = document.getElementById(document.getElementById(list + '_0').checked ? father : husband).value;
+    if (name != '') document.getElementById(box).value = name;
+    return true;
+}
 </script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBoxList ID="ChBox_natur_bus" runat="server" />
@@ -39,7 +45,7 @@ function savedata(box) {
 <asp:RadioButtonList ID="RDObtn_acc_ment" runat="server" />
 <asp:RadioButtonList ID="RdoBlankDateOption" runat="server" />
 <asp:RadioButtonList ID="RdoBlankOption" runat="server" />
-<asp:RadioButtonList ID="RdoFatherHusband" runat="server" />
+<asp:RadioButtonList ID="RdoFatherHusband" runat="server"><asp:ListItem Value="0">Father</asp:ListItem><asp:ListItem Value="1">Husband</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RdoIntroducerType" runat="server" />
 <asp:TextBox ID="TxtIIndEnqDate" runat="server" />
 <asp:TextBox ID="TxtIstEnqDate" runat="server" />
