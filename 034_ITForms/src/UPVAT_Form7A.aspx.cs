@@ -116,6 +116,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
          {
              Session["Status"] = reader["statu"].ToString();
          }
+         reader.Close();
          #endregion
 
          #region For Client Detail
@@ -186,6 +187,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
              if (Str != "")
                  Str = Str.Substring(0, Convert.ToInt16((Str.Length - 1)));
          }
+         drbyCodenoAddid.Close();
          IDataReader drbyCodenoAddid1;
          // Check stays 0 when no type 7 record was found or its same-address flag is false.
          if (Check == 0)
@@ -237,6 +239,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
                  if (Str != "")
                      Str = Str.Substring(0, Convert.ToInt32((Str.Length - 1)));
              }
+             drbyCodenoAddid1.Close();
          }
          #endregion
 
@@ -293,6 +296,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
              txt_mail_id.Text = drbyCodenoAddid2["mailid1"].ToString() ?? "";
              txt_fax_no.Text = drbyCodenoAddid2["fax"].ToString() ?? "";
          }
+         drbyCodenoAddid2.Close();
          #endregion
 
          #region IAC Address
@@ -341,6 +345,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
              if (Str != "")
                  Str = Str.Substring(0, Convert.ToInt32((Str.Length - 1)));
          }
+         drPrincipal.Close();
          #endregion
      }
      /// <summary>
@@ -452,6 +457,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
          // The procedure must return a first table with at least one row that holds SrNo.
          // Otherwise this line throws.
          Session["EditSrNo"] = ds.Tables[0].Rows[0]["SrNo"].ToString();
+         Session["AnexSrNo"] = Session["EditSrNo"];
      }
 
      #region -->Fill Address Detail
@@ -653,8 +659,8 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
 
      #region -->Button Functions
      /// <summary>
-     /// Restores SrNo from the number kept at first load, saves, and then clears that key before
-     /// returning to the VAT menu.
+     /// Restores SrNo from the number kept at first load or by the last save, saves, and then
+     /// clears that key before returning to the VAT menu.
      /// </summary>
      protected void btnExit_Click(object sender, EventArgs e)
      {

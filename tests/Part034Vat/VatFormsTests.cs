@@ -188,6 +188,17 @@ namespace Tests.Part034Vat
             Assert.Contains("/itforms/upvat/upvat_form7a_bankdetail.aspx", Current.ToLower());
         }
 
+        // A new Form VII-A saved by its applicable box (the page stays) is the one its exit saves again, not a second form.
+        [Fact]
+        public void UpFormVIIASavedByItsApplicableBoxIsNotAddedAgainOnExit()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034'");
+            string page = Create(2, "UPVAT_Form7A", "Form VII-A, application for registration (UP VAT)");
+            page = Post(Current, page, "__EVENTTARGET", "chkApplicable", "chkApplicable", "on");
+            Post(Current, page, "btnExit", "btnExit");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034'")));
+        }
+
         [Fact]
         public void UpFormVIISavesOnExitWithItsGoodsAndPersonsAndPrintsThem()
         {
