@@ -89,6 +89,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
             Buss = dr["bprefix"].ToString() + " " + dr["businessnm"].ToString();
 
         }
+        dr.Close();
         lblName.Text = Buss;
 
         IDataReader drPin = org1.GetClientDetailAddress("Address", CodeNo, 1, 1, true);//true for communication address
@@ -102,6 +103,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
             txt_PIN2.Text = Pin;
 
         }
+        drPin.Close();
 
         IDataReader drComm = org1.GetClientDetailAddress("Address", CodeNo, 0, 7, false);
         if (drComm.Read())
@@ -114,6 +116,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
             txtFax.Text = drComm["fax"].ToString();
 
         }
+        drComm.Close();
         
       
 
@@ -158,7 +161,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
  
     /// <summary>
     /// Reloads SrNo from AnexSrNo before saving, so the update targets the form number this page
-    /// was opened with. Session["AnexSrNo"] is then cleared.
+    /// was opened with or its last save gave. Session["AnexSrNo"] is then cleared.
     /// </summary>
     protected void btnExit_Click(object sender, EventArgs e)
     {
@@ -256,6 +259,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
         
         // Throws if the procedure returns no table or no row.
         Session["EditSrNo"] = ds.Tables[0].Rows[0]["SrNo"].ToString();
+        Session["AnexSrNo"] = Session["EditSrNo"];
     }
    
     /// <summary>
@@ -340,7 +344,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
             DataSet ds = (DataSet)OTH.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08",
                 "usp_upvat_FormVIIG", "@QryType~@CodeNo~@AssYear~@SrNo", DbType.String, "SELECT", DbType.String, CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
 
-            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["cDeptName"].ToString() != "")
+            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["cDeptName"].ToString() != "" && ddlAddress.Items.FindByValue(ds.Tables[0].Rows[0]["cDeptName"].ToString()) != null)
                 strValue = ds.Tables[0].Rows[0]["cDeptName"].ToString();
             else
                 strValue = dt.Rows[0]["AddressId_Type"].ToString();
@@ -365,7 +369,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
             DataSet ds = (DataSet)OTH.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08",
                 "usp_upvat_FormVIIG", "@QryType~@CodeNo~@AssYear~@SrNo", DbType.String, "SELECT", DbType.String, CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
 
-            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["cAppName"].ToString() != "")
+            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["cAppName"].ToString() != "" && ddlAddress1.Items.FindByValue(ds.Tables[0].Rows[0]["cAppName"].ToString()) != null)
                 strValue = ds.Tables[0].Rows[0]["cAppName"].ToString();
             else
                 strValue = dt.Rows[0]["AddressId_Type"].ToString();
@@ -388,7 +392,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
             DataSet ds = (DataSet)OTH.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08",
                 "usp_upvat_FormVIIG", "@QryType~@CodeNo~@AssYear~@SrNo", DbType.String, "SELECT", DbType.String, CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
 
-            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["cDepartplace"].ToString() != "")
+            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["cDepartplace"].ToString() != "" && ddlAddress2.Items.FindByValue(ds.Tables[0].Rows[0]["cDepartplace"].ToString()) != null)
                 strValue = ds.Tables[0].Rows[0]["cDepartplace"].ToString();
             else
                 strValue = dt.Rows[0]["AddressId_Type"].ToString();
