@@ -89,7 +89,7 @@ public partial class ITForms_UPVAT_SaveGrid : System.Web.UI.Page
                                         dataConnSql.entDb.AddInParameter(dbCmd, "@" + theFields[i], DbType.Decimal, Convert.ToDecimal(ServerValue[theFields[i]].ToString()));
                                     break;
                                 case "STR":
-                                    dataConnSql.entDb.AddInParameter(dbCmd, "@" + theFields[i], DbType.String, ServerValue[theFields[i]].ToString());
+                                    dataConnSql.entDb.AddInParameter(dbCmd, "@" + theFields[i], DbType.String, ServerValue[theFields[i]] ?? "");
                                     break;
                                 case "INT":
                                     if (ServerValue[theFields[i]] == "" || ServerValue[theFields[i]] == " " || ServerValue[theFields[i]] == null)
