@@ -62,7 +62,10 @@ public partial class ITForms_UPVAT_UploadPhotos : System.Web.UI.Page
             saveData(imgdata);
         }
         else
-            System.IO.File.WriteAllText(Server.MapPath("~/ITForms/Upvat/Uploaded/EFGH.txt"), "file Not found");
+        {
+            CloseAndReturn("Failed");
+            return;
+        }
 
         CloseAndReturn("SUCCESS");
 
