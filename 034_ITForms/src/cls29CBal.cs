@@ -35,6 +35,7 @@ public class cls29CBal
         }
         //if form has uploaded
         bool bRevised = false;
+        bool bRejected = false;
 
         if (dsDetail != null && dsDetail.Tables.Count > 0 && dsDetail.Tables[0].Rows.Count > 0)
         {
@@ -56,7 +57,10 @@ public class cls29CBal
 
                 //if form has been uploaded and approved also
                 if (dr["status"].ToString().Trim().ToUpper() == "REJECT")
+                {
                     bUploadApprove = true;
+                    bRejected = true;
+                }
                 else if (dr["ApprovedDate"] != System.DBNull.Value || dr["AckNo"].ToString().Trim() != "")
                     bUploadApprove = true;
 
@@ -71,7 +75,7 @@ public class cls29CBal
         if (bOnlyUpload)
             Status = "You have uploaded the form but form is not rejected / approved by the Assessee";
         if (bUploadApprove)
-            Status = "Form has successfully uploaded and approved.";
+            Status = bRejected ? "Form has been uploaded and rejected by the Assessee." : "Form has successfully uploaded and approved.";
 
         if (bOnlyUpload || bUploadApprove)
             return true;
