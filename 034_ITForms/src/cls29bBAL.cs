@@ -36,6 +36,7 @@ public class cls29bBal
         else
             ds = oSQLConn.FillDataset("usp_bal_UploadFormOtherThanITR", "@QType~@Client_id~@FormName~@MultiFormId", 8, CodeNo, FormName, FormId);    
         bool bRevised = false;
+        bool bRejected = false;
         if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
             DataRow dr =ds.Tables[0].Rows[0];
@@ -54,7 +55,7 @@ public class cls29bBal
                     bOnlyUpload = true;
                 // A rejected form is treated like an approved one for locking purposes.
                 if (dr["status"].ToString().Trim().ToUpper() == "REJECT")
-                { bUploadApprove = true; }
+                { bUploadApprove = true; bRejected = true; }
                 else if (dr["ApprovedDate"] != System.DBNull.Value || dr["AckNo"].ToString().Trim() != "")
                 {
                     bUploadApprove = true;
@@ -75,7 +76,7 @@ public class cls29bBal
         if (bOnlyUpload)
             Status = "You have uploaded the form but form is not rejected / approved by the Assessee";
         if (bUploadApprove)
-            Status = "Form has successfully uploaded and approved.";
+            Status = bRejected ? "Form has been rejected by the Assessee." : "Form has successfully uploaded and approved.";
 
 
         if (!bOnlyUpload && !bUploadApprove)
@@ -102,7 +103,7 @@ public class cls29bBal
         else
             lbl.Visible=ret;
 
-        if (bUploadApprove)
+        if (bUploadApprove && Status == "Form has successfully uploaded and approved.")
             lbl.ForeColor = System.Drawing.Color.Green;
 
         if (btn != null)
