@@ -842,6 +842,12 @@ public class ClsForm35
         RTFFunc.PrintInTable(ref mrtf, "\\C", strHeading, "\\L", "12", "\\L", "Whether any documentary evidence other than the evidence produced during the course of proceedings before the Income-tax Authority has been filed in terms of rule 46A", "\\B", "\\L", strAnswer);
         mrtf.EndTable();
 
+        mrtf.AddTable(ref arrWidth, ref arrCspan, ref arrSpan, ref colno,
+            ref colspa, ref colspan, ref TopBorder, ref BottomBorder,
+            ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo,
+            ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
+            ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref  MergeValue
+            , ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
         RTFFunc.PrintInTable(ref mrtf, "\\C", strHeading, "\\L", "12.1", "\\L", "If reply to12 is Yes, furnish the list of such documentary evidence", "");
 
         mrtf.EndTable();
@@ -992,6 +998,7 @@ public class ClsForm35
             , ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", "17", "\\L", "Address to which notices may be sent to the appellant", "");
+        mrtf.EndTable();
         MergeRowNo = 2;
 
 
