@@ -132,6 +132,8 @@ public class clsForm49AAInBox
         PdfReader reader = new PdfReader(path);
         MemoryStream msOutput = new MemoryStream();
         PdfStamper stamper = new PdfStamper(reader, msOutput);
+        try
+        {
         iTextSharp.text.Rectangle psize = reader.GetPageSizeWithRotation(1);
         Single boxWidth = 0;
         Single fixedTop = 0;
@@ -716,6 +718,13 @@ public class clsForm49AAInBox
 
 
         cb.EndText();
+        }
+        catch
+        {
+            try { stamper.Close(); } catch { }
+            reader.Close();
+            throw;
+        }
         // Closing the stamper is what writes the finished PDF into msOutput; the stream is only
         // complete after this call.
         stamper.Close();
