@@ -78,6 +78,8 @@ public class clsForm49AModifyNewInBox
         strPdfPath = strPdfPath + "\\Form49AModifyNew.pdf";
         iTextSharp.text.pdf.PdfReader objPdfReader = new iTextSharp.text.pdf.PdfReader(strPdfPath);
         MemoryStream memoryStream = new MemoryStream();
+        try
+        {
         iTextSharp.text.pdf.PdfStamper stamper = new iTextSharp.text.pdf.PdfStamper(objPdfReader, memoryStream);
         iTextSharp.text.Rectangle pageSize = objPdfReader.GetPageSizeWithRotation(1);
 
@@ -121,8 +123,8 @@ public class clsForm49AModifyNewInBox
         {
             // For a non-individual, the whole name goes into the name rows, 25 characters per row.
             // FName is used if it has any text, otherwise LName. For example, a 30-character name
-            // gives 25 characters on the first row and 5 on the second. c2 is never assigned, so
-            // the third row is written empty.
+            // gives 25 characters on the first row and 5 on the second. Anything past 50
+            // characters goes on the third row.
             string b2 = ""; string c2 = ""; string d2 = "";
 
             if (dr["FName"].ToString().ToUpper().Length > 0)
@@ -134,6 +136,11 @@ public class clsForm49AModifyNewInBox
             {
                 d2 = b2.Substring(25);
                 b2 = b2.Substring(0, 25);
+                if (d2.Length > 25)
+                {
+                    c2 = d2.Substring(25);
+                    d2 = d2.Substring(0, 25);
+                }
             }
             z1 = b2.ToUpper();
 
@@ -352,8 +359,8 @@ public class clsForm49AModifyNewInBox
 
         // ch holds one Y/N flag per checklist position, read by zero-based index. IndexOf(value,
         // start, 1) looks at exactly one character and throws if start + 1 goes past the end. So
-        // ch must be at least 11 characters long.
-        string checklist = dr["ch"].ToString();
+        // ch is padded with N to at least 11 characters.
+        string checklist = dr["ch"].ToString().PadRight(11, 'N');
 
         // Position 0 needs >= 0, because a match here returns 0. The later positions return their
         // own index (1 or more), so > 0 is enough for them.
@@ -396,6 +403,11 @@ public class clsForm49AModifyNewInBox
 
         //Close the PdfStamper so the stream holds the complete document
         stamper.Close();
+        }
+        finally
+        {
+            objPdfReader.Close();
+        }
 
 
         return memoryStream;
