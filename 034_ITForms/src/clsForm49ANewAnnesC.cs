@@ -331,6 +331,8 @@ public class clsForm49ANewAnnesC
 
         PdfReader pdfReader =
               new PdfReader(strRealPath);
+        try
+        {
         MemoryStream OutputStream = new MemoryStream();
         // The stamper writes into OutputStream. Because Close is called before returning, the
         // stream holds the finished PDF, with its position left wherever the writer stopped.
@@ -418,9 +420,15 @@ public class clsForm49ANewAnnesC
         z1 = dr["Sig_place"].ToString().ToUpper();
         obj.WriteText(pdfPageContents, z1, 160f, 320f, 10f, "left");
         pdfPageContents.EndText();
+        pdfStamper.Writer.CloseStream = false;
         pdfStamper.Close();
         
         return OutputStream;
+        }
+        finally
+        {
+            pdfReader.Close();
+        }
     }
 
     /// <summary>
