@@ -102,11 +102,13 @@ public class clsForm49ANewInBox
         // txtStatus keeps the raw text of StatusID. The tick-box checks compare it against
         // two-digit strings such as "01" and "05". Only a value stored with that exact text marks
         // a box.
-        txtStatus = Convert.ToString(ds.Tables[0].Rows[0]["StatusID"]);
+        if (ds.Tables[0].Rows.Count > 0)
+            txtStatus = Convert.ToString(ds.Tables[0].Rows[0]["StatusID"]);
 
         // LblStatus is worked out once, here. The status-5 label comes from a client lookup at
         // construction time, not when the PDF is drawn.
-        LblStatus = DeductorStatus(Convert.ToInt16(txtStatus), ds.Tables[0].Rows[0]["Partycode"].ToString());
+        if (ds.Tables[0].Rows.Count > 0)
+            LblStatus = DeductorStatus(Convert.ToInt16(txtStatus), ds.Tables[0].Rows[0]["Partycode"].ToString());
 
         obj = new clsPdfFunction();
     }
@@ -300,7 +302,7 @@ public class clsForm49ANewInBox
         else
         {
             z = z1.Substring(0, 37);
-            obj.writeInBlocksNEw(pdfPageContents, z1, 83, 458, 10, 0, 74, 37, 37, 0, "", "left");
+            obj.writeInBlocksNEw(pdfPageContents, z, 83, 458, 10, 0, 74, 37, 37, 0, "", "left");
             z = z1.Substring(37);
             obj.writeInBlocksNEw(pdfPageContents, z, 83, 435, 10, 0, 74, 37, 37, 0, "", "left");
         }
@@ -611,6 +613,8 @@ public class clsForm49ANewInBox
         PdfContentByte pdfPageContents;
 
 
+        try
+        {
         pdfPageContents = stamper.GetOverContent(1);
         pdfPageContents.BeginText();
 
@@ -699,7 +703,7 @@ public class clsForm49ANewInBox
         else
         {
             z = z1.Substring(0, 37);
-            obj.writeInBlocks(pdfPageContents, z1, 48, 542, 12, 13, 99, 6, 37);
+            obj.writeInBlocks(pdfPageContents, z, 48, 542, 12, 13, 99, 6, 37);
 
             z = z1.Substring(37);
             obj.writeInBlocks(pdfPageContents, z, 48, 526, 12, 13, 99, 6, 37);
@@ -1018,6 +1022,11 @@ public class clsForm49ANewInBox
         // Closing the stamper writes the finished PDF into memStream. By iTextSharp default this
         // also closes the stream, so callers read it with ToArray rather than by seeking.
         stamper.Close();
+        }
+        finally
+        {
+            reader.Close();
+        }
 
         return memStream;
 
