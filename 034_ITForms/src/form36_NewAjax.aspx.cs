@@ -65,6 +65,7 @@ public partial class ITForms_form36_NewAjax : System.Web.UI.Page
     {
         string t = string.Empty;
         string res = "";
+        DbConnection conn = null; DbTransaction trans = null;
         using (Stream stream = Request.InputStream)
         {
             StreamReader reader = new StreamReader(stream);
@@ -74,10 +75,11 @@ public partial class ITForms_form36_NewAjax : System.Web.UI.Page
         {
             DataSet dsn = JsonConvert.DeserializeObject<DataSet>(t);
             Database dtbase = new Function().GetDatabaseConnection(0, 0);
+            conn = dtbase.CreateConnection(); conn.Open(); trans = conn.BeginTransaction();
             DbCommand cmdDel = dtbase.GetSqlStringCommand("delete from tbl_itf_Form36_NewDetail where srno=@SrNo and PartyCode=@PartyCode AND  sPoint in ('grvP10','grvP12')");
             dtbase.AddInParameter(cmdDel, "@SrNo", DbType.String, SrNo);
             dtbase.AddInParameter(cmdDel, "@PartyCode", DbType.String, PartyCode);
-            dtbase.ExecuteNonQuery(cmdDel);
+            dtbase.ExecuteNonQuery(cmdDel, trans);
             for (int ts = 0; ts < dsn.Tables.Count; ts++)
             {
                 for (int lp = 0; lp < dsn.Tables[ts].Rows.Count; lp++)
@@ -145,14 +147,20 @@ public partial class ITForms_form36_NewAjax : System.Web.UI.Page
                     DbCommand cmdIns = dtbase.GetSqlStringCommand(strIns);
                     foreach (KeyValuePair<string, string> par in pars)
                         dtbase.AddInParameter(cmdIns, par.Key, DbType.String, par.Value);
-                    dtbase.ExecuteNonQuery(cmdIns);
+                    dtbase.ExecuteNonQuery(cmdIns, trans);
                 }
             }
+            trans.Commit();
             res = "{ \"status\":\"success\", \"data\":\"done\" }";
         }
         catch (Exception ex)
         {
             res = "{ \"status\":\"failed\", \"data\":\"" + HttpUtility.JavaScriptStringEncode(ex.Message) + "\" }";
+        }
+        finally
+        {
+            if (trans != null) trans.Dispose();
+            if (conn != null) conn.Close();
         }
         Response.Write(res);
     }
