@@ -71,6 +71,7 @@ public partial class frmFormASTR1 : System.Web.UI.Page {
         IDataReader Idr = Co.GetClientDetail("Name", ClintId, Convert.ToInt32(Session["STnameid"]), true);
         if (Idr.Read())
             TxtAssesseeName.Text = Idr["name"].ToString();
+        Idr.Close();
 
         Idr = Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]), true);
         if (Idr.Read()) {
