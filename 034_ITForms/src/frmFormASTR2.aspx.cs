@@ -64,6 +64,7 @@ public partial class frmFormASTR2 : System.Web.UI.Page
             TxtAssesseeName.Text = dr["name"].ToString();
         }
         #endregion
+        dr.Close();
         dr = Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]), true);
         if (dr.Read())
         {
