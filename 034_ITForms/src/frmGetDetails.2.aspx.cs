@@ -48,9 +48,9 @@ public partial class ITForms_UPVAT_frmGetDetails : System.Web.UI.Page
                     Name += dtEmail.Rows[i]["ItemName"].ToString() + "~";
                 }
                 if (Code.Trim().EndsWith("~"))
-                    Code = Code.Trim().Substring(0, Code.Length - 1);
+                    Code = Code.Trim().Substring(0, Code.Trim().Length - 1);
                 if (Name.Trim().EndsWith("~"))
-                    Name = Name.Trim().Substring(0, Name.Length - 1);
+                    Name = Name.Trim().Substring(0, Name.Trim().Length - 1);
                 RetStr = Code + '^' + Name;
             }
             Response.Write(RetStr);
