@@ -284,7 +284,7 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
             // The trailing comma is removed. Example: rows "Rice" and "Oil" build "Rice,Oil," and
             // return "Rice,Oil". With no rows the result is "".
             if (strPurCom.Trim().EndsWith(","))
-                strPurCom = strPurCom.Trim().Substring(0, strPurCom.Length - 1);
+                strPurCom = strPurCom.Trim().Substring(0, strPurCom.Trim().Length - 1);
         }
         return strPurCom;
     }

@@ -59,7 +59,7 @@ public partial class ITForms_RVAT_frmGetDetails : System.Web.UI.Page
                     // This joins Data2 values as "a,b," and then drops the final comma to give
                     // "a,b". With no rows, or ctrlVlu false or absent, an empty string is written.
                     if (str.Trim().EndsWith(","))
-                        str = str.Trim().Substring(0, str.Length - 1);
+                        str = str.Trim().Substring(0, str.Trim().Length - 1);
                 }
             }
 
