@@ -73,11 +73,14 @@ public partial class ITForms_frmgetAudInfo_ByAjax : System.Web.UI.Page
                         strRegistration = dst.Tables[0].Rows[0]["Registration"].ToString();
                         strAddress = dst.Tables[0].Rows[0]["Address"].ToString();
                     }
+                    if (dr.Length > 0)
                     Response.Write(dr[0]["MembershipNo"].ToString() + "~" + Convert.ToString(dr[0]["SigningName"].ToString() + ' ' + dr[0]["SigningMiddleName"].ToString() + ' ' +
 
                                     dr[0]["SigningLastName"].ToString()).Trim() + "~" + strCapacity + "~" +
 
                                     strRegistration + "~" + strAddress);
+                    else
+                        Response.Write("");
                 }
                 else
                     Response.Write("");
