@@ -30,7 +30,7 @@ public partial class ITForms_SaveGridAnnexform3 : System.Web.UI.Page
                 if (nentrytype == 4) { dt.Rows.Add(0, "", "", "", "", 0); }
                 else { dt.Rows.Add(0, "", null, "", 0); }
                 
-            if (dt.Rows.Count - 1 < Convert.ToInt16(iRowInd))
+            while (dt.Rows.Count - 1 < Convert.ToInt16(iRowInd))
                 if (nentrytype == 4) { dt.Rows.Add(0, "", "", "", "", 0); }
                 else { dt.Rows.Add(0, "", null, "", 0); }
             dt.Rows[Convert.ToInt16(iRowInd)][ColIndex] = cellText;
