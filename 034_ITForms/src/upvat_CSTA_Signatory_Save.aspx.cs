@@ -114,7 +114,7 @@ public partial class ITForms_upvat_CSTA_Signatory_save : System.Web.UI.Page
             case "DELETE":
 
                 string sresultDeleted = Convert.ToString(dcn.ExecNonQry("usp_upvat_MastCSTA_Signatory",
-                "@QryType~@RowIndex~@RowId", 4, RIndex, strRId));
+                "@QryType~@ClientId~@RowIndex~@RowId", 4, Session["ClientId"].ToString(), RIndex, strRId));
 
 
                 break;

@@ -422,7 +422,7 @@ ELSE IF @QryType = 3
     UPDATE tbl_upvat_MastCSTA_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
         Extent_Interest = @Extent_Interest, Permanent_Add = @Permanent_Add WHERE RowId = @RowId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_MastCSTA_Signatory WHERE RowId = @RowId
+    DELETE FROM tbl_upvat_MastCSTA_Signatory WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 11
     SELECT * FROM tbl_upvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
