@@ -40,7 +40,7 @@ public partial class Master_Forms_ActiveDactiveParty : System.Web.UI.Page
                 CalriMex.Function.Function fun = new CalriMex.Function.Function();
 
                 int cnt = dcn.ExecNonQry("usp_Mst_ActiveDactiveParty", "@CodeNo~@swd~@Qtype", codes, softs, 1);
-                cnt = fun.deleteSelection(3);
+                fun.deleteSelection(3);
                 Session["MSelectParty"] = "";
 
                 if (cnt > 0 || cnt <= 0 && (dcn.LastError ?? "").Equals(""))
