@@ -100,7 +100,7 @@ public partial class Master_Forms_AddCityDistrict : System.Web.UI.Page
             if ((object)q["AdId"] != null)
             {
                 TABLE1.Visible = false;
-                int adId = Convert.ToInt16(q["Adid"]);
+                int adId = Convert.ToInt32(q["Adid"]);
                 DataSet qds = dcn.FillDataset("usp_Mst_Cities", "@QType~@CtId", 4, adId);
 
                 if (qds != null && qds.Tables.Count > 0 && qds.Tables[0].Rows.Count > 0)
@@ -204,7 +204,7 @@ public partial class Master_Forms_AddCityDistrict : System.Web.UI.Page
         int u1 = 0;
         if ((object)q["AdId"] != null)
         {
-            u1 = Convert.ToInt16(q["AdId"]);
+            u1 = Convert.ToInt32(q["AdId"]);
             qType = 3;
         }
         int? pi = null;

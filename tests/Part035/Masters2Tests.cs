@@ -137,6 +137,22 @@ namespace Tests.Part035
             // the answer leads the page (the caller reads its fields up to the last ~)
             Assert.StartsWith("YFound~Pune~Pune~Maharashtra~27~", browser.DownloadString(app.Host.Url("/Master/Forms/AddCityDistrict.aspx?" + find)));
         }
+        // A city whose id is past 32767 opens for editing, and its change is saved in place.
+        [Fact]
+        public void CityWithALargeIdIsOpenedAndChangedInPlace()
+        {
+            Scalar("INSERT INTO tbl_Mst_Cities (CtId, City, District, State, StateId) VALUES (40000, 'Nagpur', 'Nagpur', 'Maharashtra', 27)");
+            try
+            {
+                var browser = app.SignedIn();
+                var url = app.Host.Url("/Master/Forms/AddCityDistrict.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("AdId=40000"));
+                string page = browser.DownloadString(url);
+                Assert.Matches("<input[^>]*(value=\"Nagpur\"[^>]*name=\"txtDist\"|name=\"txtDist\"[^>]*value=\"Nagpur\")", page);
+                browser.UploadValues(url, Form(page, "txtCity", "Nagpur", "txtDist", "Nagpur Rural", "DdlState", "27", "BtnSaveAdd", "Save"));
+                Assert.Equal("Nagpur Rural", Scalar("SELECT District FROM tbl_Mst_Cities WHERE CtId = 40000"));
+            }
+            finally { Scalar("DELETE FROM tbl_Mst_Cities WHERE CtId = 40000"); }
+        }
         [Fact]
         public void BankBranchesAreListedByCityAndBankAndGetTheirIfsc()
         {
