@@ -11,6 +11,11 @@ public partial class Master_Forms_AjaxAuditor : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["userid"] == null)
+        {
+            Response.StatusCode = 401;
+            return;
+        }
         GetAuditorDetailsForReg();
     }
 

@@ -221,6 +221,21 @@ namespace Tests.Part035
             Assert.Equal("Mumbai|Meera", Scalar("SELECT Place + '|' + SigningName FROM Tbl_Mst_AuditorInfo"));
         }
 
+        // An auditor's registration details, its portal password among them, go to a user signed in and to no one else.
+        [Fact]
+        public void AuditorRegistrationDetailsGoOnlyToAUserSignedIn()
+        {
+            Scalar("INSERT INTO Tbl_Mst_AuditorInfo (SigningName, RegPassword) VALUES ('Kiran', 'Portal#42')");
+            string id = Convert.ToString(Scalar("SELECT AuditorID FROM Tbl_Mst_AuditorInfo WHERE RegPassword = 'Portal#42'"));
+            try
+            {
+                var url = app.Host.Url("/Master/Forms/AjaxAuditor.aspx?AuditorId=" + id);
+                Assert.Contains("Portal#42", app.SignedIn().DownloadString(url));
+                Assert.Throws<WebException>(() => new Browser().DownloadString(url));
+            }
+            finally { Scalar("DELETE FROM Tbl_Mst_AuditorInfo WHERE AuditorID = " + id); }
+        }
+
         [Fact]
         public void CompanyIndividualAndHufFormsForwardToThePartyFormWithTheirQuery()
         {
