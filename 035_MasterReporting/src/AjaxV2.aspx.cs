@@ -56,6 +56,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                         }
                         catch (Exception)
                         {
+                            jw.WriteNull();
                         }
                     jw.WritePropertyName("BillRights");
                     jw.WriteValue(Common.GetRights(15));
@@ -312,7 +313,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                             }
                             if (cds.Tables[1].Rows[0]["BelvanexHint"].ToString() != "")
                             {
-                                paswdhint = cds.Tables[1].Rows[0]["BelvanexHint"].ToString();
+                                paswdhint = HttpUtility.JavaScriptStringEncode(cds.Tables[1].Rows[0]["BelvanexHint"].ToString());
                             }
                         }
                     }
@@ -422,7 +423,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
     private void CheckCoCounter()
     {
         StringBuilder SB = new StringBuilder();
-        if (Application["cJson"] != null)
+        if (Application["cJson"] != null && DateTime.Now.ToString("dd-MMM-yyyy").Equals(Application["cJsonDate"]))
         {
             SB.Append(Application["cJson"].ToString());
         }
@@ -464,9 +465,15 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
             {
                 DataRow dr = (DataRow)Application["cDro"];
                 dr.Table.TableName = "TData";
-                dr.Table.Columns.Add("sImgName");
-                dr.Table.Columns.Add("iDays", typeof(int));
-                dr.Table.Columns.Add("cStatus");
+                lock (dr.Table)
+                {
+                    if (!dr.Table.Columns.Contains("sImgName"))
+                        dr.Table.Columns.Add("sImgName");
+                    if (!dr.Table.Columns.Contains("iDays"))
+                        dr.Table.Columns.Add("iDays", typeof(int));
+                    if (!dr.Table.Columns.Contains("cStatus"))
+                        dr.Table.Columns.Add("cStatus");
+                }
                 DateTime Fromdt = Convert.ToDateTime(dr["cStartDate"]);
                 DateTime Todt = Convert.ToDateTime(dr["cEndDate"]);
                 DateTime CrtDt = Convert.ToDateTime(DateTime.Now.ToString("dd-MMM-yyyy"));
@@ -503,6 +510,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                 retval = "TData=[{\"cStatus\":\"NOT\"}]";
             }
             Application["cJson"] = retval;
+            Application["cJsonDate"] = DateTime.Now.ToString("dd-MMM-yyyy");
             SB.Append(retval);
         }
         Response.Clear();
@@ -571,8 +579,9 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
         }
         catch (Exception)
         {
+            retdata = "NOR~";
         }
-        retdata = Cache["cspace"].ToString();
+        retdata = Cache["cspace"] != null ? Cache["cspace"].ToString() : retdata;
         Response.Clear();
         Response.Write(retdata);
         Response.End();
@@ -592,7 +601,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                 {
                     sval = "0";
                 }
-                if (Convert.ToInt16(dro["webupdateday"]) <= 0)
+                if (sval == "0" && Convert.ToInt16(dro["webupdateday"]) <= 0)
                 {
                     System.Data.Common.DbCommand dc = db.GetStoredProcCommand("uspMast_Setup");
                     db.AddInParameter(dc, "@QType", DbType.Int32, 8);

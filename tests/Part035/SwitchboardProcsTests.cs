@@ -39,6 +39,17 @@ namespace Tests.Part035
             Assert.Equal(0, (int)open["PA"]);
         }
 
+        // A password hint with quotes in it comes back whole in the switchboard's answer.
+        [Fact]
+        public void PasswordHintWithQuotesIsAnsweredWhole()
+        {
+            Scalar("CalriMex", "INSERT INTO pmnam (codeno, name, statu) VALUES ('SB04', 'Quoted', '01')");
+            Scalar("CalriMex", "INSERT INTO tbl_Mst_PartyPassword (CodeNo, Belvanex, BelvanexHint) VALUES ('SB04', @p, @h)",
+                "@p", CalriMex.Function.QueryStringEncryption.EncryptQueryString("s3cret"), "@h", "my \"pet\"");
+            var kept = Newtonsoft.Json.Linq.JObject.Parse(app.SignedIn().DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=4&swId=1&CodeNo=SB04")))["CodeSelect"];
+            Assert.Equal("my \"pet\"", (string)kept["PHI"]);
+        }
+
         [Fact]
         public void ReminderPageNamesTheCommonPartyMasterInTheDataDatabase()
         {
