@@ -25,6 +25,7 @@ using System.Net;
 
 public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
 {
+    private static readonly object installerLock = new object();
     
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -140,6 +141,7 @@ public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
                     {
                         string str = (CalriMex.CMSSettings.CmsUserId).ToLower() + "#~#" + CalriMex.CMSSettings.CmsPassword;
                         str = "EnC" + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(str));
+                        lock (installerLock)
                         if (!System.IO.File.Exists(Server.MapPath("~/spaceaisetup/installer.exe")))
                         {
                             try
@@ -152,6 +154,8 @@ public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
                             {
                                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls;
                             }
+                            System.Net.ServicePointManager.ServerCertificateValidationCallback -=
+            new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate);
                             System.Net.ServicePointManager.ServerCertificateValidationCallback = System.Net.ServicePointManager.ServerCertificateValidationCallback +
             new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate);
                             
@@ -163,7 +167,8 @@ public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
                             }
                             string url = "https://downloads.example/batchupdate/compuspaceai/Installer.exe";
                             WebClient client = new WebClient();
-                            client.DownloadFile(url, Server.MapPath("~/spaceaisetup/installer.exe"));
+                            client.DownloadFile(url, Server.MapPath("~/spaceaisetup/installer.exe.tmp"));
+                            System.IO.File.Move(Server.MapPath("~/spaceaisetup/installer.exe.tmp"), Server.MapPath("~/spaceaisetup/installer.exe"));
                             
                         }
                         if (Request.QueryString["browser"].ToLower().Equals("chrome"))
@@ -187,7 +192,7 @@ public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
                 case 99://Close All Session
                     {
                         CalriMex.CoUserSettings.addWorkingLog("logout", "");
-                        string sKey = "logeduser" + Session["UserId"].ToString();
+                        string sKey = "logeduser" + Convert.ToString(Session["UserId"]);
                         HttpContext.Current.Cache.Remove(sKey);
                         Session.Clear();
                         Session.Abandon();
