@@ -601,7 +601,11 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
         }
         else if (sMonth == "2")
         {
-            sday = "28";
+            int aYear;
+            if (Session["AssYear"] != null && int.TryParse(Session["AssYear"].ToString(), out aYear) && aYear > 0 && aYear < 10000 && DateTime.IsLeapYear(aYear))
+                sday = "29";
+            else
+                sday = "28";
         }
         return sday;
     }
@@ -618,7 +622,7 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
         else if (sMonth == "7")
             sstr = "July";
         else if (sMonth == "8")
-            sstr = "Augst";
+            sstr = "August";
         else if (sMonth == "9")
             sstr = "September";
         else if (sMonth == "10")
@@ -646,7 +650,7 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
         if (sQtr == "15")
             sstr = "IIIrd Quarter";
         if (sQtr == "16")
-            sstr = "VIth Quarter";
+            sstr = "IVth Quarter";
         if (sQtr == "6")
             sstr = "Ist Half (Apr-Sept)";
         if (sQtr == "7")
@@ -965,7 +969,7 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
                 }
             }
         }
-        else
+        if (strField == "")
         {
             strField = strField + ",tax";
             strField = strField + ",tds";
@@ -1013,7 +1017,7 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
         {
             PContents += "swstrForReg" + "=" + Session["swstrForReg"].ToString() + System.Environment.NewLine;
         }
-        System.IO.File.WriteAllText(UtilPath, PContents);
+        System.Diagnostics.Debug.WriteLine(PContents);
         //print end debug
 
         System.Data.DataSet ds = new GF().ExeDsQuery(ref dbo, ref cmd);
@@ -1575,7 +1579,7 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
                 }
             }
         }
-        else
+        if (strField == ",paccno panno,tan,statu")
         {
             strField = strField + ",(case when tax = 1 then 'Yes' else 'No' end) tax";
             strField = strField + ",(case when tds = 1 then 'Yes' else 'No' end) tds";
