@@ -82,8 +82,11 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
                     ImportSoftwareData.ImportCommonTDS.WriteLog(MapPath("MpPath.txt"), ex.StackTrace);
                     SetErrorTable(ex);
                 }
-                Response.Clear();
-                Response.Write("OK");
+                if (string.IsNullOrEmpty(ErrorOnPage2Show))
+                {
+                    Response.Clear();
+                    Response.Write("OK");
+                }
                 break;
 
             case "ImportStatus":
@@ -116,8 +119,11 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
 
             case "ViralTDS":
                 ImportViralTDS();
-                Response.Clear();
-                Response.Write("OK");
+                if (string.IsNullOrEmpty(ErrorOnPage2Show))
+                {
+                    Response.Clear();
+                    Response.Write("OK");
+                }
                 break;
 
             case "DewasGST":
@@ -286,6 +292,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
             if (!CalriMex.DBConnect.IsDBAvailable(1, 2016))
             {
                 ErrorOnPage2Show = "Database Not Exist, Run Servicepack to update Database";
+                Response.Write("ERROR~" + ErrorOnPage2Show + "~../../Forms/utilityform.aspx");
                 return;
             }
 
@@ -529,7 +536,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
         ImportSoftwareData.ImportCommonTDS cmn = new ImportSoftwareData.ImportCommonTDS();
 
         cmn.ImportAdditionalInfo(
-            CodeNo, "", A_Off, Ward, "", PName, PfName, PAdd1, PAdd2, PAdd3, PAdd4, PCity,
+            ftp, "", A_Off, Ward, "", PName, PfName, PAdd1, PAdd2, PAdd3, PAdd4, PCity,
             iPState.ToString(), (PPin == "") ? "0" : PPin, PEmail, STD, PTel, "", PDesignation, iPState.ToString(), PPin, "", "", "", "", "", "", "", "", "", "", sMobile);
         //----------------Code for Importing Deductee Data Starts Here-------------------
         DataTable DtDeducteeMaster = impMDA_TDSData.GetDeducteeList(lbfName.Text.Trim());
@@ -539,7 +546,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
             DataRow drrImpDeducteeMst = DtDeducteeMaster.Rows[i];
 
             string D_Address = drrImpDeducteeMst["Add1"].ToString().Trim() + ((drrImpDeducteeMst["Add2"].ToString().Trim() != "") ? " " + drrImpDeducteeMst["Add2"].ToString().Trim() : "") + ((drrImpDeducteeMst["Add3"].ToString().Trim() != "") ? " " + drrImpDeducteeMst["Add3"].ToString().Trim() : "") + ((drrImpDeducteeMst["Add4"].ToString().Trim() != "") ? " " + drrImpDeducteeMst["Add4"].ToString().Trim() : "") + ((drrImpDeducteeMst["City"].ToString().Trim() != "") ? " " + drrImpDeducteeMst["City"].ToString().Trim() : "");
-            saState = drr["State"].ToString();
+            saState = drrImpDeducteeMst["State"].ToString();
             int PinCode = 0;
 
             iPState = new CalriMex.Function.Function().GetStateCodeByName(saState);
@@ -548,7 +555,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
             Int32 D_Status = 0;
             Int32.TryParse(CmnTDS.getStatus(drrImpDeducteeMst["PAN"].ToString(), ""), out D_Status);
 
-            CmnTDS.ImportDeductee(CodeNo, "26Q", drrImpDeducteeMst["Name"].ToString(), D_Address, PinCode, iPState, drrImpDeducteeMst["PAN"].ToString(), D_Status, "2014-2015");
+            CmnTDS.ImportDeductee(ftp, "26Q", drrImpDeducteeMst["Name"].ToString(), D_Address, PinCode, iPState, drrImpDeducteeMst["PAN"].ToString(), D_Status, "2014-2015");
 
             bool isemp = false;
             Boolean.TryParse(drrImpDeducteeMst["Employee"].ToString(), out isemp);
@@ -561,7 +568,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
                 DateTime.TryParse(drrImpDeducteeMst["D_O_B"].ToString(), out dob);
 
                 CmnTDS.CreateEmployee(
-                CodeNo, drrImpDeducteeMst["Name"].ToString(), "", "", //for Employee Creation
+                ftp, drrImpDeducteeMst["Name"].ToString(), "", "", //for Employee Creation
                            drrImpDeducteeMst["F_Name"].ToString(), "", "", sex, "", drrImpDeducteeMst["Name"].ToString().Trim(),
                            drrImpDeducteeMst["Designation"].ToString(), drrImpDeducteeMst["PAN"].ToString(),
                            drrImpDeducteeMst["Ward"].ToString(), "", "", true, drrImpDeducteeMst["Add1"].ToString().Trim(),
@@ -637,6 +644,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
         catch (Exception exg)
         {
             File.WriteAllText(MapPath("ssk.txt"), exg.Message + System.Environment.NewLine);
+            SetErrorTable(exg);
             return;
         }
 
@@ -776,6 +784,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
                 if (!CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(Convert.ToString(drr["Assyear"]).Substring(0, 4))))
                 {
                     ErrorOnPage2Show = "Database Not Exist, Run Servicepack to update Database";
+                    Response.Write("ERROR~" + ErrorOnPage2Show + "~../../Forms/utilityform.aspx");
                     return;
                 }
 
@@ -864,10 +873,30 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
                                     si = "Saving";
                                 }
                                 else
-                                    if (drBan["BankAccountType"].ToString().ToUpper().Trim() == "CUR")
+                                {
+                                    switch (drBan["BankAccountType"].ToString().ToUpper().Trim())
                                     {
-                                        si = "Current";
+                                        case "SB":
+                                            si = "Saving";
+                                            break;
+                                        case "CUR":
+                                        case "CA":
+                                            si = "Current";
+                                            break;
+                                        case "CC":
+                                            si = "Cash Credit";
+                                            break;
+                                        case "OD":
+                                            si = "Over Draft";
+                                            break;
+                                        case "NRO":
+                                            si = "Non Resident Ordinary";
+                                            break;
+                                        case "OTH":
+                                            si = "Other";
+                                            break;
                                     }
+                                }
 
                                 Clr.SaveBankDetail(ClientCode, drBan["BankName"].ToString(), "", drBan["BankAccountNo"].ToString(), false, si, "", "", "", "", drBan["IFSCCode"].ToString());
                             }
@@ -1112,15 +1141,15 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
         string Status = nC["Status"];
         string PanNo = nC["PanNo"];
 
-        if (Cache["TblSagGeniusGST"] == null)
+        if (Cache["TblSagGeniusGST" + sFolderPath] == null)
         {
             impGeniusGST = new ImportSoftwareData.ImportGeniusGST(sFolderPath);
-            Cache.Add("TblSagGeniusGST", impGeniusGST.GetPartyList(), null,
+            Cache.Add("TblSagGeniusGST" + sFolderPath, impGeniusGST.GetPartyList(), null,
                           System.Web.Caching.Cache.NoAbsoluteExpiration,
                           TimeSpan.FromMinutes(25), System.Web.Caching.CacheItemPriority.Normal, null);
         }
 
-        DataTable RpTbl = (DataTable)Cache["TblSagGeniusGST"];
+        DataTable RpTbl = (DataTable)Cache["TblSagGeniusGST" + sFolderPath];
         CalriMex.Function.Function fuc = new CalriMex.Function.Function();
         CalriMex.ClientCreation.ClientCreation Clr1 = new CalriMex.ClientCreation.ClientCreation();
         DataRow[] drrs = RpTbl.Select("IdName=" + fName);
@@ -1153,7 +1182,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
 
         if (Status == "01")
         {
-            for (int i = 0; i < names.Length - 2; i++)
+            for (int i = 0; i < Math.Max(names.Length - 2, 1); i++)
             {
                 sn = sn + " " + names[i];
             }
@@ -1304,6 +1333,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
         else
         {
             ftp = Client;
+            QType = "Insert";
             CmnTDS.UpdateParmanentInformation(Client, "", drr["comp_nm"].ToString(), "", "", drr["comp_nm"].ToString(), "", "", "", "", "", "", "",
                 "", "", "", "", "", "", "", "", "", drr["pan_no"].ToString(), "", "", "", "", "", "",
                 "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",

@@ -26,6 +26,7 @@
     }
     // OK: the grid's rows from row i on imported one by one through AjxImport.aspx?SoftID=<soft> (a ticked row, or, with
     // "Import transactions", a row of a party already on file); then AjxImport's ImportStatus: DONE, or the errors kept.
+    // A row answered ERROR~message~page (its year's database missing) stops there: the message, then that page.
     function ImportDataByAjax(soft, grid, i) {
         var x = new XMLHttpRequest(), e = encodeURIComponent, trans = document.getElementById('ChkTrans');
         while (i < grid.rows.length && !rowField(grid.rows[i], 'CheckBox1').checked && !(trans && trans.checked && rowField(grid.rows[i], 'HdnCode4Pan').value != '')) i++;
@@ -38,7 +39,7 @@
                 '&chk=' + rowField(r, 'CheckBox1').checked + '&txtCode=' + v('TextBox1') + '&txt_Code1=' + v('txt_Code1') +
                 '&Code4Pan=' + v('HdnCode4Pan') + '&Status=' + v('DrpDwnStatusLst') + '&sFileName=' + e(rowField(r, 'lbnFl').innerText) +
                 '&PanNo=' + e(r.cells[3].innerText.trim()) + '&Tan=' + e(r.cells[6].innerText.trim()) + '&itrpwd=' + v('txtPassword'));
-            x.onload = function () { ImportDataByAjax(soft, grid, i + 1); };
+            x.onload = function () { var p = x.responseText.split('~'); if (p[0] == 'ERROR') { alert(p[1]); location.href = p[2]; return; } ImportDataByAjax(soft, grid, i + 1); };
         } else {
             x.open('GET', 'AjxImport.aspx?SoftID=ImportStatus&_=' + new Date().getTime());
             x.onload = function () {
