@@ -47,6 +47,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxV2 : System.Web.UI.Pag
              
                 ImportCommonTDS.WriteLog(ImportCommonTDS.LogFilePath, ex.StackTrace);
                 ImportCommonTDS.WriteLog(ImportCommonTDS.LogFilePath, ex.Message);
+                HttpContext.Current.Response.StatusCode = 500;
             }
 
        
@@ -71,7 +72,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxV2 : System.Web.UI.Pag
             {
                 if (dtCode.Rows[0]["paccno"].ToString() != panno)
                 {
-                    isok = "0"; errormsg = "Code already exist with Name:" + dtCode.Rows[0]["name"].ToString() + "\\n Pan No.:" + dtCode.Rows[0]["Paccno"].ToString();
+                    isok = "0"; errormsg = "Code already exist with Name:" + HttpUtility.JavaScriptStringEncode(dtCode.Rows[0]["name"].ToString()) + "\\n Pan No.:" + HttpUtility.JavaScriptStringEncode(dtCode.Rows[0]["Paccno"].ToString());
                 }
             }
             strResult = "{\"status\":\"success\",\"isok\":\"" + isok + "\",\"errormsg\":\"" + errormsg + "\"}";
