@@ -89,6 +89,7 @@ public partial class Master_OfficeAssistance_AppealPending : System.Web.UI.Page
     protected void BtnModify_Click(object sender, EventArgs e)
     {
         showPan(true);
+        gvClear(GVHearing);
         DataSet ds = dcn.FillDataset("usp_ofs_AppealPending", "@QryType~@EntryId", 4, HdnAutoId.Value);
         if (ds != null && ds.Tables.Count > 0)
         {
@@ -152,7 +153,7 @@ public partial class Master_OfficeAssistance_AppealPending : System.Web.UI.Page
         if (txtEffectDate.Text.Trim() != "")
             dtEffect = Convert.ToDateTime(txtEffectDate.Text);
         DataSet ds;
-        if (Convert.ToInt16("0" + HdnAutoId.Value) <= 0)
+        if (Convert.ToInt32("0" + HdnAutoId.Value) <= 0)
         {
             ds = dcn.FillDataset("usp_ofs_AppealPending", "@QryType~@AssYear~@PendingBefore~@FillingDate~@OrderDate~@EffectDate~@CodeNo",
                1, DdlassYear.SelectedValue, txtPending.Text, dtFill, dtOrder, dtEffect, sCodeNo);
@@ -165,7 +166,7 @@ public partial class Master_OfficeAssistance_AppealPending : System.Web.UI.Page
         dcn.ExecNonQry("usp_ofs_AppealPending", "@QryType~@EntryId", 5, HdnAutoId.Value);
         if (ds != null)
         {
-            int iEntry = Convert.ToInt16(ds.Tables[0].Rows[0][0].ToString());
+            int iEntry = Convert.ToInt32(ds.Tables[0].Rows[0][0].ToString());
             if (iEntry > 0)
             {
                 DataTable dt = gvDtbl(GVHearing);
