@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CalriMex.CommFunctions;
@@ -29,7 +30,7 @@ public partial class Master_OfficeAssistance_Application154 : System.Web.UI.Page
 
         sCodeNo = Request.QueryString["CodeNo"];
 
-        LblPCode.Text = "Party Code:" + Request.QueryString["RefCodeNo"];
+        LblPCode.Text = "Party Code:" + HttpUtility.HtmlEncode(Request.QueryString["RefCodeNo"]);
         HdnCode.Value = Request.QueryString["RefCodeNo"];
 
         sAssYear = Session["OfsFinancialYear"].ToString();
@@ -208,6 +209,8 @@ public partial class Master_OfficeAssistance_Application154 : System.Web.UI.Page
         {
             txtDisposalDate.Text = "";
             txtFillingDate.Text = "";
+            txtBankDate.Text = "";
+            txtRespDate.Text = "";
             dr = ds.Tables[0].Rows[0];
             ListItem yearItem = DdlassYear.Items.FindByValue(dr["AssYear"].ToString());
             if (yearItem != null)
@@ -267,7 +270,12 @@ public partial class Master_OfficeAssistance_Application154 : System.Web.UI.Page
     {
         int IsNepa = 0;
 
-        DataSet ds = dcn.FillDataset("usp_dpt_PartyForm", "@QryType~@DocId", 1, System.Convert.ToInt16(HdnTrId.Value));
+        int iDocId;
+        if (!int.TryParse(HdnTrId.Value, out iDocId))
+        {
+            return;
+        }
+        DataSet ds = dcn.FillDataset("usp_dpt_PartyForm", "@QryType~@DocId", 1, iDocId);
 
         Byte[] BImageFile = null;
         if (ds.Tables[0].Rows.Count > 0)
@@ -290,7 +298,7 @@ public partial class Master_OfficeAssistance_Application154 : System.Web.UI.Page
             {
                 Session["DLBT"] = BImageFile;
                 String nwwindow = "RTF.aspx?dpvl=abc&Codeno=" + sCodeNo;
-                ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "window.open('" + nwwindow + "','Preview','');", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "window.open('" + HttpUtility.JavaScriptStringEncode(nwwindow) + "','Preview','');", true);
             }
         }
 
