@@ -49,13 +49,13 @@ public partial class Master_Forms_AuditorsDetail : System.Web.UI.Page
             Response.Write(dcn.ExecSclrQryText(@"SELECT StateCode FROM tblStateMaster WHERE StateName = '" + SqlText(Request.QueryString["StateName"]) + @"'"));
             Response.End();
         }
-        if (Request.QueryString["GetDSC"] != null && Request.QueryString["GetDSC"].ToString() == "Y")
+        if (Request.QueryString["GetDSC"] != null && Request.QueryString["GetDSC"].ToString() == "Y" && Session["userid"] != null)
         {
             Response.Flush(); Response.Clear();
             Response.Write(GetDSCByPan(Request.QueryString["Pan"].ToString()));
             Response.End();
         }
-        if (Request.QueryString["SavePrivate"] != null && Request.QueryString["SavePrivate"].ToString() == "Y")
+        if (Request.QueryString["SavePrivate"] != null && Request.QueryString["SavePrivate"].ToString() == "Y" && Session["userid"] != null)
         {
             var __SQLStr = new System.Text.StringBuilder();
             __SQLStr.AppendFormat("UPDATE tbl_mst_AuditorInfo SET RegPassword = '{0}', PriQueVal = {1}, PriQueAns = '{2}', SecQueVal = {3}, SecQueAns = '{4}' WHERE AuditorId = {5}",
@@ -345,7 +345,7 @@ public partial class Master_Forms_AuditorsDetail : System.Web.UI.Page
     }
     private string GetDSCMapInfo(string Pan)
     {
-        string __RetVal = "No DSC Link with PAN : <span style='color:red; text-transform: uppercase; letter-spacing: 0px; padding-right: 8px'><b>" + Pan + "</b></span>Dsc can be linked through <a href='#' onclick='moveToDSC();'>DSC Management</a>";
+        string __RetVal = "No DSC Link with PAN : <span style='color:red; text-transform: uppercase; letter-spacing: 0px; padding-right: 8px'><b>" + System.Web.HttpUtility.HtmlEncode(Pan) + "</b></span>Dsc can be linked through <a href='#' onclick='moveToDSC();'>DSC Management</a>";
         try
         {
             ClientCreation _clientCreation = new ClientCreation();
@@ -367,7 +367,7 @@ public partial class Master_Forms_AuditorsDetail : System.Web.UI.Page
     }
     private string GetDSCInfo(string Pan)
     {
-        string __RetVal = "0~No DSC Link with Signing Authority PAN : <span style='color:red; text-transform: uppercase; letter-spacing: 0px; padding-right: 8px'><b>" + Pan + "</b></span>Dsc can be linked through <a href='../../Master/Dsc/DscManagement.aspx' >DSC Management</a>";
+        string __RetVal = "0~No DSC Link with Signing Authority PAN : <span style='color:red; text-transform: uppercase; letter-spacing: 0px; padding-right: 8px'><b>" + System.Web.HttpUtility.HtmlEncode(Pan) + "</b></span>Dsc can be linked through <a href='../../Master/Dsc/DscManagement.aspx' >DSC Management</a>";
         try
         {
             ClientCreation _clientCreation = new ClientCreation();

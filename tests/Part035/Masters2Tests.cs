@@ -236,6 +236,23 @@ namespace Tests.Part035
             finally { Scalar("DELETE FROM Tbl_Mst_AuditorInfo WHERE AuditorID = " + id); }
         }
 
+        // An auditor's portal password and answers are changed by a user signed in, and by no one else.
+        [Fact]
+        public void AuditorPortalPasswordIsChangedOnlyByAUserSignedIn()
+        {
+            Scalar("INSERT INTO Tbl_Mst_AuditorInfo (SigningName, RegPassword) VALUES ('Asha', 'Old#1')");
+            string id = Convert.ToString(Scalar("SELECT AuditorID FROM Tbl_Mst_AuditorInfo WHERE RegPassword = 'Old#1'"));
+            try
+            {
+                var url = app.Host.Url("/Master/Forms/AuditorsDetail.aspx?SavePrivate=Y&RegPassword=New%232&PriQueVal=1&PriQueAns=Pune&SecQueVal=2&SecQueAns=Tea&AuditNo=" + id);
+                new Browser().DownloadString(url);
+                Assert.Equal("Old#1", Scalar("SELECT RegPassword FROM Tbl_Mst_AuditorInfo WHERE AuditorID = " + id));
+                app.SignedIn().DownloadString(url);
+                Assert.Equal("New#2", Scalar("SELECT RegPassword FROM Tbl_Mst_AuditorInfo WHERE AuditorID = " + id));
+            }
+            finally { Scalar("DELETE FROM Tbl_Mst_AuditorInfo WHERE AuditorID = " + id); }
+        }
+
         [Fact]
         public void CompanyIndividualAndHufFormsForwardToThePartyFormWithTheirQuery()
         {
