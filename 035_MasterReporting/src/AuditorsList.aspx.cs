@@ -60,7 +60,7 @@ public partial class Master_Forms_AuditorsList : System.Web.UI.Page, IRequiresSe
         sUserSet = csU.getUserSetting(UserId);
         #endregion
 
-        if (Request.QueryString["ExitPage"] != null && Request.QueryString["ExitPage"] != "")
+        if (Request.QueryString["ExitPage"] != null && Request.QueryString["ExitPage"] != "" && IsLocalUrl(Request.QueryString["ExitPage"]))
         {
             sExitPage = Request.QueryString["ExitPage"];
             Session["sExitAudit"] = Request.QueryString["ExitPage"];
@@ -185,7 +185,7 @@ public partial class Master_Forms_AuditorsList : System.Web.UI.Page, IRequiresSe
                 }
                 else
                 {
-                    sUrl = param + "selCode=" + ULC.HdnSelectClientId;
+                    sUrl = param + "selCode=" + ULC.SelectedValue;
                 }
 
                 if (Request.QueryString["RqType"] == "Exit" && !string.IsNullOrEmpty(Request.QueryString["selCode"]) && Request.QueryString["selCode"] != "0")
@@ -204,6 +204,13 @@ public partial class Master_Forms_AuditorsList : System.Web.UI.Page, IRequiresSe
             Response.End();
         }
         Response.Redirect(sUrl);
+    }
+
+    private static bool IsLocalUrl(string url)
+    {
+        if (url.StartsWith("//") || url.StartsWith("/\\") || url.StartsWith("\\")) return false;
+        Uri u;
+        return url.StartsWith("/") || !Uri.TryCreate(url, UriKind.Absolute, out u);
     }
 
     #endregion Methods

@@ -278,7 +278,7 @@ public partial class Master_Reports_Reports : System.Web.UI.Page
     }
     protected void BtnExit_Click(object sender, EventArgs e)
     {
-        if (Request.QueryString["ExitPage"] != null)
+        if (Request.QueryString["ExitPage"] != null && IsLocalUrl(Request.QueryString["ExitPage"]))
         {
             Response.Redirect(Request.QueryString["ExitPage"]);
         }
@@ -286,6 +286,13 @@ public partial class Master_Reports_Reports : System.Web.UI.Page
         {
             Response.Redirect("~/Master/Forms/FrmSwitchBoard.aspx");
         }
+    }
+
+    private static bool IsLocalUrl(string url)
+    {
+        if (url.StartsWith("//") || url.StartsWith("/\\") || url.StartsWith("\\")) return false;
+        Uri u;
+        return url.StartsWith("/") || !Uri.TryCreate(url, UriKind.Absolute, out u);
     }
     protected void LnkBelvanexProtected_Click(object sender, EventArgs e)
     {
