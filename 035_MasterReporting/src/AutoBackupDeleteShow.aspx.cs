@@ -8,6 +8,7 @@ using System.Data;
 public partial class CalriMex_AutoBackupDeleteShow : System.Web.UI.Page
 {
     DataTable tblFiles;
+    bool bDeleteFailed;
     protected new System.Web.Profile.DefaultProfile Profile
     {
         get
@@ -68,7 +69,10 @@ public partial class CalriMex_AutoBackupDeleteShow : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         DeleteFiles();
-        Button2_Click(sender, e);
+        if (!bDeleteFailed)
+        {
+            Button2_Click(sender, e);
+        }
     }
     private void DeleteFiles()
     {
@@ -88,6 +92,7 @@ public partial class CalriMex_AutoBackupDeleteShow : System.Web.UI.Page
                     }
                     catch (Exception)
                     {
+                        bDeleteFailed = true;
                     }
                 }
             }
