@@ -25,13 +25,15 @@ public partial class CalriMexV2_AutoInstallLicence : System.Web.UI.Page
                     string sResp = "";
                     System.IO.File.WriteAllText(Server.MapPath("~/Master/sysfiles/autoinstall.flag"), "Start Date:" + DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss"));                    
                     string spath = Server.MapPath("~/UpdateSW.exe");
-                    System.Diagnostics.Process p = new System.Diagnostics.Process();
-                    p.StartInfo.FileName = spath;
-                    p.StartInfo.WorkingDirectory = Server.MapPath("~/");
-                    p.Start();
-                    p.WaitForExit();
-                    int nReturn = p.ExitCode;
-                    sResp = nReturn.ToString();
+                    using (System.Diagnostics.Process p = new System.Diagnostics.Process())
+                    {
+                        p.StartInfo.FileName = spath;
+                        p.StartInfo.WorkingDirectory = Server.MapPath("~/");
+                        p.Start();
+                        p.WaitForExit();
+                        int nReturn = p.ExitCode;
+                        sResp = nReturn.ToString();
+                    }
                     System.IO.File.AppendAllText(Server.MapPath("~/Master/sysfiles/autoinstall.flag"),"sResp:" + sResp);
                     System.IO.File.AppendAllText(Server.MapPath("~/Master/sysfiles/autoinstall.flag"), "End Date:" + DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss"));
 
