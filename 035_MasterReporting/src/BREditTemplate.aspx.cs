@@ -47,7 +47,7 @@ public partial class Master_OfficeAssistance_BREditTemplate : System.Web.UI.Page
     protected void btnSave_Click(object sender, EventArgs e)
     {
         string html=txtHtml.Text;
-        html = Encoding.ASCII.GetString(Convert.FromBase64String(html));
+        html = Encoding.UTF8.GetString(Convert.FromBase64String(html));
         File.WriteAllText(Server.MapPath("BRUserEmailTemplate.htm"), html);
         dvContent.InnerHtml = File.ReadAllText(Server.MapPath("BRUserEmailTemplate.htm"));
         ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Saved');window.close();", true);
@@ -77,6 +77,7 @@ public partial class Master_OfficeAssistance_BREditTemplate : System.Web.UI.Page
                 }
                 catch (Exception ex2)
                 {
+                    ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Image could not be saved');", true);
                 }
             }
         }

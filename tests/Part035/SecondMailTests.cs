@@ -206,5 +206,16 @@ namespace Tests.Part035
             File.Delete(file);
             Assert.Contains("Many happy returns, Party D001, from all at the office.", got.HtmlBody);
         }
+
+        // The birthday template saved with letters beyond ASCII keeps them (the default is put back after).
+        [Fact]
+        public void BirthdayTemplateSavedKeepsLettersBeyondAscii()
+        {
+            string edit = "/Master/OfficeAssistance/BREditTemplate.aspx";
+            string html = "<p>Janmdin ki shubhkamnayein, #NAME# – José</p>";
+            string page = web.PostBack(edit, web.Get(edit), new NameValueCollection { { "txtHtml", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(html)) }, { "btnSave", "btnSave" } });
+            Assert.Contains("#NAME# – José", page);
+            web.PostBack(edit, page, new NameValueCollection { { "Button1", "Restore default" } });
+        }
     }
 }
