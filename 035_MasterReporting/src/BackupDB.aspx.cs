@@ -103,7 +103,7 @@ public partial class Master_BackupRestore_BackupDB : System.Web.UI.Page
                     int backupUserId;
                     proInfo = new ProcessStartInfo(SoftPath, "2 1" + " " + (int.TryParse(Request.QueryString["UserId"], out backupUserId) ? backupUserId.ToString() : ""));
                 }
-                sLogPath = sLogPath.Replace("\\", @"\\");
+                sLogPath = HttpUtility.JavaScriptStringEncode(sLogPath);
                 proInfo.WorkingDirectory = Server.MapPath("~/");
                 Process.Start(proInfo);
                 ClientScript.RegisterStartupScript(this.GetType(), "js_Response", "sLogPath = '" + sLogPath + "'; dvInfoWin.innerHTML = ''; setTimeout(\"RefreshBackupLog()\", 5000);", true);
