@@ -51,13 +51,24 @@ public partial class Master_Forms_BankIFSCVerification : System.Web.UI.Page
                 Response.Write(nvc["RowId"]);
                 Response.End();
             }
-            else if (nvc["ExitFor"] != null)
+            else if (nvc["ExitFor"] != null && IsLocalUrl(nvc["ExitFor"]))
                 hlnkData.NavigateUrl = nvc["ExitFor"];
         }
         if (!IsPostBack)
         {
             FillGrid();
         }
+    }
+    private static bool IsLocalUrl(string url)
+    {
+        string trimmed = url.TrimStart();
+        if (trimmed.Length == 0 || trimmed.StartsWith("//"))
+            return false;
+        string path = trimmed.Split('?', '#')[0];
+        foreach (char c in path)
+            if (c == ':' || c == '\\' || char.IsControl(c))
+                return false;
+        return true;
     }
     string SqlEscape(string value)
     {
@@ -115,7 +126,8 @@ public partial class Master_Forms_BankIFSCVerification : System.Web.UI.Page
             lblR.Text = "Total Records : " + (noOfRows <= 500 ? noOfRows.ToString() : "500") + " of " + noOfRows.ToString();
 
         }
-        lblR.Text = "";
+        else
+            lblR.Text = "";
     }
 
     protected void btnShow_Click(object sender, EventArgs e)

@@ -57,6 +57,16 @@ namespace Tests.Part035
             Assert.DoesNotContain("1100220033", browser.DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx?isone=yes")));
         }
 
+        // The IFSC check shows the count of the accounts it lists.
+        [Fact]
+        public void IfscCheckShowsTheCountOfTheAccountsListed()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('IF02', 'Count Holder', '1')");
+            Scalar("INSERT INTO pmbnk (CodeNo, bank, bankno, IFSCCode) VALUES ('IF02', 'Canara Bank', '2200330044', 'CNRB0000998')");
+            string page = app.SignedIn().DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx"));
+            Assert.Matches("Total Records : [1-9]\\d* of [1-9]\\d*", page);
+        }
+
         // The table repairs: a party's code with spaces around it is trimmed in the party, its reference and its bank
         // accounts; the accounts' deletion marks are cleared.
         [Fact]
