@@ -93,7 +93,7 @@ public partial class Master_CommonBankMaster_BankMICRList : System.Web.UI.Page
                 string ZIPDataFile = Server.MapPath("~/BankMICRMaster_Xml.zip");
                 MemoryStream ms = new MemoryStream();
                 byte[] data = new byte[4096];
-                using (ZipInputStream zis = new ZipInputStream(new FileStream(ZIPDataFile, FileMode.Open)))
+                using (ZipInputStream zis = new ZipInputStream(new FileStream(ZIPDataFile, FileMode.Open, FileAccess.Read, FileShare.Read)))
                 {
                     zis.GetNextEntry();
                     ICSharpCode.SharpZipLib.Core.StreamUtils.Copy(zis, ms, data);
@@ -117,7 +117,7 @@ public partial class Master_CommonBankMaster_BankMICRList : System.Web.UI.Page
         FillBankListByXml();
         // With neither city nor bank given, no filter is applied and the whole directory is
         // returned.
-        DataView dv = Ds.Tables[0].DefaultView;
+        DataView dv = new DataView(Ds.Tables[0]);
         if (ct.Trim().Length > 0 && bn.Trim().Length >0)
         {
             dv.RowFilter = "city = '" + ct.Replace("'", "''") + "' and bank = '" + bn.Replace("'", "''") + "'";
