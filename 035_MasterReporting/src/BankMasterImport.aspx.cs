@@ -66,7 +66,7 @@ public partial class Master_CommonBankMaster_BankMasterImport : System.Web.UI.Pa
             LstBank.Text = bank;
             // ShowBankList reads the city and bank from LstCity and LstBank, which is why both are
             // set just above.
-            DataTable dt = ShowBankList(true);
+            DataTable dt = ShowBankList(true) ?? new DataTable();
             DataSet ds = new DataSet("dt");
             ds.Tables.Add(dt);
             ds.Tables[0].TableName = "data";
@@ -154,20 +154,6 @@ public partial class Master_CommonBankMaster_BankMasterImport : System.Web.UI.Pa
         string bname = LstBank.SelectedText;
         string cityCode = LstCity.SelectedText;
         int qryType = 0;
-        // 20 means both bank and city are set, 21 city only, 22 bank only; with neither, no query
-        // is made.
-        if ((LstBank.SelectedText.Trim() != "") && (LstCity.SelectedText.Trim() != ""))
-        {
-            qryType = 20;
-        }
-        else if ((LstBank.SelectedText.Trim() == "") && (LstCity.SelectedText.Trim() != ""))
-        {
-            qryType = 21;
-        }
-        else if ((LstBank.SelectedText.Trim() != "") && (LstCity.SelectedText.Trim() == ""))
-        {
-            qryType = 22;
-        }
         if ((LstBank.SelectedText.Trim() == "All") || (LstBank.SelectedText.Trim() == ""))
         {
             bname = "";
@@ -175,6 +161,20 @@ public partial class Master_CommonBankMaster_BankMasterImport : System.Web.UI.Pa
         if ((LstCity.SelectedText.Trim() == "All") || (LstCity.SelectedText.Trim() == ""))
         {
             cityCode = "";
+        }
+        // 20 means both bank and city are set, 21 city only, 22 bank only ("All" counts as not
+        // set); with neither, no query is made.
+        if ((bname.Trim() != "") && (cityCode.Trim() != ""))
+        {
+            qryType = 20;
+        }
+        else if ((bname.Trim() == "") && (cityCode.Trim() != ""))
+        {
+            qryType = 21;
+        }
+        else if ((bname.Trim() != "") && (cityCode.Trim() == ""))
+        {
+            qryType = 22;
         }
         // "All" counts as no filter, so with both empty or "All" there is nothing to query.
         if ((bname == "") && (cityCode == ""))
@@ -228,7 +228,7 @@ public partial class Master_CommonBankMaster_BankMasterImport : System.Web.UI.Pa
             }
             // This appends with " and", so it relies on a RowFilter having been set just above,
             // which both branches do.
-            if (LstBank.Text != "")
+            if (LstBank.Text != "" && (LstBank.Text ?? "").Trim() != "All")
             {
                 dv.RowFilter += " and bank='" + (LstBank.Text ?? "").Replace("'", "''") + "'";
             }
@@ -273,7 +273,7 @@ public partial class Master_CommonBankMaster_BankMasterImport : System.Web.UI.Pa
             string ZIPDataFile = Server.MapPath("~/BankMICRMaster_Xml.zip");
             MemoryStream ms = new MemoryStream();
             byte[] data = new byte[4096];
-            using (ZipInputStream zis = new ZipInputStream(new FileStream(ZIPDataFile, FileMode.Open)))
+            using (ZipInputStream zis = new ZipInputStream(new FileStream(ZIPDataFile, FileMode.Open, FileAccess.Read, FileShare.Read)))
             {
                 // Only the first zip entry is read; any other entries are ignored.
                 zis.GetNextEntry();
@@ -318,7 +318,7 @@ public partial class Master_CommonBankMaster_BankMasterImport : System.Web.UI.Pa
         if (Request.QueryString.Count > 0 && !string.IsNullOrEmpty(Request.QueryString["id"]) && Request.QueryString["id"].Equals("IFSC"))
         {
             FillBankListByXml();
-            DataView dv = Ds.Tables[0].DefaultView;
+            DataView dv = Ds.Tables[0].Copy().DefaultView;
             // The codes arrive comma-separated and may already be quoted; ToFilterList quotes each
             // one once for the IN list.
             dv.RowFilter = "IFSC_Code in (" + ToFilterList(bsRCodes) + ")";            
