@@ -55,8 +55,14 @@ public partial class CalriMexV2_BatchUpdate : System.Web.UI.Page
                         System.Diagnostics.Process p = new System.Diagnostics.Process();
                         p.StartInfo.FileName = spath;                        
                         p.StartInfo.Arguments = "-manual -download " + QuoteArgument(RequestBody.Trim());                       
+                        p.EnableRaisingEvents = true;
+                        HttpApplicationState app = Application;
+                        p.Exited += (s, ev) =>
+                        {
+                            app["BUpdate"] = 0;
+                            ((System.Diagnostics.Process)s).Dispose();
+                        };
                         p.Start();
-                        Application["BUpdate"] = 0;
                         Response.Write("OK");                        
                     }
                     catch (Exception ex)
@@ -85,13 +91,14 @@ public partial class CalriMexV2_BatchUpdate : System.Web.UI.Page
                             p1.StartInfo.FileName = spath1;
                             p1.StartInfo.Arguments = "extract1";
                             p1.Start();
+                            p1.Dispose();
                             Application["BUpdate"] = 0;
+                            Response.Write("OK");
                         }
                         else
                         {
                             Response.Write("There No Update available to extract");
                         }
-                        Response.Write("OK");
                     }
                     catch (Exception ex)
                     {
