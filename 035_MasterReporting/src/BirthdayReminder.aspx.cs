@@ -185,7 +185,19 @@ public partial class Master_OfficeAssistance_BirthdayReminder : System.Web.UI.Pa
     }
     protected void btnSendSms_Click(object sender, EventArgs e)
     {
-        DateTime df = new DateTime(2000, Convert.ToInt32(ddlMonth.SelectedItem.Value), Convert.ToInt32(ddlDate.SelectedItem.Value));
+        DateTime df = DateTime.MinValue;
+        try
+        {
+            df = new DateTime(2000, Convert.ToInt32(ddlMonth.SelectedItem.Value), Convert.ToInt32(ddlDate.SelectedItem.Value));
+        }
+        catch
+        {
+            if (this.ViewState["BDate"] == null)
+            {
+                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Invalid Date. Please Select Valid Date')", true);
+                return;
+            }
+        }
         if (this.ViewState["BDate"] != null)
         {
             DateTime.TryParse(this.ViewState["BDate"].ToString(), out df);
@@ -194,7 +206,19 @@ public partial class Master_OfficeAssistance_BirthdayReminder : System.Web.UI.Pa
     }
     protected void btnSendMail_Click(object sender, EventArgs e)
     {
-        DateTime df = new DateTime(2000, Convert.ToInt32(ddlMonth.SelectedItem.Value), Convert.ToInt32(ddlDate.SelectedItem.Value));
+        DateTime df = DateTime.MinValue;
+        try
+        {
+            df = new DateTime(2000, Convert.ToInt32(ddlMonth.SelectedItem.Value), Convert.ToInt32(ddlDate.SelectedItem.Value));
+        }
+        catch
+        {
+            if (this.ViewState["BDate"] == null)
+            {
+                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Invalid Date. Please Select Valid Date')", true);
+                return;
+            }
+        }
         if (this.ViewState["BDate"] != null)
         {
             DateTime.TryParse(this.ViewState["BDate"].ToString(), out df);

@@ -217,5 +217,17 @@ namespace Tests.Part035
             Assert.Contains("#NAME# – José", page);
             web.PostBack(edit, page, new NameValueCollection { { "Button1", "Restore default" } });
         }
+
+        // The SMS button with a day the month lacks (31 April) goes on with the day shown last.
+        [Fact]
+        public void BirthdaySmsWithADayTheMonthLacksTakesTheDayShown()
+        {
+            string path = "/Master/OfficeAssistance/BirthdayReminder.aspx?dt=10-Mar-2025";
+            web.Browser.FollowRedirects = false;
+            web.PostBack(path, web.Get(path), new NameValueCollection { { "ddlDate", "31" }, { "ddlMonth", "4" }, { "ddlBdType", "0" }, { "btnSendSms", "Send SMS" } });
+            web.Browser.FollowRedirects = true;
+            Assert.Equal(HttpStatusCode.Found, web.Browser.LastResponse.StatusCode);
+            Assert.EndsWith("alpha=10-Mar-2000", web.Browser.LastResponse.Headers["Location"]);
+        }
     }
 }
