@@ -50,8 +50,8 @@ namespace CIS.Web
                     }
                     catch (Exception ex)
                     {
-                        // The message goes in unescaped, so a quote in it breaks the JSON.
-                        List = "{\"Error\":\"Error while Geting Software Detail From Ribbon :" + ex.Message + "\"}";
+                        // The message is written as an escaped JSON string.
+                        List = "{\"Error\":" + Newtonsoft.Json.JsonConvert.ToString("Error while Geting Software Detail From Ribbon :" + ex.Message) + "}";
                     }
 
                     Response.Write(List);
