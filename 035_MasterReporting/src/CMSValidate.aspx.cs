@@ -43,11 +43,13 @@ public partial class CalriMex_CMSValidate : System.Web.UI.Page
         try
         {
             btnValidate.Text = "OK";
-            Process p = new Process();
-            p.StartInfo = new ProcessStartInfo(Server.MapPath("~/updatesw.exe"));
-            p.StartInfo.WorkingDirectory = Server.MapPath("~/");
-            p.Start();
-            p.WaitForExit();
+            using (Process p = new Process())
+            {
+                p.StartInfo = new ProcessStartInfo(Server.MapPath("~/updatesw.exe"));
+                p.StartInfo.WorkingDirectory = Server.MapPath("~/");
+                p.Start();
+                p.WaitForExit();
+            }
 
             CalriMex.CMSSettings.ResetValues(true);
             if (CalriMex.CMSSettings.IsCMSValidated)
