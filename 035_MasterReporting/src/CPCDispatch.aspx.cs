@@ -79,10 +79,18 @@ public partial class Master_OfficeAssistance_CPCDispatch : System.Web.UI.Page
         DataSet dsAssesses = dcn.FillDataset("usp_Mst_GetReturnFilingCPC", "@SwId", 1);
 
         DataView dv = dsAssesses.Tables[0].DefaultView;
-        string rowfilter = "autoreturnid>0 and yr='" + DropDownList1.SelectedItem.Text + "' and (CPCDate>='" + txtCPCDate.Text + "' or CPCDate is null)";
+        string rowfilter = "autoreturnid>0 and yr='" + DropDownList1.SelectedItem.Text.Replace("'", "''") + "' and (CPCDate>='" + txtCPCDate.Text.Replace("'", "''") + "' or CPCDate is null)";
         if (!txtRDateFrom.Text.Trim().Equals("") && !txtRDateTo.Text.Trim().Equals(""))
-            rowfilter += " and filingdate>='" + txtRDateFrom.Text + "' and filingdate<='" + txtRDateTo.Text + "'";
-        dv.RowFilter = rowfilter;
+            rowfilter += " and filingdate>='" + txtRDateFrom.Text.Replace("'", "''") + "' and filingdate<='" + txtRDateTo.Text.Replace("'", "''") + "'";
+        try
+        {
+            dv.RowFilter = rowfilter;
+        }
+        catch (EvaluateException)
+        {
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Invalid Date. Please Select Valid Date');", true);
+            return;
+        }
         dv.Sort = RadioButtonList1.SelectedValue;
 
         GrvCPDt.DataSource = dv;

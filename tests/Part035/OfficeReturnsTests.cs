@@ -1,4 +1,5 @@
 using System.Collections.Specialized;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -194,6 +195,26 @@ namespace Tests.Part035
             page = Post(url, Form(browser.DownloadString(url), "DropDownList1", year, "DropDownList2", "0", "txtCPCDate", "01-Jan-2020",
                 "txtRDateFrom", "", "txtRDateTo", "", "BtnShow", "Show"));
             Assert.DoesNotContain("14-Sep-2022", page);
+        }
+
+        // A date typed with a quote on the ITR-V dispatch list is refused with a message; the list stays up.
+        [Fact]
+        public void CpcDateTypedWithAQuoteIsRefused()
+        {
+            var url = app.Host.Url("/Master/OfficeAssistance/CPCDispatch.aspx");
+            string page = browser.DownloadString(url);
+            // the earliest year listed: the register's other test takes the latest
+            string year = Regex.Matches(page, "<option[^>]*value=\"(\\d{4}-\\d{4})\"").Cast<Match>().Last().Groups[1].Value;
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new System.Data.SqlClient.SqlCommand("INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FilingDate, CPCDate) VALUES ('CPQ', 1, @yr, '2022-07-25', '2022-09-14')", con);
+                cmd.Parameters.AddWithValue("@yr", year);
+                cmd.ExecuteNonQuery();
+            }
+            page = Post(url, Form(page, "DropDownList1", year, "DropDownList2", "0", "txtCPCDate", "01-Jan-2020'",
+                "txtRDateFrom", "", "txtRDateTo", "", "BtnShow", "Show"));
+            Assert.Contains("Invalid Date", page);
         }
 
         // A VAT return of the register waits on VFormEntry for its verification (V-form) date and number; set there, it leaves the list.
