@@ -25,7 +25,11 @@ public partial class CalriMexV2_ImportFromItr : System.Web.UI.Page
             }
             if (Request.QueryString["DOB"] != null && Request.QueryString["DOB"] != "")
             {
-                sDOB = Convert.ToDateTime(Request.QueryString["DOB"]).ToString("dd/MM/yyyy").Replace("-", "/");
+                DateTime dtDOB;
+                if (DateTime.TryParse(Request.QueryString["DOB"], out dtDOB))
+                {
+                    sDOB = dtDOB.ToString("dd/MM/yyyy").Replace("-", "/");
+                }
             }
             if (Request.QueryString["PanBelvanex"] != null && Request.QueryString["PanBelvanex"] != "")
             {
@@ -114,7 +118,7 @@ public partial class CalriMexV2_ImportFromItr : System.Web.UI.Page
                 ITR = "ITR-5";
             }
         }
-        string sReqbody = @"<SOAP-ENV:Envelope xmlns:SOAP-ENV=""http://schemas.xmlsoap.org/soap/envelope/""><SOAP-ENV:Header/><SOAP-ENV:Body><PrefillRequest><UserId>" + sPanNo + @"</UserId><Password>" + sPanBelvanex + @"</Password><Dob>" + sDOB + @"</Dob><ITR>" + ITR + @"</ITR><AsstYear>2013-14</AsstYear><AddressFlag>" + sAddType + @"</AddressFlag></PrefillRequest></SOAP-ENV:Body></SOAP-ENV:Envelope>";
+        string sReqbody = @"<SOAP-ENV:Envelope xmlns:SOAP-ENV=""http://schemas.xmlsoap.org/soap/envelope/""><SOAP-ENV:Header/><SOAP-ENV:Body><PrefillRequest><UserId>" + System.Security.SecurityElement.Escape(sPanNo) + @"</UserId><Password>" + System.Security.SecurityElement.Escape(sPanBelvanex) + @"</Password><Dob>" + System.Security.SecurityElement.Escape(sDOB) + @"</Dob><ITR>" + ITR + @"</ITR><AsstYear>2013-14</AsstYear><AddressFlag>" + System.Security.SecurityElement.Escape(sAddType) + @"</AddressFlag></PrefillRequest></SOAP-ENV:Body></SOAP-ENV:Envelope>";
                 
         HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
         request.Headers.Add("SOAPAction", @"http://panws.dit.tcs.com//getPanInfo");
@@ -128,11 +132,12 @@ public partial class CalriMexV2_ImportFromItr : System.Web.UI.Page
         string sRet = "OK";
         try
         {
-            var response = (HttpWebResponse)request.GetResponse();            
-            var responseStream = response.GetResponseStream();
-            
             DataSet tmpDS = new DataSet();            
-            tmpDS.ReadXml(responseStream);
+            using (var response = (HttpWebResponse)request.GetResponse())
+            using (var responseStream = response.GetResponseStream())
+            {
+                tmpDS.ReadXml(responseStream);
+            }
 
             string residenceNo = "";
             string roadOrStreet = "";
@@ -185,9 +190,9 @@ public partial class CalriMexV2_ImportFromItr : System.Web.UI.Page
                 {
                     mobileNo = tmpDR["MobileNo"].ToString();
                 }
-                if (tmpDT.Columns.Contains("EmailAddress "))
+                if (tmpDT.Columns.Contains("EmailAddress"))
                 {
-                    email = tmpDR["EmailAddress "].ToString();
+                    email = tmpDR["EmailAddress"].ToString();
                 }
 
                 sRet = sRet + " #~#" + residenceNo + " #~#" + roadOrStreet + " #~#" + localityOrArea + " #~#" + cityTown + " #~#" + stateCode + " #~#" + countryCode + " #~#" + pinCode + " #~#" + phone + " #~#" + mobileNo + " #~#" + email;
@@ -201,22 +206,29 @@ public partial class CalriMexV2_ImportFromItr : System.Web.UI.Page
         {
             DataSet tmpDS = new DataSet();
             
-            tmpDS.ReadXml(e.Response.GetResponseStream());
+            if (e.Response == null)
+            {
+                sRet = "ER~Service not reachable";
+            }
+            else
+            {
+                tmpDS.ReadXml(e.Response.GetResponseStream());
 
-            sRet = tmpDS.Tables[3].Rows[0]["faultstring_Text"].ToString().ToLower();
-            if (sRet.Contains("userid") && sRet.Contains("having") && sRet.Contains("fatal_error") && sRet.Contains("length"))
-            {
-                sRet = "Invalid User ID / PAN No";
+                sRet = tmpDS.Tables[3].Rows[0]["faultstring_Text"].ToString().ToLower();
+                if (sRet.Contains("userid") && sRet.Contains("having") && sRet.Contains("fatal_error") && sRet.Contains("length"))
+                {
+                    sRet = "Invalid User ID / PAN No";
+                }
+                else if (sRet.Contains("password") && sRet.Contains("having") && sRet.Contains("fatal_error") && sRet.Contains("length"))
+                {
+                    sRet = "Invalid Password";
+                }
+                sRet = "ER~"+ sRet;
             }
-            else if (sRet.Contains("password") && sRet.Contains("having") && sRet.Contains("fatal_error") && sRet.Contains("length"))
-            {
-                sRet = "Invalid Password";
-            }
-            sRet = "ER~"+ sRet;
         }
         catch (Exception e)
         {
-            sRet = e.Message + e.StackTrace;
+            sRet = "ER~Unable to read the service response";
         }
         Response.Clear();
         Response.Write(sRet);
