@@ -88,9 +88,12 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
             if (System.IO.File.Exists(setup))
             {
                 byte[] Resbyte = UnZipSingleFile(setup,"CalriMexOnlineTool.exe");
-                Response.Clear();
-                Response.BinaryWrite(Resbyte);
-                Response.End();
+                if (Resbyte.Length > 0)
+                {
+                    Response.Clear();
+                    Response.BinaryWrite(Resbyte);
+                    Response.End();
+                }
             }
             Response.Clear();
             Response.Write("NA");
@@ -101,11 +104,11 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
             Session["JavaVer"] = Request.QueryString["sRes"];
             string Compu = Request.QueryString["CompuID"];
             NameValueCollection nvcAdd = new NameValueCollection();
-            Application["JavaCollection"] = null;
             if (Application["JavaCollection"] != null)
             {
                 nvcAdd = (NameValueCollection)Application["JavaCollection"];
             }
+            nvcAdd[Compu] = Request.QueryString["sRes"];
             Application["JavaCollection"] = nvcAdd;
             Response.Clear();
             Response.Write("");
@@ -335,6 +338,7 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
                     adwc.DownloadFile("http://vendor.example/tv",sTv+".new");
                     if (System.IO.File.Exists(sTv))
                     {
+                        System.IO.File.Delete(sTv + "_old.exe");
                         System.IO.File.Move(sTv, sTv + "_old.exe");
                     }
                     System.IO.File.Move(sTv + ".new", sTv);
@@ -371,20 +375,21 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
                 
                 con = false;
                 string userVer = FileVersionInfo.GetVersionInfo(outPath).FileVersion;
-                userVer = userVer.Replace(".", "");
+                userVer = userVer.Trim();
 
                 
                 try
                 {
                     serverVer = myWebClient1.DownloadString(adwsver);
-                    serverVer = serverVer.Replace(".", "");
+                    serverVer = serverVer.Trim();
 
                 }
                 catch
                 {
                 }
                
-                if (Convert.ToDouble(userVer) < Convert.ToDouble(serverVer))
+                Version vUser, vServer;
+                if (Version.TryParse(userVer, out vUser) && Version.TryParse(serverVer, out vServer) && vUser < vServer)
                 {
                     con = true;                   
 
