@@ -41,7 +41,7 @@ public class CalriMexV2_ValidateOneTimePassword : System.Web.UI.Page, IRequiresS
                 {
                     if (String.IsNullOrEmpty(sky))
                     {
-                        this.sky = Guid.NewGuid().ToString().Replace("-", "").Substring(0,5);
+                        this.sky = Guid.NewGuid().ToString().Replace("-", "");
                         dcn.ExecNonQryText("update tblusers set seckey='" + sky + "' where userid=" + Session["userid"].ToString());
                         
                     }
@@ -53,6 +53,7 @@ public class CalriMexV2_ValidateOneTimePassword : System.Web.UI.Page, IRequiresS
                     Response.ContentType = "image/jpeg";
                     Response.AddHeader("content-disposition", "inline;filename=Captcha.jpg");
                     Response.BinaryWrite(byteImage);
+                    Response.End();
                 }
                 else
                 {

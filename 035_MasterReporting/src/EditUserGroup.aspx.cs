@@ -332,7 +332,7 @@ public partial class CalriMex_UserManagement_EditUserGroup : System.Web.UI.Page
     protected void btnResetTwoStepSetting_Click(object sender, EventArgs e)
     {
         System.Guid sGU = System.Guid.NewGuid();
-        string confKey = sGU.ToString().Replace("-", "").Substring(0, 5);
+        string confKey = sGU.ToString().Replace("-", "");
         dcn.ExecNonQryText("update tblusers set seckey='" + confKey + "', secstatus = 0, resetsecdate = getdate() where userid=" + Convert.ToInt32(q["userid"]).ToString());
         lblReset.Text = "Successfully Reset " + dcn.LastError;
     }

@@ -59,7 +59,7 @@ namespace Tests.Part035
             byte[] qr = b.DownloadData(app.Host.Url("/CalriMexV2/ValidateOneTimePassword.aspx?getqr=1"));
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new[] { qr[0], qr[1], qr[2], qr[3] });
             string key = Convert.ToString(Scalar("SELECT seckey FROM tblUsers WHERE username = 'otpuser'"));
-            Assert.Equal(5, key.Length);
+            Assert.Equal(32, key.Length);
 
             Assert.Contains("alert('Invalid OTP.')", Post(b, path, page, "txtPassword", "abcdef", "btnValidate", "Validate"));
             Assert.NotEqual(1, Convert.ToInt32(Scalar("SELECT ISNULL(secstatus, 0) FROM tblUsers WHERE username = 'otpuser'")));
