@@ -208,7 +208,7 @@ public partial class CalriMexV2_frmSelectPartyXML : System.Web.UI.Page, System.W
             {
                 QColumnSortId = Convert.ToInt32(Request.QueryString["sortid"]);
             }
-            if ((Session["SPSortOrder"] != null))
+            else if ((Session["SPSortOrder"] != null))
             {
                 int.TryParse(Session["SPSortOrder"].ToString(), out QColumnSortId);
             }
