@@ -19,7 +19,7 @@ public partial class CalriMex_UserCreation : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         frn = new CalriMex.CommFunctions.frontEndFunctions();
-        String encVal = frn.FQSEncrypt("Loguserid=" + Session["userid"].ToString());
+        String encVal = frn.FQSEncrypt("Loguserid=" + Convert.ToString(Session["userid"]));
         Response.Redirect("~/CalriMex/UserManagement/UserGroupManagement.aspx?" + encVal);
     }
     public void CheckExpiry()
