@@ -442,7 +442,7 @@ public partial class Master_OfficeAssistance_Challan_Status_Inquiry : System.Web
             // is cleared.
             if (pactYN.InnerText.Trim().Equals("Y"))
             {
-                pactrm.Attributes.Add("disabled", "false");
+                pactrm.Attributes.Remove("disabled");
             }
             else
             {
