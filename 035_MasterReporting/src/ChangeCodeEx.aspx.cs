@@ -42,6 +42,15 @@ public partial class Master_Forms_ChangeCodeEx : System.Web.UI.Page
         return sb.ToString();
     }
 
+    private bool HasValidSession()
+    {
+        if (Session["userid"] == null)
+            return false;
+        if (Convert.ToInt32(Session["userid"]) != 0)
+            return true;
+        return Session["SoftType"] != null && Session["SoftType"].ToString() == "OFFLINE";
+    }
+
     private void SendAjaxResponse(string res)
     {
         Response.Flush();
@@ -74,6 +83,11 @@ public partial class Master_Forms_ChangeCodeEx : System.Web.UI.Page
             }
             else if (nc["Action"] == "Change")
             {
+                if (!this.HasValidSession())
+                {
+                    this.SendAjaxResponse("F~Session expired !");
+                    return;
+                }
                 if (nc["oldCode"].Trim() == string.Empty || nc["newCode"].Trim() == string.Empty)
                 {
                     this.SendAjaxResponse("F~Please specify old/new code !");
@@ -118,6 +132,11 @@ public partial class Master_Forms_ChangeCodeEx : System.Web.UI.Page
             }
             else if (nc["Action"] == "ChangeByWin")
             {
+                if (!this.HasValidSession())
+                {
+                    this.SendAjaxResponse("Session expired !");
+                    return;
+                }
                 string data = nc["xmlData"];
                 string logPath = Server.MapPath("~/changeCode.txt");
                 if (System.IO.File.Exists(logPath))
@@ -177,7 +196,7 @@ public partial class Master_Forms_ChangeCodeEx : System.Web.UI.Page
         else
             Response.Redirect("~//Default.aspx");
 
-        LnkLogStatus.Attributes.Add("onclick", "window.location='ChangeCodeLog.aspx?LastPageQryString=" + GoToPage + "'; return false;");
+        LnkLogStatus.Attributes.Add("onclick", "window.location='ChangeCodeLog.aspx?LastPageQryString=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(GoToPage)) + "'; return false;");
 
         if (Session["SoftType"] != null)
         {
