@@ -21,7 +21,7 @@ public partial class Master_Forms_CheckPanTanValidation : System.Web.UI.Page
             Epayment epay = new Epayment();
             string verifyResult = "";
 
-            if (QueryStr["ctype"].ToUpper() == "PAN".ToUpper())
+            if ((QueryStr["ctype"] ?? "").ToUpper() == "PAN".ToUpper())
             {
                 string temp = QueryStr["svalue"];
                 try
@@ -33,7 +33,7 @@ public partial class Master_Forms_CheckPanTanValidation : System.Web.UI.Page
                         card = "0021";
                     }
 
-                    writelog("PAN:" + temp + "~" + card + "~" + verifyResult);
+                    writelog("PAN:" + MaskId(temp) + "~" + card + "~" + verifyResult);
                     Response.Clear();
                     Response.Write(verifyResult + "~~~");
                     Response.Flush();
@@ -46,12 +46,12 @@ public partial class Master_Forms_CheckPanTanValidation : System.Web.UI.Page
                     Response.Flush();
                 }
             }
-            else if (QueryStr["ctype"].ToUpper() == "TAN".ToUpper())
+            else if ((QueryStr["ctype"] ?? "").ToUpper() == "TAN".ToUpper())
             {
                 string temp = QueryStr["svalue"];
                 try
                 {
-                    writelog("TANNo:" + temp + "~~" + verifyResult);
+                    writelog("TANNo:" + MaskId(temp) + "~~" + verifyResult);
                     Response.Clear();
                     Response.Write(verifyResult + "~~~");
                     Response.Flush();
@@ -75,9 +75,25 @@ public partial class Master_Forms_CheckPanTanValidation : System.Web.UI.Page
      }
     private void writelog(string svalue)
     {
-        StreamWriter sw = new StreamWriter(Server.MapPath("~/checkpantanvalid.txt"), true);
-        sw.WriteLine(svalue);
-        sw.Close();
+        try
+        {
+            using (StreamWriter sw = new StreamWriter(Server.MapPath("~/checkpantanvalid.txt"), true))
+            {
+                sw.WriteLine(svalue);
+                sw.Close();
+            }
+        }
+        catch (IOException)
+        {
+        }
+    }
+    private static string MaskId(string id)
+    {
+        if (string.IsNullOrEmpty(id) || id.Length <= 4)
+        {
+            return "****";
+        }
+        return new string('*', id.Length - 4) + id.Substring(id.Length - 4);
     }
    
 }
