@@ -24,8 +24,10 @@ public partial class CalriMex_UserManagement_ClientUserApplicable : System.Web.U
             string gId = Request.QueryString["GroupId"]; string bAllow = Request.QueryString["allow"];
             int iGroupId, iAllow;
             if (int.TryParse(gId, out iGroupId) && int.TryParse(bAllow, out iAllow))
+            {
                 dcn.ExecNonQryText("update tblUserGroup set isdefault=" + iAllow + " where grid=" + iGroupId);
-            Response.Write("1~~~~");
+                Response.Write("1~~~~");
+            }
             return;
         }
         GvGroupEntry.Visible = false;
