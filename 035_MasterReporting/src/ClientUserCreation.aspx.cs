@@ -105,7 +105,7 @@ public partial class CalriMex_ClientUserCreation : System.Web.UI.Page
         {
 
             Boolean isTemp = false;
-            dv.RowFilter = "nameid=" + dv.Table.Compute("max(nameid)", "nameid>0").ToString();
+            dv.RowFilter = dv.RowFilter + " and nameid=" + dv.Table.Compute("max(nameid)", dv.RowFilter + " and nameid>0").ToString();
             string txtUserName = txtPAN.Text.ToUpper().Trim();
             string txtNm = dv[0]["name"].ToString();
             string txtMail = txtEmail.Text;
@@ -120,7 +120,7 @@ public partial class CalriMex_ClientUserCreation : System.Web.UI.Page
             int userid = 0;
             if (ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Columns.Contains("userid"))
             {
-                userid = Convert.ToInt16(ds1.Tables[0].Rows[0]["userid"].ToString());
+                userid = Convert.ToInt32(ds1.Tables[0].Rows[0]["userid"].ToString());
             }
 
 

@@ -217,5 +217,22 @@ namespace Tests.Part035
             Assert.Contains("onclick=\"setGroup(this," + group + ")\" checked='checked' /></td><td>Clients</td>",
                 b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?Loguserid=1&userId=" + user)));
         }
+
+        // A PAN on two parties of different birth dates: the client's login, asked for with one date, takes that party's name and
+        // is given its code only.
+        [Fact]
+        public void ClientsLoginTakesOnlyThePartyOfItsBirthDate()
+        {
+            Sql("INSERT INTO pmnam (codeno, name, Paccno, Birth) VALUES ('CB1', 'Other Bhatt', 'ABCPB5555K', '1985-01-02');"
+                + "INSERT INTO pmnam (codeno, name, Paccno, Birth) VALUES ('CB2', 'Client Bhatt', 'ABCPB5555K', '1991-03-04')");
+            var client = new Browser();
+            string path = "/CalriMex/ClientUserCreation.aspx";
+            Assert.Contains("Not Activated", Post(client, path, client.DownloadString(app.Host.Url(path)), "txtPAN", "ABCPB5555K", "txtDOB", "04/03/1991",
+                "txtMobile", "", "txtEmail", "", "txtBelvanex", "pw9", "btnCreateUser", "Create"));
+            Assert.Equal("Client Bhatt", Scalar("SELECT FirstName FROM tblUsers WHERE username = 'ABCPB5555K'"));
+            string codes = "SELECT {0} FROM tblUserPartyPermission p JOIN tblUsers u ON u.userid = p.UserGroupId WHERE u.username = 'ABCPB5555K'";
+            Assert.Equal(1, Convert.ToInt32(Scalar(string.Format(codes, "COUNT(*)"))));
+            Assert.Equal("CB2", Scalar(string.Format(codes, "MAX(p.CodeGroup)")));
+        }
     }
 }
