@@ -111,9 +111,11 @@ public class Master_BackupRestore_CloudBackupAction : System.Web.UI.Page
         procinfo.Arguments = "/IM " + AppName + " /F";
         procinfo.CreateNoWindow = true;
         procinfo.UseShellExecute = false;
-        Process proc = new Process();
-        proc.StartInfo = procinfo;
-        proc.Start();
+        using (Process proc = new Process())
+        {
+            proc.StartInfo = procinfo;
+            proc.Start();
+        }
     }
 
     private bool RunPelrito(string Param)
@@ -134,9 +136,11 @@ public class Master_BackupRestore_CloudBackupAction : System.Web.UI.Page
         procinfo.Arguments = Param;
         procinfo.CreateNoWindow = true;
         procinfo.UseShellExecute = false;
-        Process proc = new Process();
-        proc.StartInfo = procinfo;
-        proc.Start();
+        using (Process proc = new Process())
+        {
+            proc.StartInfo = procinfo;
+            proc.Start();
+        }
         return true;
     }
 
