@@ -67,7 +67,7 @@ public class ClsReturnFilingEntry
             DBConnection.AddInParameter(cmdQry, "@VerifySNo", System.Data.DbType.String, VSNo);
         }
         DBConnection.AddInParameter(cmdQry, "@FilledUnderSection", System.Data.DbType.String, FilledUnderSection);
-        DBConnection.AddInParameter(cmdQry, "@autoReturnId", System.Data.DbType.Int16, AutoReturnId);
+        DBConnection.AddInParameter(cmdQry, "@autoReturnId", System.Data.DbType.Int32, AutoReturnId);
         DBConnection.AddInParameter(cmdQry, "@FormNo", System.Data.DbType.String, FormNo);
         DBConnection.AddInParameter(cmdQry, "@OperationType", System.Data.DbType.String, OperationType);
         DBConnection.AddInParameter(cmdQry, "@Yr", System.Data.DbType.String, Yr);
@@ -280,7 +280,7 @@ public class ClsReturnFilingEntry
             CalriMex.Function.Function objFunction = new CalriMex.Function.Function();
             Database DBConnection = objFunction.GetDatabaseConnection(0, 0);
             DbCommand cmdQry = DBConnection.GetStoredProcCommand("isFilingEntryDeleteable");
-            DBConnection.AddInParameter(cmdQry, "@autoReturnId", System.Data.DbType.Int16, AutoFilingId);
+            DBConnection.AddInParameter(cmdQry, "@autoReturnId", System.Data.DbType.Int32, AutoFilingId);
             DBConnection.AddOutParameter(cmdQry, "@Retval", System.Data.DbType.Int16, 10);
             try
             {

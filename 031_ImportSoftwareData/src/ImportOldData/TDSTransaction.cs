@@ -2022,7 +2022,7 @@ namespace ImportSoftwareData.ImportOldData
                 dbLoc.AddInParameter(Cmd, "@VerifySNo", DbType.String, VSNo);
             }
             dbLoc.AddInParameter(Cmd, "@FilledUnderSection", DbType.String, FilledUnderSection);
-            dbLoc.AddInParameter(Cmd, "@autoReturnId", DbType.Int16, Convert.ToInt16(AutoReturnId));
+            dbLoc.AddInParameter(Cmd, "@autoReturnId", DbType.Int32, Convert.ToInt32(AutoReturnId));
             dbLoc.AddInParameter(Cmd, "@FormNo", DbType.String, FormNo);
             dbLoc.AddInParameter(Cmd, "@OperationType", DbType.String, OperationType);
             dbLoc.AddInParameter(Cmd, "@Yr", DbType.String, Yr);
