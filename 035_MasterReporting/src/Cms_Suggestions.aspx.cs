@@ -37,12 +37,12 @@ public partial class Master_Forms_Cms_Suggestions : System.Web.UI.Page
             string sSoftware = nc["usw"];
             string sSuggestion = nc["usugg"];
 
-            string sRequestString = "UserId=" + sUserId;
-            sRequestString += "&sPassWd=" + sPassWd;
-            sRequestString += "&sSoftware=" + sSoftware;
-            sRequestString += "&sCPerson=" + sCPerson;
-            sRequestString += "&sSuggestion=" + sSuggestion;
-            sRequestString += "&sEmail=" + sEmail;
+            string sRequestString = "UserId=" + System.Web.HttpUtility.UrlEncode(sUserId);
+            sRequestString += "&sPassWd=" + System.Web.HttpUtility.UrlEncode(sPassWd);
+            sRequestString += "&sSoftware=" + System.Web.HttpUtility.UrlEncode(sSoftware);
+            sRequestString += "&sCPerson=" + System.Web.HttpUtility.UrlEncode(sCPerson);
+            sRequestString += "&sSuggestion=" + System.Web.HttpUtility.UrlEncode(sSuggestion);
+            sRequestString += "&sEmail=" + System.Web.HttpUtility.UrlEncode(sEmail);
             string sResult = CoSettings.sendWebServiceRequest(sWebService, sFunction, sRequestString);
 
             Response.Clear();
