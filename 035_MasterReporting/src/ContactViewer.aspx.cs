@@ -13,9 +13,10 @@ public partial class Master_Forms_ContactViewer : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);              
-        LblCodeNo.Text = Request.QueryString[0];
+        string codeNo = Request.QueryString[0];
+        LblCodeNo.Text = HttpUtility.HtmlEncode(codeNo);
         CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL();        
-        DataRow dr1=dcn.FillDeductorData(LblCodeNo.Text);
+        DataRow dr1=dcn.FillDeductorData(codeNo);
         frmDt.DataSource = dr1.Table;
         frmDt.DataBind();
     }
