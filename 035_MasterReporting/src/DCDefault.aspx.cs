@@ -68,7 +68,7 @@ public partial class Master_DataCorrection_DCDefault : System.Web.UI.Page
             tstr = "Error In Updation -" + tstr + "-" + ex.Message;
         }
 
-        ScriptManager.RegisterStartupScript(Page, GetType(), this.ClientID, "alert('" + tstr + "');" +
+        ScriptManager.RegisterStartupScript(Page, GetType(), this.ClientID, "alert('" + HttpUtility.JavaScriptStringEncode(tstr) + "');" +
                                             "window.location.href='../Forms/UtilityForm.aspx';", true);
     }
     protected void BtnUpdateTAN_Click(object sender, EventArgs e)
@@ -104,8 +104,12 @@ public partial class Master_DataCorrection_DCDefault : System.Web.UI.Page
             x = x.Replace("/", "-");
             tstr = tstr + " Error In Updation -" + x; 
         }
+        finally
+        {
+            ConFox.Close();
+        }
 
-        ScriptManager.RegisterStartupScript(Page, GetType(), this.ClientID, "alert('" + tstr + "');" +
+        ScriptManager.RegisterStartupScript(Page, GetType(), this.ClientID, "alert('" + HttpUtility.JavaScriptStringEncode(tstr) + "');" +
                                             "window.location.href='../Forms/UtilityForm.aspx';", true);
     }
     private void SetConnection(string mYear)
@@ -196,7 +200,7 @@ public partial class Master_DataCorrection_DCDefault : System.Web.UI.Page
             cstr = "Error In Updation -" + cstr + "-" + ex.Message;
         }
 
-        ScriptManager.RegisterStartupScript(Page, GetType(), this.ClientID, "alert('" + cstr + "');" +
+        ScriptManager.RegisterStartupScript(Page, GetType(), this.ClientID, "alert('" + HttpUtility.JavaScriptStringEncode(cstr) + "');" +
                                             "window.location.href='../Forms/UtilityForm.aspx';", true);
     }
 }
