@@ -8,7 +8,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public partial class Master_OfficeAssistance_Request_Default : System.Web.UI.Page
 {
-    string CodeNo = "B-38";
+    string CodeNo = "";
 
 
     #region "Page Load"
@@ -23,6 +23,12 @@ public partial class Master_OfficeAssistance_Request_Default : System.Web.UI.Pag
         else if (Session["CodeNo"] != null)
         {
             CodeNo = Session["CodeNo"].ToString();
+        }
+        else
+        {
+            Response.StatusCode = 403;
+            Response.End();
+            return;
         }
 
         if (!IsPostBack)
