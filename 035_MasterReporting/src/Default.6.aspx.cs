@@ -230,6 +230,7 @@ public class Master_BackupRestore_Default : System.Web.UI.Page
         if (!string.IsNullOrEmpty(_oDcn.LastError))
         {
             Response.Write(_oDcn.LastError);
+            return;
         }
         if (ChkCMSEntry.Checked)
         {
