@@ -196,7 +196,7 @@ public partial class Default_V2 : System.Web.UI.Page
                 tmpDC = new dataConnSQL();
                 tmpDC.ExecNonQryText("update tblusers set assid=0");
                 tmpDC.ExecNonQryText("update pmnam set associationid=0");
-                System.IO.File.Create(Server.MapPath("~/master/sysfiles/pmupdate.flag"));
+                System.IO.File.Create(Server.MapPath("~/master/sysfiles/pmupdate.flag")).Close();
             }
 
             if (Session["userid"] != null)
@@ -299,7 +299,7 @@ public partial class Default_V2 : System.Web.UI.Page
         dvNm.Style.Remove(HtmlTextWriterStyle.Visibility);
         dvNm.Style.Add(HtmlTextWriterStyle.Display, "");
         dvNm.Style.Add(HtmlTextWriterStyle.Visibility, "visible");
-        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "$('#dvNm').show(); $('#dvNm').parent().show(); $('#dvNm').parent().parent().show();", true);
+        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID + "_dvNm", "$('#dvNm').show(); $('#dvNm').parent().show(); $('#dvNm').parent().parent().show();", true);
 
         setCustomSetting();
 
