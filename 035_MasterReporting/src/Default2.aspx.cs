@@ -14,7 +14,7 @@ public partial class Master_OfficeAssistance_Default2 : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        Response.Write(Session["html"].ToString());
+        Response.Write(Convert.ToString(Session["html"]));
     }
     
 }

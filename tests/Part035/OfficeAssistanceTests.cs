@@ -197,5 +197,13 @@ namespace Tests.Part035
             Assert.Contains("Intimated Appealed", page);
             Assert.DoesNotContain("Intimated Agreed", page);
         }
+
+        // The page that shows the answer of a registration or download (kept in the session), opened once the answer is gone
+        // (directly, or after the session ran out), comes up empty.
+        [Fact]
+        public void AnswerPageOpenedWithoutAnAnswerComesUpEmpty()
+        {
+            Assert.Equal("", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Default2.aspx")).Trim());
+        }
     }
 }
