@@ -282,7 +282,7 @@ public partial class Master_BackupRestore_DeleteBackup : System.Web.UI.Page
             DateTime EndDate1 = StartDate1.AddDays(-1);
 
             //Keep only the latest record of the first half of the previous month.
-            dView.RowFilter = "Month = " + LastMonth.Month + " And CompareDate <= '" + "15" + "-" + LastMonth.ToString("MMM") + "-" + LastMonth.ToString("yyyy") + "'";
+            dView.RowFilter = "Month = " + LastMonth.Month + " And CompareDate <= '" + "15" + "-" + LastMonth.ToString("MMM") + "-" + LastMonth.ToString("yyyy") + "' And CompareDate >= '" + LastMonth.ToString("dd-MMM-yyyy") + "'";
             if (dView.Count > 1)
             {
                 //sort in descending, first one should be latest record
@@ -316,7 +316,7 @@ public partial class Master_BackupRestore_DeleteBackup : System.Web.UI.Page
 
 
             //Keep only the latest record of each week of the current month.
-            dView.RowFilter = "Month = " + StartDate2.Month + " And CompareDate <= '" + "07" + "-" + StartDate2.ToString("MMM") + "-" + StartDate2.ToString("yyyy") + "'";
+            dView.RowFilter = "Month = " + StartDate2.Month + " And CompareDate <= '" + "07" + "-" + StartDate2.ToString("MMM") + "-" + StartDate2.ToString("yyyy") + "' And CompareDate >= '" + StartDate2.ToString("dd-MMM-yyyy") + "'";
             if (dView.Count > 1)
             {
                 //sort in descending, first one should be latest record
@@ -411,7 +411,7 @@ public partial class Master_BackupRestore_DeleteBackup : System.Web.UI.Page
         FileName = LastMonth.ToString("dd_MM_yyyy");
 
         //Filter by Month first
-        dView.RowFilter = "Month = " + LastMonth.Month;
+        dView.RowFilter = "CompareDate >= '" + LastMonth.ToString("dd-MMM-yyyy") + "' And CompareDate < '" + LastMonth.AddMonths(1).ToString("dd-MMM-yyyy") + "'";
 
         if (dView.Count > 1)
         {
@@ -472,18 +472,45 @@ public partial class Master_BackupRestore_DeleteBackup : System.Web.UI.Page
             }
         }
 
+        dcn = new dataConnSQL(0, 0);
+        string[] BackupFolders = { Server.MapPath("~/Backup"), Server.MapPath("~/Database/AutoBackup"), Server.MapPath("~/Backup/AutoBackup"), GetAdditionalBackupPath(iUserId) };
+        bool DeleteFailed = false;
+
         for (int ff = 0; ff <= FileList.Count - 1; ff++)
         {
             try
             {
+                if (!IsInBackupFolder(FileList[ff].ToString(), BackupFolders))
+                {
+                    DeleteFailed = true;
+                    continue;
+                }
                 File.SetAttributes(FileList[ff].ToString(), FileAttributes.Normal);
                 File.Delete(FileList[ff].ToString());
             }
             catch (Exception)
             {
+                DeleteFailed = true;
             }
         }
+        if (DeleteFailed)
+        {
+            ClientScript.RegisterStartupScript(this.GetType(), "JsDeleteFailed", "alert('Some backup files could not be deleted.');", true);
+        }
         ClientScript.RegisterStartupScript(this.GetType(), "JsAdditionalBackup", "OpenAdditionBackupWindow();", true);
+    }
+
+    private bool IsInBackupFolder(string FilePath, string[] Folders)
+    {
+        string FullPath = Path.GetFullPath(FilePath);
+        foreach (string Folder in Folders)
+        {
+            if (!string.IsNullOrEmpty(Folder) && FullPath.StartsWith(Path.GetFullPath(Folder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     #endregion

@@ -172,6 +172,29 @@ namespace Tests.Part035
             Assert.False(System.IO.File.Exists(zip));
         }
 
+        // A month's only backup, saved a year ago in this month, is kept beside this month's own: the page does not offer it.
+        [Fact]
+        public void OnlyBackupOfTheSameMonthAYearAgoIsNotOffered()
+        {
+            var browser = app.SignedIn();
+            string dir = System.IO.Path.Combine(app.Host.Root, "Backup");
+            System.IO.Directory.CreateDirectory(dir);
+            string old = System.IO.Path.Combine(dir, "Backup_YearAgo.zip"), recent = System.IO.Path.Combine(dir, "Backup_ThisMonth.zip");
+            System.IO.File.WriteAllBytes(old, new byte[1]);
+            System.IO.File.WriteAllBytes(recent, new byte[1]);
+            System.IO.File.SetLastWriteTime(old, DateTime.Now.AddMonths(-12));
+            try
+            {
+                string page = browser.DownloadString(app.Host.Url("/Master/BackupRestore/DeleteBackup.aspx?UserId=1"));
+                Assert.DoesNotContain("Backup_YearAgo.zip", page);
+            }
+            finally
+            {
+                System.IO.File.Delete(old);
+                System.IO.File.Delete(recent);
+            }
+        }
+
         // The DMS storage size: the files of the DMS's documents (tbl_dms_SoftwareDocs) under ~/PData, of the softwares
         // ticked and of the years from the one chosen, counted and measured.
         [Fact]
