@@ -138,7 +138,7 @@ public partial class Master_Utility_Downloader : System.Web.UI.Page
             return;
         }
 
-        string fileName = tempFileName.Replace(".tmp", string.Empty);
+        string fileName = tempFileName.Substring(0, tempFileName.Length - ".tmp".Length);
 
         if (System.IO.File.Exists(fileName))
         {
