@@ -139,9 +139,9 @@ public partial class CalriMex_UserManagement_EditGroup : System.Web.UI.Page
             ViewState["GroupLevel"] = ds.Tables[0].Rows[0]["GroupLavel"].ToString();
             ViewState["GroupName"] = ds.Tables[0].Rows[0]["GroupName"].ToString();
         }
-        LblGroupName.Text = ViewState["GroupName"].ToString();
+        LblGroupName.Text = Convert.ToString(ViewState["GroupName"]);
         string userlevel = " (Office)";
-        switch (ViewState["GroupLevel"].ToString())
+        switch (Convert.ToString(ViewState["GroupLevel"]))
         {
             case "1":
                 userlevel = " (Administrator)"; break;
