@@ -73,7 +73,7 @@ public partial class CalriMex_UserManagement_EditPartyPermission : System.Web.UI
         {
             LblUser.Text = css.UserName;
         }
-        btnExit.Attributes.Add("onclick", "window.location.href='viewpartylist.aspx?" + Request.QueryString.ToString() + "'; return false;");
+        btnExit.Attributes.Add("onclick", "window.location.href='viewpartylist.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "'; return false;");
 
     }
     private void FillSelected()

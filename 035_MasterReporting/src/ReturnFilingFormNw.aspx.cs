@@ -211,13 +211,13 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             BtnSave.Attributes.Add("onclick", "if(!validValue() || !validateDateRange('" + txtFilingDate.ClientID +
                 "','" + HdnMin.ClientID + "','" + HdnMax.ClientID + "')){return false;} else return hidebutton();");
 
-        BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';return false;");
+        BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';return false;");
 
         BtnRemarkEntry.Attributes.Add("onclick", "showDialog('ReturnRemarkForm.aspx?CodeNo=" + CodeNo + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RR','dialogHeight:600px;dialogWidth:800px' ," +
-            "   function(){window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';});return false;");
+            "   function(){window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';});return false;");
 
         btnRefund.Attributes.Add("onclick", "showDialog('RetrunFiling_Refund.aspx?CodeNo=" + CodeNo + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RF'" +
-           ",'dialogHeight:600px;dialogWidth:800px', function(){window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';});return false;");
+           ",'dialogHeight:600px;dialogWidth:800px', function(){window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';});return false;");
 
         LblSwName.Text = CodeNo;
         BtnImpSite.Attributes.Add("onclick", "return st3_getFileinfo('" + CodeNo + "','" + RblPeriod.ClientID + "','" +
@@ -847,7 +847,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             BtnCancelEdit.Style.Add(HtmlTextWriterStyle.Display, "");
             BtnSave.Text = "Update";
             BtnSave.Enabled = true;
-            BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';return false;");
+            BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';return false;");
             ViewState["RetId"] = gro.Cells[16].Text;
 
 

@@ -139,6 +139,6 @@ public partial class Master_Forms_ContactDetails : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         dcn.ExecNonQry("uspPmContact", "@QType~@AutoId", 7, HdnAutoId.Value);
-        ClientScript.RegisterStartupScript(GetType(), this.ClientID, "alert('Record successfully Deleted');window.location.href='contactdetails.aspx?" + Request.QueryString.ToString() + "';", true);
+        ClientScript.RegisterStartupScript(GetType(), this.ClientID, "alert('Record successfully Deleted');window.location.href='contactdetails.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';", true);
     }
 }
