@@ -87,7 +87,14 @@ public partial class CalriMex_UserManagement_EditUserGroup : System.Web.UI.Page
 
                 string field = QueryString.Get("field");
                 string userid = QueryString.Get("userid");
-                bool isSafe = field != null && Regex.IsMatch(field, "^[A-Za-z0-9_]+$") && userid != null && Regex.IsMatch(userid, "^[0-9]+$");
+                bool isSafe = field != null && Array.IndexOf(editableFields, field) >= 0 && userid != null && Regex.IsMatch(userid, "^[0-9]+$");
+                if (isSafe)
+                {
+                    CalriMex.CoUserSettings.seTtings logSet = new CalriMex.CoUserSettings().getUserSetting(Convert.ToInt32(Session["UserId"]), true);
+                    int iLogId = (logSet.SysDefined == 0) ? logSet.OwnerId : logSet.UserId;
+                    int iOwnerId = new CalriMex.CoUserSettings().getUserSetting(Convert.ToInt32(userid), true).OwnerId;
+                    isSafe = Convert.ToInt32(userid) == logSet.UserId || iOwnerId == logSet.UserId || iOwnerId == iLogId;
+                }
 
                 int iRet = isSafe ? dcn.ExecNonQryText(query) : 0;
 
@@ -466,6 +473,7 @@ public partial class CalriMex_UserManagement_EditUserGroup : System.Web.UI.Page
         setActiveDactive();
     }
 
+    private static readonly string[] editableFields = { "ExpiryDateTime", "AllowedEntity", "email", "IPRistrict", "EnableOTP", "RistrictLocal", "ShowAllParties", "EntityType", "PartiesAllowed" };
     private CalriMex.CommFunctions.dataConnSQL dcn;
     private CalriMex.CommFunctions.frontEndFunctions frn;
     int uId;
