@@ -99,7 +99,7 @@ public partial class Master_Forms_EvdeLioetup : System.Web.UI.Page
     protected void btnUpdateIP_Click(object sender, EventArgs e)
     {
         String sURLRequest = "";
-        sURLRequest = "uid=" + lblUserId.Text + "&password=" + Uri.EscapeDataString(lblPassWd.Text);
+        sURLRequest = "uid=" + CalriMex.CMSSettings.CmsUserId + "&password=" + Uri.EscapeDataString(CalriMex.CMSSettings.CmsPassword);
         sURLRequest = sURLRequest + getPort();
 
         String sURLHead = "http://wildcard.vendorportal.example/updateip.aspx";
@@ -111,9 +111,12 @@ public partial class Master_Forms_EvdeLioetup : System.Web.UI.Page
             wr.Proxy = WebProxy.GetDefaultProxy();
             wr.Method = "GET";
             ServicePointManager.Expect100Continue = false;
-            HttpWebResponse wsResponse = (HttpWebResponse)wr.GetResponse();
-            StreamReader srd = new StreamReader(wsResponse.GetResponseStream());
-            String sResult = srd.ReadToEnd();
+            String sResult;
+            using (HttpWebResponse wsResponse = (HttpWebResponse)wr.GetResponse())
+            using (StreamReader srd = new StreamReader(wsResponse.GetResponseStream()))
+            {
+                sResult = srd.ReadToEnd();
+            }
             string xml = sResult;
             System.IO.TextReader tr;
             tr = new System.IO.StringReader(xml);
