@@ -16,6 +16,10 @@ public partial class EFiling_FileUploader : System.Web.UI.Page
                 String sFileNm = System.IO.Path.GetFileName(Request.Files[0].FileName);
                 if (sFileNm != "")
                 {
+                    if (!String.Equals(System.IO.Path.GetExtension(sFileNm), ".pfx", StringComparison.OrdinalIgnoreCase))
+                    {
+                        throw new InvalidOperationException("Unsupported file type.");
+                    }
                     sFileNm = "UP_" + sFileNm;
                     if (!System.IO.Directory.Exists(Server.MapPath("~\\Database\\PfxFiles\\")))
                     {
@@ -28,7 +32,7 @@ public partial class EFiling_FileUploader : System.Web.UI.Page
             }
             catch (Exception)
             {
-
+                Response.StatusCode = 500;
             }
         }
     }
