@@ -17,7 +17,7 @@ public partial class Master_Forms_FilingViewer : System.Web.UI.Page
         if (Request.QueryString.Count > 0)
         {
             q = Request.QueryString;
-            lblCodeNo.Text = q["CodeNo"];
+            lblCodeNo.Text = HttpUtility.HtmlEncode(q["CodeNo"]);
             if (q["QType"] != null && q["QType"].Equals("3"))
             {
                 dcn.ExecNonQry("usp_Mst_PartyFilingDetail", "@Qtype~@CodeNo~@SwId~@SwYr~@FilingDesc", 3,q["CodeNo"], q["SwId"], q["dbyear"], q["CellText"]);
@@ -28,7 +28,7 @@ public partial class Master_Forms_FilingViewer : System.Web.UI.Page
     }
     private void FillDbList()
     {
-        DataSet Ds = dcn.FillDataset("usp_Mst_PartyFilingDetail", "@Qtype~@CodeNo", 1, lblCodeNo.Text);
+        DataSet Ds = dcn.FillDataset("usp_Mst_PartyFilingDetail", "@Qtype~@CodeNo", 1, q["CodeNo"]);
         if (Ds != null)
         {
             DataView view = Ds.Tables[0].DefaultView;
