@@ -67,7 +67,10 @@ public partial class Master_OfficeAssistance_Forgot_Belvanex : System.Web.UI.Pag
             //show the current password mentioned in the setup
             if (dsPass.Tables[0] != null && dsPass.Tables[0].Rows.Count > 0)
             {
-                hdnPassSetup.Value = dsPass.Tables[0].Rows[0]["belvanex"].ToString();
+                if (UserPermission.GetSw(11, 1))
+                {
+                    hdnPassSetup.Value = dsPass.Tables[0].Rows[0]["belvanex"].ToString();
+                }
                 txtNewPass.Text = dsPass.Tables[0].Rows[0]["belvanex"].ToString();
             }
             rblAll_SelectedIndexChanged(sender,e);
@@ -120,7 +123,7 @@ public partial class Master_OfficeAssistance_Forgot_Belvanex : System.Web.UI.Pag
             //Alphabet Filter
             if (dvA.Visible == true)
             {
-                dv.RowFilter =RadioButtonList1.SelectedValue + " like '" + ViewState["SearchKey"].ToString() + "%'";
+                dv.RowFilter = (dv.RowFilter.Length > 0 ? dv.RowFilter + " and " : "") + RadioButtonList1.SelectedValue + " like '" + ViewState["SearchKey"].ToString() + "%'";
             }
             if (OrderBy != "")
             {
@@ -187,8 +190,10 @@ public partial class Master_OfficeAssistance_Forgot_Belvanex : System.Web.UI.Pag
             }
             else
             {
-                //hdnPassSetup.Value will show the password (setup)
-                Session["PassReset"] = "1~" + (hdnPassSetup.Value);
+                //password as per setup
+                dataConnSQL dcnPass = new dataConnSQL(sSoftwares.DFO);
+                DataSet dsSetup = dcnPass.FillDataset("select belvanex from Tbl_co_tax_setup where userid = -1", CommandType.Text);
+                Session["PassReset"] = "1~" + (dsSetup.Tables[0].Rows.Count > 0 ? dsSetup.Tables[0].Rows[0]["belvanex"].ToString() : "");
             }
             ScriptManager.RegisterStartupScript(this, GetType(), "key", "winOpen('');", true);
         }
