@@ -142,13 +142,13 @@ public partial class Master_AO_Code_FrmAOCode : System.Web.UI.Page
         }
         if (Request.QueryString.Count > 0)
         {
-            Exitpg = Request.QueryString["ExitTo"].ToString();
+            Exitpg = Request.QueryString["ExitTo"] ?? "";
         }
         if (!IsLocalUrl(Exitpg))
         {
             Exitpg = "~/Tax/PInfo/PInfo.aspx";
         }
-        Response.Redirect(Exitpg + "?qry=" + qry);
+        Response.Redirect(Exitpg + "?qry=" + HttpUtility.UrlEncode(qry));
                 
     }
     protected void btnCancel_Click(object sender, EventArgs e)
@@ -156,7 +156,7 @@ public partial class Master_AO_Code_FrmAOCode : System.Web.UI.Page
         string Exitpg = "";
         if (Request.QueryString.Count > 0)
         {
-            Exitpg = Request.QueryString["ExitTo"].ToString();
+            Exitpg = Request.QueryString["ExitTo"] ?? "";
         }
         if (!IsLocalUrl(Exitpg))
         {
