@@ -138,8 +138,9 @@ namespace ITForms_MPVAT
         private void FormCSTA(RTF mrtf)
         {
             int Addressid = 0;
-            // An empty Addressid is taken as 0, which selects the fallback query below.
-            if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
+            // An empty Addressid or a missing form row is taken as 0, which selects the fallback
+            // query below.
+            if (dsForm_CSTA.Tables[0].Rows.Count > 0 && dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
             {
                 Addressid = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
             }
@@ -186,7 +187,7 @@ namespace ITForms_MPVAT
             mrtf.EndTable();
             mrtf.NewParaGraph();
             // With no dealer row every field keeps its empty default and the form prints blank
-            // answers. However, the Addressid read above already needs row 0 to exist.
+            // answers. The Addressid read above is under the same row-count check.
             if (dsForm_CSTA.Tables[0].Rows.Count > 0)
             {
                 to = dsForm_CSTA.Tables[0].Rows[0]["to"].ToString();

@@ -135,8 +135,9 @@ namespace ITForms_UPVAT
         private void FormCSTA(RTFDoc.RTF mrtf)
         {
             int AddressId = 0;
-            // An empty Addressid leaves AddressId at 0, which selects the fallback query below.
-            if (dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
+            // An empty Addressid or a missing form row leaves AddressId at 0, which selects the
+            // fallback query below.
+            if (dsForm_CSTA.Tables[0].Rows.Count > 0 && dsForm_CSTA.Tables[0].Rows[0]["Addressid"].ToString() != "")
                 AddressId = Convert.ToInt32(dsForm_CSTA.Tables[0].Rows[0]["Addressid"]);
 
             dataConnSQL cn1 = new dataConnSQL(0, 0);
@@ -185,8 +186,8 @@ namespace ITForms_UPVAT
 
             mrtf.NewParaGraph();
 
-            // This guard protects only the field copies. Rows[0] was already read above to get
-            // Addressid, so an empty Tables[0] throws before this check.
+            // This guard protects the field copies. Addressid above is read under the same
+            // row-count check.
             if (dsForm_CSTA.Tables[0].Rows.Count > 0)
             {
                 to = dsForm_CSTA.Tables[0].Rows[0]["to"].ToString();
