@@ -365,6 +365,16 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"4500", page);
         }
 
+        // The form declares the dealer's registration certificate in force and not cancelled.
+        [Fact]
+        public void FormCst09DeclaresTheCertificateNotCancelled()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_09 WHERE ClientId = 'V034'");
+            string page = Open("09", 0);
+            Post(Current, page, "Button1", "Button1", "txtGIRno", "GIR/117");
+            Assert.Contains("is in force and has not been cancelled by this date.", RvatPreview("09", "tbl_rvt_09", 1));
+        }
+
         [Fact]
         public void RvatGridRowsSaveThroughSaveGridRvat()
         {

@@ -284,8 +284,8 @@ namespace ITForms
                     else 
                         dsPrinAddress = SqlForServe.FillDataset("select * from pmadd where CodeNo='" + sSafeCodeNo + "' and addresstyp=2", CommandType.Text);
                     // Unlike the first lookup, this checks no table count, so a result with no
-                    // tables throws here. The address it builds is never printed, and
-                    // principalPlace stays empty.
+                    // tables throws here. The address it builds is kept in principalPlace and
+                    // printed as the principal place of business.
                     if (dsPrinAddress.Tables[0].Rows.Count > 0)
                     {
                         DataRow dr = dsPrinAddress.Tables[0].Rows[0];
@@ -382,6 +382,7 @@ namespace ITForms
                                     sPhone1 += dr["mobile"].ToString().ToUpper();
                             }
                             sPhone1 = sPhone3 + sPhone1;
+                            principalPlace = sAddress1;
                            
                         }
 
@@ -428,7 +429,7 @@ namespace ITForms
                     else if (SignatureStatus == "3") 
                     { SignatureStatus = "Partner of the firm"; }
                     else 
-                    { SignatureStatus = "Signature of the Proprietor/ Manager/Secretary of the Co./Partner of the firm."; }
+                    { SignatureStatus = "Proprietor/ Manager/Secretary of the Co./Partner of the firm."; }
                     
                     if (ds.Tables[0].Rows[0]["OptIwe"].ToString() != "")
                         OptIwe = ds.Tables[0].Rows[0]["OptIwe"].ToString();
@@ -543,9 +544,9 @@ namespace ITForms
             strline = "principal place of business situated at";
             mrtf.TypeText(ref strline);
             mrtf.FontBold(ref t);
-            // principalPlace is never assigned, so this always prints an empty string, and "is
-            // under" follows "situated at" with no space between.
-            strline = principalPlace ?? "";
+            // principalPlace is padded with a space on each side so it does not run into the
+            // text around it.
+            strline = " " + (principalPlace ?? "") + " ";
             mrtf.TypeText(ref strline);
             mrtf.FontBold(ref f);
             strline = "is under ";
@@ -614,7 +615,7 @@ namespace ITForms
             strline = Optmyour1 ?? "";
             mrtf.TypeText(ref strline);
             mrtf.FontBold(ref f);
-            strline = " authorised Registration certificate mentioned above is in force and has cancelled by this date. ";
+            strline = " authorised Registration certificate mentioned above is in force and has not been cancelled by this date. ";
             mrtf.TypeText(ref strline);
             mrtf.NewParaGraph();
             mrtf.NewParaGraph();
@@ -626,10 +627,10 @@ namespace ITForms
             strline = " authorise Shri ";
             mrtf.TypeText(ref strline);
             mrtf.FontBold(ref t);
-            strline = SigningName ?? "";
+            strline = (SigningName ?? "") + " ";
             mrtf.TypeText(ref strline);
-            // Optmyour2 follows SigningName with no separator, so the name and the pronoun run
-            // together in the output.
+            // Optmyour2 follows SigningName after a space, so the name and the pronoun stay
+            // apart in the output.
             strline = Optmyour2 ?? "";
             mrtf.TypeText(ref strline);
             mrtf.FontBold(ref f);
