@@ -284,6 +284,7 @@ namespace ITForms
 
 
                 }
+                principalPlace = Address1;
                 Circle = ds.Tables[0].Rows[0]["Circle"].ToString();
 
                 // Dealer name comes from the client address record with type 7, not from the form
@@ -330,7 +331,7 @@ namespace ITForms
                 else if (SignatureStatus == "3")
                     SignatureStatus = "Partner of the firm";
                 else
-                    SignatureStatus = "Signature of the Proprietor/ Manager/Secretary of the Co./Partner of the firm.";
+                    SignatureStatus = "Proprietor/ Manager/Secretary of the Co./Partner of the firm.";
 
                 // OptIwe is reused. It first holds the stored code and is then overwritten with
                 // the pronoun that gets printed.
@@ -460,7 +461,7 @@ namespace ITForms
             dText = "principal place of business situated at";
             mrtf.TypeText(ref dText);
             mrtf.FontBold(ref t);
-            dText = principalPlace + " ";
+            dText = " " + principalPlace + " ";
             mrtf.TypeText(ref dText);
             mrtf.FontBold(ref f);
             dText = "is under ";
