@@ -22,6 +22,11 @@ public partial class ITForms_Form36A : System.Web.UI.Page
         frn.SetDateText(txtDate);
 
         TabContainer1.ActiveTabIndex = 0;
+        if (Session["ITAssYear"] == null || Session["ITUserId"] == null || Session["EditSrNo"] == null || Session["ItPartyCode"] == null)
+        {
+            Response.Redirect("Default.aspx");
+            return;
+        }
         if (!IsPostBack)
         {
             HdnAssYear.Value = Session["ITAssYear"].ToString();
@@ -291,6 +296,7 @@ public partial class ITForms_Form36A : System.Web.UI.Page
         easycode = easycode + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
         easycode = easycode + "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
         easycode = easycode + "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
+        easycode = easycode + "mso-border-insidev:.75pt solid windowtext'>";
 
         easycode = easycode + "<tr style='mso-yfti-lastrow:yes'>";
         easycode = easycode + "<td width=307 valign=top style='width:3.2in;border:none;padding:0in 5.4pt 0in 5.4pt'>";
@@ -331,7 +337,7 @@ public partial class ITForms_Form36A : System.Web.UI.Page
             spdate = Convert.ToDateTime(spdate).ToString("dd-MMM-yyyy");
 
         dcn.ExecNonQry("usp_itf_F36AMaster", "@AssYear~@UserId~@SrNo~@PartyCode~@CreationDate~@FilingDate~@txt1~@txt2~@txt3~@txt4~@MEDate1~@txt7~@txt8~@txt6~@txtAppellant~@txtRespondent~@WordData~@Bench"
-                    , new object[]{HdnAssYear.Value, HdnUserId.Value, HdnSrNo.Value,HdnPartyCode.Value,
+                    , new object[]{HdnAssYear.Value, Session["ITUserId"].ToString(), Session["EditSrNo"].ToString(), Session["ItPartyCode"].ToString(),
                         DateTime.Now.Date, DateTime.Now.Date,
                         txt1.Text, txt2.Text, txt3.Text, txt4.Text,
                         spdate, txt7.Text, txt8p.Text, txt6.Text,
