@@ -110,9 +110,9 @@ namespace ITForms
 
             // An empty Addressid leaves addid at 0, which makes the lookup below fall back to this
             // client's address of type 2.
-            if (ds_formwt01.Tables[0].Rows[0]["Addressid"].ToString() != "")
+            if (ds_formwt01.Tables[0].Rows.Count > 0 && ds_formwt01.Tables[0].Rows[0]["Addressid"].ToString() != "")
                 addid = Convert.ToInt32(ds_formwt01.Tables[0].Rows[0]["Addressid"]);
-            if (ds_formwt01.Tables[0].Rows[0]["AddressId2"].ToString() != "")
+            if (ds_formwt01.Tables[0].Rows.Count > 0 && ds_formwt01.Tables[0].Rows[0]["AddressId2"].ToString() != "")
                 addid2 = Convert.ToInt32(ds_formwt01.Tables[0].Rows[0]["AddressId2"]);
 
 
@@ -208,7 +208,7 @@ namespace ITForms
                     strAdd = strAdd + dsPrintAdd.Tables[0].Rows[0]["state"].ToString() + ",";
                 if (dsPrintAdd.Tables[0].Rows[0]["pin"].ToString() != "")
                     strAdd = strAdd + dsPrintAdd.Tables[0].Rows[0]["pin"].ToString();
-                else
+                else if (strAdd.Length > 0)
                     strAdd = strAdd.Substring(0, strAdd.Length - 1);
             }
 
@@ -242,7 +242,7 @@ namespace ITForms
                     strAdd2 = strAdd2 + dsPrintAdd.Tables[0].Rows[0]["state"].ToString() + ",";
                 if (dsPrintAdd.Tables[0].Rows[0]["pin"].ToString() != "")
                     strAdd2 = strAdd2 + dsPrintAdd.Tables[0].Rows[0]["pin"].ToString();
-                else
+                else if (strAdd2.Length > 0)
                     strAdd2 = strAdd2.Substring(0, strAdd2.Length - 1);
             }
 
@@ -325,7 +325,7 @@ namespace ITForms
                     strAddBranch = strAddBranch + dtclientAdd.Rows[i]["Pin"].ToString() + ",";
                 if (dtclientAdd.Rows[i]["State"].ToString() != "")
                     strAddBranch = strAddBranch + dtclientAdd.Rows[i]["State"].ToString();
-                else
+                else if (strAddBranch.Length > 0)
                     strAddBranch = strAddBranch.Substring(0, strAddBranch.Length - 1);
 
                 // Each branch row is numbered from 1 and printed in the three-column table opened
@@ -558,8 +558,8 @@ namespace ITForms
             rtfFunc.DefineArray(ref colwidth, 500, 9200);
             mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref  ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
             string Particulars = "";
-            // The enclosure table is ended only inside this block, so it is ended only when table
-            // 2 has at least one row.
+            // The enclosure table is ended after this block, whether or not table 2 has any
+            // rows.
             if (ds_formwt01.Tables[2].Rows.Count > 0)
             {
                 for (int i = 0; i < ds_formwt01.Tables[2].Rows.Count; i++)
@@ -567,8 +567,8 @@ namespace ITForms
                     Particulars = ds_formwt01.Tables[2].Rows[i]["Particulars"].ToString();
                     rtfFunc.PrintInTable(ref mrtf, "\\L", "\\B", (i + 1) + "", "\\B", Particulars + "");
                 }
-                mrtf.EndTable();
             }
+            mrtf.EndTable();
 
             // The office-use block is borderless because the border flags were cleared after the
             // acknowledgement table. The middle column is left blank as a gap between the left and
