@@ -486,8 +486,8 @@ namespace ITForms
             rtfFunc.DefineArray(ref colwidth, 500, 9200);
             mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
             string Particulars = "";
-            // Enclosures from table 2 are numbered from 1. Their table is closed inside this
-            // block, after the last enclosure row.
+            // Enclosures from table 2 are numbered from 1. Their table is closed after this
+            // block, whether or not table 2 has any rows.
             if (ds_formwt02.Tables[2].Rows.Count > 0)
             {
                 for (int i = 0; i < ds_formwt02.Tables[2].Rows.Count; i++)
@@ -495,8 +495,8 @@ namespace ITForms
                     Particulars = ds_formwt02.Tables[2].Rows[i]["Particulars"].ToString();
                     rtfFunc.PrintInTable(ref mrtf, "\\L", "\\B", (i + 1).ToString(), "\\B", Particulars);
                 }
-                mrtf.EndTable();
             }
+            mrtf.EndTable();
 
 
 
