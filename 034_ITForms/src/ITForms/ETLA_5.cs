@@ -388,9 +388,9 @@ namespace ITForms
 
                 #region DateOfTax
 
-                // The payments loop reads Tables[1] while checking only that the DataSet has at
-                // least one table.
-                if (DSETLA05.Tables.Count > 0)
+                // The payments loop reads Tables[1] only when the DataSet has at least two
+                // tables.
+                if (DSETLA05.Tables.Count > 1)
                 {
                     if (DSETLA05.Tables[1].Rows.Count > 0)
                     {
