@@ -129,11 +129,15 @@ namespace ITForms
         /// </summary>
         private void Form02(RTFDoc.RTF mrtf, int RowNo)
         {
-            // An empty cell keeps the default id.
+            // An empty cell gives the default id, whatever an earlier row held.
             if (dsForm_02.Tables[0].Rows[RowNo]["addressid"].ToString() != "")
                 addressid = Convert.ToInt32(dsForm_02.Tables[0].Rows[RowNo]["addressid"]);
+            else
+                addressid = 7;
             if (dsForm_02.Tables[0].Rows[RowNo]["addressid1"].ToString() != "")
                 addressid1 = Convert.ToInt32(dsForm_02.Tables[0].Rows[RowNo]["addressid1"]);
+            else
+                addressid1 = 7;
 
             // Set just before PageSettings because it is passed by ref and read there.
             FirstPage = true;
