@@ -80,9 +80,9 @@ namespace ITForms
         void Form04(RTF mrtf)
         {
             int addId = 0;
-            // This reads Rows[0] before the Rows.Count check further down, so the first table must
-            // already hold at least one row here. An empty addressid leaves addId at 0.
-            if (dsForm_04.Tables[0].Rows[0]["addressid"].ToString() != "")
+            // This reads Rows[0] only when the first table holds at least one row; with no row,
+            // addId stays at 0. An empty addressid leaves addId at 0.
+            if (dsForm_04.Tables[0].Rows.Count > 0 && dsForm_04.Tables[0].Rows[0]["addressid"].ToString() != "")
                 addId = Convert.ToInt32(dsForm_04.Tables[0].Rows[0]["addressid"]);
             dataConnSQL obj = new dataConnSQL();
             DataSet objds = null;
@@ -187,14 +187,13 @@ namespace ITForms
 
 
 
-                // "0" maps to Misplaced and "1" maps to Lost. Any other value, including an empty
-                // string, maps to Destroyed, so a blank reason on an existing row still ticks
-                // Destroyed.
+                // "0" maps to Misplaced and "1" maps to Lost. Any other non-empty value maps to
+                // Destroyed; an empty value leaves the reason blank, so no box is ticked.
                 if (dsForm_04.Tables[0].Rows[0]["reason_duplicate"].ToString() == "0")
                     reason_duplicate = "Misplaced";
                 else if (dsForm_04.Tables[0].Rows[0]["reason_duplicate"].ToString() == "1")
                     reason_duplicate = "Lost";
-                else
+                else if (dsForm_04.Tables[0].Rows[0]["reason_duplicate"].ToString() != "")
                     reason_duplicate = "Destroyed";
             }
 
