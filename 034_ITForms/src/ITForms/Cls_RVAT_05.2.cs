@@ -62,7 +62,7 @@ namespace ITForms
                     newName = ds_05.Tables[0].Rows[0]["newNameDealer"].ToString();
 
                     if (ds_05.Tables[0].Rows[0]["addressid"] != DBNull.Value)
-                        addId = Convert.ToInt16(ds_05.Tables[0].Rows[0]["addressid"]);
+                        addId = Convert.ToInt32(ds_05.Tables[0].Rows[0]["addressid"]);
                     if (ds_05.Tables[0].Rows[0]["dtAddPPB"] != "" && ds_05.Tables[0].Rows[0]["dtAddPPB"] != DBNull.Value)
                         head = Convert.ToDateTime(ds_05.Tables[0].Rows[0]["dtAddPPB"]).ToString("dd/MM/yyyy");
                     if (ds_05.Tables[0].Rows[0]["description"] != "")

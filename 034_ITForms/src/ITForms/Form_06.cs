@@ -115,10 +115,10 @@ namespace ITForms
         private void Form06(RTFDoc.RTF mrtf)
         {
             int addId = 0;
-            // An empty addressid leaves addId at 0, which sends the lookup below to the
-            // addresstyp=2 record instead of a specific address. Convert.ToInt32 throws a
+            // An empty addressid, or no saved row, leaves addId at 0, which sends the lookup below
+            // to the addresstyp=2 record instead of a specific address. Convert.ToInt32 throws a
             // FormatException for non-numeric text.
-            if (dsForm_06.Tables[0].Rows[0]["addressid"].ToString() != "")
+            if (dsForm_06.Tables[0].Rows.Count > 0 && dsForm_06.Tables[0].Rows[0]["addressid"].ToString() != "")
             {
                 addId = Convert.ToInt32(dsForm_06.Tables[0].Rows[0]["addressid"]);
             }
