@@ -396,6 +396,7 @@ namespace ITForms_deploy
             Qry = Qry + "<table class=MsoNormalTable border=0 cellspacing=0 cellpadding=0 ";
             Qry = Qry + "style='border-collapse:collapse;border:none;mso-border-alt:solid windowtext .75pt;";
             Qry = Qry + "mso-padding-alt:0in 5.4pt 0in 5.4pt;mso-border-insideh:.75pt solid windowtext;";
+            Qry = Qry + "mso-border-insidev:.75pt solid windowtext'>";
             Qry = Qry + "<tr style='mso-yfti-lastrow:yes'>";
             Qry = Qry + "<td width=307 valign=top style='width:3.2in;border:none;padding:0in 5.4pt 0in 5.4pt'>";
             Qry = Qry + "</td>";
@@ -417,8 +418,8 @@ namespace ITForms_deploy
         }
 
         /// <summary>
-        /// Button handler. saveData catches database exceptions itself, so the redirect to
-        /// Default.aspx follows whether the write worked or not.
+        /// Button handler. saveData passes database errors on, so the redirect to
+        /// Default.aspx follows only when the write worked.
         /// </summary>
         protected void SaveData(object sender, System.EventArgs e)
         {
@@ -449,12 +450,15 @@ namespace ITForms_deploy
                 // server's time at this save, so it changes every time the form is saved again.
                 dcn.ExecNonQry("usp_itf_Form36","@SrNo~@UserId~@AssYear~@PartyCode~@Tribunal~@AppealNo~@AppealOf~@Appellant~@Versus~@p1~@p2~@p3~@p3a~@p3b~@p4~@p5~@p6~@p7~@p8~@p9~@p10~@p11~@p12~@CreationDate~@WordData",
                     Convert.ToString(ViewState["SrNo"]), Convert.ToString(ViewState["UserId"]), Convert.ToString(ViewState["AssYear"]), Convert.ToString(ViewState["PartyCode"]), txtTribunal.Value, txtAppealNo.Text, txtAppealOf.Text, txtAppellent.Text, txtVersus.Text, txtp1.Text, txtp2.Text, txtp3.Text, txt3A.Text, txt3B.Text, txtp4.Text, txtp5.Text, txtp6.Text, txtp7.Text, txtp8.Text, dth, txtp10.Text, txtp11.Text, txtp12.Text, DateTime.Now, strdata);
+                if (!string.IsNullOrEmpty(dcn.LastError))
+                    throw new Exception(dcn.LastError);
             }
             catch (Exception ex)
             {
-                // The message is written into the response, but the redirect that follows in
-                // SaveData ends that response.
+                // The message is written into the response and the exception is passed on, so
+                // SaveData does not redirect.
                 Response.Write(ex.Message);
+                throw;
             }
         }
     }
