@@ -60,6 +60,7 @@ public partial class ITForms_Rvat_09A : System.Web.UI.Page
         dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
         Function mSrc1 = new Function();
         DataTable dt1 = mSrc1.GetClientAddres(sCodeNo ?? "", 7);
+        DataTable dtName = dt1;
         if (dt1.Rows.Count > 0)
         {
             // Items are added only once, so a second call does not duplicate the two names and
@@ -100,12 +101,13 @@ public partial class ITForms_Rvat_09A : System.Web.UI.Page
         }
         // Form type "P" supplies the business style and "R" supplies the GIR number from the same
         // procedure.
+        dt1 = dtName;
         dst = dcn.FillDataset("usp_rvt_PermanentInfo", "@QryType~@ClientId~@FormType", 1, sCodeNo, "P");
         if (dst.Tables.Count > 0)
         {
             // Codes "1" to "17" each map to a label that is followed by the business name. Any
             // other non-empty code clears the box, and an empty code leaves it as it was.
-            if (dst.Tables[0].Rows.Count > 0 && dst.Tables[0].Rows[0]["BusinessStyle"].ToString() != "")
+            if (dt1.Rows.Count > 0 && dst.Tables[0].Rows.Count > 0 && dst.Tables[0].Rows[0]["BusinessStyle"].ToString() != "")
                 if (dst.Tables[0].Rows[0]["BusinessStyle"].ToString() == "1")
                     txtStyleBusiness.Text = "Export , "+dt1.Rows[0]["businessnm"].ToString();
                 else if (dst.Tables[0].Rows[0]["BusinessStyle"].ToString() == "2")
@@ -271,6 +273,7 @@ public partial class ITForms_Rvat_09A : System.Web.UI.Page
             rbliwe4.SelectedIndex, txtBearingNo.Text,Rs,rbloptIwe5.SelectedIndex,rblMyour1.SelectedIndex,rblMyour3.SelectedIndex,rblSignStatus.SelectedIndex,
             txtReceived.Text,txtFornno.Text,txtformto.Text);
         string strRes = dcn.LastError;
+        if (!string.IsNullOrEmpty(strRes)) throw new Exception(strRes);
     }
 
     protected void Button1_Click(object sender, EventArgs e)
