@@ -334,10 +334,15 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
         Session["Masterid"] = dcn.ExecSclrQry("usp_rvt_MastCSTA", "@CLIENTID~@UserId~@SRNO~PartyCode~AssYear~@Addressid~@DealerName~@To~@I~@sonof~@state~@Mangername~@relationship_person~@PrincipalPlaceName~@wholly~@Mainly~@partly1~@partly2~@partly3~@Particulars_license~@Memberof~@account_Language~@Business_firststarted~@firstSale~@Optaccountmakeup~@TxtAccountMakeup~@Resale~@manufacture~@mining~@generation~@packing_good~@class_goods~@applicantname~@status_dealer~@date~@RegisType",
                sCodeNo, sUserId, SrNo, PartyCode, AssYear, HdnAddId.Value, txtDealer.Text, TxtTo.Text, TxtI.Text, TxtSonof.Text, TxtStatee.Text, txtmanager.Text, txtrelationshipperson.Value, TxtPrincipalPlaceName.Text, Txtwholly.Text, txtmainly.Text, txtpartly1.Text, txtpartly2.Text, txtpartly3.Text, txtregistrationlicense.Text, txtmemberof.Text, txtaccoutlanguage.Value, strBizDate, strSaleDate, Rdooptaccountsale.SelectedValue, TxtAccountMakeup.Text, txtresale.Text, txtgoodsale.Text, txtmining.Text, txtdistributionelecticity.Text, txtgoodresale.Text, txtmanufacture.Text, TxtApplicantName.Text, txtstatus.Text, strDate, regisType.Value);
 
+        if (!string.IsNullOrEmpty(dcn.LastError))
+            throw new Exception(dcn.LastError);
+
         // Query type 111 maps the new master id back to its SrNo, so a repeat save from this page
         // updates the same record.
         Session["EditSrNo"] = dcn.ExecSclrQry("usp_rvt_MastCSTA", "@QryType~@CLIENTID~@EntryId", 111, sCodeNo, Convert.ToInt32(Session["Masterid"]));
         string strLastError = dcn.LastError;
+        if (!string.IsNullOrEmpty(strLastError))
+            throw new Exception(strLastError);
     }
     protected void Button1_Click(object sender, EventArgs e)
     {
