@@ -380,9 +380,10 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
         if (nvc["dispatch"].ToLower().Trim() == "getofficeeditorcmdfile_byte")
         {
             string fpath = "";
-            fpath = Server.MapPath("~/DepartmentalLetter/Formats/tmp.txt");
+            fpath = Server.MapPath("~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(fpath, result);
             byte[] bt = File.ReadAllBytes(fpath);
+            File.Delete(fpath);
             Response.Clear();
             Response.BinaryWrite(bt);
             Response.End();

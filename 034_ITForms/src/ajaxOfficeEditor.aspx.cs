@@ -292,10 +292,11 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
         if (nvc["dispatch"].ToLower().Trim() == "getofficeeditorcmdfile_byte")
         {
             string ffg = "";
-            ffg = Server.MapPath(@"~/DepartmentalLetter/Formats/tmp.txt");
+            ffg = Server.MapPath(@"~/DepartmentalLetter/Formats/" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(ffg, cmds);
             Byte[] fileContents1;
             fileContents1 = File.ReadAllBytes(ffg);
+            File.Delete(ffg);
             Response.Clear();
             Response.BinaryWrite(fileContents1);
             Response.End();
@@ -527,6 +528,8 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                 int byear = birth.Year;
                 DateTime cdate = System.DateTime.Now;
                 int cyear = cdate.Year;
+                if (cdate < birth.AddYears(cyear - byear))
+                    cyear--;
                 age = (cyear - byear).ToString().Trim();
             }
             BussName = myr["Businessnm"].ToString().Trim();
