@@ -255,6 +255,9 @@ public partial class CyleTec_RVAT_OtherForms_FrmRvatVAT29 : System.Web.UI.Page
     private void SaveData()
     {
         dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
+        DataTable dtDealer = new CalriMex.Function.Function().GetClientAddres(sCodeNo ?? "", (int)ENAddType.Dealer);
+        if (dtDealer.Rows.Count > 0)
+            DealerName = dtDealer.Rows[0]["businessnm"].ToString();
         string DTServiceDate = "";
         string DTOrderDate = "";
         string DTDisputeFrom = "";

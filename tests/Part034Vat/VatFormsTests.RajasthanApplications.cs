@@ -155,6 +155,13 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void FormVat29StoresTheDealerNameOfTheParty()
+        {
+            SaveRvatApplicationAndOpenAgain("FrmRvatVAT29", "tbl_rvt_29", "Button2", "TxtAppealNo", "112/2012");
+            Assert.Equal("SUNRISE TRADERS", Convert.ToString(Scalar("CyleTec_RVAT", "SELECT DealerName FROM tbl_rvt_29 WHERE ClientId = 'V034'")));
+        }
+
+        [Fact]
         public void FormVat31SavesOpensAndPrints()
         {
             SaveRvatApplicationAndOpenAgain("ApplicationVAT31", "tbl_rvt_31", "Button1", "TxtPetitioner", "SUNRISE TRADERS BIKANER", "TxtRespondents", "STATE OF RAJASTHAN",
