@@ -110,9 +110,8 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
     private void FillGridData()
     {
         string sqlStr = "";
-        // Only this grid's query also filters on UserId. The other grids are matched on sPoint,
-        // SrNo and PartyCode alone. sPoint is the grid's control ID, which ties stored rows to the
-        // grid that saved them.
+        // Every grid's query filters on UserId, sPoint, SrNo and PartyCode. sPoint is the grid's
+        // control ID, which ties stored rows to the grid that saved them.
         sqlStr = "Select Field1,Field2,Field3 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridView1.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         // When no rows are stored, a single blank row is seeded so that the grid renders its
@@ -142,7 +141,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = "Select Field1,Field2,Field3 from tbl_itf_Form13_Transaction where  sPoint='" + GridView2.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = "Select Field1,Field2,Field3 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridView2.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -167,7 +166,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = "Select Field1,Field2,Field3,Field4 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIIShI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = "Select Field1,Field2,Field3,Field4 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIIShI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -194,7 +193,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
 
         sqlStr = "";
-        sqlStr = "Select Field1,Field2,Field3,Field4 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIIShII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = "Select Field1,Field2,Field3,Field4 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIIShII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -223,7 +222,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
 
         sqlStr = "";
-        sqlStr = "Select Field1,Field2,Field3,Field4,Field5 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = "Select Field1,Field2,Field3,Field4,Field5 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -251,7 +250,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
 
         sqlStr = "";
-        sqlStr = "Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = "Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -280,7 +279,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShIII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShIII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -305,7 +304,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShIV.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShIV.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -334,7 +333,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShV.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShV.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -362,7 +361,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShVI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShVI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -386,7 +385,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShVII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2,Field3,Field4,Field5,Field6 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShVII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -414,7 +413,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShVIII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShVIII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -438,7 +437,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2,Field3,Field4,Field5 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShIX.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2,Field3,Field4,Field5 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShIX.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -465,7 +464,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShX.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShX.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -489,7 +488,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShXI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShXI.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -513,7 +512,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             }
 
         sqlStr = "";
-        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where  sPoint='" + GridViewAnIShXII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
+        sqlStr = " Select Field1,Field2 from tbl_itf_Form13_Transaction where UserId= " + SqlNum(HdnUserId.Value) + " and sPoint='" + GridViewAnIShXII.ID + "' and SrNo=" + SqlNum(HdnSrNo.Value) + " and PartyCode='" + SqlText(HdnPartyCode.Value) + "'";
         DstGrd = dcn.FillDataset(sqlStr, CommandType.Text);
         if (DstGrd.Tables.Count > 0)
             if (DstGrd.Tables[0].Rows.Count > 0)
@@ -976,7 +975,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             // that a following delete targets that row.
             Grid.Rows[Grid.Rows.Count - 1].BackColor = System.Drawing.Color.Cyan;
             // This stores the zero-based index. RowDataBound instead leaves one past the last
-            // index, which DeleteRow turns into 0.
+            // index, which DeleteRow treats as no selection.
             HdnRowNumber.Value = (Grid.Rows.Count - 1).ToString();
         }
     }
@@ -1054,6 +1053,9 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
             // Convert.ToInt16 throws on a non-numeric value and on anything outside the Int16
             // range. Only a blank value is guarded above.
             int i = Convert.ToInt16(RowNo.Value);
+            // Typed values are captured first, so rebinding after the delete keeps them, and the
+            // rebuilt rows are removed outright by Delete, so table indexes keep matching grid indexes.
+            GrdTbl = saveTableInGrid(grv, GrdTbl);
             // An index past the last row deletes nothing. RowDataBound leaves the hidden field at
             // RowIndex+1, one past the last index, so an unselected grid of 5 rows holds "5" and
             // no row is removed.

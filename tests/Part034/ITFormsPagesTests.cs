@@ -621,6 +621,21 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void Form13InItsEarliestVersionKeepsTheTypedRowsWhenAnotherRowIsDeleted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13_Transaction WHERE PartyCode = 'T034'");
+            string tds = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTds", "BtnTds", "hdnCheckAX", "false");
+            Post(Current, tds, "BtnCreate", "BtnCreate", "Lstforms", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax", "hdnCheckAX", "false");
+            string form = Get("/ITForms/sASTinfo_13.aspx");
+            form = Post(Current, form, "ButtonAddRowAnIShII", "Add row");
+            form = Post(Current, form, "ButtonAddRowAnIShII", "Add row");
+            int rows = Regex.Matches(form, "GridViewAnIShII\\$ctl\\d+\\$txtField1").Count;
+            form = Post(Current, form, "GridViewAnIShII$ctl02$txtField1", "MOHAN TRADERS", "HdnAnIShIIRowNo", "1", "ButtonDelRowAnIShII", "Delete row");
+            Assert.Equal(rows - 1, Regex.Matches(form, "GridViewAnIShII\\$ctl\\d+\\$txtField1").Count);
+            Assert.Contains("value=\"MOHAN TRADERS\"", form);
+        }
+
+        [Fact]
         public void Form29CIsSavedOpenedAgainAndPrintedFromItsPage()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29C WHERE PartyCode = 'T034'; DELETE FROM tbl_bal_forms_Master WHERE codeno = 'T034'");
