@@ -194,7 +194,7 @@ public class clsPdfFunction
 
 	/// <summary>
 	/// Draws the spaced text one box at a time. Each block of blocksize characters goes at Xpos;
-	/// then start skips blocksize+1 characters to pass the separator, and Xpos moves on by xCtrVal.
+	/// then start skips blocksize characters plus the separator, and Xpos moves on by xCtrVal.
 	/// For example, "ABCD" with blocksize 1 becomes "A B C D" and is read at starts 0, 2, 4 and 6.
 	/// An xCtr of 0 means blocklength boxes; boxes past the end of the text draw nothing. A
 	/// blocksize of 0 writes the whole spaced string in one call.
@@ -222,7 +222,7 @@ public class clsPdfFunction
 			{
 				WriteText(pdfPageContents, TextToWrite.Substring(start), Xpos, Ypos, FontSize, FontName, align);
 			}
-			start = start + blocksize + 1;
+			start = start + blocksize + Math.Max(NoOfSpaceReq, 1);
 			Xpos = Xpos + xCtrVal;
 		}
 	}
@@ -290,7 +290,7 @@ public class clsPdfFunction
 			{
 				WriteText(pdfPageContents, TextToWrite.Substring(start), Xpos, Ypos, FontSize, FontName, align);
 			}
-			start = start + blocksize + 1;
+			start = start + blocksize + Math.Max(NoOfSpaceReq, 1);
 			Xpos = Xpos + xCtrVal;
 		}
 	}
