@@ -36,11 +36,11 @@ public class Master_Forms_AskSQLDownload : System.Web.UI.Page
         {
             // The helper runs on the web server, so the edition chosen fits the server machine,
             // not the browser's machine.
-            System.Diagnostics.Process.Start(Server.MapPath("~/CoDown.exe"), "\"{root}\\CoDownloader\\SQLDownloadAction64.xml\"");
+            using (System.Diagnostics.Process.Start(Server.MapPath("~/CoDown.exe"), "\"{root}\\CoDownloader\\SQLDownloadAction64.xml\"")) { }
         }
         else
         {
-            System.Diagnostics.Process.Start(Server.MapPath("~/CoDown.exe"), "\"{root}\\CoDownloader\\SQLDownloadAction32.xml\"");
+            using (System.Diagnostics.Process.Start(Server.MapPath("~/CoDown.exe"), "\"{root}\\CoDownloader\\SQLDownloadAction32.xml\"")) { }
         }
         // Closes the browser window once the helper has been started.
         ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.close();",true);
@@ -61,8 +61,8 @@ public class Master_Forms_AskSQLDownload : System.Web.UI.Page
 
     #region Structs
     /// <summary>
-    /// Only the architecture field is read; the later fields are declared as int, so their sizes do
-    /// not track pointer width.
+    /// Only the architecture field is read; the pointer-sized fields are declared as IntPtr, so their
+    /// sizes track pointer width.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
     public struct InternalSYSTEM_INFO
@@ -75,9 +75,9 @@ public class Master_Forms_AskSQLDownload : System.Web.UI.Page
     {
         public InternalSYSTEM_INFO ProcessorInformation;
         public int dwPageSize;
-        public int lpMinimumApplicationAddress;
-        public int lpMaximumApplicationAddress;
-        public int dwActiveProcessorMask;
+        public IntPtr lpMinimumApplicationAddress;
+        public IntPtr lpMaximumApplicationAddress;
+        public IntPtr dwActiveProcessorMask;
         public int dwNumberOfProcessors;
         public int dwProcessorType;
         public int dwAllocationGranularity;
