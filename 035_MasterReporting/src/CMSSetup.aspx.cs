@@ -94,8 +94,8 @@ public partial class Master_Forms_CMSSetup : System.Web.UI.Page
             if (!sServerURL.EndsWith("/"))
                 sServerURL += "/";
 
-            string sUrl = sServerURL + "CMSSetupUserValidation?sUserId=" + usName + "&sPassword=" + usBelvanex + "&sEmailID=" + sEmail + "&sMobile=" + cMobile + "&sPhone=" + sCPhone + "&cmsValue=" + cmsValue+ "&ForceUpdate=" + ForceUpdate;
-            WriteLog("URL :  " + sUrl.Replace("&sPassword=" + usBelvanex, "&sPassword=****"));
+            string sUrl = sServerURL + "CMSSetupUserValidation?sUserId=" + HttpUtility.UrlEncode(usName) + "&sPassword=" + HttpUtility.UrlEncode(usBelvanex) + "&sEmailID=" + HttpUtility.UrlEncode(sEmail) + "&sMobile=" + HttpUtility.UrlEncode(cMobile) + "&sPhone=" + HttpUtility.UrlEncode(sCPhone) + "&cmsValue=" + HttpUtility.UrlEncode(cmsValue) + "&ForceUpdate=" + HttpUtility.UrlEncode(ForceUpdate);
+            WriteLog("URL :  " + sUrl.Replace("&sPassword=" + HttpUtility.UrlEncode(usBelvanex), "&sPassword=****"));
             try
             {  // Extra code to force tls1.2
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
@@ -108,9 +108,12 @@ public partial class Master_Forms_CMSSetup : System.Web.UI.Page
 
 
             request.Method = "GET";
-            System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
-            StreamReader readStream = new StreamReader(response.GetResponseStream());
-            string stQ = readStream.ReadToEnd();
+            string stQ;
+            using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse())
+            using (StreamReader readStream = new StreamReader(response.GetResponseStream()))
+            {
+                stQ = readStream.ReadToEnd();
+            }
 
             string responseFromServer = stQ;
 
