@@ -71,6 +71,7 @@ namespace ImportSoftwareData
             }
             catch (Exception)
             {
+                // ImportingCode reports an import's own failure; only the write to the page (the browser gone) fails here.
             }
             finally
             {

@@ -7,7 +7,6 @@ using CalriMex;
 using CalriMex.CommFunctions;
 using System.Data;
 using System.Web.UI.WebControls;
-using System.Security.Cryptography;
 
 public class CalriMex_TMPLConfig_Default : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -64,19 +63,10 @@ public class CalriMex_TMPLConfig_Default : System.Web.UI.Page, System.Web.Sessio
         int GroupId = 0;
         int AdminId = 0;
         GroupId = CreateGroup("System Administrator", 0, -1);
-        AdminId = CreateUser("Sys_Admin", "System Administrator", System.Configuration.ConfigurationManager.AppSettings["TMPLSysAdminPassword"] ?? NewAdminPassword(), -1, 0, GroupId, 0, 0, true);
+        AdminId = CreateUser("Sys_Admin", "System Administrator", System.Configuration.ConfigurationManager.AppSettings["TMPLSysAdminPassword"], -1, 0, GroupId, 0, 0, true);
         CreateGroup("Administrator", AdminId, 1);
 
         #endregion
-    }
-    private static string NewAdminPassword()
-    {
-        byte[] b = new byte[12];
-        using (RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider())
-        {
-            rng.GetBytes(b);
-        }
-        return Convert.ToBase64String(b);
     }
     public int CreateGroup(string sGroupName, int iOwnerId, int iGroupLavel)
     {

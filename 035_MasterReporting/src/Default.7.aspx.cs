@@ -69,7 +69,7 @@ public partial class CalriMex_Default : System.Web.UI.Page
         dc.ExecNonQryText("truncate table tbluserpartypermission");
         dc.ExecNonQryText("truncate table tblUserGroupPermission");
         iSysAdminGrpId = CreateGroup("System Administrator", 0, -1);
-        iSysAdminUserId = CreateUser("Sys_Admin", "System Administrator", System.Configuration.ConfigurationManager.AppSettings["SysAdminPassword"] ?? getRandomSecret(), -1, 0, iSysAdminGrpId,0,0,true);
+        iSysAdminUserId = CreateUser("Sys_Admin", "System Administrator", System.Configuration.ConfigurationManager.AppSettings["SysAdminPassword"], -1, 0, iSysAdminGrpId,0,0,true);
         iAdmGrpId = CreateGroup("Administrator", iSysAdminUserId, 1);
         iAdmUserId = CreateUser("admin", "Administrator", "admin", 1, iSysAdminUserId, iAdmGrpId,1,0,true);
     }
@@ -101,12 +101,6 @@ public partial class CalriMex_Default : System.Web.UI.Page
         byte[] checksum = md5.ComputeHash(stream);
         string result = BitConverter.ToString(checksum);
         return result.Replace("-", "");
-    }
-    private string getRandomSecret()
-    {
-        byte[] buf = new byte[9];
-        new RNGCryptoServiceProvider().GetBytes(buf);
-        return Convert.ToBase64String(buf);
     }
     public void CheckMode()
     {
