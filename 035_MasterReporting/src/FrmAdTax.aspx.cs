@@ -66,7 +66,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
                 rstatu = rclient["rstatu"].ToString();
             }
             rclient.Close();
-            LblPCode.Text = sCodeNo + " " + Convert.ToString(obj[9].ToString());
+            LblPCode.Text = HttpUtility.HtmlEncode(sCodeNo) + " " + Convert.ToString(obj[9].ToString());
 
             TSTATUS = Convert.ToString(obj[25].ToString());
 
@@ -195,7 +195,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
         ImgBtnImp.Attributes["onclick"] = "return callCopyAndAjax(" + TxtAD1.ClientID + "," + TxtAD2.ClientID + "," + TxtAD3.ClientID +
                 "," + TxtAD4.ClientID + "," + TxtAD5.ClientID + "," + TxtAD6.ClientID + "," + TxtAD7.ClientID + "," + TxtAD8.ClientID + "," +
                 TxtAD9.ClientID + "," + TxtAD10.ClientID + "," + TxtAD11.ClientID + "," + TxtAD12.ClientID + ", " + TxtAD14.ClientID + "," +
-                TxtAD15.ClientID + ",  " + TxtAD18.ClientID + ", '" + sCodeNo + "'  ," + TxtTad16.ClientID + ", " + TxtTad17.ClientID + ", " +
+                TxtAD15.ClientID + ",  " + TxtAD18.ClientID + ", '" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "'  ," + TxtTad16.ClientID + ", " + TxtTad17.ClientID + ", " +
                 TxtTad18.ClientID + "," + TxtTad19.ClientID + "," + TxtTOTSUM1.ClientID + "," + TxtTOTSUM2.ClientID + "," + TxtTOTSUM3.ClientID + "," +
                 TxtTOTSUM4.ClientID + "," + TxtBL1.ClientID + "," + TxtBL2.ClientID + "," + TxtBL3.ClientID + "," + TxtBL4.ClientID + ",'" +
                 LblsCaption.ClientID + "'," + TxtAGI.ClientID + "," + Textamount1.ClientID + "," + Textamount2.ClientID + "," + Textamount3.ClientID + "," +
@@ -285,7 +285,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
             txt[i].Attributes["onblur"] = "CallAjax(" + TxtAD1.ClientID + "," + TxtAD2.ClientID + "," + TxtAD3.ClientID +
                    "," + TxtAD4.ClientID + "," + TxtAD5.ClientID + "," + TxtAD6.ClientID + "," + TxtAD7.ClientID + "," + TxtAD8.ClientID + "," +
                    TxtAD9.ClientID + "," + TxtAD10.ClientID + "," + TxtAD11.ClientID + "," + TxtAD12.ClientID + ", " + TxtAD14.ClientID + "," +
-                   TxtAD15.ClientID + ",  " + TxtAD18.ClientID + ", '" + sCodeNo + "'  ," + TxtTad16.ClientID + ", " + TxtTad17.ClientID + ", " +
+                   TxtAD15.ClientID + ",  " + TxtAD18.ClientID + ", '" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "'  ," + TxtTad16.ClientID + ", " + TxtTad17.ClientID + ", " +
                    TxtTad18.ClientID + "," + TxtTad19.ClientID + "," + TxtTOTSUM1.ClientID + "," + TxtTOTSUM2.ClientID + "," + TxtTOTSUM3.ClientID + "," + TxtTOTSUM4.ClientID +
                    "," + TxtBL1.ClientID + "," + TxtBL2.ClientID + "," + TxtBL3.ClientID + "," + TxtBL4.ClientID + ",'" + LblsCaption.ClientID + "'," +
                    TxtAGI.ClientID + "," + Chkfiftycr.ClientID + "," + RdoSchemeType.ClientID + "," + TxtNewded.ClientID + ");";
@@ -300,7 +300,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
                 rdo[i].Items[j].Attributes["onclick"] = "CallAjax(" + TxtAD1.ClientID + "," + TxtAD2.ClientID + "," + TxtAD3.ClientID +
                     "," + TxtAD4.ClientID + "," + TxtAD5.ClientID + "," + TxtAD6.ClientID + "," + TxtAD7.ClientID + "," + TxtAD8.ClientID + "," +
                     TxtAD9.ClientID + "," + TxtAD10.ClientID + "," + TxtAD11.ClientID + "," + TxtAD12.ClientID + ", " + TxtAD14.ClientID + "," +
-                    TxtAD15.ClientID + ",  " + TxtAD18.ClientID + ", '" + sCodeNo + "'  ," + TxtTad16.ClientID + ", " + TxtTad17.ClientID + ", " +
+                    TxtAD15.ClientID + ",  " + TxtAD18.ClientID + ", '" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "'  ," + TxtTad16.ClientID + ", " + TxtTad17.ClientID + ", " +
                     TxtTad18.ClientID + "," + TxtTad19.ClientID + "," + TxtTOTSUM1.ClientID + "," + TxtTOTSUM2.ClientID + "," + TxtTOTSUM3.ClientID + "," + TxtTOTSUM4.ClientID +
                     "," + TxtBL1.ClientID + "," + TxtBL2.ClientID + "," + TxtBL3.ClientID + "," + TxtBL4.ClientID + ",'" + LblsCaption.ClientID + "'," +
                     TxtAGI.ClientID + "," + Chkfiftycr.ClientID + "," + RdoSchemeType.ClientID + "," + TxtNewded.ClientID + ");";
@@ -314,16 +314,16 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
         Session["currYear"] = Session["AssYear"].ToString();
         Session["ChallanYear"] = Session["AssYear"].ToString() + "-" + (Convert.ToInt64(Session["AssYear"].ToString()) + 1).ToString();
         Session["SoftNo"] = (CalriMex.CommFunctions.sSoftwares)System.Convert.ToInt64(1);
-        BtnChallan.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
-                                            "&comefrom=TAX&Qtr=1&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;";
-        BtnChallan1.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
-                                            "&comefrom=TAX&Qtr=1&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;";
-        BtnChallan2.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
-                                            "&comefrom=TAX&Qtr=2&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;";
-        BtnChallan3.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
-                                            "&comefrom=TAX&Qtr=3&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;";
-        BtnChallan4.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
-                                            "&comefrom=TAX&Qtr=4&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;";
+        BtnChallan.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) +
+                                            "&comefrom=TAX&Qtr=1&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "&RefCodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "');return false;";
+        BtnChallan1.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) +
+                                            "&comefrom=TAX&Qtr=1&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "&RefCodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "');return false;";
+        BtnChallan2.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) +
+                                            "&comefrom=TAX&Qtr=2&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "&RefCodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "');return false;";
+        BtnChallan3.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) +
+                                            "&comefrom=TAX&Qtr=3&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "&RefCodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "');return false;";
+        BtnChallan4.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) +
+                                            "&comefrom=TAX&Qtr=4&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "&RefCodeNo=" + HttpUtility.JavaScriptStringEncode(sCodeNo) + "');return false;";
 
         Session["Software"] = "CompuTax";
 
@@ -485,9 +485,15 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
 
     #endregion //FillGrid
 
+    private bool isLocalUrl(string sUrl)
+    {
+        Uri uri;
+        return Uri.TryCreate(Request.Url, sUrl, out uri) && string.Equals(uri.Host, Request.Url.Host, StringComparison.OrdinalIgnoreCase);
+    }
+
     protected void Button4_Click(object sender, EventArgs e)
     {
-        if (Request.QueryString["ExitForm1"] != null)
+        if (Request.QueryString["ExitForm1"] != null && isLocalUrl(Request.QueryString["ExitForm1"].ToString()))
         {
             if (Request.QueryString["ExitForm"] != null)
             {
