@@ -113,14 +113,24 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntry : System.Web.UI.Page
         {
             sExitFormAdvanceTax = Request.QueryString["ExitForm"].ToString();
         }
-        if (sExitFormAdvanceTax != "")
+        if (sExitFormAdvanceTax != "" && IsLocalUrl(sExitFormAdvanceTax))
         {
             Session["ExitFormAd"] = sExitFormAdvanceTax;
         }
-        BtnChallan.Attributes.Add("onclick", "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() + "&comefrom=TAX&gotopage=~/Master/OfficeAssistance/FrmAdTaxEntry.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;");
+        string sJsCodeNo = HttpUtility.JavaScriptStringEncode(sCodeNo);
+        BtnChallan.Attributes.Add("onclick", "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sJsCodeNo + "&comefrom=TAX&gotopage=~/Master/OfficeAssistance/FrmAdTaxEntry.aspx?CodeNo=" + sJsCodeNo + "&RefCodeNo=" + sJsCodeNo + "');return false;");
         Session["Software"] = "CompuTax";
         Session["Bill_Id"] = -1;
         Session["Receipt_id"] = -1;
+    }
+
+    private static bool IsLocalUrl(string url)
+    {
+        string sUrl = url.Trim();
+        if (sUrl.StartsWith("//") || sUrl.StartsWith("\\") || sUrl.StartsWith("/\\"))
+            return false;
+        Uri uri;
+        return sUrl.StartsWith("/") || !Uri.TryCreate(sUrl, UriKind.Absolute, out uri);
     }
 
     private void FillGrid()
@@ -378,6 +388,15 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntry : System.Web.UI.Page
         isExist = DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
         dcn1 = new dataConnSQL(1, (Int16)Convert.ToInt16(sAssYear));
 
+        for (Int16 i = 0; i < Grv.Rows.Count; i++)
+        {
+            TextBox txtDateCheck = (TextBox)Grv.Rows[i].FindControl("TxtChallanDate");
+            if (txtDateCheck.Text.Trim() != "")
+            {
+                Convert.ToDateTime(txtDateCheck.Text);
+            }
+        }
+
         if (isExist == true)
         {
             dcn.ExecNonQry("usp_OFS_An", "@QryType~@ClientId~@SoftId", 2, sCodeNo, softid);
@@ -418,7 +437,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntry : System.Web.UI.Page
             }
 
 
-            if (txtBSRCode.Text != "" || txtChallanDate.Text != "" || txtChallanNo.Text != "" || txtSurcharge.Text != "" || txtEduCess.Text != "" || txtHEduCess.Text != "")
+            if (txtBSRCode.Text != "" || txtChallanDate.Text != "" || txtChallanNo.Text != "" || txtChamount.Text != "" || txtSurcharge.Text != "" || txtEduCess.Text != "" || txtHEduCess.Text != "")
             {
                 isExist = DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
                 if (isExist == true)

@@ -123,6 +123,11 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
         #endregion
         isExist = CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
         CalriMex.CommFunctions.dataConnSQL dcn1 = new CalriMex.CommFunctions.dataConnSQL(1, Convert.ToInt16(sAssYear));
+        foreach (DataRow drCheck in ds.Tables[0].Rows)
+        {
+            if (ds.Tables[0].Columns.Contains("bsr_code") && drCheck["chdate"].ToString().Trim() != "")
+                Convert.ToDateTime(drCheck["chdate"].ToString());
+        }
         if (isExist)
         {
             dcn.ExecNonQry("usp_OFS_An", "@QryType~@ClientId~@SoftId", 2, sCodeNo, softid);
@@ -176,7 +181,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
                     ChqDate = System.Convert.ToString(dtChqDate.ToString("dd/MMM/yyyy")).ToString();
                 }
 
-                if (bsr_code != "" || chdate != "" || stype != "" ||
+                if (bsr_code != "" || chdate != "" || stype != "" || chamount != "" ||
                     Surcharge != "" || EduCess != "" || HEduCess != "")
                 {
                     isExist = CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));

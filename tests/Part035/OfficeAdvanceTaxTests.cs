@@ -81,6 +81,16 @@ namespace Tests.Part035
             Assert.StartsWith("15930~0~0~0~15930~0~0~99", browser.DownloadString(app.Host.Url("/ChallanRegister/getSwAmount.aspx?CodeNo=AT1&FormNo=280&Year=2025&TypeofPayment=1&Qtr=2&Period=0")));
         }
 
+        // A challan typed on the challan page with only its amount (the other boxes left empty) is kept when the grid is saved.
+        [Fact]
+        public void ChallanWithOnlyItsAmountIsKept()
+        {
+            string entry = "/Master/OfficeAssistance/FrmAdTaxEntryAjax.aspx?CodeNo=AT2&softid=1&AssYear=2024&siAssYear=2025";
+            browser.UploadData(app.Host.Url(entry + "&Action=SaveGrid"), Encoding.UTF8.GetBytes("{\"record\":[{\"bsr_code\":\"\",\"chdate\":\"\"," +
+                "\"stype\":\"\",\"chamount\":\"7000\",\"Surcharge\":\"\",\"EduCess\":\"\",\"HEduCess\":\"\"}]}"));
+            Assert.Contains("\"chamount\":7000", browser.DownloadString(app.Host.Url(entry + "&Action=FillGrid")));
+        }
+
         // The estimate of a party of a group (its incomes typed, as above) is listed group-wise (frmofsgroup, the group's parties),
         // and printed from the estimate's page (Button3: csPrintAdvanceTax's RTF, shown by RTF.aspx).
         [Fact]
