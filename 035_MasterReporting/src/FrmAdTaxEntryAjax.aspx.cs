@@ -28,6 +28,8 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
 
     bool isExist = false;
 
+    private static readonly object testFileLock = new object();
+
     #endregion property
 
     #region Page Events
@@ -54,7 +56,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
             softid = q["softid"].ToString();
         }
 
-        File.WriteAllText(Server.MapPath("test.txt"), q["Action"]);
+        lock (testFileLock) File.WriteAllText(Server.MapPath("test.txt"), q["Action"]);
 
         isExist = CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
 
@@ -107,7 +109,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
     {
         #region Json Converstion to dataset
 
-        File.WriteAllText(Server.MapPath("test.txt"), "come in save grid function");
+        lock (testFileLock) File.WriteAllText(Server.MapPath("test.txt"), "come in save grid function");
 
         string JSONString = string.Empty;
 
@@ -117,8 +119,11 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
         }
 
         DataSet ds = JsonConvert.DeserializeObject<DataSet>(JSONString);
-        File.WriteAllText(Server.MapPath("test.txt"), JSONString);
-        File.WriteAllText(Server.MapPath("test_ds.txt"), ds.GetXml());
+        lock (testFileLock)
+        {
+            File.WriteAllText(Server.MapPath("test.txt"), "length: " + JSONString.Length);
+            File.WriteAllText(Server.MapPath("test_ds.txt"), "tables: " + ds.Tables.Count);
+        }
 
         #endregion
         isExist = CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
@@ -199,6 +204,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
                 }
             }
         }
+        writeToEnd(@"{""status"":""success""}");
     }
     #endregion
 
