@@ -165,7 +165,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
 
             #region BAL
             case 3:
-                Session["Software"] = 3;
+                Session["Software"] = "QuareVex";
                 Session["BalCodeNo"] = SelectedClient;
                 SetPageInViewState("~/QuareVex/BalSwitchBoard.aspx");
                 break;
@@ -309,6 +309,11 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
         Response.ClearContent();
         if (Request.QueryString["btnOk"] == "yesOK")
         {
+            if (Session["PwdVerifiedCode"] == null || Convert.ToString(Session["PwdVerifiedCode"]) != Request.QueryString["sCodeNo"])
+            {
+                Response.End();
+                return;
+            }
             Response.Write("1");
             setOKFunction();
         }
@@ -355,6 +360,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
                     }
                 }
                 cm.AccessibleCode(CodeNo, true);
+                Session["PwdVerifiedCode"] = CodeNo;
                 Response.Write(SendMsg + "Not");
                 Response.Flush();
                 Response.End();
@@ -413,6 +419,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
                     }
                     cm = new CodeMonitor();
                     cm.AccessibleCode(CodeNo,true);
+                    Session["PwdVerifiedCode"] = CodeNo;
 
                     ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID,
                     "results('Yes');", true);
