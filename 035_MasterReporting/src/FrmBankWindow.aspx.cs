@@ -28,9 +28,9 @@ public partial class Master_Forms_FrmBankWindow : System.Web.UI.Page
         }
 
         // The JSON request returns the filtered table and ends the response; forJson makes
-        // FillBank skip binding the controls. The "bank" value is applied after the data is built,
-        // so it does not filter this response.
-        if (Request.QueryString.Count > 0 && Request.QueryString["RqType"] == "GetData") { forJson = true; DataTable dt = FillBank(); if (!string.IsNullOrEmpty(Request.QueryString["bank"])) { this.LstBank.Text = Request.QueryString["bank"]; } string json = JsonConvert.SerializeObject(dt); Response.Clear(); Response.Write(json); Response.End(); }
+        // FillBank skip binding the controls. The "bank" value is applied before the data is built,
+        // so it filters this response.
+        if (Request.QueryString.Count > 0 && Request.QueryString["RqType"] == "GetData") { forJson = true; if (!string.IsNullOrEmpty(Request.QueryString["bank"])) { this.LstBank.Text = Request.QueryString["bank"]; } DataTable dt = FillBank(); string json = JsonConvert.SerializeObject(dt); Response.Clear(); Response.Write(json); Response.End(); }
 
         // When the marker file exists the page hands off to the static HTML version, and the code
         // below it does not run.
@@ -88,10 +88,10 @@ public partial class Master_Forms_FrmBankWindow : System.Web.UI.Page
             dv.RowFilter = dv.RowFilter + " and City='" + FilterLiteral(Request.QueryString["City"]) + "'";
             btnAddNewBank.OnClientClick = "return addNew('&City=" + HttpUtility.JavaScriptStringEncode(Request.QueryString["City"]) + "')";
         }
-        // JSON callers get the whole table, with the row filter not applied.
+        // JSON callers get the table with the row filter applied.
         if (forJson)
         {
-            return ds.Tables[0];
+            return dv.ToTable();
         }
 
         Ulc.DefaultSortIndex = "1";
@@ -99,8 +99,8 @@ public partial class Master_Forms_FrmBankWindow : System.Web.UI.Page
         Ulc.PanelWidth = System.Web.UI.WebControls.Unit.Percentage(100);
         Ulc.PnlWidth = System.Web.UI.WebControls.Unit.Percentage(100);
         Ulc.GridWidth = System.Web.UI.WebControls.Unit.Percentage(95);
-        // Replaces the handler set above for a city, so the city is not passed to addNew.
-        btnAddNewBank.OnClientClick = "return addNew('')";
+        // Used when no city is given; a city keeps the handler set above.
+        if (Request.QueryString["City"] == null) btnAddNewBank.OnClientClick = "return addNew('')";
 
         Ulc.DefaultSortIndex = "1";
         // Hides the fifth and seventh columns, Address and State.
