@@ -277,10 +277,9 @@ public partial class Master_OfficeAssistance_FrmCashDep_Ajax : System.Web.UI.Pag
 
                     System.IO.File.WriteAllText(Server.MapPath("~/tempdata/RenlarelTax/" + intAsaYear.ToString() + "/" + _ClientId + "/" + sNo + ".txt"), ScheduleXML); 
                    
-                    string temp = HttpUtility.UrlDecode(System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(ScheduleXML)));
+                    Byte[] bytes = HttpUtility.UrlDecodeToBytes(Convert.FromBase64String(ScheduleXML));
 
-                    System.IO.File.WriteAllText(Server.MapPath("~/tempdata/RenlarelTax/" + intAsaYear.ToString() + "/" + _ClientId + "/" + sNo + ".pdf"), temp);
-                    Byte[] bytes = System.Text.Encoding.ASCII.GetBytes(temp); 
+                    System.IO.File.WriteAllBytes(Server.MapPath("~/tempdata/RenlarelTax/" + intAsaYear.ToString() + "/" + _ClientId + "/" + sNo + ".pdf"), bytes);
                     System.IO.File.WriteAllBytes(Server.MapPath("~/tempdata/RenlarelTax/" + intAsaYear.ToString() + "/" + _ClientId + "/" + sNo + "_1.pdf"), bytes);
 
                 }
@@ -288,6 +287,10 @@ public partial class Master_OfficeAssistance_FrmCashDep_Ajax : System.Web.UI.Pag
                 Response.Flush();
                 Response.End();
             }
+        }
+        catch (System.Threading.ThreadAbortException)
+        {
+            throw;
         }
         catch (Exception ex)
         {

@@ -169,6 +169,20 @@ namespace Tests.Part035
             Assert.Matches("ColId=\"Point2\"[^>]*>Lender One<", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
         }
 
+        // A cash deposit's PDF posted by the helper as form data (its bytes URL-encoded, then in Base64) is saved as it came,
+        // and the helper is answered with the file's address alone.
+        [Fact]
+        public void CashDepositPdfPostedAsFormDataIsSavedWhole()
+        {
+            byte[] pdf = Encoding.ASCII.GetBytes("%PDF-1.4\n%\0\0\0\0\n1 0 obj << >> endobj\n%%EOF\n");
+            pdf[10] = 0xE2; pdf[11] = 0xE3; pdf[12] = 0xCF; pdf[13] = 0xD3;
+            string data = System.Convert.ToBase64String(WebUtility.UrlEncodeToBytes(pdf, 0, pdf.Length));
+            string answer = Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Master/OfficeAssistance/FrmCashDep_Ajax.aspx?ActionType=DwnPDF&codeno=CP1&AssYear=2017&srno=5"),
+                new NameValueCollection { { "data", data } }));
+            Assert.Equal("ajax~open~/tempdata/RenlarelTax/2017/CP1/5.pdf", answer);
+            Assert.Equal(pdf, System.IO.File.ReadAllBytes(System.IO.Path.Combine(app.Host.Root, "tempdata", "RenlarelTax", "2017", "CP1", "5.pdf")));
+        }
+
         // The office-assistance dashboard (Default.4) opens on the income-tax software (its button's caption names it) in the
         // year set for that software on the year page (SwYearSetting), and keeps the year after it as the office's year.
         [Fact]
