@@ -64,7 +64,7 @@ public partial class Master_OfficeAssistance_FrmClientSelect : System.Web.UI.Pag
 
     private void FillGrid1()
     {
-        int iUserId = Convert.ToInt16(System.Web.HttpContext.Current.Session["UserId"]);
+        int iUserId = Convert.ToInt32(System.Web.HttpContext.Current.Session["UserId"]);
         DataSet ds = dcn.FillDataset("usp_Mst_SelectedPartyCaption", "@QType~@SwId~@CaptionId~@isTmpl~@AssociationId~@IsOnline~@UserId", 2, SwId, CapId, CoSettings.IsTMPLApplicable, CoUserSettings.UserAssociationId, CoSettings.IsOnline, iUserId);
         if (ds.Tables.Count > 1)
         {
@@ -144,7 +144,6 @@ public partial class Master_OfficeAssistance_FrmClientSelect : System.Web.UI.Pag
         else
         {
             IDataReader dr = fun.GetGroupList(sUserId);
-            dr.Read();
             dt.Load(dr);
             dt.Columns[0].ColumnName = "ID";
             dt.Columns[1].ColumnName = "CodeNo";
