@@ -64,6 +64,8 @@ public partial class Master_Forms_FrmMailAttachment : System.Web.UI.Page
         }
         catch (Exception ex)
         {
+            ClientScript.RegisterStartupScript(GetType(), "attachError",
+                "alert('The attachment could not be deleted.');", true);
         }
 
     }
