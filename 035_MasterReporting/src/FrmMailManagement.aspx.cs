@@ -151,7 +151,7 @@ public partial class Master_Forms_FrmMailManagement : System.Web.UI.Page, System
         sQuery += "SELECT Eid, ROW_NUMBER() OVER (ORDER BY " + SortBy + " " + SortType + ") AS SrNo, ";
         // Joins Email1, Email2 and CC with spaces and turns the spaces into commas. For example,
         // "a@x" and "b@y" with an empty CC give "a@x,b@y".
-        sQuery += "REPLACE(LTRIM(RTRIM(ISNULL(NULLIF(ISNULL(Email1, '') + ' ', ' '), '') + ISNULL(NULLIF(ISNULL(Email2, '') + ' ', ' '), '') + CC)), ' ', ',') AS Email1, ";
+        sQuery += "REPLACE(LTRIM(RTRIM(ISNULL(NULLIF(ISNULL(Email1, '') + ' ', ' '), '') + ISNULL(NULLIF(ISNULL(Email2, '') + ' ', ' '), '') + ISNULL(CC, ''))), ' ', ',') AS Email1, ";
         sQuery += "[Subject], Body, CAST(DAY(SendDate) AS VARCHAR)  + '-' + SUBSTRING(DATENAME(MONTH, SendDate), 1, 3) + '-' + CAST(YEAR(SendDate) AS VARCHAR) + ' ' + CAST(DATEPART(HOUR, SendDate) AS VARCHAR) + ':' + CAST(DATEPART(MINUTE, SendDate) AS VARCHAR) + ':' + CAST(DATEPART(SECOND, SendDate) AS VARCHAR) AS SendDate, [Guid], Client_id, MailFrom, Error ";
         sQuery += "FROM tblMail ";
         sQuery += "WHERE ";
@@ -212,6 +212,10 @@ public partial class Master_Forms_FrmMailManagement : System.Web.UI.Page, System
                         // Delete only marks the row while the loop runs. AcceptChanges then
                         // removes it, so the collection is never changed during enumeration.
                         dr.Delete();
+                    }
+                    else
+                    {
+                        dr["isAttachment"] = true;
                     }
                 }
                 else

@@ -58,7 +58,7 @@ public partial class Master_Forms_FrmMailSent : System.Web.UI.Page
     /// </summary>
     private void FillSentBox()
     {
-        DataSet ds = dcn.FillDataset("SELECT Eid,ROW_NUMBER() OVER (ORDER BY Eid) AS SrNo,Client_id,REPLACE(LTRIM(RTRIM(ISNULL(NULLIF(ISNULL(Email1, '') + ' ', ' '),'') + ISNULL(NULLIF(ISNULL(Email2, '') + ' ', ' '),'') + CC)),' ',',') AS Email1,[Subject],Body,SendDate,[Guid] FROM tblMail WHERE Client_id = '" + SqlText(sCodeNo) + "' AND ISNULL(Error,'') = ''", CommandType.Text);
+        DataSet ds = dcn.FillDataset("SELECT Eid,ROW_NUMBER() OVER (ORDER BY Eid) AS SrNo,Client_id,REPLACE(LTRIM(RTRIM(ISNULL(NULLIF(ISNULL(Email1, '') + ' ', ' '),'') + ISNULL(NULLIF(ISNULL(Email2, '') + ' ', ' '),'') + ISNULL(CC, ''))),' ',',') AS Email1,[Subject],Body,SendDate,[Guid] FROM tblMail WHERE Client_id = '" + SqlText(sCodeNo) + "' AND ISNULL(Error,'') = ''", CommandType.Text);
         rptTemplateList.DataSource = ds;
         rptTemplateList.DataBind();
     }
