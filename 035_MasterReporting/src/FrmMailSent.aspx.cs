@@ -88,6 +88,10 @@ public partial class Master_Forms_FrmMailSent : System.Web.UI.Page
         int iEid;
         int.TryParse(hdnEid.Value.Trim(), out iEid);
         DataSet dsGetGeneratedData = dcn.FillDataset("SELECT [Guid] FROM tblMail WHERE Client_id = '" + SqlText(sCodeNo) + "' AND Eid = " + iEid, CommandType.Text);
+        if (dsGetGeneratedData == null || dsGetGeneratedData.Tables.Count == 0 || dsGetGeneratedData.Tables[0].Rows.Count == 0)
+        {
+            return;
+        }
 
         string sGuId = dsGetGeneratedData.Tables[0].Rows[0]["Guid"].ToString();
 
@@ -110,7 +114,7 @@ public partial class Master_Forms_FrmMailSent : System.Web.UI.Page
 
         #endregion
 
-        string qStr = "CodeNo=" + sCodeNo + "&GuId=" + mu.MailFolder + "&Eid=" + hdnEid.Value.Trim() + "&EType=" + ((Button)sender).CommandName + "&Send=" + Request.QueryString["Send"] + "&Cancel=" + Request.QueryString["Cancel"];
+        string qStr = "CodeNo=" + HttpUtility.UrlEncode(sCodeNo) + "&GuId=" + HttpUtility.UrlEncode(mu.MailFolder) + "&Eid=" + HttpUtility.UrlEncode(hdnEid.Value.Trim()) + "&EType=" + ((Button)sender).CommandName + "&Send=" + HttpUtility.UrlEncode(Request.QueryString["Send"]) + "&Cancel=" + HttpUtility.UrlEncode(Request.QueryString["Cancel"]);
         Response.Redirect("~/Master/Forms/FrmMailCompose.aspx?" + qStr, false);
     }
 
