@@ -118,7 +118,8 @@ public partial class Master_Forms_OpenFile : System.Web.UI.Page
             try
             {
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(sWebLink);
-                HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+                using (HttpWebResponse res = (HttpWebResponse)req.GetResponse())
+                {
 
                 dWeb = res.LastModified;
 
@@ -132,7 +133,8 @@ public partial class Master_Forms_OpenFile : System.Web.UI.Page
                     try
                     {
                         //Downloading the file from Server
-                        FileStream sw = new FileStream(sLocalLink + ".new", FileMode.Create);
+                        using (FileStream sw = new FileStream(sLocalLink + ".new", FileMode.Create))
+                        {
                         Stream resp = (Stream)res.GetResponseStream();
                         long totSize = res.ContentLength;
                         byte[] buff = new byte[1024];
@@ -151,6 +153,7 @@ public partial class Master_Forms_OpenFile : System.Web.UI.Page
                             }
                         }
                         sw.Close(); sw.Dispose();
+                        }
 
                         downloaded = true;
                     }
@@ -168,6 +171,7 @@ public partial class Master_Forms_OpenFile : System.Web.UI.Page
                 else
                 {
                     downloaded = true;
+                }
                 }
             }
             catch (Exception)
