@@ -231,9 +231,9 @@ public class Master_OfficeAssistance_FrmSavePostFile : System.Web.UI.Page
                                 while (getTDInsidej.Contains("  "))
                                 { getTDInsidej = getTDInsidej.Replace("  ", " "); }
                                 getTDInsidej = getTDInsidej.Trim();
-                                if (getTDInsidej == "" && curCol.FirstChild != null && curCol.FirstChild.Attributes["value"] != null)
+                                if (getTDInsidej == "" && curColj.FirstChild != null && curColj.FirstChild.Attributes["value"] != null)
                                 {
-                                    getTDInsidej = curCol.FirstChild.Attributes["value"].Value;
+                                    getTDInsidej = curColj.FirstChild.Attributes["value"].Value;
                                 }
                                 dt.Rows[dt.Rows.Count - 1][jj - 1] = getTDInsidej;
                             }
