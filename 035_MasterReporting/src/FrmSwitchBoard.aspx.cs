@@ -9,6 +9,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml;
 using System.Diagnostics;
+using System.Globalization;
 using System.Web.Configuration;
 using CalriMex;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -45,7 +46,7 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
         // The login-log row is closed (QType 3) only when a LogId exists in the session.
         if (Session["LogId"] != null && !DBNull.Value.Equals(Session["LogId"]))
         {
-            int logid = Convert.ToInt16(Session["LogId"]);
+            int logid = Convert.ToInt32(Session["LogId"]);
             new CalriMex.CommFunctions.dataConnSQL((int)ApplicationSettings.CompanyConnection, (int)ApplicationSettings.CompanyYear).ExecNonQry("usp_mst_userloginlog", "@QType~@LogId~@lodt", 3, logid, DateTime.Now);
         }
 
@@ -330,23 +331,18 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
 
         frn.SetForCMSWindow(HyperLink1, (int)URLType.Forms);
 
-        // These steps share one try block. An exception in any step silently skips all the steps
+        // Each step has its own try block, so an exception in one step does not skip the steps
         // after it.
-        try
-        {
-            setWhatsNew();
-            setCmsSetup();
-            ShowCoServer();
-            // setPDFViewer replaces the PDF path fields with physical paths through MapPath. It
-            // must run only once for each request.
-            setPDFViewer();
-            setUpdateLink();
-            ShowWhatsNew();
-            CheckReportSQLVersion();
-            CheckReportSQLPath();
-        }
-        catch (Exception ex)
-        { }
+        try { setWhatsNew(); } catch (Exception) { }
+        try { setCmsSetup(); } catch (Exception) { }
+        try { ShowCoServer(); } catch (Exception) { }
+        // setPDFViewer replaces the PDF path fields with physical paths through MapPath. It
+        // must run only once for each request.
+        try { setPDFViewer(); } catch (Exception) { }
+        try { setUpdateLink(); } catch (Exception) { }
+        try { ShowWhatsNew(); } catch (Exception) { }
+        try { CheckReportSQLVersion(); } catch (Exception) { }
+        try { CheckReportSQLPath(); } catch (Exception) { }
 
 
         BtnCompuPay.Visible = true;
@@ -410,9 +406,9 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         DataTable dtC = ds.Tables[0];
-                        // The DataTable filter compares the date columns against today written as
-                        // dd-MMM-yyyy text. Only the first matching row is used.
-                        DataRow[] drow = dtC.Select("cStartDate<='" + DateTime.Now.ToString("dd-MMM-yyyy") + "' and cEndDate>='" + DateTime.Now.ToString("dd-MMM-yyyy") + "'");
+                        // The DataTable filter converts the date columns to dates and compares
+                        // them with today. Only the first matching row is used.
+                        DataRow[] drow = dtC.Select("Convert(cStartDate, 'System.DateTime') <= #" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "# and Convert(cEndDate, 'System.DateTime') >= #" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#");
                         if (drow.Length > 0)
                         {
                             DataRow row = drow[0];
@@ -727,6 +723,7 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
                                 // the configured website. The path after the leading "~" is
                                 // appended to that host.
                                 im = System.Drawing.Image.FromFile(Server.MapPath(dtt.Rows[0]["displayImage"].ToString()));
+                                im.Dispose();
                             }
                             catch (Exception Ex1)
                             {
@@ -758,6 +755,7 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
 
                             int iHeight = im.Height;
                             int iWidth = im.Width;
+                            im.Dispose();
 
                             Banner = true;
                             // An empty LinkUrl shows a plain image dialog. Otherwise the image
@@ -1682,7 +1680,7 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
         string sFormName = "~//Master//Forms//FrmSwitchBoard.aspx";
         // Names not in this list, such as CompuForm and CompuScan, go to party selection.
         // Response.Redirect ends the request, so true is not returned for them.
-        if (Software.ToUpper() != "CompuROC".ToUpper() && Software != "CompuCma" && Software != "CompuTds" && Software != "CompuTax" && Software != "CompuBill" && Software != "" && Software != "CompuFbt" && Software.ToUpper() != "CyleTec".ToUpper() && Software.ToUpper() != "AIR".ToUpper() && Software.ToUpper() != "CompuServe".ToUpper() && Software.ToUpper() != "QuareVex".ToUpper() && Software.ToUpper() != "CompuChk".ToUpper())
+        if (Software.ToUpper() != "CompuROC".ToUpper() && Software != "CompuCma" && Software != "CompuTds" && Software != "CompuTax" && Software != "CompuBill" && Software != "" && Software != "CompuFbt" && Software.ToUpper() != "CyleTec".ToUpper() && Software.ToUpper() != "CompuAIR".ToUpper() && Software.ToUpper() != "CompuServe".ToUpper() && Software.ToUpper() != "QuareVex".ToUpper() && Software.ToUpper() != "CompuChk".ToUpper())
         {
             Response.Redirect("FrmSelectParty.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("FormName=" + sFormName + "&ExitForm=~//Master//Forms//FrmSwitchBoard.aspx"));
         }
