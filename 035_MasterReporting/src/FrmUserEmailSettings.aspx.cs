@@ -131,7 +131,7 @@ public class Master_Licence_FrmUserEmailSettings : System.Web.UI.Page
                     tblSmtp.Style.Add(HtmlTextWriterStyle.Display, "none");
                 }
 
-                ViewState["pw"] = frn.FQSDecrypt(dr["belvanex"].ToString());
+                ViewState["pw"] = dr["belvanex"].ToString();
             }
         }
         if (iMailType == 2)
@@ -159,7 +159,7 @@ public class Master_Licence_FrmUserEmailSettings : System.Web.UI.Page
         }
         else if (txtBelvanex.Text.Trim() == "" && ViewState["pw"] != null)
         {
-            txtBelvanex.Text = ViewState["pw"].ToString();
+            txtBelvanex.Text = frn.FQSDecrypt(ViewState["pw"].ToString());
         }
 
         if (chkSetSmtp.Checked)
@@ -211,7 +211,15 @@ public class Master_Licence_FrmUserEmailSettings : System.Web.UI.Page
     {
         if (FileUpload1.HasFile)
         {
-            FileUpload1.PostedFile.SaveAs(Server.MapPath("co_user_footerimage" + Path.GetExtension(FileUpload1.FileName)));
+            string ext = Path.GetExtension(FileUpload1.FileName).ToLowerInvariant();
+            if (Array.IndexOf(new string[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, ext) >= 0)
+            {
+                foreach (string old in Directory.GetFiles(Server.MapPath(""), "co_user_footerimage*.*"))
+                {
+                    File.Delete(old);
+                }
+                FileUpload1.PostedFile.SaveAs(Server.MapPath("co_user_footerimage" + ext));
+            }
             
         }
         string[] files = Directory.GetFiles(Server.MapPath(""), "co_user_footerimage*.*");
