@@ -37,18 +37,18 @@ public partial class Master_efiling_GenerateOneTimePassword : System.Web.UI.Page
                 request1.UserAgent = "Mozilla/4.0 (compatible; MSIE 7.0; Windows NT 6.1; Trident/4.0; SLCC2; .NET CLR 2.0.50727; .NET CLR 3.5.30729; .NET CLR 3.0.30729)";
                 request1.KeepAlive = true;
                 request1.CookieContainer = cookieContainer;
-                System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request1.GetResponse();
-
-                System.IO.Stream resultImg = response.GetResponseStream();
                 System.IO.MemoryStream memstrmimg = new System.IO.MemoryStream();
-
-                int ichar;
-                while ((ichar = resultImg.ReadByte()) != -1)
+                using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request1.GetResponse())
+                using (System.IO.Stream resultImg = response.GetResponseStream())
                 {
-                    memstrmimg.WriteByte((byte)ichar);
+                    int ichar;
+                    while ((ichar = resultImg.ReadByte()) != -1)
+                    {
+                        memstrmimg.WriteByte((byte)ichar);
+                    }
                 }
                 memstrmimg.Position = 0;
-                byte[] imgbytes = memstrmimg.GetBuffer();
+                byte[] imgbytes = memstrmimg.ToArray();
 
 
                 memstrmimg.Close();
