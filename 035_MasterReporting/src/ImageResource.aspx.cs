@@ -26,16 +26,18 @@ public partial class CalriMex_UserManagement_ImageResource : System.Web.UI.Page
     }
     private void WriteImageRect()
     {
-        Bitmap bmp = new Bitmap(200, 30);
-        Graphics gph = Graphics.FromImage(bmp);
-        gph.FillRectangle(Brushes.Blue, new Rectangle(0, 0, 200, 30));
-        gph.FillRectangle(Brushes.WhiteSmoke, new Rectangle(1, 1, 198 , 28));
-        System.Drawing.Image img = System.Drawing.Image.FromFile(Server.MapPath("bluetab.gif"));
-        gph.DrawImage(img,1,1,fLength+1,28);
-        Response.Clear();
-        Response.ContentType = "image/jpeg";
-        bmp.Save(Response.OutputStream, System.Drawing.Imaging.ImageFormat.Jpeg);
-        Response.Flush();
+        using (Bitmap bmp = new Bitmap(200, 30))
+        using (Graphics gph = Graphics.FromImage(bmp))
+        using (System.Drawing.Image img = System.Drawing.Image.FromFile(Server.MapPath("bluetab.gif")))
+        {
+            gph.FillRectangle(Brushes.Blue, new Rectangle(0, 0, 200, 30));
+            gph.FillRectangle(Brushes.WhiteSmoke, new Rectangle(1, 1, 198 , 28));
+            gph.DrawImage(img,1,1,fLength+1,28);
+            Response.Clear();
+            Response.ContentType = "image/jpeg";
+            bmp.Save(Response.OutputStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Response.Flush();
+        }
     }
     private void WriteImageCircle()
     {
