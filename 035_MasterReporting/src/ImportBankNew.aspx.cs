@@ -238,7 +238,7 @@ public partial class ImportBankNew : System.Web.UI.Page
             DataSet ds = new DataSet();
             ds = db.ExecuteDataSet(dbCmd);
             DataView dv = ds.Tables[0].DefaultView;
-            dv.Sort = "bbank,city";
+            dv.Sort = this.RbtnPanNo.Checked ? "city,bbank" : "bbank,city";
             GridView1.DataSource = ds.Tables[0];
             GridView1.DataBind();
         }
