@@ -54,9 +54,8 @@ public partial class Master_ImportMasters_ImportBillingData : System.Web.UI.Page
             string newcode = "";
             string code = "";
             code = GridView1.Rows[i].Cells[0].Text;
-            // The cell text is HTML-encoded by the grid. Only &amp; is turned back into & before
-            // the lookup.
-            code = code.Replace("&amp;", "&");
+            // The cell text is HTML-encoded by the grid. It is decoded back before the lookup.
+            code = HttpUtility.HtmlDecode(code);
             // Cell 6 holds the user's code TextBox. Controls[1] depends on the template's layout.
             newcode = ((TextBox)GridView1.Rows[i].Cells[6].Controls[1]).Text;
             cmd.CommandText = "update pmbl set usermark=? where upper(codeno)=?";
@@ -147,7 +146,7 @@ public partial class Master_ImportMasters_ImportBillingData : System.Web.UI.Page
         dv.RowFilter = "enthr='105' and usermark='' and codeno not like '#%'";
         for (int i = 0; i < dv.Count; i++)
         {
-            DataRow[] dr = tblSql.Select("codeno='" + dv[i]["codeno"].ToString().Trim() + "'");
+            DataRow[] dr = tblSql.Select("codeno='" + dv[i]["codeno"].ToString().Trim().Replace("'", "''") + "'");
             string newCode = ""; string newName = ""; string newAddress = "";
             string oldCode = ""; string oldName = ""; string oldAddress = "";
             if (dr.Length > 0)
@@ -186,7 +185,7 @@ public partial class Master_ImportMasters_ImportBillingData : System.Web.UI.Page
         // codes A and B give '' ,'A','B'.
         string mCodes = "''";
         for (int i = 0; i < tblSql.Rows.Count; i++)
-            mCodes = mCodes + ",'" + tblSql.Rows[i][0].ToString().Trim() + "'";
+            mCodes = mCodes + ",'" + tblSql.Rows[i][0].ToString().Trim().Replace("'", "''") + "'";
 
         DataRow[] dr = tblBL.Select("codeno not like '#%' and  usermark<>'#Del' and enthr='1' and codeno not in (" + mCodes.ToUpper() + ")");
         if (dr.Length > 0)
@@ -233,6 +232,12 @@ public partial class Master_ImportMasters_ImportBillingData : System.Web.UI.Page
     {
         Panel1.Visible = true;
         Literal1.Text = value;
+    }
+
+    protected override void OnUnload(EventArgs e)
+    {
+        ConFox.Dispose();
+        base.OnUnload(e);
     }
 
 }
