@@ -34,9 +34,6 @@ public partial class Master_ImportMasters_ImportDataNewType : System.Web.UI.Page
 
        
 
-        ThreadPool.SetMinThreads(2, 2);
-        ThreadPool.SetMaxThreads(10, 10);
-
         // One handle for each thread, initialized to non-signaled state.
         ManualResetEvent[] resetEvents = new ManualResetEvent[totaly];
 
@@ -50,8 +47,8 @@ public partial class Master_ImportMasters_ImportDataNewType : System.Web.UI.Page
             // Create the client processor and pass in the unique event handle.
             clsImportThread client = new clsImportThread(codeStr[i], this.Page, resetEvents[i], username, yearCode, software, software1 ,path);
 
-            // Queue up the work.  At startup, only the first "N" will start in parallel.  When there is room
-            // in the queue the next one will be picked up for execution
+            // Queue up the work.  The pool keeps the size the process gives it, so the work is picked up while
+            // this request waits for it
              ThreadPool.QueueUserWorkItem(client.ThreadPoolCallback, i);
         }
 
@@ -59,6 +56,7 @@ public partial class Master_ImportMasters_ImportDataNewType : System.Web.UI.Page
         foreach (ManualResetEvent resetEvent in resetEvents)
         {
             resetEvent.WaitOne();
+            resetEvent.Close();
         }
 
 
