@@ -65,6 +65,11 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
                 GridClient.DataSource = dv;
                 GridClient.DataBind();
             }
+            else
+            {
+                GridClient.DataSource = dv;
+                GridClient.DataBind();
+            }
         }
     }
     private void FillGrid()
@@ -89,7 +94,14 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
         {
             daBill.SelectCommand = new OleDbCommand("Select CodeNo,Name as Name,Paccno as Pan,Fname as Father,Statu as Status from " + FoxTable + " order by Father", ConFox);
         }        
-        daBill.Fill(ds, FoxTable);
+        try
+        {
+            daBill.Fill(ds, FoxTable);
+        }
+        finally
+        {
+            ConFox.Close();
+        }
         
         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
@@ -163,8 +175,14 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
         {
             Hddnselect.Value = Hddnselect.Value + ",'" + arr[i] + "'";
         }
-        SaveData(Hddnselect.Value); 
-        ConFox.Close();
+        try
+        {
+            SaveData(Hddnselect.Value); 
+        }
+        finally
+        {
+            ConFox.Close();
+        }
     }
     private void GetClientStatus(string CodeNo)
     {        
@@ -199,15 +217,16 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
         {
             for (int i = 0; i < Dsclient.Tables[0].Rows.Count; i++)
             {
-                if (!(IsClientExist(arr[i])))
+                string rowCode = Convert.ToString(Dsclient.Tables[0].Rows[i]["CodeNo"]).Trim();
+                if (!(IsClientExist(rowCode)))
                 {
                     DbCommand dcmd = DbMst.GetStoredProcCommand("uspInsertFromCompuTax");
                     DbMst.AddInParameter(dcmd, "@QryType", DbType.String, "Insert");
                     DbMst.AddInParameter(dcmd, "@Type", DbType.String, "");
                     DbMst.AddInParameter(dcmd, "@nameid", DbType.Int32, 1);
                     DbMst.AddInParameter(dcmd, "@prefix", DbType.String, Convert.ToString(Dsclient.Tables[0].Rows[i]["prefix"]));
-                    DbMst.AddInParameter(dcmd, "@codeno", DbType.String,arr[i]);
-                    DbMst.AddInParameter(dcmd, "@RefCodeNo", DbType.String,arr[i]);
+                    DbMst.AddInParameter(dcmd, "@codeno", DbType.String,rowCode);
+                    DbMst.AddInParameter(dcmd, "@RefCodeNo", DbType.String,rowCode);
                     DbMst.AddInParameter(dcmd, "@userid", DbType.Int32, Convert.ToInt32(Session["userid"]));
                     string subname = Convert.ToString(Dsclient.Tables[0].Rows[i]["Name"]);
                     DbMst.AddInParameter(dcmd, "@FRNAME", DbType.String, Convert.ToString(Dsclient.Tables[0].Rows[i]["Frname"]));
@@ -241,7 +260,7 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
                     DbMst.AddInParameter(dcmd, "@Tax", DbType.Int32, 1);
                     DbMst.AddOutParameter(dcmd, "@CodeNo_out", DbType.String, 10);
                     COfficeDb.ExecuteNonQuery(DbMst, dcmd);
-                    arr[i] = Convert.ToString(DbMst.GetParameterValue(dcmd, "@CodeNo_out"));
+                    rowCode = Convert.ToString(DbMst.GetParameterValue(dcmd, "@CodeNo_out"));
                     dcmd.Dispose();
                     #region AddressData
                     string ut = Convert.ToString(Dsclient.Tables[0].Rows[i]["HNO"]);
@@ -254,7 +273,7 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
                         dcmd = DbMst.GetStoredProcCommand("Modifyaddress");
                         DbMst.AddInParameter(dcmd, "@QryType", DbType.String, "Insert");
                         DbMst.AddInParameter(dcmd, "@Type", DbType.String, "");
-                        DbMst.AddInParameter(dcmd, "@CodeNo", DbType.String, arr[i]);
+                        DbMst.AddInParameter(dcmd, "@CodeNo", DbType.String, rowCode);
                         DbMst.AddInParameter(dcmd, "@addressId", DbType.Int32, 1);
                         DbMst.AddInParameter(dcmd, "@addresstyp", DbType.Int32, 2);
                         DbMst.AddInParameter(dcmd, "@addressof", DbType.String, "Registered Office");
@@ -273,12 +292,12 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
                     if (Convert.ToInt32(Session["UserId"]) > 0)
                     {
                         GetSoftwareDetail GU = new GetSoftwareDetail();
-                        GU.SaveUserDataSoftWise("Insert", Convert.ToInt32(Session["UserId"]), arr[i], 1);
+                        GU.SaveUserDataSoftWise("Insert", Convert.ToInt32(Session["UserId"]), rowCode, 1);
                     }
                 }
                 else
                 {
-                    str = str + "Code " + arr[i] + " Already exist <br/>";
+                    str = str + "Code " + rowCode + " Already exist <br/>";
                     Err = true;
                 }
             }
