@@ -460,10 +460,10 @@ namespace ImportSoftwareData
 
         private void SetTdsConnection(string mYear)
         {
-            // For start years up to 2006 the table name is reset and ConFox is left open on its
-            // current folder.
+            // For start years up to 2006 the master is read from the software's own folder.
             if (Convert.ToInt32(mYear) <= 2006)
             {
+                MakeConnectionFox(SoftWarePath);
                 FoxTable = "Master";
                 return;
             }

@@ -195,12 +195,13 @@ public partial class Master_ImportMasters : System.Web.UI.Page
     {
         if (Convert.ToInt32(mYear) <= 2006)
         {
+            MakeConnectionFox(SoftWarePath);
             FoxTable = "Master";            
         }
         else
         {
             mYear = Convert.ToString(Convert.ToInt32(Session["FinancialYear"].ToString().Substring(2, 2)) + 10);
-                if (Directory.Exists(SoftWarePath + "\\Database\\data9" + mYear))
+                if (Directory.Exists(SoftWarePath + "\\Database\\tdata9" + mYear))
                 {
                     int nyear = Convert.ToInt32(Session["FinancialYear"].ToString().Substring(2, 2)) + 10;
                     MakeConnectionFox(SoftWarePath + "\\database\\tdata9" + Convert.ToString(nyear));
@@ -220,14 +221,14 @@ public partial class Master_ImportMasters : System.Web.UI.Page
 
         LblYear.Text = "Assessment Year : " + Session["FinancialYear"].ToString();
 
-            MakeConnectionFox(SoftWarePath);
-            
             if(!File.Exists(SoftWarePath + "\\CTCN.dbf"))
             {
                 string script = "alert('Invalid Software Path'); location.href='ImportMaster.aspx';";
                 ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, script, true);
                 return;
             }
+
+            MakeConnectionFox(SoftWarePath);
 
             //---- to check data is ok or not
             daMaster.SelectCommand = new OleDbCommand("Select l_ from CTCN", ConFox);
@@ -459,5 +460,11 @@ public partial class Master_ImportMasters : System.Web.UI.Page
     {
         Response.Redirect("ImportMasters.aspx");
 
+    }
+
+    protected override void OnUnload(EventArgs e)
+    {
+        ConFox.Dispose();
+        base.OnUnload(e);
     }
 }
