@@ -30,7 +30,7 @@ public partial class CalriMex_UserManagement_InfoUser : System.Web.UI.Page
         dc=new dataConnSQL(0,0);
         usSet = coUser.getUserSetting(Convert.ToInt32(q["Loguserid"]));     
        
-        lblUser.Text = usSet.UserName;
+        lblUser.Text = HttpUtility.HtmlEncode(usSet.UserName);
         lblLevel.Text = usSet.UserLevelStr;
         btnCreateUser.Attributes.Add("onclick", "refreshMainsetPage('UserCreation.aspx?Loguserid=" + usSet.UserId.ToString() + "');return false;");
         btnCreateGroup.Attributes.Add("onclick", "refreshMainsetPage('CreateNewGroup.aspx?Loguserid=" + usSet.UserId.ToString() + "');return false;");
@@ -127,9 +127,9 @@ public partial class CalriMex_UserManagement_InfoUser : System.Web.UI.Page
                         break;
                 }
 
-                sName = "<font color='Blue'>" + sName + "</font>";
+                sName = "<font color='Blue'>" + HttpUtility.HtmlEncode(sName) + "</font>";
                 sName = sName + "<font color='#8b4513'> [" + UserLevel + "]</font>";
-                sName = sName + "<font color='#ff4500'> [" + username + "]</font>";
+                sName = sName + "<font color='#ff4500'> [" + HttpUtility.HtmlEncode(username) + "]</font>";
 
 
                 TreeNode parent = new TreeNode(sName, iUid.ToString());
