@@ -562,7 +562,10 @@ public partial class Master_OfficeAssistance_Intimation1 : System.Web.UI.Page
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", myScript, true);
                         outputStream.Close();
                     }
-                    catch { }
+                    catch
+                    {
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to open the file.');", true);
+                    }
                     FillData(Convert.ToInt32(DdlAssYear.SelectedValue), false);
                 }
             }

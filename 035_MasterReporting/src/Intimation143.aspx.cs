@@ -464,7 +464,10 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
                     newFileStream.Close();
 
                 }
-                catch { }
+                catch
+                {
+                    System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to open the file.');", true);
+                }
                 FillData(Convert.ToInt32(DdlAssYear.SelectedValue), false);
                 return;
             }
