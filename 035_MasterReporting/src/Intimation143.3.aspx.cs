@@ -914,7 +914,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         if (filename == "")
             return;
         BinaryWriter writer = new BinaryWriter(File.Open(Server.MapPath("~\\Intimation\\" + filename), FileMode.Create));
-        writer.Write(msMytest.GetBuffer());
+        writer.Write(msMytest.ToArray());
         writer.Close();
         ProcessFile(filename, false);
         if (File.Exists(Server.MapPath("~\\Intimation\\TPROC" + Flnm)))
@@ -1257,7 +1257,8 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         {
             IsEmailTobeDeleted = true;
         }
-        else if (sSubject.Contains("Compliance of Non-filers Monitoring System"))
+        else if (sSubject.Contains("Compliance of Non-filers Monitoring System")
+            && !sSubject.Contains("Compliance of Non-filers Monitoring System (NMS) for AY"))
         //#SCRTS-93
         {
             IsEmailTobeDeleted = true;
@@ -1368,7 +1369,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         {
             IsEmailTobeDeleted = true;
         }
-        else if (sSubject.Contains("Reminder for Filing of Income Tax Return for Assessment Year"))
+        else if (sSubject.Contains("Readiness to file the Forms & Income Tax Return for AY"))
         //#SCRTS-10709
         {
             IsEmailTobeDeleted = true;
@@ -1455,7 +1456,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         {
             IsEmailTobeDeleted = true;
         }
-        else if (sSubject.Contains("Confirmation message for Successful Efiling ReturnReference"))
+        else if (sSubject.Contains("Confirmation message for Successful E-filing ReturnReference"))
         //#SCRTS-11916 
         {
             IsEmailTobeDeleted = true;
@@ -1755,10 +1756,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                     database1.AddInParameter(dbCommand1, "@IntData", DbType.Binary, arrFile);
                     database1.AddInParameter(dbCommand1, "@Itr", DbType.String, "Reminder for eFiling of ITR");
                     database1.AddInParameter(dbCommand1, "@CPCRefNo", DbType.String, CPCRefNo);
-                    database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                    database1.AddInParameter(dbCommand1, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                     if (disableMSG == true)
                     {
-                        database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                        database1.AddInParameter(dbCommand1, "@Isnew", DbType.Int16, 1);
                     }
                     database1.ExecuteNonQuery(dbCommand1);
 
@@ -1791,7 +1792,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
             string aPan = sPan.Substring(0, 10);
             if (sPan.Substring(0, 1) == "-")
             {
-                aPan = sPan.Substring(1, 11);
+                aPan = sPan.Substring(1, 10);
             }
 
             string ClientID = "";
@@ -1827,10 +1828,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                         database2.AddInParameter(dbCommand2, "@Itr", DbType.String, "E-Sahyog Letter");
                     }
                     database2.AddInParameter(dbCommand2, "@CPCRefNo", DbType.String, CPCRefNo);
-                    database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                    database2.AddInParameter(dbCommand2, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                     if (disableMSG == true)
                     {
-                        database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                        database2.AddInParameter(dbCommand2, "@Isnew", DbType.Int16, 1);
                     }
                     database2.ExecuteNonQuery(dbCommand2);
 
@@ -1900,10 +1901,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                     database1.AddInParameter(dbCommand1, "@IntData", DbType.Binary, arrFile);
                     database1.AddInParameter(dbCommand1, "@Itr", DbType.String, "Compliance-eFiling of ITR");
                     database1.AddInParameter(dbCommand1, "@CPCRefNo", DbType.String, CPCRefNo);
-                    database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                    database1.AddInParameter(dbCommand1, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                     if (disableMSG == true)
                     {
-                        database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                        database1.AddInParameter(dbCommand1, "@Isnew", DbType.Int16, 1);
                     }
                     database1.ExecuteNonQuery(dbCommand1);
 
@@ -1966,10 +1967,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                 database2.AddInParameter(dbCommand2, "@Itr", DbType.String, "Claim of Refund in your ITR");
                 database2.AddInParameter(dbCommand2, "@CPCRefNo", DbType.String, _sContact);
 
-                database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                database2.AddInParameter(dbCommand2, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                 if (disableMSG == true)
                 {
-                    database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                    database2.AddInParameter(dbCommand2, "@Isnew", DbType.Int16, 1);
                 }
                 database2.ExecuteNonQuery(dbCommand2);
 
@@ -2091,10 +2092,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                 database2.AddInParameter(dbCommand2, "@Itr", DbType.String, "Non-Receipt of ITR-V");
                 database2.AddInParameter(dbCommand2, "@CPCRefNo", DbType.String, _sContact);
 
-                database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                database2.AddInParameter(dbCommand2, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                 if (disableMSG == true)
                 {
-                    database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                    database2.AddInParameter(dbCommand2, "@Isnew", DbType.Int16, 1);
                 }
                 database2.ExecuteNonQuery(dbCommand2);
 
@@ -2148,10 +2149,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                 database1.AddInParameter(dbCommand1, "@IntData", DbType.Binary, arrFile);
                 database1.AddInParameter(dbCommand1, "@Itr", DbType.String, "APPEAL U/S DTDRS2016");
                 database1.AddInParameter(dbCommand1, "@CPCRefNo", DbType.String, CPCRefNo);
-                database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                database1.AddInParameter(dbCommand1, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                 if (disableMSG == true)
                 {
-                    database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                    database1.AddInParameter(dbCommand1, "@Isnew", DbType.Int16, 1);
                 }
                 database1.ExecuteNonQuery(dbCommand1);
 
@@ -2213,10 +2214,10 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                 database1.AddInParameter(dbCommand1, "@IntData", DbType.Binary, arrFile);
                 database1.AddInParameter(dbCommand1, "@Itr", DbType.String, TypeOfCase);
                 database1.AddInParameter(dbCommand1, "@CPCRefNo", DbType.String, CPCRefNo);
-                database.AddInParameter(dbCommand, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
+                database1.AddInParameter(dbCommand1, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
                 if (disableMSG == true)
                 {
-                    database.AddInParameter(dbCommand, "@Isnew", DbType.Int16, 1);
+                    database1.AddInParameter(dbCommand1, "@Isnew", DbType.Int16, 1);
                 }
                 database1.ExecuteNonQuery(dbCommand1);
 
@@ -2696,7 +2697,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         string AssyearMid = "";
         iAssyear = inAssYear;
         AssyearMid = "CPC/" + iAssyear.ToString().Substring(2, 2) + Convert.ToString(iAssyear + 1).Substring(2, 2) + "/";
-        if (ocrdata.IndexOf("RECTIFIED") >= 0) AssyearMid = AssyearMid + "/U";
+        if (ocrdata.IndexOf("RECTIFIED") >= 0) AssyearMid = AssyearMid + "U";
         if (AssyearMid == "") return AssyearMid;
         int ind = ocrdata.IndexOf(AssyearMid);
         if (ind < 0)
@@ -3021,6 +3022,8 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                 }
                 catch
                 {
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1"
+                        , "alert('Unable to open the file.');", true);
                 }
                 if (TxtSearch.Text.Trim() != "")
                     FillData(Convert.ToInt32(DdlAssYear.SelectedValue), true);
@@ -3095,7 +3098,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         noOfNA = 0;
         double[] amounts = new double[20];
         string ocrdata = Filetext.ToUpper();
-        int ind = ocrdata.IndexOf(FindText, 0, 0);
+        int ind = ocrdata.IndexOf(FindText);
         if (ind < 0) return amounts;
         ind = ind - 1;
         int Firstcol = 0;
@@ -3585,6 +3588,8 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         }
         catch (Exception)
         {
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1"
+                , "alert('Unable to generate the report.');", true);
         }
     }
     public void displayReport(System.Web.UI.Page Pg, string retVal)

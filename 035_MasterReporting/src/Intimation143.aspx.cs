@@ -863,6 +863,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
         }
         catch (Exception)
         {
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to generate the report.');", true);
         }
     }
     protected void DDLItrTypes_SelectedIndexChanged(object sender, EventArgs e)

@@ -67,6 +67,16 @@ namespace Tests.Part035
             Assert.Contains("Our records show no return of income filed", Encoding.ASCII.GetString(Convert.FromBase64String(kept)));
         }
 
+        // The non-filers' compliance mail (NMS) of a year is kept as the party's compliance letter, not deleted with the
+        // other NMS mails.
+        [Fact]
+        public void NonFilersComplianceMailIsKeptForThePartyOfItsPan()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('Q143', 'Quila Nonfiler', 1, 'ABCPQ1430K')");
+            string page = Refresh("compliance4.eml", "Compliance of Non-filers Monitoring System (NMS) for AY 2016-17 PAN - ABCPQ1430K");
+            Assert.Contains("<td>Compliance-eFiling of ITR</td><td>2016</td><td>COMPLIANCEQ1432016</td>", page);
+        }
+
         [Fact]
         public void ComplianceMailGoesToThePartyOfThePanWhoseReturnIsNotFiled()
         {
