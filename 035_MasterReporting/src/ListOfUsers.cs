@@ -149,6 +149,13 @@ public class ListOfUsers
                         winUser[winUser.Length - 1] = new WindowUserInfo(Marshal.PtrToStringAnsi(userName),
                             si.SessionID, si.pWinStationName);
                     }
+
+                    if (userName != IntPtr.Zero)
+                        WTSFreeMemory(userName);
+                    if (domainName != IntPtr.Zero)
+                        WTSFreeMemory(domainName);
+                    userName = IntPtr.Zero;
+                    domainName = IntPtr.Zero;
                 }
                 // PtrToStructure already copied the station names into managed strings, so freeing
                 // here leaves them intact.
