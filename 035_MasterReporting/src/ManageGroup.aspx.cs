@@ -86,6 +86,13 @@ public partial class Master_Forms_ManageGroup : System.Web.UI.Page
             this.DropDownList1.DataBind();
             this.Grid.SelectedIndex = -1;
         }
+        else
+        {
+            Grid.DataSource = null;
+            Grid.DataBind();
+            this.DropDownList1.Items.Clear();
+            this.Grid.SelectedIndex = -1;
+        }
         if (this.DropDownList1.Items.FindByValue("0") == null)
         {
             this.DropDownList1.Items.Insert(0, new ListItem("[No Group]", "0"));

@@ -107,6 +107,19 @@ namespace Tests.Part035
             Assert.Equal(0, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MG01'")));
         }
 
+        // The only group left deleted on ManageGroup: neither its list nor its drop-down shows it any more.
+        [Fact]
+        public void LastGroupDeletedIsNoLongerListed()
+        {
+            var b = app.SignedIn();
+            Scalar("DELETE FROM pmgroup; INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('MZ01', 'Last family', 'MZ01')");
+            string path = "/Master/Forms/ManageGroup.aspx";
+            string page = Post(b, path, b.DownloadString(app.Host.Url(path)), "__EVENTTARGET", "Grid", "__EVENTARGUMENT", "Select$0");
+            page = Post(b, path, page, "Button5", "Button5");
+            Assert.Equal(0, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmgroup")));
+            Assert.DoesNotContain(">MZ01<", page);
+        }
+
         // A new selection named on the client letters' page opens the picker; the parties ticked there are kept in it and
         // come back ticked when it is opened again.
         [Fact]
