@@ -117,7 +117,7 @@ namespace MasterReporting
             this.dcn = new CalriMex.CommFunctions.dataConnSQL(0);
             obj = new RTFDoc.RTF();
 
-            if (FilePath.IndexOf(".rtf") < 0) FilePath = FilePath + ".rtf";
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0) FilePath = FilePath + ".rtf";
             obj.Add(ref FilePath);
 
             pageSetting();

@@ -108,7 +108,7 @@ namespace MasterReporting
         {
             dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All);
             obj = new RTFDoc.RTF();
-            if (FilePath.IndexOf(".rtf") < 0)
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0)
                 FilePath = FilePath + ".rtf";           
 
             obj.Add(ref FilePath);

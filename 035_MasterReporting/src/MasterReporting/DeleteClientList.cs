@@ -121,9 +121,8 @@ namespace MasterReporting
             this.dcn = new CalriMex.CommFunctions.dataConnSQL(0);
             obj = new RTFDoc.RTF();
 
-            // The test is case-sensitive and matches ".rtf" anywhere in the path, so a name ending
-            // in ".RTF" gets a second extension appended.
-            if (FilePath.IndexOf(".rtf") < 0) FilePath = FilePath + ".rtf";
+            // The test ignores case and matches ".rtf" anywhere in the path.
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0) FilePath = FilePath + ".rtf";
             obj.Add(ref FilePath);
 
             pageSetting();

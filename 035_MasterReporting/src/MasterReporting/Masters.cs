@@ -100,7 +100,7 @@ namespace MasterReporting
         {
             dcn = new dataConnSQL(sSoftwares.SOFTWARE_MST);
             obj = new RTF();
-            if (FilePath.IndexOf(".rtf") < 0)
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0)
             {
                 FilePath = FilePath + ".rtf";
             }
@@ -340,7 +340,7 @@ namespace MasterReporting
         {
             dcn = new dataConnSQL(sSoftwares.SOFTWARE_MST);
             obj = new RTF();
-            if (FilePath.IndexOf(".rtf") < 0)
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0)
             {
                 FilePath = FilePath + ".rtf";
             }

@@ -118,7 +118,7 @@ namespace MasterReporting
             dcn = new CalriMex.CommFunctions.dataConnSQL();
             obj = new RTFDoc.RTF();
 
-            if (FilePath.IndexOf(".rtf") < 0) { FilePath = FilePath + ".rtf"; }
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0) { FilePath = FilePath + ".rtf"; }
             obj.Add(ref FilePath); 
             pageSetting();
 

@@ -87,7 +87,7 @@ namespace MasterReporting
             obj = new RTFDoc.RTF();
             // Appends the extension only when ".rtf" appears nowhere in the path, so "a.rtf.bak"
             // is left unchanged.
-            if (FilePath.IndexOf(".rtf") < 0)
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0)
             {
                 FilePath = FilePath + ".rtf";
             }

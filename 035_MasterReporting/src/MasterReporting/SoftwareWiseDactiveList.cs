@@ -89,7 +89,7 @@ namespace MasterReporting
         {
             dcn = new dataConnSQL(sSoftwares.SOFTWARE);
             obj = new RTFDoc.RTF();
-            if (FilePath.IndexOf(".rtf") < 0)
+            if (FilePath.IndexOf(".rtf", StringComparison.OrdinalIgnoreCase) < 0)
             {
                 FilePath = FilePath + ".rtf";
             }
