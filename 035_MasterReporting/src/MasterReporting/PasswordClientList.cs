@@ -113,6 +113,7 @@ namespace MasterReporting
         CalriMex.CommFunctions.dataConnSQL dcn;
         public string Generate(string FilePath)
         {
+            int baseReportType = ReportType;
             ReportType = ReportType + 17;
 
             dcn = new CalriMex.CommFunctions.dataConnSQL();
@@ -123,6 +124,7 @@ namespace MasterReporting
             pageSetting();
 
             midSection();
+            ReportType = baseReportType;
 
             obj.EndTable();
             string retUrl = "";
