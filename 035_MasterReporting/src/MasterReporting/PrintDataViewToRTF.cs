@@ -197,7 +197,7 @@ namespace MasterReporting
             obj.Alignment("L");
 
             obj.FontBold(ref bTrue);
-            if (PrintHeader.Length>1)PrintStringArray(PrintHeader);
+            if (PrintHeader.Length>0)PrintStringArray(PrintHeader);
             obj.FontBold(ref bFalse);
 
             PrintFullGrid();
