@@ -204,7 +204,8 @@ namespace MasterReporting
         }
         private void SetColumns()
         {
-            colwidth = new short[GrdVw.Rows[0].Cells.Count];
+            GridViewRow firstRow = GrdVw.Rows.Count > 0 ? GrdVw.Rows[0] : GrdVw.HeaderRow;
+            colwidth = new short[firstRow != null ? firstRow.Cells.Count : 1];
             if (bColSeted) Array.Resize(ref colwidth, (short)PrintableColumns.Length);
 
             short cw = Convert.ToInt16(10100 / colwidth.Length);
@@ -255,10 +256,14 @@ namespace MasterReporting
                     }
                 }
 
-                if (tcl.Controls[i].GetType().Equals(typeof(Label))) tx = ((Label)tcl.Controls[i]).Text;
-                if (tcl.Controls[i].GetType().Equals(typeof(TextBox))) tx = ((TextBox)tcl.Controls[i]).Text;
-                if (tcl.Controls[i].GetType().Equals(typeof(ListBox))) tx = ((ListBox)tcl.Controls[i]).Text;
-                if (tcl.Controls[i].GetType().Equals(typeof(HiddenField))) tx = ((HiddenField)tcl.Controls[i]).Value;
+                if (tcl.Controls[i] is System.Web.UI.ITextControl) tx = ((System.Web.UI.ITextControl)tcl.Controls[i]).Text;
+                if (tcl.Controls[i] is Label) tx = ((Label)tcl.Controls[i]).Text;
+                if (tcl.Controls[i] is TextBox) tx = ((TextBox)tcl.Controls[i]).Text;
+                if (tcl.Controls[i] is ListControl) tx = ((ListControl)tcl.Controls[i]).Text;
+                if (tcl.Controls[i] is LinkButton) tx = ((LinkButton)tcl.Controls[i]).Text;
+                if (tcl.Controls[i] is HyperLink) tx = ((HyperLink)tcl.Controls[i]).Text;
+                if (tcl.Controls[i] is CheckBox) tx = ((CheckBox)tcl.Controls[i]).Checked ? "Yes" : "No";
+                if (tcl.Controls[i] is HiddenField) tx = ((HiddenField)tcl.Controls[i]).Value;
             }
             else
             {
