@@ -182,7 +182,7 @@ namespace MasterReporting
             {
                 // The column count is chosen from the same flag as the rows added below, so header
                 // and data rows have matching layouts.
-                for (i = 0; i < (mis_printUserSystemip ? 12 : 11); i++)
+                for (i = 0; i < (mis_printUserSystemip ? 12 : 10); i++)
                 {
                     dtXl.Columns.Add("z" + (i).ToString());
                 }
