@@ -388,9 +388,9 @@ namespace MasterReporting
                     OrgCode = date1.ToShortDateString();
                 }
 
-                // This compares against the culture's short date text. The empty-date marker is
-                // blanked only when the short date format renders it exactly as "01/01/1900".
-                if (OrgCode == "01/01/1900")
+                // This compares against the empty-date marker's short date text in the current
+                // culture.
+                if (OrgCode == new DateTime(1900, 1, 1).ToShortDateString())
                 {
                     OrgCode = "";
                 }

@@ -266,9 +266,8 @@ namespace MasterReporting
                         strCpcDate = "";
                     }
                     // A CPC date of 1 Jan 1900 stands for "not sent" and is blanked. The match is
-                    // against the short-date text, so it works only where the current culture
-                    // formats that date as "01/01/1900".
-                    if (strCpcDate == "01/01/1900")
+                    // against that date's short-date text in the current culture.
+                    if (strCpcDate == new DateTime(1900, 1, 1).ToShortDateString())
                     {
                         strCpcDate = "";
                     }

@@ -396,9 +396,9 @@ namespace MasterReporting
                         cpcdate = "";
                     }
 
-                    // This compares the formatted text. The 1900-01-01 date is blanked only when
-                    // the short date pattern yields "01/01/1900".
-                    if (cpcdate == "01/01/1900")
+                    // This compares the formatted text with the 1900-01-01 date's short date text
+                    // in the current culture.
+                    if (cpcdate == new DateTime(1900, 1, 1).ToShortDateString())
                     {
                         cpcdate = "";
                     }

@@ -305,9 +305,9 @@ namespace MasterReporting
                 {
                     ward = Convert.ToDateTime(row["cpcdate"].ToString()).ToShortDateString();
                 }
-                // A 1900-01-01 processing date is blanked. This match happens only when
-                // ToShortDateString gives the dd/MM/yyyy form, so it depends on the culture.
-                if (ward == "01/01/1900")
+                // A 1900-01-01 processing date is blanked, matched against that date's short
+                // date text in the current culture.
+                if (ward == new DateTime(1900, 1, 1).ToShortDateString())
                 {
                     ward = "";
                 }
