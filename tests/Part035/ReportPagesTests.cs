@@ -229,6 +229,25 @@ namespace Tests.Part035
             Assert.DoesNotContain("Tds Pending", rtf);
         }
 
+        // The pending returns of GST alone (swstr "(16)"): the module's code is matched whole, so the tax (1) and VAT (6)
+        // parties are not among them.
+        [Fact]
+        public void PendingReturnsOfGstLeaveOutTaxAndVatParties()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, tax, vat, gst) VALUES ('GP1', 'Gst Pending', 0, 0, 1), ('GP2', 'Tax Only Pending', 1, 0, 0)," +
+                    " ('GP3', 'Vat Only Pending', 0, 1, 0)", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/Reports.aspx"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/AjexReport.aspx?Action=17&year=2022&RdoLst1=0&swstr=(16)&prn=2"));
+            Assert.Contains("Gst Pending", rtf);
+            Assert.DoesNotContain("Tax Only Pending", rtf);
+            Assert.DoesNotContain("Vat Only Pending", rtf);
+        }
+
         // The appeals in Form 35 filed for the year (Action=15): the forms of the year with an acknowledgement, by code.
         [Fact]
         public void AppealsFiledInTheYearComeAsTheReport()

@@ -108,31 +108,31 @@ namespace MasterReporting
 
                 // Each code found in swstr switches on one more procedure flag. Codes not listed
                 // add no parameter, so the procedure's default applies.
-                if (swstr.IndexOf("1") > 0)
+                if (HasSoftCode(swstr, "1"))
                 {
                     DbTax.AddInParameter(cmd2, "@tax", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("2") > 0)
+                if (HasSoftCode(swstr, "2"))
                 {
                     DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("4") > 0)
+                if (HasSoftCode(swstr, "4"))
                 {
                     DbTax.AddInParameter(cmd2, "@fbt", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("5") > 0)
+                if (HasSoftCode(swstr, "5"))
                 {
                     DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("6") > 0)
+                if (HasSoftCode(swstr, "6"))
                 {
                     DbTax.AddInParameter(cmd2, "@vat", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("7") > 0)
+                if (HasSoftCode(swstr, "7"))
                 {
                     DbTax.AddInParameter(cmd2, "@roc", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("16") > 0)
+                if (HasSoftCode(swstr, "16"))
                 {
                     DbTax.AddInParameter(cmd2, "@gst", DbType.Int16, 1);
                 }
@@ -197,8 +197,8 @@ namespace MasterReporting
                     {
                         strz2 = "Name of Assessee";
                     }
-                    strz3 = "Phone";
-                    strz4 = "Contact Person";
+                    strz3 = "Contact Person";
+                    strz4 = "Phone";
                     dt.Rows.Add(str2, strz1, strz2, strz3, strz4);
                 }
 
@@ -333,6 +333,16 @@ namespace MasterReporting
 
 
 
+        private static bool HasSoftCode(string swstr, string code)
+        {
+            foreach (string part in swstr.Split('(', ')', ','))
+            {
+                if (part.Trim() == code)
+                    return true;
+            }
+            return false;
+        }
+
         public DataSet Print_ReturnPendingReportSMS(int Rpttype, string extpara, bool bDoss, string swstr, bool bPrintexcel, string fromdate, string todate, string sMonthQuar, short qtr)
         {
             DataSet dsRTFs = null;
@@ -361,27 +371,27 @@ namespace MasterReporting
                 DbTax.AddInParameter(cmd2, "@grpno", DbType.String, extpara);
             }
 
-            if (swstr.IndexOf("1") > 0)
+            if (HasSoftCode(swstr, "1"))
             {
                 DbTax.AddInParameter(cmd2, "@tax", DbType.Int16, 1);
             }
-            if (swstr.IndexOf("2") > 0)
+            if (HasSoftCode(swstr, "2"))
             {
                 DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
             }
-            if (swstr.IndexOf("4") > 0)
+            if (HasSoftCode(swstr, "4"))
             {
                 DbTax.AddInParameter(cmd2, "@fbt", DbType.Int16, 1);
             }
-            if (swstr.IndexOf("5") > 0)
+            if (HasSoftCode(swstr, "5"))
             {
                 DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);
             }
-            if (swstr.IndexOf("6") > 0)
+            if (HasSoftCode(swstr, "6"))
             {
                 DbTax.AddInParameter(cmd2, "@vat", DbType.Int16, 1);
             }
-            if (swstr.IndexOf("7") > 0)
+            if (HasSoftCode(swstr, "7"))
             {
                 DbTax.AddInParameter(cmd2, "@roc", DbType.Int16, 1);
             }
@@ -435,7 +445,7 @@ namespace MasterReporting
                 col1 = ncol1;
                 col2 = ncol1 + ncol2;
                 col3 = ncol1 + ncol2 + ncol3;
-                col4 = ncol1 + ncol2 + ncol3 + ncol5;
+                col4 = ncol1 + ncol2 + ncol3 + ncol4;
                 col5 = ncol1 + ncol2 + ncol3 + ncol4 + ncol5;
 
                 RTF rtfTax = new RTF();
@@ -492,27 +502,27 @@ namespace MasterReporting
                     DbTax.AddInParameter(cmd2, "@grpno", DbType.String, extpara);
                 }
 
-                if (swstr.IndexOf("1") > 0)
+                if (HasSoftCode(swstr, "1"))
                 {
                     DbTax.AddInParameter(cmd2, "@tax", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("2") > 0)
+                if (HasSoftCode(swstr, "2"))
                 {
                     DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("4") > 0)
+                if (HasSoftCode(swstr, "4"))
                 {
                     DbTax.AddInParameter(cmd2, "@fbt", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("5") > 0)
+                if (HasSoftCode(swstr, "5"))
                 {
                     DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("6") > 0)
+                if (HasSoftCode(swstr, "6"))
                 {
                     DbTax.AddInParameter(cmd2, "@vat", DbType.Int16, 1);
                 }
-                if (swstr.IndexOf("7") > 0)
+                if (HasSoftCode(swstr, "7"))
                 {
                     DbTax.AddInParameter(cmd2, "@roc", DbType.Int16, 1);
                 }
