@@ -35,11 +35,9 @@ namespace MasterReporting
              codeSP=snoSPC+codeSPC;
              nameSP=snoSPC+codeSPC+nameSPC;
              assSP=snoSPC+codeSPC+nameSPC+assSPC;
-             dtSP = snoSPC + codeSPC + nameSPC + assSPC + dtSPC;
-             // Unlike the other boundaries, the ward width (wdSPC) is added here although this
-             // boundary is meant to close the date column; every later boundary also includes it,
-             // so from here on each column edge sits one ward width further right than its own
-             // name suggests.
+             dtSP = snoSPC + codeSPC + nameSPC + assSPC + wdSPC;
+             // The fifth edge (dtSP) closes the WARD column and this sixth edge closes the Date of
+             // Order column, so every later boundary includes both the ward and the date widths.
              wardSP = snoSPC + codeSPC + nameSPC + assSPC + wdSPC + dtSPC;
              cpcSP = snoSPC + codeSPC + nameSPC + assSPC + wdSPC + dtSPC + cpcrefSPC;
              dtsubSP = snoSPC + codeSPC + nameSPC + assSPC + wdSPC + dtSPC + cpcrefSPC + dtsubSPC;

@@ -68,7 +68,7 @@ namespace MasterReporting
 
                 // The cell edges are those of the header's heading row.
                 int[] edges = new int[13];
-                int[] widths = { snoSPC, codeSPC, nameSPC, assSPC, dtSPC, wdSPC, cpcrefSPC, dtsubSPC, rectrefSPC, whefSPC, dtbankfSPC, respdatefSPC, respdetailSPC };
+                int[] widths = { snoSPC, codeSPC, nameSPC, assSPC, wdSPC, dtSPC, cpcrefSPC, dtsubSPC, rectrefSPC, whefSPC, dtbankfSPC, respdatefSPC, respdetailSPC };
                 for (int i = 0, sum = 0; i < 13; i++) { sum += widths[i]; edges[i] = sum; }
                 if (bPrintexcel == false)
                 {
