@@ -151,7 +151,7 @@ namespace MasterReporting
                 srno_txt = "S.No.";
                 code_txt = "Code";
                 name_txt = "";
-                if (Rpttype == 4)
+                if (Rpttype == 4 || Rpttype == 6)
                     name_txt = "Group Name/Name of Assessee";
                 else if (Rpttype == 5)
                     name_txt = "Group Name";

@@ -330,10 +330,10 @@ public partial class clstaxprint
 
         pName = "S.No.";
         string pName1 = "Code";
-        // pName2 stays empty unless rid is 4 or 5.
+        // pName2 stays empty unless rid is 4, 5 or 6.
         string pName2 = "";
 
-        if (rid == 4)
+        if (rid == 4 || rid == 6)
             pName2 = "Group Name/Name of Assessee";
         else if (rid == 5)
             pName2 = "Group Name";
