@@ -161,7 +161,7 @@ namespace MasterReporting
             string Proj9 = "Date of Form V Filing";
             string Proj10 = "Return V Serial Number";          
 
-            RTFFunc.PrintInTable11(ref mrtf, "\\C", Proj1, "\\C", Proj2, "\\C", Proj3, Proj4 , "\\C", Proj5,
+            RTFFunc.PrintInTable11(ref mrtf, "\\C", Proj1, "\\C", Proj2, "\\C", Proj3, "\\C", Proj4 , "\\C", Proj5,
                 "\\C", Proj6, "\\C", Proj7, "\\C", Proj8, "\\C", Proj9, "\\C", Proj10);
             mrtf.MoveNextRow();
 
