@@ -81,19 +81,18 @@ namespace MasterReporting
             DbTax.AddInParameter(cmd2, "@modeRet", System.Data.DbType.Int16, modeRet);
             DbTax.AddInParameter(cmd2, "@qtr", System.Data.DbType.Int16, qtr);
 
-            // These are substring tests on swstr. A match at index 0 is ignored because of "> 0".
-            // For example, "(2)" has '2' at index 1 and sends @tds=1. Any swstr that contains "20"
-            // never sends @tds.
+            // These test the codes listed in swstr at any position. For example, "(2)" sends
+            // @tds=1. Any swstr that contains "20" never sends @tds.
             if (swstr.IndexOf("20") == -1)
             {
-                if (swstr.IndexOf("2") > 0 || swstr.IndexOf("6") >0)
+                if (HasSoftCode(swstr, "2") || HasSoftCode(swstr, "6"))
                 {
                     DbTax.AddInParameter(cmd2, "@tds", System.Data.DbType.Int16, 1);
                 }
             }
-            // As above, a '5' anywhere after the first character adds @serve=1. It is checked
+            // As above, the code 5 anywhere in the list adds @serve=1. It is checked
             // independently of @tds, so both can be sent.
-            if (swstr.IndexOf("5") > 0)
+            if (HasSoftCode(swstr, "5"))
             {
                 DbTax.AddInParameter(cmd2, "@serve", System.Data.DbType.Int16, 1);
             }

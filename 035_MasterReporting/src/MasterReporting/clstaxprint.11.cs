@@ -98,18 +98,18 @@ namespace MasterReporting
                 DbTax.AddInParameter(cmd2, "@modeRet", DbType.Int16, modeRet);
                 DbTax.AddInParameter(cmd2, "@qtr", DbType.Int16, qtr);
 
-                // The software codes are matched as characters anywhere in swstr. A code at index
-                // 0 never counts because of the "> 0" test. If "20" appears anywhere, the @tds
-                // check is skipped entirely, so a list holding "20" never sends @tds even if it
-                // also holds "2" or "6". The SMS list below does not make this "20" exception.
+                // The software codes are matched as listed codes anywhere in swstr. If "20"
+                // appears anywhere, the @tds check is skipped entirely, so a list holding "20"
+                // never sends @tds even if it also holds "2" or "6". The SMS list below does not
+                // make this "20" exception.
                 if ((swstr.IndexOf("20") == -1))
                 {
-                    if ((swstr.IndexOf("2") > 0 || swstr.IndexOf("6") > 0))
+                    if ((HasSoftCode(swstr, "2") || HasSoftCode(swstr, "6")))
                     {
                         DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
                     }
                 }
-                if ((swstr.IndexOf("5") > 0))
+                if ((HasSoftCode(swstr, "5")))
                 {
                     DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);
                 }
@@ -584,12 +584,12 @@ namespace MasterReporting
                     DbTax.AddInParameter(cmd2, "@grpno", DbType.String, extpara);
                 }
                 DbTax.AddInParameter(cmd2, "@qtr", DbType.Int16, qtr);
-                // Here "2" or "6" anywhere past index 0 sets @tds, with no exception for "20".
-                if ((swstr.IndexOf("2") > 0 || swstr.IndexOf("6") > 0))
+                // Here the code 2 or 6 anywhere in the list sets @tds, with no exception for "20".
+                if ((HasSoftCode(swstr, "2") || HasSoftCode(swstr, "6")))
                 {
                     DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
                 }
-                if ((swstr.IndexOf("5") > 0))
+                if ((HasSoftCode(swstr, "5")))
                 {
                     DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);
                 }

@@ -98,18 +98,18 @@ namespace MasterReporting
                 str4 = str4 + ", modeRet = " + modeRet.ToString();
                 str4 = str4 + ", qtr = " + qtr.ToString();
 
-                // A software string containing "20" never sets tds. Otherwise a "2" or "6" at any
-                // index after the first sets it, so "(2)" qualifies but a string starting with "2"
-                // does not. The same test guards @tds, so the two places must stay in step.
+                // A software string containing "20" never sets tds. Otherwise the code 2 or 6 at
+                // any position of the list sets it. The same test guards @tds, so the two places
+                // must stay in step.
                 if (swstr.IndexOf("20") == -1)
                 {
-                    if (swstr.IndexOf("2") > 0 || swstr.IndexOf("6") > 0)
+                    if (HasSoftCode(swstr, "2") || HasSoftCode(swstr, "6"))
                     {
                         str4 = str4 + ", tds = 1 ";
                     }
                 }
 
-                if (swstr.IndexOf("5") > 0)
+                if (HasSoftCode(swstr, "5"))
                 {
                     str4 = str4 + ", serve = 1 ";
                 }
@@ -175,14 +175,14 @@ namespace MasterReporting
 
                 if (swstr.IndexOf("20") == -1)
                 {
-                    if (swstr.IndexOf("2") > 0 || swstr.IndexOf("6") > 0)
+                    if (HasSoftCode(swstr, "2") || HasSoftCode(swstr, "6"))
                     {
                          
                         DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
                     }
                 }
 
-                if (swstr.IndexOf("5") > 0)
+                if (HasSoftCode(swstr, "5"))
                 {
                      
                     DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);

@@ -104,18 +104,17 @@ namespace MasterReporting
             DbTax.AddInParameter(cmd2, "@EntryType", DbType.Int16, entrytype);
             DbTax.AddInParameter(cmd2, "@modeRet", DbType.Int16, modeRet);
             DbTax.AddInParameter(cmd2, "@qtr", DbType.Int16, qtr);
-            // The "@tds" flag is sent only when swstr does not contain "20" and has a "2" or "6"
-            // after its first character. IndexOf > 0 ignores a match at position 0, so a leading
-            // "2" or "6" does not set the flag.
+            // The "@tds" flag is sent only when swstr does not contain "20" and lists the code 2
+            // or 6 at any position, including the first.
             if (swstr.IndexOf("20") == -1)
             {
-                if (swstr.IndexOf("2") > 0 || swstr.IndexOf("6") > 0)
+                if (HasSoftCode(swstr, "2") || HasSoftCode(swstr, "6"))
                 {
                     DbTax.AddInParameter(cmd2, "@tds", DbType.Int16, 1);
                 }
             }
-            // As with "@tds", a "5" only at the very start of swstr does not add "@serve".
-            if (swstr.IndexOf("5") > 0)
+            // As with "@tds", the code 5 at any position of swstr adds "@serve".
+            if (HasSoftCode(swstr, "5"))
             {
                 DbTax.AddInParameter(cmd2, "@serve", DbType.Int16, 1);
             }
