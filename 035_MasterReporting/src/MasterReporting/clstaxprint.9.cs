@@ -162,7 +162,7 @@ namespace MasterReporting
 
                 intmain = 0;
                 // The loop reads only the first table of the dataset. If dsred1 is null, this
-                // throws and the method returns an empty string.
+                // throws and the exception passes to the caller.
                 for (; intmain < ds.Tables[0].Rows.Count; intmain++)
                 {
 
@@ -181,8 +181,8 @@ namespace MasterReporting
                     {
 
                         // Convert.ToDateTime parses with the current culture. A value it cannot
-                        // parse throws, and the catch below then turns the whole report into an
-                        // empty string.
+                        // parse throws, and the catch below passes the exception on to the
+                        // caller.
                         DateTime dt_CC = Convert.ToDateTime(ds.Tables[0].Rows[intmain]["ProcessDt"].ToString());
                         ProcDt = dt_CC.ToShortDateString();
                     }
@@ -314,7 +314,7 @@ namespace MasterReporting
             {
 
                 string stmp = "";
-                fsRtfVal = stmp;
+                throw;
             }
             return fsRtfVal;
 
@@ -553,7 +553,7 @@ namespace MasterReporting
             {
 
                 string stmp = "";
-                fsRtfVal = stmp;
+                throw;
             }
             return fsRtfVal;
 
@@ -810,7 +810,7 @@ namespace MasterReporting
                     }
 
                     // Yr must contain a hyphen with at least four characters after it, or
-                    // getYearProper throws and the report comes back empty.
+                    // getYearProper throws and the exception passes to the caller.
                     Code11 = getYearProper(foundR[intmain]["Yr"].ToString());
 
                     // The type label is TAX by default, TDS for swid 2 and GST for swid 16.
@@ -852,7 +852,7 @@ namespace MasterReporting
             catch (Exception ex)
             {
                 string stmp = "";
-                fsRtfVal = stmp;
+                throw;
             }
             return fsRtfVal;
 
