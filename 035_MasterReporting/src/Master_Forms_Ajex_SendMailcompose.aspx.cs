@@ -183,6 +183,9 @@ public partial class Master_Forms_Ajex_SendMailcompose : System.Web.UI.Page
             }
             catch (Exception e1)
             {
+                sErr = e1.Message;
+                Response.Write("E01 " + sErr);
+                return;
             }
 
             bool UpdateAdd = false;
@@ -231,7 +234,7 @@ public partial class Master_Forms_Ajex_SendMailcompose : System.Web.UI.Page
             else
             {
                 BodMess = _Mail.Body;
-                BodMess += "<html><BR><BR><span style=\"color: gray; font-size:9px; text-align:right; width: 100%;\">Sent via <a href='www.office-online.example' target='_blank'>CalriMex Online</a></span></html>";
+                BodMess += "<html><BR><BR><span style=\"color: gray; font-size:9px; text-align:right; width: 100%;\">Sent via <a href='http://www.office-online.example' target='_blank'>CalriMex Online</a></span></html>";
             }
             _SendMail.MailBody = BodMess;
             string[] files = new string[0];
@@ -304,6 +307,9 @@ public partial class Master_Forms_Ajex_SendMailcompose : System.Web.UI.Page
         }
         catch (Exception e)
         {
+            sErr = e.Message;
+            Response.Write("E01 " + sErr);
+            return;
         }
 
         Session["Co_Mail"] = null;
