@@ -242,7 +242,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
 
 
         if (a.Equals("") == false && HdnSwName.Value != "")
-            lblHeader.Text = "Select Party [" + a + "]";
+            lblHeader.Text = "Select Party [" + HttpUtility.HtmlEncode(a) + "]";
 
         if (!HdnGroupCode.Value.Equals("All") && !HdnGroupCode.Value.Equals(""))
         {
@@ -270,9 +270,10 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
 
 
         LblTotRec.Visible = true;
-        // Appends the two add-party flags. GetData, which runs only on the first load, also
+        // On the first load, appends the two add-party flags. GetData, which runs only on the first load, also
         // appends the row count.
-        LblTotRec.Text += "~" + usLimit.CanAddParty + "~" + CalriMex.UserPermission.CanAddParty + "~";
+        if (!IsPostBack)
+            LblTotRec.Text += "~" + usLimit.CanAddParty + "~" + CalriMex.UserPermission.CanAddParty + "~";
 
 
         // This runs on every request, so ViewState must already hold OpenFormName from the first
@@ -417,9 +418,9 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
         db.AddInParameter(DbCmd1, "@QryType", DbType.String,"Status");
         db.AddInParameter(DbCmd1, "@CodeNo", DbType.String,Convert.ToString(Hddnselect.Value));
         String Status="";
-        // ExecuteScalar returns null when the party has no row, and ToString then throws. The TDS
-        // branch redirects before any status mapping happens.
-        Status = db.ExecuteScalar(DbCmd1).ToString();
+        // ExecuteScalar returns null when the party has no row, which reads as an empty status.
+        // The TDS branch redirects before any status mapping happens.
+        Status = Convert.ToString(db.ExecuteScalar(DbCmd1));
         Session["Status"] =  Status;
         Session["StatusName"] = Fun.StatusName(Status);
         if (Session["Software"].ToString().ToUpper() == "COMPUTDS")
@@ -616,7 +617,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
 
         // This must run before Session["Software"] is read below, because several cases overwrite
         // Software. Case 3 stores the integer 3, which ToString turns into "3". That value matches
-        // no SwField case, so SwField stays "tax".
+        // no SwField case, so SwField is taken from the selected module.
         RedirectOnSelection();
 
         string sofvalue = Session["Software"].ToString();
@@ -626,7 +627,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
         db.AddInParameter(DbCmd1, "@QryType", DbType.String, "Status");
         db.AddInParameter(DbCmd1, "@CodeNo", DbType.String, Convert.ToString(Hddnselect.Value));
         String Status = "";
-        Status = db.ExecuteScalar(DbCmd1).ToString();
+        Status = Convert.ToString(db.ExecuteScalar(DbCmd1));
         Session["Status"] = Status;
         Session["StatusName"] = Fun.StatusName(Status);
 
@@ -645,6 +646,16 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
             case "COMPUSCAN": SwField = "scn"; break;
             case "COMPUFORM": SwField = "frm"; break;
         };
+        switch (RbtnSwList.SelectedValue)
+        {
+            case "3": SwField = "bal"; break;
+            case "4": SwField = "fbt"; break;
+            case "5": SwField = "srv"; break;
+            case "611":
+            case "621":
+            case "631": SwField = "vat"; break;
+            case "7": SwField = "roc"; break;
+        }
 
         
         // Records the party against the module only when the session software differs from the

@@ -72,6 +72,8 @@ namespace Tests.Part035
             // picked for the balance sheet module: its switchboard opens with the party's code
             Assert.StartsWith("/QuareVex/BalSwitchBoard.aspx?", to);
             Assert.Equal("P001", new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["CodeNo"]);
+            // and the party is recorded for that module
+            Assert.Equal("1", Scalar("SELECT CAST(bal AS varchar) FROM pmnam WHERE codeno = 'P001'"));
         }
 
         [Fact]
