@@ -12,6 +12,7 @@ public partial class Master_Forms_SendBaner : System.Web.UI.Page, System.Web.Ses
 {
     private frontEndFunctions frn;
     private System.Collections.Specialized.NameValueCollection q;
+    private static readonly object sendBannerLock = new object();
     protected System.Web.UI.HtmlControls.HtmlForm form1;
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -73,7 +74,8 @@ public partial class Master_Forms_SendBaner : System.Web.UI.Page, System.Web.Ses
                     int nOfImages = NrOfDays;
                     if (q["ImgCount"] != null)
                         nOfImages = Convert.ToInt16(q["ImgCount"]);
-                    NrOfDays = NrOfDays % nOfImages;
+                    if (nOfImages != 0)
+                        NrOfDays = NrOfDays % nOfImages;
                     System.IO.FileInfo fileinfo = new FileInfo(fname);
                     Response.Clear();
                     fname = fname.Replace(fileinfo.Extension, NrOfDays.ToString() + fileinfo.Extension);
@@ -180,7 +182,10 @@ public partial class Master_Forms_SendBaner : System.Web.UI.Page, System.Web.Ses
                     }
                     Font font1 = new Font(fontFam, fontSize);
                     if (fontBold == 1)
+                    {
+                        font1.Dispose();
                         font1 = new Font(fontFam, fontSize, FontStyle.Bold);
+                    }
 
                     StringFormat StrFrmt = new StringFormat();
                     switch (align)
@@ -192,6 +197,9 @@ public partial class Master_Forms_SendBaner : System.Web.UI.Page, System.Web.Ses
 
                     graph.DrawString(text, font1, textBrush, left, top, StrFrmt);
                     graph.Save();
+                    graph.Dispose();
+                    font1.Dispose();
+                    StrFrmt.Dispose();
                     Response.Clear();
 
                     try
@@ -202,13 +210,20 @@ public partial class Master_Forms_SendBaner : System.Web.UI.Page, System.Web.Ses
                     {
                         try
                         {
-                            image.Save(Server.MapPath("~/CoImageDisplay/sendbanner.png"));
-                            Server.Transfer("~/CoImageDisplay/sendbanner.png");
+                            lock (sendBannerLock)
+                            {
+                                image.Save(Server.MapPath("~/CoImageDisplay/sendbanner.png"));
+                                Server.Transfer("~/CoImageDisplay/sendbanner.png");
+                            }
                         }
                         catch (Exception ext)
                         {
                             /* Dont bother */
                         }
+                    }
+                    finally
+                    {
+                        image.Dispose();
                     }
 
                     Response.End();
