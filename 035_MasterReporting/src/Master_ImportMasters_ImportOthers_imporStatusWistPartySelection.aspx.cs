@@ -13,6 +13,11 @@ using ImportSoftwareData;
 
 public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelection : System.Web.UI.Page
 {
+    private static bool IsUnusableDate(string value)
+    {
+        DateTime d;
+        return !DateTime.TryParse(value, out d) || d < System.Convert.ToDateTime("01/01/1900");
+    }
     private void ImportReylonTAX()
     {
         string SelectedItems= "";
@@ -330,9 +335,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     partyrow["RESEMAIL"] = partyrow["RESPERSONEMAIL"].ToString(); 
                     partyrow["RESDESIGN"] = partyrow["RESPERSONDESIGN"].ToString() ;
 
-                    // The TAN column is written to here even when the column-existence check above
-                    // found no TAN column.
-                    partyrow["TAN"] =  partyrow["TANOFDEDUCTOR"].ToString();
+                    // The TAN column is written to only when the column-existence check above
+                    // found a TAN column.
+                    if (partyrow.Table.Columns.Contains("TAN"))
+                        partyrow["TAN"] =  partyrow["TANOFDEDUCTOR"].ToString();
                 }
                 string C1 = partyrow["DOORNO"].ToString().Trim();
                 string C2 = partyrow["NAMEOFBUILDING"].ToString();
@@ -356,7 +362,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 string EMail = partyrow["EMAIL"].ToString().Trim();
                 string REMail = partyrow["RESEMAIL"].ToString();
                 string resDesignation = partyrow["RESDESIGN"].ToString();
-                string TanNo = partyrow["TAN"].ToString();
+                string TanNo = partyrow.Table.Columns.Contains("TAN") ? partyrow["TAN"].ToString() : "";
                 int intAdd = 1;
                 string PanNo = partyrow["PAN"].ToString();
                 // If PAN is blank, the PanOfTan column is used. This PAN also drives the duplicate
@@ -422,6 +428,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     {
                         panreg = ClientCode;
                     }
+                    ClientCode = panreg;
                     CmnTDS.UpdateParmanentInformation(panreg, "",
                        ClientFname, "", "", ClientFname, "", "", "",
                        "", "", "", "", "", "", "", "", "", DOB, "", "", "", PanNo, TanNo,
@@ -430,8 +437,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                        "", "", "", "", "", "",
                        "", "", "TDS");
                 }
-                    // This runs for every checked row, whether the branch above inserted or
-                    // updated.
+                    // This runs only when the branch above inserted a client and returned its
+                    // id.
+                    if (clientid != "")
                     Save.SaveClientAddress(EVENTTYPE, clientid, intAdd, 2,
                     C2, "", C1, C3, C4, C5, City, "",
                     "", Pincode, StateId, TelOff, "", MobileNo, FaxOff, EMail,
@@ -472,8 +480,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                       add, pincode, StateId, dr["DEDUCTEEPAN"].ToString(), AccGLGroupId, "2012-2013");
                     }
                     
-                    // Each employee is created under the same client code typed in the grid. The
-                    // code is used even when the client already existed and was updated.
+                    // Each employee is created under the same client code as the deductees. When
+                    // the client already existed, that is the code of the updated record.
                     for (int II = 0; II < dsDeductee.Tables[1].Rows.Count; II++)
                     {
                         
@@ -537,9 +545,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         string Fname = partyrow["Fname"].ToString();
                         string AadhaarUID = "";
                         string DOB = partyrow["Bdate"].ToString();
-                        // Unlike the TAX import, Bdate is parsed without a guard. An empty or
-                        // unparseable value throws and stops processing of the remaining rows.
-                        if (System.Convert.ToDateTime(DOB) < System.Convert.ToDateTime("01/01/1900"))
+                        // An empty or unparseable Bdate is cleared in the same way as a date
+                        // before 1900.
+                        if (IsUnusableDate(DOB))
                         {
                             DOB = "";
                         }
@@ -693,11 +701,12 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                             string DOB = partyrow["Doi"].ToString();
                             // The date of incorporation is tried first. If it is before 1900, the
                             // date of birth is used, and if that is also before 1900 the field is
-                            // cleared. Neither value is guarded against parse failure.
-                            if (System.Convert.ToDateTime(DOB) < System.Convert.ToDateTime("01/01/1900"))
+                            // cleared. A value that is empty or does not parse is treated like one
+                            // before 1900.
+                            if (IsUnusableDate(DOB))
                             {
                                 DOB = partyrow["Dob"].ToString();
-                                if (System.Convert.ToDateTime(DOB) < System.Convert.ToDateTime("01/01/1900"))
+                                if (IsUnusableDate(DOB))
                                 {
                                     DOB = "";
                                 }
@@ -788,10 +797,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                    "", "", "", "", "");
                             }
 
-                            // add4 is read above but is not passed here. Only add1 to add3 reach
-                            // the saved address.
+                            // add4 is passed after add3, in the slot the Reylon tax import uses
+                            // for its fourth line.
                             Save.SaveClientAddress(EVENTTYPE, clientid, intAdd, 2,
-                            "", C1, BS, C2, C3, "", City, "",
+                            "", C1, BS, C2, C3, C4, City, "",
                             "", Pincode, StateId, TelOff, "", MobileNo, FaxOff, EMail,
                            "", "", TelOffStd, "", "", "", "", "", "");
                         }

@@ -158,7 +158,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         string Father = drC["F_Name"].ToString().Trim();
                         string SignName = ImpITaxData.GetDataFromCols("Signby", "PERSON", drC);
                         string DOB = ImpITaxData.GetDataFromCols("DOB", "", drC);
-                        if (DOB.Trim() != "" && Convert.ToDateTime("01/01/1900") > Convert.ToDateTime(DOB))
+                        if (DOB.Trim() != "" && IsUnusableDate(DOB))
                         {
                             DOB = "";
                         }
@@ -421,7 +421,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         string Father = drC["Father"].ToString().Trim();
                         string SignName = drC["Veri"].ToString().Trim();
                         string DOB = drC["DOB"].ToString().Trim();
-                        if (DOB.Trim() != "" && Convert.ToDateTime("01/01/1900") > Convert.ToDateTime(DOB))
+                        if (DOB.Trim() != "" && IsUnusableDate(DOB))
                         {
                             DOB = "";
                         }

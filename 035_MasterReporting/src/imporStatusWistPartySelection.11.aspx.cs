@@ -65,10 +65,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                             string fname = dr["Father"].ToString().Trim();
                             string Designation = dr["Veri"].ToString().Trim();
                             string Dob = dr["DOB"].ToString().Trim();
-                            // A birth date before 01/01/1900 is dropped to empty.
-                            // Convert.ToDateTime uses the current culture for both strings, so a
-                            // Dob it cannot parse throws and stops the rest of the import.
-                            if (Dob.Trim() != "" && Convert.ToDateTime("01/01/1900") > Convert.ToDateTime(Dob))
+                            // A birth date before 01/01/1900, or one the current culture cannot
+                            // parse, is dropped to empty.
+                            if (Dob.Trim() != "" && IsUnusableDate(Dob))
                             {
                                 Dob = "";
                             }
@@ -365,9 +364,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                 string DORegGInCorpo = dr["sex"].ToString();
 
                                 string Dob = "";
-                                // The date test throws if a non-empty Bdate cannot be parsed. A
-                                // valid date is kept in its original text form, not reformatted.
-                                if (dr["Bdate"].ToString().Trim() != "" && Convert.ToDateTime(dr["Bdate"]) > Convert.ToDateTime("01/01/1900"))
+                                // A Bdate that cannot be parsed is left out. A valid date is kept
+                                // in its original text form, not reformatted.
+                                if (!IsUnusableDate(dr["Bdate"].ToString()) && Convert.ToDateTime(dr["Bdate"]) > Convert.ToDateTime("01/01/1900"))
                                 {
                                     Dob = dr["Bdate"].ToString();
                                 }
@@ -484,8 +483,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                                 string Dob2 = "";
                                 // Date1 is kept as raw text only if it parses to a date after
-                                // 1900. A non-empty value that cannot be parsed throws.
-                                if (dr["Date1"].ToString().Trim() != "" && Convert.ToDateTime(dr["Date1"]) > Convert.ToDateTime("01/01/1900"))
+                                // 1900.
+                                if (!IsUnusableDate(dr["Date1"].ToString()) && Convert.ToDateTime(dr["Date1"]) > Convert.ToDateTime("01/01/1900"))
                                 {
                                     Dob2 = dr["Date1"].ToString();
                                 }

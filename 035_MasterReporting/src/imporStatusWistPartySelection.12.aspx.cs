@@ -643,9 +643,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         }
                         string Cmn_NFTP_NONR = RandR["ResidentialStatus"].ToString();
                         string Cmn_DOB = "";
-                        // Convert.ToDateTime throws on text that is not a date; only dates after 1
-                        // January 1900 are kept.
-                        if (RandR["DateBirthInCorp"].ToString().Trim() != "" && (Convert.ToDateTime(RandR["DateBirthInCorp"]) > Convert.ToDateTime("01/01/1900")))
+                        // Text that is not a date is left out; only dates after 1 January 1900 are
+                        // kept.
+                        if (!IsUnusableDate(RandR["DateBirthInCorp"].ToString()) && (Convert.ToDateTime(RandR["DateBirthInCorp"]) > Convert.ToDateTime("01/01/1900")))
                         {
                             DateTime DOB = Convert.ToDateTime(RandR["DateBirthInCorp"]);
                             Cmn_DOB = DOB.ToString();

@@ -287,9 +287,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     string AuthorisedName = "";
                     string FatherName = dr["cFName"].ToString();
                     string DOB = dr["dDateReg"].ToString();
-                    // An empty date, or one on or before 01/01/1900, is stored as "". A date text
-                    // that Convert.ToDateTime cannot parse throws and stops the whole loop.
-                    if (DOB == "" || Convert.ToDateTime(DOB) <= Convert.ToDateTime("01/01/1900"))
+                    // An empty date, one on or before 01/01/1900, or a date text that does not
+                    // parse, is stored as "".
+                    if (IsUnusableDate(DOB) || Convert.ToDateTime(DOB) <= Convert.ToDateTime("01/01/1900"))
                     {
                         DOB = "";
                     }
@@ -539,9 +539,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     }
                     string TANno = dr["TAN"].ToString().Trim();
                     string DOB = dr["FormationDate"].ToString();
-                    // FormationDate feeds the date-of-birth field. It is cleared when empty or on
-                    // or before 1900, and a value that cannot be parsed throws.
-                    if (DOB == "" || Convert.ToDateTime(DOB) <= Convert.ToDateTime("01/01/1900"))
+                    // FormationDate feeds the date-of-birth field. It is cleared when empty, on or
+                    // before 1900, or when it cannot be parsed.
+                    if (IsUnusableDate(DOB) || Convert.ToDateTime(DOB) <= Convert.ToDateTime("01/01/1900"))
                     {
                         DOB = "";
                     }

@@ -323,11 +323,11 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     string sTitle2 = drCust["vfather"].ToString().Trim();
                     string sPAN = drCust["pan"].ToString().Trim();
                     string sBirth = drCust["dob"].ToString().Trim();
-                    // Dates before 1 Jan 1900 are blanked. Later dates keep their source text
-                    // unchanged, and unparseable text throws out of the whole import.
+                    // Dates before 1 Jan 1900 and unparseable text are blanked. Later dates keep
+                    // their source text unchanged.
                     if (sBirth.Trim() != "")
                     {
-                        if (Convert.ToDateTime("01/01/1900") > Convert.ToDateTime(sBirth))
+                        if (IsUnusableDate(sBirth))
                         {
                             sBirth = "";
                         }

@@ -510,9 +510,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                             }
 
                             String DOIORDOB = dr["DOBORDOI"].ToString();
-                            // A date earlier than 1 Jan 1900 is blanked. A non-empty value that is
-                            // not a date throws here and ends the whole import.
-                            if (DOIORDOB != "" && (Convert.ToDateTime(DOIORDOB) < Convert.ToDateTime("01/01/1900")))
+                            // A date earlier than 1 Jan 1900 is blanked, and so is a non-empty
+                            // value that is not a date.
+                            if (DOIORDOB != "" && IsUnusableDate(DOIORDOB))
                             {
                                 DOIORDOB = "";
                             }
