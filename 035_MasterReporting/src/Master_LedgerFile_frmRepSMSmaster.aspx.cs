@@ -472,9 +472,11 @@ public class Master_Reports_frmRepSMSmaster : System.Web.UI.Page
     }
     private void FillTemplate()
     {
-        IDataReader dr = GetTemplate();
-        ddltemplete.DataSource = dr;
-        ddltemplete.DataBind();
+        using (IDataReader dr = GetTemplate())
+        {
+            ddltemplete.DataSource = dr;
+            ddltemplete.DataBind();
+        }
 
     }
     protected void ddltemplete_SelectedIndexChanged(object sender, EventArgs e)
@@ -578,6 +580,33 @@ public class Master_Reports_frmRepSMSmaster : System.Web.UI.Page
         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsSend", "alert('" + str + "');", true);
     }
 
+    // The pending-returns contact, as the first load takes it: the first of tables 3 to 6 that
+    // holds the party; table 3 gives the contact name and mobile, the others the mobile only.
+    private void PendingContact(string codeno, ref string namecont, ref string cPhone)
+    {
+        DataRow[] dr1 = DtSetAll.Tables[3].Select("codeno='" + codeno + "'", "");
+        DataRow[] dr2 = DtSetAll.Tables[4].Select("codeno='" + codeno + "'", "");
+        DataRow[] dr3 = DtSetAll.Tables[5].Select("codeno='" + codeno + "'", "");
+        DataRow[] dr4 = DtSetAll.Tables[6].Select("codeno='" + codeno + "'", "");
+        if (dr1.Length > 0)
+        {
+            namecont = dr1[0]["Name"].ToString();
+            cPhone = dr1[0]["Mobile"].ToString();
+        }
+        else if (dr2.Length > 0)
+        {
+            cPhone = dr2[0]["Mobile"].ToString();
+        }
+        else if (dr3.Length > 0)
+        {
+            cPhone = dr3[0]["Mobile"].ToString();
+        }
+        else if (dr4.Length > 0)
+        {
+            cPhone = dr4[0]["Mobile"].ToString();
+        }
+    }
+
     private DataTable GetSelected()
     {
         clstaxprint ctp = new clstaxprint();
@@ -606,7 +635,11 @@ public class Master_Reports_frmRepSMSmaster : System.Web.UI.Page
                 string name = DtSetAll.Tables[0].Rows[i]["name"].ToString();
                 string namecont = DtSetAll.Tables[0].Rows[i]["namecont"].ToString();
                 string cPhone = DtSetAll.Tables[0].Rows[i]["cPhone"].ToString();
-                if (DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Trim() != "~")
+                if (RID == "1")
+                {
+                    PendingContact(codeno, ref namecont, ref cPhone);
+                }
+                else if (DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Trim() != "~")
                 {
                     namecont = DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Split('~')[0];
                     cPhone = DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Split('~')[1]; ;
@@ -658,7 +691,11 @@ public class Master_Reports_frmRepSMSmaster : System.Web.UI.Page
                 string name = DtSetAll.Tables[0].Rows[i]["name"].ToString();
                 string namecont = DtSetAll.Tables[0].Rows[i]["namecont"].ToString();
                 string cPhone = DtSetAll.Tables[0].Rows[i]["cPhone"].ToString();
-                if (DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Trim() != "~")
+                if (RID == "1")
+                {
+                    PendingContact(codeno, ref namecont, ref cPhone);
+                }
+                else if (DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Trim() != "~")
                 {
                     namecont = DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Split('~')[0];
                     cPhone = DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Split('~')[1]; ;
@@ -696,8 +733,7 @@ public class Master_Reports_frmRepSMSmaster : System.Web.UI.Page
         }
         DataView dv1 = new DataView();
         DataView dv2 = new DataView();
-        // The header totals here are taken from table 0 alone, and any extra contact tables are
-        // not consulted.
+        // The header totals here are taken from table 0 alone.
         DataView dv3 = DtSetAll.Tables[1].DefaultView;
         DataView dv4 = DtSetAll.Tables[2].DefaultView;
         DataTable dt = GetTableStructure();
@@ -712,7 +748,11 @@ public class Master_Reports_frmRepSMSmaster : System.Web.UI.Page
             string name = DtSetAll.Tables[0].Rows[i]["name"].ToString();
             string namecont = DtSetAll.Tables[0].Rows[i]["namecont"].ToString();
             string cPhone = DtSetAll.Tables[0].Rows[i]["cPhone"].ToString();
-            if (DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Trim() != "~")
+            if (RID == "1")
+            {
+                PendingContact(codeno, ref namecont, ref cPhone);
+            }
+            else if (DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Trim() != "~")
             {
                 namecont = DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Split('~')[0];
                 cPhone = DtSetAll.Tables[0].Rows[i]["cntmob"].ToString().Split('~')[1];
