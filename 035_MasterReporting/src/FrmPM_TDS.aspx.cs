@@ -72,7 +72,7 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
                     dbCommand = db.GetStoredProcCommand("Uspindividual");
                     db.AddInParameter(dbCommand, "@QryType", DbType.String, "Status");
                     db.AddInParameter(dbCommand, "@CodeNo", DbType.String, CodeNo);
-                    Status = db.ExecuteScalar(dbCommand).ToString();
+                    Status = Convert.ToString(db.ExecuteScalar(dbCommand));
                 }
             }
         }

@@ -41,8 +41,8 @@ public partial class Master_Reports_Ajaxedit : System.Web.UI.Page
         Db.AddInParameter(DbCmd, "@CodeNo", DbType.String, codeno);
 
         string Status = "";
-        // ExecuteScalar returns null for an unknown code number, and ToString on it throws.
-        Status = Db.ExecuteScalar(DbCmd).ToString();
+        // ExecuteScalar returns null for an unknown code number, which reads as an empty status.
+        Status = Convert.ToString(Db.ExecuteScalar(DbCmd));
 
         Session["Status"] = Status;
         Session["StatusName"] = Fun.StatusName(Status);
