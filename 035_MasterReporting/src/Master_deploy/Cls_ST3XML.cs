@@ -4,6 +4,7 @@ using System.Text;
 using System.Net;
 using System.IO;
 using System.Data;
+using System.Globalization;
 using System.Xml.Serialization;
 
 namespace Master_deploy
@@ -47,7 +48,7 @@ namespace Master_deploy
         string rangeName = "";
         string cfcRegistrationNumber = "";
         string srcDocumentNumber = "";
-        string strFlPath = System.Web.HttpContext.Current.Server.MapPath(".\\RetFileLog.txt");
+        string strFlPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "RetFileLog_" + Guid.NewGuid().ToString("N") + ".txt");
 
         string strTxt = "";
 
@@ -55,14 +56,14 @@ namespace Master_deploy
         public Cls_ST3XML()
         {
             System.Net.ServicePointManager.Expect100Continue = true;
-            System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+            System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             System.Net.Security.RemoteCertificateValidationCallback oldHandler = System.Net.ServicePointManager.ServerCertificateValidationCallback;
             if (cn == null)
             {
                 cn = new System.Net.Security.RemoteCertificateValidationCallback(sd_Validatecertific);
             }
 
-            System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)System.Delegate.Combine(oldHandler, cn);
+            System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)System.Delegate.Combine(System.Delegate.Remove(oldHandler, cn), cn);
         }
         private static System.Net.Security.RemoteCertificateValidationCallback cn;
         public bool IsACESPortalRunning()
@@ -86,6 +87,7 @@ namespace Master_deploy
                 {
                     status = false;
                 }
+                responseObj.Close();
 
             }
             catch (Exception)
@@ -123,8 +125,8 @@ namespace Master_deploy
                 request.Referer = last_url;
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.Headers.Add("Cookie", c0 + ";" + c1);
-                poststring = "scope=ST&contextName=ST_ASE_NAME_SPACE&userName=" + username + "&password=" + password + "&x=0&y=0";
-                strTxt = strTxt + System.Environment.NewLine + "step 2 Now sending Userid and password url:-> " + url + " Method :-> Post PostString :->" + poststring.Replace("&password=" + password + "&", "&password=****&") + " request.Headers.Add(Cookie " + c0 + ";" + c1;
+                poststring = "scope=ST&contextName=ST_ASE_NAME_SPACE&userName=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password) + "&x=0&y=0";
+                strTxt = strTxt + System.Environment.NewLine + "step 2 Now sending Userid and password url:-> " + url + " Method :-> Post PostString :->" + poststring.Replace("&password=" + Uri.EscapeDataString(password) + "&", "&password=****&") + " request.Headers.Add(Cookie ****";
                 System.IO.File.WriteAllText(strFlPath, strTxt);
                 using (Stream stream = request.GetRequestStream())
                 {
@@ -218,7 +220,7 @@ namespace Master_deploy
                 request.Headers.Add("Cookie", c0 + ";" + c1);
                 last_url = url;
                 response = (HttpWebResponse)request.GetResponse();
-                strTxt = strTxt + System.Environment.NewLine + "after login click on view status url:-> " + url + " request.Headers.Add(Cookie " + c0 + ";" + c1;
+                strTxt = strTxt + System.Environment.NewLine + "after login click on view status url:-> " + url + " request.Headers.Add(Cookie ****";
                 System.IO.File.WriteAllText(strFlPath, strTxt);
                 strPageOutPut = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 if (strPageOutPut.IndexOf(@"<font face=""arial, verdana"" color=""red"" size=""2""><b>You have been logged out.") > 0)
@@ -240,7 +242,7 @@ namespace Master_deploy
                 }
 
                 DateTime dto = DateTime.Now;
-                string strtoDate = dto.ToString("dd/MM/yyyy");
+                string strtoDate = dto.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
                 if (ToDate.Length == 0)
                 {
@@ -257,9 +259,9 @@ namespace Master_deploy
                 request.Referer = last_url;
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.Headers.Add("Cookie", c0 + ";" + c1);
-                poststring = "selectedNumber=&selectedValue=&registrationNo=" + Uri.EscapeDataString(strSTCno) + "&assesseeName=" + Uri.EscapeDataString(RegName) + "&fromDate=" + Uri.EscapeDataString(Convert.ToDateTime(FromDate).ToString("MM/yyyy")) + "&toDate=" + Uri.EscapeDataString(Convert.ToDateTime(ToDate).ToString("MM/yyyy"));
+                poststring = "selectedNumber=&selectedValue=&registrationNo=" + Uri.EscapeDataString(strSTCno) + "&assesseeName=" + Uri.EscapeDataString(RegName) + "&fromDate=" + Uri.EscapeDataString(Convert.ToDateTime(FromDate, CultureInfo.GetCultureInfo("en-GB")).ToString("MM/yyyy")) + "&toDate=" + Uri.EscapeDataString(Convert.ToDateTime(ToDate, CultureInfo.GetCultureInfo("en-GB")).ToString("MM/yyyy"));
                 request.ContentLength = poststring.Length;
-                strTxt = strTxt + System.Environment.NewLine + "after click on view status url:-> " + url + " request.Headers.Add(Cookie " + c0 + ";" + c1;
+                strTxt = strTxt + System.Environment.NewLine + "after click on view status url:-> " + url + " request.Headers.Add(Cookie ****";
                 System.IO.File.WriteAllText(strFlPath, strTxt);
 
                 // write file 
@@ -311,7 +313,7 @@ namespace Master_deploy
 
                     DataTable ds = getTable(strst, 0, 1);
                     DataView ddview = ds.DefaultView;
-                    string strfilter = strSTCno + "_ST3__" + Convert.ToDateTime(FromDate).ToString("MM") + Convert.ToDateTime(FromDate).ToString("yyyy");
+                    string strfilter = strSTCno + "_ST3__" + Convert.ToDateTime(FromDate, CultureInfo.GetCultureInfo("en-GB")).ToString("MM") + Convert.ToDateTime(FromDate, CultureInfo.GetCultureInfo("en-GB")).ToString("yyyy");
                     string strsubdate = "";
                     DataTable dt = new DataTable();
                     if (ds.Columns.Count > 3)
@@ -443,7 +445,7 @@ namespace Master_deploy
                 request.Headers.Add("Cookie", c0 + ";" + c1);
                 last_url = url;
                 response = (HttpWebResponse)request.GetResponse();
-                strTxt = strTxt + System.Environment.NewLine + "after login click on view status url:-> " + url + " request.Headers.Add(Cookie " + c0 + ";" + c1;
+                strTxt = strTxt + System.Environment.NewLine + "after login click on view status url:-> " + url + " request.Headers.Add(Cookie ****";
                 System.IO.File.WriteAllText(strFlPath, strTxt);
                 strPageOutPut = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 if (strPageOutPut.IndexOf(@"<font face=""arial, verdana"" color=""red"" size=""2""><b>You have been logged out.") > 0)
@@ -452,7 +454,7 @@ namespace Master_deploy
                     return false;
                 }
                 DateTime dto = DateTime.Now;
-                string strtoDate = dto.ToString("dd/MM/yyyy");
+                string strtoDate = dto.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
                 if (ToDate.Length == 0)
                 {
