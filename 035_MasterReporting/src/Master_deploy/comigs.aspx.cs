@@ -41,11 +41,13 @@ namespace Master_deploy
             pInfo.CreateNoWindow = true;
             pInfo.UseShellExecute = false;
 
-            Process p = new Process();
-            p.StartInfo = pInfo;
+            using (Process p = new Process())
+            {
+                p.StartInfo = pInfo;
 
-            p.Start();
-            p.WaitForExit();
+                p.Start();
+                p.WaitForExit();
+            }
         }
     }
 }
