@@ -101,6 +101,7 @@ public partial class Master_Forms_MergeCode : System.Web.UI.Page
         CalriMex.Function.Function function = new CalriMex.Function.Function();
         Database database = function.GetDatabaseConnection(dataConnSQL.uFilter.Master, dataConnSQL.Sconn.System);
         DbTransaction transation = null;
+        bool committed = false;
         using (DbConnection connection = database.CreateConnection())
         {
             connection.Open();
@@ -141,6 +142,7 @@ public partial class Master_Forms_MergeCode : System.Web.UI.Page
                 database.ExecuteNonQuery(command, transation);
 
                 transation.Commit();
+                committed = true;
                 dataConnSQL dccd = new dataConnSQL(sSoftwares.DMS);
                 dccd.ExecNonQryText("update tbl_dms_softwaredocs set uploaddatetime=null, uploadstatus=null where codeno='" + txtCodeIn.Text.Replace("'", "''") + "' or codeno='" + txtCodeFr.Text.Replace("'", "''") + "'");
                 CoSettings.Writefile("Code Successfully Changed New Code: " + txtCodeIn.Text + " Old Code:" + txtCodeFr.Text + " Date : " + System.DateTime.Now.ToLongDateString() + " " + System.DateTime.Now.ToLongTimeString());
@@ -150,7 +152,8 @@ public partial class Master_Forms_MergeCode : System.Web.UI.Page
             }
             catch (Exception ex)
             {
-                transation.Rollback();
+                if (!committed)
+                    transation.Rollback();
                 lblError.Text = "<b> Error in Merge Code. </br> Please Select Software in both parties which is mentioned in below error. </b> </br></br>" + ex.Message + ex.StackTrace;
                 CoSettings.Writefile("Error in Merging Party New Code: " + txtCodeIn.Text + " Old Code:" + txtCodeFr.Text + " Date : " + System.DateTime.Now.ToLongDateString() + " " + System.DateTime.Now.ToLongTimeString() + " ERRor: " + ex.Message + ex.StackTrace);
                 Page.ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Merging Party '); ", true);
