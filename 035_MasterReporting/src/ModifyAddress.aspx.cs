@@ -275,7 +275,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         string SelectedValue = lb.Text;
         HddnField.Value = lb.Text;
 
-        Session["addressId"] = Convert.ToInt16(SelectedValue);
+        Session["addressId"] = Convert.ToInt32(SelectedValue);
         this.LoadData();
         BtnSave.Enabled = false;
         BtnChange.Enabled = true;
@@ -436,8 +436,8 @@ public partial class ModifyAddress : System.Web.UI.Page
         if (a.Length > 1)
         {
             string addString = a[2];
-            Addressid = Convert.ToInt16(a[0]);
-            Addresstype = Convert.ToInt16(a[1]);
+            Addressid = Convert.ToInt32(a[0]);
+            Addresstype = Convert.ToInt32(a[1]);
             cnn.ExecNonQry("usp_mst_SetDefaultAddress", "@AddId~@addtype~@codeno", new object[] { Addressid, Addresstype, CodeNo });
         }
     }
@@ -452,7 +452,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         SaveDefault();
         string urlRedirectPage = "~/Master/Forms/FrmSelectparty.aspx";
         if (q["GoToPage"] != null) urlRedirectPage = q["GoToPage"];
-        if (!urlRedirectPage.Contains("?")) urlRedirectPage = urlRedirectPage + "?CodeNo=" + q["CodeNo"];
+        if (!urlRedirectPage.Contains("?")) urlRedirectPage = urlRedirectPage + "?CodeNo=" + CodeNo;
         Response.Redirect(urlRedirectPage);
     }
     protected void setClientid()

@@ -58,6 +58,21 @@ namespace Tests.Part035
             Assert.Equal("2 Residence", Scalar("SELECT CAST(id AS varchar(5)) + ' ' + AddrsTitle FROM tbl_Mst_PartyAddress WHERE codeno = 'AD01' AND isdefault = 1"));
         }
 
+        // The party the picker's Address button puts in the session (the page's link names none): Exit goes back with its code.
+        [Fact]
+        public void ExitOfThePartyInTheSessionGoesBackWithItsCode()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('AD02', 'Mohan Lal', '01', 1)");
+            var browser = app.SignedIn();
+            var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+            browser.FollowRedirects = false;
+            browser.UploadValues(picker, Form(browser.DownloadString(picker), "ULC$HSV", "AD02", "BtnModifyAddress", "Address"));
+            Assert.Contains("FrmAddress.aspx", browser.LastResponse.Headers["Location"]);
+            var url = app.Host.Url("/Master/Forms/FrmAddress.aspx");
+            browser.UploadValues(url, Form(browser.DownloadString(url), "BtnExit", "Exit"));
+            Assert.EndsWith("FrmSelectparty.aspx?CodeNo=AD02", browser.LastResponse.Headers["Location"]);
+        }
+
         static string Text(byte[] b) { return System.Text.Encoding.UTF8.GetString(b); }
     }
 }
