@@ -128,12 +128,12 @@ public partial class Master_Stru_NewUpdatesCalriMex : System.Web.UI.Page
                     // Ceiling division with at least one page. For example, 60 rows gives 2, and
                     // 50 < 60 gives 3 pages. 50 rows gives exactly 2 pages, and 0 rows gives 1
                     // page.
-                    int Result = dtChanges.Rows.Count / 25;
+                    int Result = dvwChanges.Count / 25;
                     if (Result == 0)
                         TotalPages = 1;
                     else
                     {
-                        if (Result * 25 < dtChanges.Rows.Count)
+                        if (Result * 25 < dvwChanges.Count)
                             TotalPages = Result + 1;
                         else
                             TotalPages = Result;
@@ -159,6 +159,7 @@ public partial class Master_Stru_NewUpdatesCalriMex : System.Web.UI.Page
                     else
                     {
                         PageOurData.CurrentPageIndex = 0;
+                        sPageIndex = "1";
                         lblPage.Text = "Page 1 of " + TotalPages;
                         lblPrv.Enabled = false;
 
@@ -181,9 +182,9 @@ public partial class Master_Stru_NewUpdatesCalriMex : System.Web.UI.Page
                 }
                 catch (Exception eX)
                 {
-                    // The message goes into a single-quoted alert, so a quote in the message ends
-                    // the string early.
-                    ClientScript.RegisterClientScriptBlock(this.GetType(), "ErrorMessage1", "alert('" + eX.Message.ToString() + "');", true);
+                    // The message goes into a single-quoted alert, so backslashes and quotes in
+                    // the message are escaped.
+                    ClientScript.RegisterClientScriptBlock(this.GetType(), "ErrorMessage1", "alert('" + eX.Message.ToString().Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", " ").Replace("\n", " ") + "');", true);
                 }
             }
         }
