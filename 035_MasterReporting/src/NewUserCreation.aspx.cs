@@ -68,7 +68,7 @@ public partial class CalriMex_Form16Config_NewUserCreation : System.Web.UI.Page
             sMsg = "User Already Exist";
             Database db = dcn.entDb;
             DbCommand dbcom = db.GetSqlStringCommand("select count(*) from tblusers where username=@username");
-            db.AddInParameter(dbcom, "@username", DbType.String, txtUserId.Text);
+            db.AddInParameter(dbcom, "@username", DbType.String, txtUserId.Text.Trim());
             string scnt = Convert.ToString(db.ExecuteScalar(dbcom));
             if (Convert.ToInt16(scnt) <= 0)
                 return true;
