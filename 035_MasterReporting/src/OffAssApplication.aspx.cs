@@ -64,6 +64,7 @@ public partial class Master_Forms_OffAssApplication : System.Web.UI.Page
     /// </summary>
     protected void BtnExit_Click(object sender, EventArgs e)
     {
+        Request1 = new QueryStringEncryption(Request.QueryString.ToString());
         if (Request1.QueryString["ExitForm"] == null)
         {
             Response.Redirect("~/Master/Forms/frmSelectParty.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("FormName=~//master//forms//OffAssApplication.aspx&ExitForm=~//master//forms//softwareSelection.aspx"));
