@@ -108,7 +108,8 @@ public partial class _OnlyBalDataImport : System.Web.UI.Page
 
                 adp.Fill(dset);
 
-                StreamWriter sw = new StreamWriter(Server.MapPath("ImportBalOnlyLog.txt"), true);
+                using (StreamWriter sw = new StreamWriter(Server.MapPath("ImportBalOnlyLog.txt"), true))
+                {
                 if (dset.Tables.Count > 0 && dset.Tables[0].Rows.Count > 0)
                 {
                     sw.Write("Import Starting for all codes at time : " + DateTime.Now.ToLongTimeString() + "\n");
@@ -133,6 +134,7 @@ public partial class _OnlyBalDataImport : System.Web.UI.Page
                     sw.Write("Import end for all codes at time : " + DateTime.Now.ToLongTimeString() + "\n");
                 }
                 sw.Close();
+                }
             }
             finally
             {
