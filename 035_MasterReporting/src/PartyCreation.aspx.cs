@@ -45,6 +45,10 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
         }
         else if (Request.QueryString.Count > 0 && Request.QueryString["ForQryData"] == "YES")
         {
+            if (Session["UserId"] == null)
+            {
+                Response.Redirect("switchboard.aspx");
+            }
             TxtCodeNo.Text = Request.QueryString["CodeNo"];
             LoadData();
             string sJson="{}";
@@ -177,7 +181,8 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
         if (Session["GoPagePath"] != null)
         {
             goPagePath = ResolveClientUrl(Session["GoPagePath"].ToString());
-            ltrDt.Text += " goPagePath='" + goPagePath + "'";
+            if (!ltrDt.Text.Contains(" goPagePath='"))
+                ltrDt.Text += " goPagePath='" + goPagePath + "'";
         }
         hdnModiRights.Value = CalriMex.UserPermission.Get(12) ? "1" : "0";
     }
@@ -580,8 +585,8 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
     protected void btnPhoto_Click(object sender, EventArgs e)
     {
         if (!Directory.Exists(Server.MapPath("pp"))) Directory.CreateDirectory(Server.MapPath("pp"));
-        FileInfo fi = new FileInfo(fupPhoto.PostedFile.FileName);
-        if (!("~jpg~jpeg~gif~png~bmp~~~~~~~~".ToLower().Contains("~" + fi.Extension.Substring(1).ToLower() + "~")))
+        FileInfo fi = fupPhoto.HasFile ? new FileInfo(fupPhoto.PostedFile.FileName) : null;
+        if (fi == null || fi.Extension == "" || !("~jpg~jpeg~gif~png~bmp~~~~~~~~".ToLower().Contains("~" + fi.Extension.Substring(1).ToLower() + "~")))
         {
             string sMsg = "alert('Invalid File Type');";
             if (q["Mode"] == "Update" || q["CodeNo"] != null)
