@@ -115,8 +115,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                 catch (Exception ex)
                 {
                     String exc = ex.Message;
-                    exc.Replace('\\', ' ');
-                    exc.Replace('&', ' ');
+                    exc = exc.Replace('\\', ' ');
+                    exc = exc.Replace('&', ' ');
                     WriteFile(exc);
                     WriteLog("(1)" + exc);
                     WriteLog("(2)" + ex.StackTrace);
@@ -153,8 +153,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                 catch (Exception ex)
                 {
                     String exc = ex.Message;
-                    exc.Replace('\\', ' ');
-                    exc.Replace('&', ' ');
+                    exc = exc.Replace('\\', ' ');
+                    exc = exc.Replace('&', ' ');
                     WriteFile(exc);
                     WriteLog("(1)" + exc);
                     WriteLog("(2)" + ex.StackTrace);
@@ -235,8 +235,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                             catch (Exception oex)
                             {
                                 String exc = oex.Message;
-                                exc.Replace('\\', ' ');
-                                exc.Replace('&', ' ');
+                                exc = exc.Replace('\\', ' ');
+                                exc = exc.Replace('&', ' ');
                                 WriteFile(exc);
                                 WriteLog("(1)" + exc);
                                 WriteLog("(2)" + oex.StackTrace);
@@ -248,8 +248,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                         catch (Exception exx)
                         {
                             String extxt = exx.Message;
-                            extxt.Replace('\\', ' ');
-                            extxt.Replace('&', ' ');
+                            extxt = extxt.Replace('\\', ' ');
+                            extxt = extxt.Replace('&', ' ');
                             WriteFile(extxt);
                             WriteLog("(1)" + extxt);
                             WriteLog("(2)" + exx.StackTrace);
@@ -270,8 +270,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                 catch (Exception ex)
                 {
                     String exc = ex.Message;
-                    exc.Replace('\\', ' ');
-                    exc.Replace('&', ' ');
+                    exc = exc.Replace('\\', ' ');
+                    exc = exc.Replace('&', ' ');
                     WriteFile(exc);
                     WriteLog("(1)" + exc);
                     WriteLog("(2)" + ex.StackTrace);
@@ -363,8 +363,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                         catch (Exception oex)
                         {
                             String exc = oex.Message;
-                            exc.Replace('\\', ' ');
-                            exc.Replace('&', ' ');
+                            exc = exc.Replace('\\', ' ');
+                            exc = exc.Replace('&', ' ');
                             WriteFile(exc);
                             WriteLog("(1)" + exc + impGSData.ErrorMsg);
                             WriteLog("(2)" + oex.StackTrace);
@@ -382,8 +382,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                     catch (Exception ex)
                     {
                         String exc = ex.Message;
-                        exc.Replace('\\', ' ');
-                        exc.Replace('&', ' ');
+                        exc = exc.Replace('\\', ' ');
+                        exc = exc.Replace('&', ' ');
                         WriteLog("(1)" + exc);
                         WriteLog("(2)" + ex.StackTrace);
                         WriteLog("(3)" + ex.Source);
@@ -400,8 +400,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
                 catch (Exception aex)
                 {
                     String exc = aex.Message;
-                    exc.Replace('\\', ' ');
-                    exc.Replace('&', ' ');
+                    exc = exc.Replace('\\', ' ');
+                    exc = exc.Replace('&', ' ');
                     WriteLog("(1)" + exc);
                     WriteLog("(2)" + aex.StackTrace);
                     WriteLog("(3)" + aex.Source);
@@ -420,8 +420,8 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
         catch (Exception ex)
         {
             String exc = ex.Message;
-            exc.Replace('\\', ' ');
-            exc.Replace('&', ' ');
+            exc = exc.Replace('\\', ' ');
+            exc = exc.Replace('&', ' ');
             WriteLog("(1)" + exc);
             WriteLog("(2)" + ex.StackTrace);
             WriteLog("(3)" + ex.Source);
