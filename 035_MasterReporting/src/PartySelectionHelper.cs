@@ -56,8 +56,8 @@ static public class PartySelectionHelper
 
     /// <summary>
     /// Returns null for an unknown id or when any step in the outer try fails. A partly filled
-    /// object is never returned from a failure after its creation, because the catch falls through
-    /// with _result already set. Callers must still handle null.
+    /// object is never returned from a failure after its creation, because the catch resets
+    /// _result to null. Callers must still handle null.
     /// </summary>
     public static sw_sb_Detail GetSwitchboardDetails(int SWID)
     {
@@ -142,7 +142,7 @@ static public class PartySelectionHelper
                 Database db2 = SoltaLio.Common.GetDatabaseConnection(2, Convert.ToInt32(_result.Selected_Year));
                 DbCommand cmd_2 = db2.GetStoredProcCommand("usp_TDS_GetSetupData");
                 db2.AddInParameter(cmd_2, "@QryType", DbType.Int16, 1);
-                db2.AddInParameter(cmd_2, "@userid", DbType.Int32, Convert.ToInt16(HttpContext.Current.Session["UserId"]));
+                db2.AddInParameter(cmd_2, "@userid", DbType.Int32, Convert.ToInt32(HttpContext.Current.Session["UserId"]));
                 DataSet ds2 = db2.ExecuteDataSet(cmd_2);
 
                 _result.Selected_Period = Convert.ToInt32(ds2.Tables[0].Rows[0]["Quarter"]);
@@ -210,6 +210,7 @@ static public class PartySelectionHelper
         catch
         {
             // if error caught no need to process
+            _result = null;
         }
 
         return _result;
