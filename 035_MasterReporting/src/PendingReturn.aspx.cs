@@ -175,7 +175,7 @@ public partial class Master_Reports_PendingReturn : System.Web.UI.Page
         }
         if (sQtr == "16")
         {
-            sQtrRep = "VIth Quarter";
+            sQtrRep = "IVth Quarter";
         }
         if (sQtr == "6")
         {

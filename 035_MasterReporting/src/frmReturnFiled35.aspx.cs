@@ -401,7 +401,7 @@ public partial class Master_Reports_frmReturnFiled35 : System.Web.UI.Page
         }
         if (sQtr == "16")
         {
-            sQtrRep = "VIth Quarter";
+            sQtrRep = "IVth Quarter";
         }
         if (sQtr == "6")
         {
