@@ -60,7 +60,13 @@ public partial class Master_dsc_PfxExpiryList : System.Web.UI.Page
     protected void btnView_Click(object sender, EventArgs e)
     {
         lblRemark.Text = "";
-        DataSet ds = dcn.FillDataset("usp_co_dscExpiryList", "@ExpiryDate~@GenerateFlag",cdt(txtExpiryDate.Text),rblGen.SelectedItem.Value );
+        object expDate = cdt(txtExpiryDate.Text);
+        if (txtExpiryDate.Text != "" && expDate == null)
+        {
+            lblRemark.Text = "Invalid Expiry Date";
+            return;
+        }
+        DataSet ds = dcn.FillDataset("usp_co_dscExpiryList", "@ExpiryDate~@GenerateFlag",expDate,rblGen.SelectedItem.Value );
         if (ds != null && ds.Tables.Count>0 && ds.Tables[0].Rows.Count > 0)
         {
             DataSet dsCombo = new DataSet();
