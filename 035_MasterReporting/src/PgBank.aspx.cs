@@ -110,7 +110,7 @@ public partial class Forms_PgBank : System.Web.UI.Page
                         Grid.SelectedIndex = 0;
                         Grid_SelectedIndexChanged(this, e);
                     }
-                    else
+                    else if (bankIdIndex < 0)
                         BindGridBlank();
                 }
                 if (!CalriMex.UserPermission.Get(12))
@@ -345,12 +345,12 @@ public partial class Forms_PgBank : System.Web.UI.Page
         rdoHolderType.SelectedIndex = -1;
 
         string status = ViewState["statu"].ToString();
-        if ("12,13,14".Contains(status))
+        if (Array.IndexOf("12,13,14".Split(','), status) >= 0)
         {
             RdbtnLstAccountType.Items[0].Enabled = false;
             RdbtnLstAccountType.SelectedIndex = -1;
         }
-        if ("08,8".Contains(status))
+        if (Array.IndexOf("08,8".Split(','), status) >= 0)
         {
             tdAccHolderType.Visible = false;
         }
@@ -433,12 +433,12 @@ public partial class Forms_PgBank : System.Web.UI.Page
                 TxtBSRCode.Text = Convert.ToString(ds.Tables[0].Rows[0]["bsr_code"]);
                 txtIFSCCode.Text = Convert.ToString(ds.Tables[0].Rows[0]["IFSCCode"]);
                 string status = ViewState["statu"].ToString();
-                if ("12,13,14".Contains(status))
+                if (Array.IndexOf("12,13,14".Split(','), status) >= 0)
                 {
                     RdbtnLstAccountType.Items[0].Enabled = false;
                     RdbtnLstAccountType.SelectedIndex = -1;
                 }
-                if ("08,8".Contains(status))
+                if (Array.IndexOf("08,8".Split(','), status) >= 0)
                 {
                     tdAccHolderType.Visible = false;
                 }
