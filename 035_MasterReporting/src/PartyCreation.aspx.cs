@@ -228,7 +228,7 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
             string sArrR = "";
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                sArrR += "sArr[" + dr["regid"].ToString() + "]='" + dr["descr"].ToString() + "';";
+                sArrR += "sArr[" + dr["regid"].ToString() + "]='" + HttpUtility.JavaScriptStringEncode(dr["descr"].ToString()) + "';";
             }
             sArrR = "var sArr= new Array(" + (Convert.ToInt16(ds.Tables[0].Compute("Max(RegId)", "")) + 2).ToString() + "); sArr[0]='';  " + sArrR;
 

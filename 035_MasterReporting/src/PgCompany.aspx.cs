@@ -207,15 +207,15 @@ public class Forms_PgCompany : System.Web.UI.Page
         {
             DDLstRegistrarofCom.Items.Add(new ListItem(ds.Tables[0].Rows[j]["State"].ToString(), ds.Tables[0].Rows[j]["regid"].ToString()));
             // arDesc is also filled from index 1. The client-side onchange handler reads
-            // arDesc[this.value], which uses the regid value, not the position.
-            js = js + "arDesc[" + i + "] = '" + ds.Tables[0].Rows[j]["descr"].ToString() + "';\r\n";
+            // arDesc[this.selectedIndex], which uses the position, as Descr does.
+            js = js + "arDesc[" + i + "] = '" + ds.Tables[0].Rows[j]["descr"].ToString().Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n") + "';\r\n";
             Descr[i] = ds.Tables[0].Rows[j]["descr"].ToString();
             i = i + 1;
         }
         // The script key "js1" is fixed, so this block is registered only once per page render
         // even if the method is called again.
         this.ClientScript.RegisterClientScriptBlock(this.GetType(), "js1", js, true);
-        DDLstRegistrarofCom.Attributes.Add("OnChange", "document.getElementById('" + TxtRegsitrarofCompany.ClientID + "').value = arDesc[this.value];");
+        DDLstRegistrarofCom.Attributes.Add("OnChange", "document.getElementById('" + TxtRegsitrarofCompany.ClientID + "').value = arDesc[this.selectedIndex];");
         // sets the onchange event for dropdownlist
     }
     /// <summary>
