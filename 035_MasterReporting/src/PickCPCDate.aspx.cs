@@ -368,11 +368,11 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
                             {
                                 Tcodeno = "03~~~~~Password Not Available~";
                             }
-                            else if (sPass.Trim().Equals("0"))
+                            else if (sHintQ.Trim().Equals("0"))
                             {
                                 Tcodeno = "04~~~~~Hint Question Not Available~";
                             }
-                            else if (sPass.Trim().Equals(""))
+                            else if (sHintA.Trim().Equals(""))
                             {
                                 Tcodeno = "05~~~~~Hint Answer Not Available~";
                             }
@@ -402,6 +402,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
                                 {
                                     System.IO.StreamReader sr = new System.IO.StreamReader(stream_returnform);
                                     string sout = sr.ReadToEnd();
+                                    sr.Dispose();
                                     if (downmht && sout!="")
                                     {
                                         try
@@ -599,7 +600,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
         }
         if (txtCodeNo.Text.Trim() != "")
         {
-            sFilter += " and CodeNo='" + txtCodeNo.Text + "'";
+            sFilter += " and CodeNo='" + SqlStr(txtCodeNo.Text) + "'";
         }
         Grp.Text = "Group";
         if (HdnGroupCode.Value != "All" && HdnGroupCode.Value != "")

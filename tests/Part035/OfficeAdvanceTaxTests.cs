@@ -288,5 +288,15 @@ namespace Tests.Part035
             Assert.Equal("08~~~~~Login Failed.~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/PickCPCDate.aspx?CheckForDt=1" +
                 "&AsYr=2023-2024&CodeNo=PK1&PanNo=ABCPK1111K&AckNo=888456789012345&downmht=false")));
         }
+
+        // A party's e-filing login of the year without its hint question: the pick says so instead of trying the portal.
+        [Fact]
+        public void ItrvDatePickWithoutTheHintQuestionSaysSo()
+        {
+            Sql("Tax", "INSERT INTO tblpm (clientid) VALUES ('PK2'); INSERT INTO tblnt (clientid, belvanex, dobdod, Answer) " +
+                "VALUES ('PK2', 'pk2pw', '1981-06-02', 'Akbar')");
+            Assert.Equal("04~~~~~Hint Question Not Available~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/PickCPCDate.aspx?CheckForDt=1" +
+                "&AsYr=2023-2024&CodeNo=PK2&PanNo=ABCPK2222K&AckNo=888456789012346&downmht=false")));
+        }
     }
 }
