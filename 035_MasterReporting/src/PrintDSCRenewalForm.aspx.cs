@@ -130,7 +130,7 @@ public class Master_dsc_PrintDSCRenewalForm : System.Web.UI.Page
                 }
 
                 Response.Clear();
-                Response.Write(q["RowId"]);
+                Response.Write(HttpUtility.HtmlEncode(q["RowId"]));
                 Response.End();
             }
             //--  Save data form grid in table   -------------------------------------
@@ -315,17 +315,29 @@ public class Master_dsc_PrintDSCRenewalForm : System.Web.UI.Page
         // read the dimensions of the first page
         pageSize = pdfFile.GetPageSizeWithRotation(1);
 
-        if (formType == 1)
+        try
         {
-            WriteRenewalInPDF();
+            if (formType == 1)
+            {
+                WriteRenewalInPDF();
+            }
+            else if (formType == 2)
+            {
+                WriteNewClass2();
+            }
+            else if (formType == 3)
+            {
+                WriteNewClass3();
+            }
         }
-        else if (formType == 2)
+        catch
         {
-            WriteNewClass2();
-        }
-        else if (formType == 3)
-        {
-            WriteNewClass3();
+            if (pdfToWrite != null)
+            {
+                pdfToWrite.Close();
+            }
+            pdfFile.Close();
+            throw;
         }
 
         //--  Open FormRenw.pdf in another window
@@ -341,7 +353,7 @@ public class Master_dsc_PrintDSCRenewalForm : System.Web.UI.Page
             Response.Clear();
 
             String sPath1 = this.Page.ResolveUrl(_sOutputFile);
-            Response.Write("<a href='" + sPath1 + "' target='_blank'>" + sOutputFileName + "</a>");
+            Response.Write("<a href='" + HttpUtility.HtmlEncode(sPath1) + "' target='_blank'>" + HttpUtility.HtmlEncode(sOutputFileName) + "</a>");
             Response.End();
 
             return;
@@ -549,7 +561,12 @@ public class Master_dsc_PrintDSCRenewalForm : System.Web.UI.Page
 
         if (OffAdd1.Length > 110)
         {
-            OffAdd1 = OffAdd1.Substring(0, OffAdd1.Substring(0, 70).LastIndexOf(' ')).Trim();
+            int iOffCut = OffAdd1.Substring(0, 70).LastIndexOf(' ');
+            if (iOffCut < 0)
+            {
+                iOffCut = 70;
+            }
+            OffAdd1 = OffAdd1.Substring(0, iOffCut).Trim();
         }
         WriteText(ComName, 175, 565);
         WriteText(OffAdd1, 175, 540);
@@ -868,8 +885,13 @@ public class Master_dsc_PrintDSCRenewalForm : System.Web.UI.Page
         Add2 = "";
         if (Add1.Length > 70)
         {
-            Add2 = Add1.Substring(Add1.Substring(0, 70).LastIndexOf(' ')).Trim();
-            Add1 = Add1.Substring(0, Add1.Substring(0, 70).LastIndexOf(' ')).Trim();
+            int iCut = Add1.Substring(0, 70).LastIndexOf(' ');
+            if (iCut < 0)
+            {
+                iCut = 70;
+            }
+            Add2 = Add1.Substring(iCut).Trim();
+            Add1 = Add1.Substring(0, iCut).Trim();
         }
         WriteText(L_name, 50, 635);
         WriteText(Fname, 175, 635);
