@@ -19,6 +19,11 @@ public partial class Master_OfficeAssistance_RTF : System.Web.UI.Page
         {
             byte[] retval = null;
             retval = (byte[])Session["DLBT"];
+            if (retval == null)
+            {
+                Response.Write("The requested document is no longer available. Please try again.");
+                return;
+            }
 
             Response.Clear();
             Response.ContentType = "application/msword";
@@ -44,9 +49,9 @@ public partial class Master_OfficeAssistance_RTF : System.Web.UI.Page
 
             string sFilename = Session["sFilename"].ToString();
             string retval = Session["sRtfVal"].ToString();
-            CloseRTF(sFilename, retval);
             Session["sFilename"] = null;
             Session["sRtfVal"] = null;
+            CloseRTF(sFilename, retval);
        }
 
 
