@@ -64,7 +64,8 @@ public partial class Master_Forms_RepairDB : System.Web.UI.Page
         System.Data.OleDb.OleDbDataAdapter oleDbDataAdapt = new System.Data.OleDb.OleDbDataAdapter();
 
         System.Data.OleDb.OleDbConnection oleDbConObj = new System.Data.OleDb.OleDbConnection();
-        Session["FinancialYear"]="2009-2010";
+        if (Session["FinancialYear"] == null)
+            Session["FinancialYear"]="2009-2010";
         orderBy = " order by CodeNo";
         string tdsType = "";
 
