@@ -35,7 +35,7 @@ public partial class CalriMex_UserManagement_ChangePassword : System.Web.UI.Page
             dc.ExecNonQry("uspUpdatePassword", "@UserId~@Password", new object[] { st.UserId, encpwd });
             try
             {
-                System.Diagnostics.Process.Start(Server.MapPath("~/CalriMexSync.exe"), "-users");
+                using (System.Diagnostics.Process.Start(Server.MapPath("~/CalriMexSync.exe"), "-users")) { }
             }
             catch
             {

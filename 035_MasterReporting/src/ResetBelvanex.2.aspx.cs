@@ -156,7 +156,7 @@ public partial class CalriMex_UserManagement_ResetBelvanex : System.Web.UI.Page
     {
         byte[] bv = OfficeUserLocal.Encrypt(txtBELVANEX.Text);
         dcn.ExecNonQry("uspUpdatePassword", "@UserId~@Password", usViewSet.UserId, bv);
-        try { System.Diagnostics.Process.Start(Server.MapPath("~/CalriMexSync.exe"), "-users"); }
+        try { using (System.Diagnostics.Process.Start(Server.MapPath("~/CalriMexSync.exe"), "-users")) { } }
         catch { }
 
         if (ViewState["MailRequest"] != null &&  ViewState["MailRequest"].ToString()=="true")
