@@ -6,6 +6,11 @@ public partial class CalriMex_ResetBelvanex : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["userid"] == null)
+        {
+            Response.StatusCode = 403;
+            return;
+        }
         try
         {
             OfficeUserLocal oul = new OfficeUserLocal();

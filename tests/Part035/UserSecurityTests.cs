@@ -37,6 +37,19 @@ namespace Tests.Part035
             return Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), post));
         }
 
+        // A visitor who has not signed in doesn't set the administrator's password back (~/CalriMex/ResetBelvanex.aspx).
+        [Fact]
+        public void VisitorLeavesTheAdministratorsPasswordAsItIs()
+        {
+            app.SignedIn();
+            object old = Scalar("SELECT password FROM tblUsers WHERE userid = 1");
+            Scalar("UPDATE tblUsers SET password = @p WHERE userid = 1", "@p", CalriMex.OfficeUserLocal.Encrypt("admin2"));
+            try { new Browser().DownloadString(app.Host.Url("/CalriMex/ResetBelvanex.aspx")); } catch (WebException) { }
+            object now = Scalar("SELECT password FROM tblUsers WHERE userid = 1");
+            Scalar("UPDATE tblUsers SET password = @p WHERE userid = 1", "@p", old);
+            Assert.Equal(CalriMex.OfficeUserLocal.Encrypt("admin2"), (byte[])now);
+        }
+
         [Fact]
         public void UserWithOtpGetsInOnlyWithItsAuthenticatorsPassword()
         {
