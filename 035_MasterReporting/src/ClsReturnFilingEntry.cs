@@ -15,7 +15,7 @@ public class ClsReturnFilingEntry
         CalriMex.Function.Function objFunction = new CalriMex.Function.Function();
         Database DBConnection = objFunction.GetDatabaseConnection(0, 0);
         DbCommand cmdQry = DBConnection.GetStoredProcCommand("getLastReturnNo");       
-        DBConnection.AddInParameter(cmdQry, "@CodeNo", System.Data.DbType.String, HttpContext.Current.Request.QueryString["CodeNo"].ToString());
+        DBConnection.AddInParameter(cmdQry, "@CodeNo", System.Data.DbType.String, new QueryStringEncryption(HttpContext.Current.Request.QueryString.ToString()).QueryString["CodeNo"].ToString());
         DBConnection.AddInParameter(cmdQry, "@SoftwareId", System.Data.DbType.Int16, Convert.ToInt16(HttpContext.Current.Session["SoftwareId"]));
         int ReturnNo = 0;
         try
@@ -90,7 +90,7 @@ public class ClsReturnFilingEntry
     public static bool InsertFilingEntry(string FilingDate, string SNo, string VDate, string VSNo, string FilledUnderSection, string OperationType,
                                         string AutoReturnId, string Mode, string Yr)
     {
-        string CodeNo = HttpContext.Current.Request.QueryString["CodeNo"];
+        string CodeNo = new QueryStringEncryption(HttpContext.Current.Request.QueryString.ToString()).QueryString["CodeNo"];
         int Qtr = Convert.ToInt16(HttpContext.Current.Session["Quarter"]);
         int SwId = Convert.ToInt16(HttpContext.Current.Session["SoftwareId"]);
         string FormNo = HttpContext.Current.Session["FormNo"].ToString();
@@ -187,7 +187,7 @@ public class ClsReturnFilingEntry
         CalriMex.Function.Function objFunction = new CalriMex.Function.Function();
         Database DBConnection = objFunction.GetDatabaseConnection(0, 0);
         DbCommand cmdQry = DBConnection.GetStoredProcCommand("InsertFilingEntry");
-        string CodeNo = HttpContext.Current.Request.QueryString["CodeNo"];
+        string CodeNo = new QueryStringEncryption(HttpContext.Current.Request.QueryString.ToString()).QueryString["CodeNo"];
         int Qtr = Convert.ToInt16(HttpContext.Current.Session["Quarter"]);
         int SwId = Convert.ToInt16(HttpContext.Current.Session["SoftwareId"]);
         string FormNo = Convert.ToString(HttpContext.Current.Session["FormNo"]);
@@ -201,7 +201,7 @@ public class ClsReturnFilingEntry
         CalriMex.Function.Function objFunction = new CalriMex.Function.Function();
         Database DBConnection = objFunction.GetDatabaseConnection(0, 0);
         DbCommand cmdQry = DBConnection.GetStoredProcCommand("uspGetFilingDetail");        
-        DBConnection.AddInParameter(cmdQry, "@CodeNo", System.Data.DbType.String, HttpContext.Current.Request.QueryString["CodeNo"]);
+        DBConnection.AddInParameter(cmdQry, "@CodeNo", System.Data.DbType.String, new QueryStringEncryption(HttpContext.Current.Request.QueryString.ToString()).QueryString["CodeNo"]);
         DBConnection.AddInParameter(cmdQry, "@SoftwareId", System.Data.DbType.Int16, HttpContext.Current.Session["SoftwareId"]);
         DBConnection.AddInParameter(cmdQry, "@FormNo", System.Data.DbType.String, HttpContext.Current.Session["FormNo"]);
         if (!all)
@@ -218,7 +218,7 @@ public class ClsReturnFilingEntry
         CalriMex.Function.Function objFunction = new CalriMex.Function.Function();
         Database DBConnection = objFunction.GetDatabaseConnection(0, 0);
         DbCommand cmdQry = DBConnection.GetStoredProcCommand("uspGetFilingDetail");        
-        DBConnection.AddInParameter(cmdQry, "@CodeNo", System.Data.DbType.String, HttpContext.Current.Request.QueryString["CodeNo"]);
+        DBConnection.AddInParameter(cmdQry, "@CodeNo", System.Data.DbType.String, new QueryStringEncryption(HttpContext.Current.Request.QueryString.ToString()).QueryString["CodeNo"]);
         DBConnection.AddInParameter(cmdQry, "@SoftwareId", System.Data.DbType.Int16, HttpContext.Current.Session["SoftwareId"]);
         DBConnection.AddInParameter(cmdQry, "@FormNo", System.Data.DbType.String, HttpContext.Current.Session["FormNo"]);
         DBConnection.AddInParameter(cmdQry, "@Yr", System.Data.DbType.String, Year);
@@ -302,7 +302,7 @@ public class ClsReturnFilingEntry
         CalriMex.Function.Function objFunction = new CalriMex.Function.Function();
         Database DBConnection = objFunction.GetDatabaseConnection(0, 0);
         DbCommand cmdQry = DBConnection.GetStoredProcCommand("DeductorDetail");
-        DBConnection.AddInParameter(cmdQry, "@DeductorCode", System.Data.DbType.String, HttpContext.Current.Request.QueryString["CodeNo"].ToString());
+        DBConnection.AddInParameter(cmdQry, "@DeductorCode", System.Data.DbType.String, new QueryStringEncryption(HttpContext.Current.Request.QueryString.ToString()).QueryString["CodeNo"].ToString());
 
         DataSet DsResults = new DataSet();
         DsResults = DBConnection.ExecuteDataSet(cmdQry);

@@ -894,7 +894,7 @@ public partial class ReturnFilingForm : System.Web.UI.Page, System.Web.UI.ICallb
             q = Convert.ToInt16(Session["Quarter"]);
             DbCommand cmd = dboffice.GetStoredProcCommand("uspReturnFiling");
             dboffice.AddInParameter(cmd, "@QryType", DbType.String, "CancelReviseReturn");
-            dboffice.AddInParameter(cmd, "@CodeNo", DbType.String, System.Web.HttpContext.Current.Request.QueryString["CodeNo"]);
+            dboffice.AddInParameter(cmd, "@CodeNo", DbType.String, sCodeNo);
             dboffice.AddInParameter(cmd, "@Quarter", DbType.Int16, q);
             dboffice.AddInParameter(cmd, "@Yr", DbType.String, DdlYear.SelectedValue);
             dboffice.AddInParameter(cmd, "@SoftwareId", DbType.Int32, Convert.ToInt32(Session["SoftwareId"].ToString()));
@@ -908,7 +908,7 @@ public partial class ReturnFilingForm : System.Web.UI.Page, System.Web.UI.ICallb
             int intSoftwareId = Convert.ToInt16(this.DdlYear.SelectedValue.Substring(0, 4));
             Database dbs = new Function().GetDatabaseConnection(Convert.ToInt32(enmSoftwareId.enmCompuTDS), intSoftwareId);
             DbCommand cmds = dbs.GetStoredProcCommand("usp_tds_RestoreData");
-            dbs.AddInParameter(cmds, "@DeductorCode", DbType.String, System.Web.HttpContext.Current.Request.QueryString["CodeNo"]);
+            dbs.AddInParameter(cmds, "@DeductorCode", DbType.String, sCodeNo);
             dbs.AddInParameter(cmds, "@Quarter", DbType.Int32, Convert.ToInt32(Session["Quarter"]));
             dbs.AddInParameter(cmds, "@FormNo", DbType.String, Session["FormNo"].ToString());
             int iResu = 0;
@@ -918,6 +918,8 @@ public partial class ReturnFilingForm : System.Web.UI.Page, System.Web.UI.ICallb
             }
             catch (Exception ex)
             {
+                LblFileMsg.Text = ex.Message;
+                return;
                 
             }
 
@@ -925,7 +927,7 @@ public partial class ReturnFilingForm : System.Web.UI.Page, System.Web.UI.ICallb
             if(iResu >= 1){
             DbCommand cmd = dboffice.GetStoredProcCommand("uspReturnFiling");
             dboffice.AddInParameter(cmd, "@QryType", DbType.String, "CancelReviseReturn");
-            dboffice.AddInParameter(cmd, "@CodeNo", DbType.String, System.Web.HttpContext.Current.Request.QueryString["CodeNo"]);
+            dboffice.AddInParameter(cmd, "@CodeNo", DbType.String, sCodeNo);
             dboffice.AddInParameter(cmd, "@Quarter", DbType.Int16, q);
             dboffice.AddInParameter(cmd, "@FormNo", DbType.String, Session["FormNo"].ToString());
             dboffice.AddInParameter(cmd, "@Yr", DbType.String, DdlYear.SelectedValue);
@@ -943,7 +945,7 @@ public partial class ReturnFilingForm : System.Web.UI.Page, System.Web.UI.ICallb
         {
             DbCommand cmd = dboffice.GetStoredProcCommand("uspReturnFiling");
             dboffice.AddInParameter(cmd, "@QryType", DbType.String, "CancelReviseReturn");
-            dboffice.AddInParameter(cmd, "@CodeNo", DbType.String, System.Web.HttpContext.Current.Request.QueryString["CodeNo"]);
+            dboffice.AddInParameter(cmd, "@CodeNo", DbType.String, sCodeNo);
             dboffice.AddInParameter(cmd, "@Quarter", DbType.Int16, q);
             dboffice.AddInParameter(cmd, "@FormNo", DbType.String, Session["FormNo"].ToString());
             dboffice.AddInParameter(cmd, "@Yr", DbType.String, DdlYear.SelectedValue);
