@@ -213,14 +213,14 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
         BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';return false;");
 
-        BtnRemarkEntry.Attributes.Add("onclick", "showDialog('ReturnRemarkForm.aspx?CodeNo=" + CodeNo + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RR','dialogHeight:600px;dialogWidth:800px' ," +
+        BtnRemarkEntry.Attributes.Add("onclick", "showDialog('ReturnRemarkForm.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(CodeNo)) + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RR','dialogHeight:600px;dialogWidth:800px' ," +
             "   function(){window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';});return false;");
 
-        btnRefund.Attributes.Add("onclick", "showDialog('RetrunFiling_Refund.aspx?CodeNo=" + CodeNo + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RF'" +
+        btnRefund.Attributes.Add("onclick", "showDialog('RetrunFiling_Refund.aspx?CodeNo=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(CodeNo)) + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RF'" +
            ",'dialogHeight:600px;dialogWidth:800px', function(){window.location.href='ReturnFilingForm.aspx?" + HttpUtility.JavaScriptStringEncode(Request.QueryString.ToString()) + "';});return false;");
 
-        LblSwName.Text = CodeNo;
-        BtnImpSite.Attributes.Add("onclick", "return st3_getFileinfo('" + CodeNo + "','" + RblPeriod.ClientID + "','" +
+        LblSwName.Text = HttpUtility.HtmlEncode(CodeNo);
+        BtnImpSite.Attributes.Add("onclick", "return st3_getFileinfo('" + HttpUtility.JavaScriptStringEncode(CodeNo) + "','" + RblPeriod.ClientID + "','" +
              txtFilingDate.ClientID + "','" + txtAckNo.ClientID + "');");
 
 
@@ -462,7 +462,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 string rtUrl = "";
                 try
                 {
-                    rtUrl = Request.ServerVariables["HTTP_REFERER"].ToLower();
+                    rtUrl = Request.Url.AbsoluteUri.ToLower();
                     rtUrl = rtUrl.Substring(0, rtUrl.IndexOf("master"));
                     rtUrl = rtUrl + "Tax/SaveComputation.aspx?codeno=" + CodeNo + "&AssYear=" + sYr.Substring(0, 4) + "&Srno=" + AckNo + "&PDFCOPY=Y";
 
@@ -480,7 +480,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 string rtUrl = "";
                 try
                 {
-                    rtUrl = Request.ServerVariables["HTTP_REFERER"].ToLower();
+                    rtUrl = Request.Url.AbsoluteUri.ToLower();
                     rtUrl = rtUrl.Substring(0, rtUrl.IndexOf("master"));
                     rtUrl = rtUrl + "CompuServe/Computation_ajaxV2.aspx?codeno=" + CodeNo + "&Action=1&Optionid=1002&Soft=SERV&Period=" + FormQtr + "&srvQuater=" + FormQtr + "&AssYear=" + sYr.Substring(0, 4) + "&Srno=" + AckNo + "&PDFCOPY=Y";
 
@@ -524,10 +524,19 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
     protected void BtnCancel_Click(object sender, EventArgs e)
     {
-        if (q["ExitForm"] == null)
+        if (q["ExitForm"] == null || !IsLocalUrl(q["ExitForm"]))
             Response.Redirect("~/CalriMexV2/partyselection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("swId=999&FormName=~//master//OfficeAssistance//ReturnFilingForm.aspx&ExitForm=~//master//OfficeAssistance//Default.aspx"));
         else
             Response.Redirect(q["ExitForm"] + sTDSQstr);
+    }
+
+    private bool IsLocalUrl(string url)
+    {
+        string u = ResolveUrl(url);
+        if (u.StartsWith("/"))
+            return !u.StartsWith("//") && !u.StartsWith("/\\");
+        Uri tmp;
+        return !u.StartsWith("\\") && Uri.TryCreate(u, UriKind.Relative, out tmp);
     }
 
     #endregion
