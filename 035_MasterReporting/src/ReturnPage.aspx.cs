@@ -47,6 +47,7 @@ public class Master_OfficeAssistance_ReturnPage : System.Web.UI.Page
             if(CodeNo.Trim()=="")
             { 
                   ClientScript.RegisterStartupScript(this.GetType(), "key", "alert('Decuctore Code not found.');", true);
+                  return;
             }
             EtanReg obj_EtanReg = new EtanReg();
             string formMsg = "";
@@ -181,7 +182,7 @@ public class Master_OfficeAssistance_ReturnPage : System.Web.UI.Page
             if (j <= 0)
             {
 
-                ClientScript.RegisterStartupScript(this.GetType(), "key", "alert(" + CodeNo + ");", true);
+                ClientScript.RegisterStartupScript(this.GetType(), "key", "alert('" + HttpUtility.JavaScriptStringEncode(CodeNo) + "');", true);
             }
         }
         catch (Exception ex)
