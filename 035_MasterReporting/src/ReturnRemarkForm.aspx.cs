@@ -116,7 +116,10 @@ public partial class Master_OfficeAssistance_ReturnRemarkForm : System.Web.UI.Pa
             txtDate.Text = DateTime.Now.ToString("dd-MMM-yyyy");
         }
         SwI = 1;
-        SwI = Convert.ToInt16(q["SoftwareId"]);
+        if (q.Count > 0)
+        {
+            SwI = Convert.ToInt16(q["SoftwareId"]);
+        }
         SwNo = (sSoftwares)(SwI);
         CmbReason.Attributes.Add("onchange", "onc('" + CmbReason.ClientID + "','" + txtReason.ClientID + "')");
         txtReason.Style.Add(HtmlTextWriterStyle.Visibility, "hidden");
