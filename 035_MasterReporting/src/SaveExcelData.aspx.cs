@@ -41,6 +41,9 @@ public partial class Master_MemberInfo_SaveExcelData : System.Web.UI.Page, Syste
     private Regex reg;
     private Match mch;
 
+    // Serialises use of the shared trustee temp table across requests (XlImportExport takes it too).
+    internal static readonly object TrusteeImportLock = new object();
+
     #endregion
 
     protected void Page_Load(object sender, EventArgs e)
@@ -193,6 +196,8 @@ public partial class Master_MemberInfo_SaveExcelData : System.Web.UI.Page, Syste
                 Database _DbTax = new Function().GetDatabaseConnection(0, 0);
                 string _DbTaxString = new Function().GetDatabaseString(0, 0);
 
+                lock (TrusteeImportLock)
+                {
                 string tempTableName = "tbltmpTrust";
                 // The drop runs inside its own TRY/CATCH so a missing table is ignored and the
                 // create that follows always starts from an empty table.
@@ -226,6 +231,7 @@ public partial class Master_MemberInfo_SaveExcelData : System.Web.UI.Page, Syste
                     _DbTax.AddInParameter(cmd, "@Ayear", DbType.Int16, Convert.ToInt16(Session["AssYear"].ToString()));
                     cmd.CommandTimeout = Int32.MaxValue;
                     _DbTax.ExecuteNonQuery(cmd);
+                }
                 }
 
             }

@@ -253,6 +253,8 @@ public partial class Master_MemberInfo_XlImportExport : System.Web.UI.Page
                 }
                 Database database = new Function().GetDatabaseConnection(0, 0);
                 string connectionStringnew = new Function().GetDatabaseString(0, 0);
+                lock (Master_MemberInfo_SaveExcelData.TrusteeImportLock)
+                {
                 string sTbleName = "tbltmpTrust";
                 string str1 = "BEGIN TRY	EXEC ('DROP Table [tempdb].[dbo].[" + sTbleName + "]') END TRY" +
                     " BEGIN CATCH END CATCH " +
@@ -275,6 +277,7 @@ public partial class Master_MemberInfo_XlImportExport : System.Web.UI.Page
                     database.AddInParameter(dbCommand, "@Ayear", DbType.Int16, Convert.ToInt16(Session["AssYear"].ToString()));
                     dbCommand.CommandTimeout = int.MaxValue;
                     database.ExecuteNonQuery(dbCommand);
+                }
                 }
                 GetReturn();
             }
