@@ -266,7 +266,7 @@ public partial class Master_OfficeAssistance_SaveGrid : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ex.ToString();
+            System.Diagnostics.Trace.TraceError(ex.ToString());
             Response.Write("~" + "false" + "~" + "" + "~");
         }
         finally
