@@ -61,7 +61,7 @@ public partial class Master_OfficeAssistance_SearchIntimation : System.Web.UI.Pa
         db.AddInParameter(objCmd, "@sMasterD", DbType.String, CalriMex.DBConnect.GetDbName());
         db.AddInParameter(objCmd, "@Filter", DbType.String, DDLItrTypes);
         db.AddInParameter(objCmd, "@pageno", DbType.Int32, 99);
-        db.AddInParameter(objCmd, "@SearchStr", DbType.String, SearchStr.Trim());
+        db.AddInParameter(objCmd, "@SearchStr", DbType.String, (SearchStr ?? "").Trim());
         db.AddInParameter(objCmd, "@SearchStrCol", DbType.Int32, SortCol2);
         
 
@@ -303,6 +303,7 @@ public partial class Master_OfficeAssistance_SearchIntimation : System.Web.UI.Pa
                     }
                     catch
                     {
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to open the file.')", true);
                     }
 
                     if (HdnSortCol.Value != "")
@@ -342,7 +343,7 @@ public partial class Master_OfficeAssistance_SearchIntimation : System.Web.UI.Pa
         if (HdnSelectedRow.Value == "")
             return;
         string tCodeno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
-        string CPCRefNo = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[10].Text;
+        string CPCRefNo = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[10].Text.Replace("&nbsp;", "");
         Int32 iassYear = Convert.ToInt32(GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[9].Text);
         Database db = new CalriMex.Function.Function().GetDatabaseConnection(99);
         DbCommand objCmd = db.GetStoredProcCommand("usp_tax_Intimation143");
