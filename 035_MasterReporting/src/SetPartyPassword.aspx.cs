@@ -45,7 +45,7 @@ public partial class Master_Forms_SetPartyPassword : System.Web.UI.Page
                 parties = strParties;
                 Session["MSelectParty"] = parties;
 
-                dsParties.Clear();
+                if (dsParties != null) dsParties.Clear();
             }
             DataSet dsData = dcn.FillDataset("UspSelectParty", "@Codes", parties);
 
@@ -72,10 +72,11 @@ public partial class Master_Forms_SetPartyPassword : System.Web.UI.Page
         CalriMex.Function.Function f = new CalriMex.Function.Function();
         string txn = CalriMex.Function.QueryStringEncryption.EncryptQueryString(TextBox1.Text, true);
         int i = dcn.ExecNonQry("usp_Mst_UpdatePartyPassword", "@Belvanex~@BelvanexHint~@Parties", txn, TextBox2.Text, parties);
-        if (i == -2)
+        if (i == -2 || !string.IsNullOrEmpty(dcn.LastError))
         {
             Label2.Text = dcn.LastError;
             Label2.Text += "<BR>" + Session["MSelectParty"].ToString();
+            return;
         }
         i = f.deleteSelection(1);
         ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert(\"Password Updated Successfully\");window.location.href='UtilityForm.aspx';", true);
@@ -83,6 +84,11 @@ public partial class Master_Forms_SetPartyPassword : System.Web.UI.Page
     protected void BtnClear_Click(object sender, EventArgs e)
     {
         dcn.ExecNonQry("usp_Mst_UpdatePartyPassword", "@Belvanex~@BelvanexHint~@Parties", "", "", parties);
+        if (!string.IsNullOrEmpty(dcn.LastError))
+        {
+            Label2.Text = dcn.LastError;
+            return;
+        }
         ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Password Updated Successfully');window.location.href='UtilityForm.aspx';", true);
     }
 }
