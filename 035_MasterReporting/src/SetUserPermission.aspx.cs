@@ -51,7 +51,7 @@ public partial class CalriMex_SetUserPermission : System.Web.UI.Page
             }
             else if (nvc.Get("QType") == "2")       //-------QType 2   ;   Bind UserName --//
             {
-                LblUserName.Text = nvc.Get("UserName").ToString();
+                LblUserName.Text = HttpUtility.HtmlEncode(nvc.Get("UserName").ToString());
                 HdnUserId.Value = nvc.Get("UserId").ToString();
             }
             hdnCopy.Value = HdnUserId.Value.ToString();
