@@ -38,7 +38,9 @@ public partial class Master_ImportMasters_SoftwareImport : System.Web.UI.Page
         }
         catch (Exception exe)
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "nkey", "alert('Incorrect User Name or Password');", true);
+            MySqlException sqlEx = exe as MySqlException;
+            string msg = (sqlEx != null && sqlEx.Number == (int)MySqlErrorCode.AccessDenied) ? "Incorrect User Name or Password" : "Unable to connect to the database server or start the import";
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "nkey", "alert('" + msg + "');", true);
         }
     }
 }
