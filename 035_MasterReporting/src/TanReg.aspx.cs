@@ -132,7 +132,7 @@ public partial class TDS_Tan_Reg_TanReg : System.Web.UI.Page
         DatadbMst.AddInParameter(dcmdMst_1, "@DeductorCode", DbType.String, this.CodeNo);
         DatadbMst.AddInParameter(dcmdMst_1, "@Tan_Reg_No", DbType.String, TanRegNo);
         DatadbMst.AddInParameter(dcmdMst_1, "@Tan_UserId", DbType.String, txtUserId.Text);
-        DatadbMst.AddInParameter(dcmdMst_1, "@Tan_Password_New", DbType.String, txtPass_new.Text);
+        DatadbMst.AddInParameter(dcmdMst_1, "@Tan_Password_New", DbType.String, txtPass_new.Text.Trim().Contains("***") ? (hdnPass.Value.Trim().Contains("***") ? "" : hdnPass.Value.Trim()) : txtPass_new.Text);
 
 
         DatadbMst.AddInParameter(dcmdMst_1, "@Tan_Question", DbType.String, ddlQuestion.SelectedValue);
@@ -210,7 +210,7 @@ public partial class TDS_Tan_Reg_TanReg : System.Web.UI.Page
             }
         }
 
-        return Tbl_filing;
+        return new DataTable();
     }
     private DataSet getRegularStmt(int year, string FormNo, int Qtr)
     {
