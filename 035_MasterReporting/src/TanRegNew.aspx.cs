@@ -20,6 +20,7 @@ public partial class TDS_Tan_Reg_TanRegNew : System.Web.UI.Page
     public String Qtr = "";
     String strHTMLPostData = "";
     private string LogFilePath = "";
+    private string OutputFileName = "OutputFile_" + Guid.NewGuid().ToString("N") + ".txt";
     Database DatadbMst;
     TDSGeneralFunction TDSGen = new TDSGeneralFunction();
     OnlineTDSCommFun OnlnTDS = new OnlineTDSCommFun();
@@ -79,12 +80,12 @@ public partial class TDS_Tan_Reg_TanRegNew : System.Web.UI.Page
                 break;
             case "4":
                 ReadingPostData();
-                string OutputFile = MapPath("OutputFile.txt");
+                string OutputFile = MapPath(OutputFileName);
                 HtmlDocument Doc = new HtmlDocument();
                 Doc.Load(OutputFile);
                 HtmlNode parentNode = Doc.GetElementbyId("reqList");
                 parentNode = parentNode.ChildNodes[1];
-                string[] arrReqData = new string[15];
+                string[] arrReqData = new string[parentNode.ChildNodes.Count];
                 int rwCount = 0;
                 for(int i=3;i < parentNode.ChildNodes.Count;i++)
                 {
@@ -136,7 +137,7 @@ public partial class TDS_Tan_Reg_TanRegNew : System.Web.UI.Page
                 break;
             case "5": // Q5
                 ReadingPostData();
-                string OutputFile1 = MapPath("OutputFile.txt");
+                string OutputFile1 = MapPath(OutputFileName);
                 strHTMLPostData = File.ReadAllText(OutputFile1);
                 DataSet ds = OnlnTDS.GetJSonDataInDS(strHTMLPostData, "rows");
                 DataTable dt = ds.Tables[0];
@@ -145,7 +146,7 @@ public partial class TDS_Tan_Reg_TanRegNew : System.Web.UI.Page
                 dt.Columns["FrmType"].ColumnName = "FormNo";
                 dt.Columns["dnType"].ColumnName = "Description";
                 dt.Columns.Add("Status");
-                for (int i = 1; i < dt.Rows.Count; i++)
+                for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     DataRow rw = dt.Rows[i];
                     if (rw["status"].ToString().ToLower() == "available" || rw["status"].ToString().ToLower() == "submitted")
@@ -210,7 +211,7 @@ public partial class TDS_Tan_Reg_TanRegNew : System.Web.UI.Page
         try
         {
             string folderPath = Server.UrlDecode(Sr.ReadToEnd());
-            string FileNamePath = MapPath("OutputFile.txt");
+            string FileNamePath = MapPath(OutputFileName);
             if (File.Exists(FileNamePath)) { File.Delete(FileNamePath); }
             File.WriteAllText(FileNamePath, folderPath);
         }
