@@ -211,13 +211,14 @@ public partial class Master_Forms_TemplateSMS : System.Web.UI.Page, System.Web.S
         int TemplateId = Convert.ToInt16(HdnAutoId.Value);
         string MessageBody = string.Empty;
         int softid = 0;
+        int.TryParse(ddlsoftware.SelectedValue, out softid);
         MessageBody =  TxtMessageBody.Text.Trim();
         int isDefaultforITR = 0;
         if (chkisDefaultforITR.Checked)
         {
             isDefaultforITR = 1;
         }
-        // softid is always sent as 0, whatever ddlsoftware shows.
+        // softid is taken from ddlsoftware.
         Ds = dcn.FillDataset("usp_Mst_getSMSTemplatedata", "@qrytype~@TemplateId~@TemplateName~@TemplateDesc~@EventId~@MessageBody~@softid~@isDefaultforITR", "update", TemplateId, TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR);
         LoadTemplateList();
         TxtMessageBody.Text = TxtTemplateDesc.Text = TxtTemplateName.Text = String.Empty;
@@ -259,6 +260,7 @@ public partial class Master_Forms_TemplateSMS : System.Web.UI.Page, System.Web.S
         string MessageBody = string.Empty;
         MessageBody = TxtMessageBody.Text.Trim();
         int softid = 0;
+        int.TryParse(ddlsoftware.SelectedValue, out softid);
         // Insert sends no isDefaultforITR. Save As therefore does not copy the checkbox to the new
         // row.
         Ds = dcn.FillDataset("usp_Mst_getSMSTemplatedata", "@qrytype~@TemplateName~@TemplateDesc~@EventId~@MessageBody~@softid", "insert", TemplateName,TemplateDesc, EventId, MessageBody, softid);

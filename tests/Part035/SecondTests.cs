@@ -66,6 +66,21 @@ namespace Tests.Part035
             Assert.Equal(0, Query("CompuData", "SELECT * FROM tblSMSTemplate").Rows.Count);
         }
 
+        // A template saved for the software picked in its list keeps it.
+        [Fact]
+        public void SmsTemplateKeepsTheSoftwarePicked()
+        {
+            var url = app.Host.Url("/Master/SMSManager/TemplateSMS.aspx");
+            string page = Post(url, browser.DownloadString(url), "BttnAdd", "Add");
+            string list = Regex.Match(page, "name=\"ddlsoftware\".*?</select>", RegexOptions.Singleline).Value;
+            string sw = Regex.Match(list, "value=\"([1-9][0-9]*)\"").Groups[1].Value;
+            Post(url, page, "TxtTemplateName", "TDS due", "TxtTemplateDesc", "", "CboEventType", "3", "ddlsoftware", sw,
+                "TxtMessageBody", "Dear {Name}, your TDS is due.", "CboViewFor", "0", "BttnSave", "Save");
+            object softid = Query("CompuData", "SELECT softid FROM tblSMSTemplate WHERE TemplateName = 'TDS due'").Rows[0][0];
+            Query("CompuData", "DELETE FROM tblSMSTemplate WHERE TemplateName = 'TDS due'");
+            Assert.Equal(sw, Convert.ToString(softid));
+        }
+
         [Fact]
         public void BackupPageListsTheDatabasesAndHandsTheChosenOnesToTheBackupUtility()
         {
