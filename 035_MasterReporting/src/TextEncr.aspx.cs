@@ -61,10 +61,14 @@ public partial class Master_tools_TextEncr : System.Web.UI.Page
                 value = "error: Fill Month";
             else if (String.IsNullOrEmpty(year))
                 value = "error: Fill Year";
+            else if ((type + year + file).Contains("&"))
+                value = "error: & not allowed";
             else
             {
                 var months = new String[] { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
                 int imon = Array.IndexOf(months, mon);
+                if (imon < 1)
+                    return "error: Fill Month";
                 var cmd = "/EE:&Action=LU&UserId={0}&Password={1}&mctype={2}&year={3}&mon={4}&file={5}";
                 var cmdstr = String.Format(cmd, HttpUtility.UrlEncode(uid),
                                                 HttpUtility.UrlEncode(belvanex), type, year, imon.ToString().PadLeft(2, '0'),
@@ -111,6 +115,8 @@ public partial class Master_tools_TextEncr : System.Web.UI.Page
                 value = "error: No File For Upload";
             else if (String.IsNullOrEmpty(remark))
                 value = "error: Fill Remark";
+            else if ((year + mon + rate + remark + file).Contains("&"))
+                value = "error: & not allowed";
             else
             {
                 var cmd = "/EP:&Action=LU&UserId={0}&Password={1}&year={2}&mon={3}&SD={4}&rate={5}&remark={6}&file={7}";
