@@ -28,8 +28,9 @@ public partial class Master_Forms_TrpsDetail : System.Web.UI.Page
         HdnAssId.Value = sUserSet.AssId.ToString();
         SqlTrp.ConnectionString = dcnS.entDb.CreateConnection().ConnectionString;
         BtnAdd.Attributes.Add("onclick", "return check('" + txtTRPID.ClientID + "','" + TxtTRPName.ClientID + "','" + GridView1.ClientID + "')");
-        if (Request.QueryString["Exit"] != null)
-            BtnExit.PostBackUrl = Request.QueryString["Exit"];
+        string exitUrl = Request.QueryString["Exit"];
+        if (exitUrl != null && !exitUrl.StartsWith("//") && !exitUrl.StartsWith("/\\") && Uri.IsWellFormedUriString(exitUrl, UriKind.Relative))
+            BtnExit.PostBackUrl = exitUrl;
     }
     protected void BtnAdd_Click(object sender, EventArgs e)
     {
