@@ -166,7 +166,7 @@ public class Master_OfficeAssistance_Update_SELVOTEC_Status : System.Web.UI.Page
 	private HttpWebResponse GetResponse(string Url, string Method, string Accept, string Referer, CookieContainer cc, string PostData)
 	{
 		System.Net.ServicePointManager.Expect100Continue = false;
-		System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+		System.Net.ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
 		System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
 		System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
 		HttpWebRequest wRequest = (HttpWebRequest)WebRequest.Create(Url);
