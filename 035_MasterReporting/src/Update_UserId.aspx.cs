@@ -161,7 +161,7 @@ public partial class Master_OfficeAssistance_Update_UserId : System.Web.UI.Page,
         DB.AddInParameter(Command, "@userid", DbType.String, HttpContext.Current.Session["userid"] != null ? HttpContext.Current.Session["userid"].ToString() : "2");
         ds = DB.ExecuteDataSet(Command);
         
-        if (ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0)
+        if (dr != null && ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0)
         {
             hdnTAN.Value = dr["TanNo"].ToString();
             hdnREG.Value = ds.Tables[1].Rows[0][0].ToString();
