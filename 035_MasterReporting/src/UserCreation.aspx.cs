@@ -117,9 +117,12 @@ public partial class CalriMex_UserManagement_UserCreation : System.Web.UI.Page
         if (!isUserExist(txtUserName.Text.Trim()))
         {
             int UserId = SaveData();
-            SendBelvanexMail();
-            try { System.Diagnostics.Process.Start(Server.MapPath("~/CalriMexSync.exe"), "-users"); }
-            catch { }
+            if (UserId != -99)
+            {
+                SendBelvanexMail();
+                try { using (System.Diagnostics.Process.Start(Server.MapPath("~/CalriMexSync.exe"), "-users")) { } }
+                catch { }
+            }
             if (UserId == -99)
                 ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "alert('User Already Exist');", true);
             else
@@ -190,9 +193,11 @@ public partial class CalriMex_UserManagement_UserCreation : System.Web.UI.Page
         StringBuilder sbMsgBody = new StringBuilder();
         try
         {
-            SmtpClient c = new SmtpClient();
-            MailMessage msg = new MailMessage(sUName, sMail, sBelvanex, sSubject);
-            c.Send(msg);
+            using (SmtpClient c = new SmtpClient())
+            using (MailMessage msg = new MailMessage(sUName, sMail, sBelvanex, sSubject))
+            {
+                c.Send(msg);
+            }
 
             eMailStatus = "Mail has been send successfully";
 
