@@ -133,7 +133,7 @@ public partial class CalriMex_UserManagement_UserGroupManagement : System.Web.UI
 
         if (CoSettings.IsOnline)
         {
-            btnAllowedIP.Visible = true;
+            btnAllowedIP.Visible = sUserSetting.UserLavel <= 1;
         }
         else
         {
@@ -315,7 +315,7 @@ public partial class CalriMex_UserManagement_UserGroupManagement : System.Web.UI
 
         if (CoSettings.IsTMPLApplicable && sUserSetting.UserLavel == 1)
         {
-            dv.RowFilter = dv.RowFilter + " and userlevel<=2 or (userlevel=3 and sysdefined=1)";
+            dv.RowFilter = dv.RowFilter + " and (userlevel<=2 or (userlevel=3 and sysdefined=1))";
         }
 
         if (ChkRequested.Checked)
