@@ -576,22 +576,22 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
         {
             if (si == sSoftwares.TPTax)
             {
-                sFilter += " and FilingDate<='" + txtDate.Text + "'";
+                sFilter += " and FilingDate<='" + SqlStr(txtDate.Text) + "'";
             }
             else
             {
-                sFilter += " and CPCDate<='" + txtDate.Text + "'";
+                sFilter += " and CPCDate<='" + SqlStr(txtDate.Text) + "'";
             }
         }
         if (txtDateFrom.Text != "")
         {
             if (si == sSoftwares.TPTax)
             {
-                sFilter += " and FilingDate>='" + txtDateFrom.Text + "'";
+                sFilter += " and FilingDate>='" + SqlStr(txtDateFrom.Text) + "'";
             }
             else
             {
-                sFilter += " and CPCDate>='" + txtDateFrom.Text + "'";
+                sFilter += " and CPCDate>='" + SqlStr(txtDateFrom.Text) + "'";
             }
         }
         if (ddlAssYear.SelectedItem.Value != "All")

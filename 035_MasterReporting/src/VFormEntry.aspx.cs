@@ -120,7 +120,7 @@ public partial class Master_OfficeAssistance_VFormEntry : System.Web.UI.Page
             strfilt = strfilt + "and yr='" + DropDownList1.SelectedItem.Text + "' ";
 
         if (!txtRDateFrom.Text.Trim().Equals("") && !txtRDateTo.Text.Trim().Equals(""))
-            strfilt = strfilt + " and filingdate>='" + txtRDateFrom.Text + "' and filingdate<='" + txtRDateTo.Text + "'";
+            strfilt = strfilt + " and filingdate>='" + txtRDateFrom.Text.Replace("'", "''") + "' and filingdate<='" + txtRDateTo.Text.Replace("'", "''") + "'";
 
         if (si == sSoftwares.EncomTax)
         {
