@@ -98,7 +98,7 @@ public partial class CalriMex_UserManagement_ViewPermissions : System.Web.UI.Pag
         {
             if (sUserSetting.UserLavel == 1)
             {
-                dv.RowFilter = dv.RowFilter + " and userlevel<=2 or (userlevel=3 and sysdefined=1)";
+                dv.RowFilter = dv.RowFilter + " and (userlevel<=2 or (userlevel=3 and sysdefined=1))";
             }
         }
         lstData.DataTextField = "UserName";
