@@ -22,7 +22,6 @@ using System.Data.SqlClient;
         {
             q = new NameValueCollection(Request.QueryString);
             ColHeadingGrid = Color.FromArgb(181, 199, 231);
-            Session["FinancialYear"] = "2014";
             if (Session["FinancialYear"] == null)
             {
                 Session["FinancialYear"] = CalriMex.CommFunctions.SwYear.sGetYear(Convert.ToInt16(1));
@@ -32,7 +31,13 @@ using System.Data.SqlClient;
             {
                 iFinYear = Convert.ToInt32((Session["FinancialYear"]).ToString().Substring(0, 4));
                 sAssYear = (iFinYear + 1).ToString() + "-" + (iFinYear + 2);
-                File.AppendAllText(Server.MapPath("RES1.txt"), "\r\n" + Request.QueryString.ToString());
+                try
+                {
+                    File.AppendAllText(Server.MapPath("RES1.txt"), "\r\n" + Request.QueryString.ToString());
+                }
+                catch (IOException)
+                {
+                }
                 PRINTDATA();
             }
             else
