@@ -100,11 +100,13 @@ public partial class CalriMex_ajaxUpdateDB : System.Web.UI.Page
                     stmRequestStreamCopy.Dispose();
                 }
             }
-            HttpWebResponse webResponse = (HttpWebResponse)hwrRequestCopy.GetResponse();
-            StreamReader srResponse = new StreamReader(webResponse.GetResponseStream());
-            string webResponseString = srResponse.ReadToEnd();
+            using (HttpWebResponse webResponse = (HttpWebResponse)hwrRequestCopy.GetResponse())
+            using (StreamReader srResponse = new StreamReader(webResponse.GetResponseStream()))
+            {
+                string webResponseString = srResponse.ReadToEnd();
 
-            sValue = webResponseString;
+                sValue = webResponseString;
+            }
 
             XmlDocument xReturn = new XmlDocument();
             xReturn.XmlResolver = null;
