@@ -338,13 +338,16 @@ public partial class Master_BackupRestore_backup_list_cloud : System.Web.UI.Page
 
             // draws a pie from a specified ellipse
             objGraphics.FillPie(objBrush, rect, fStartPoint, fDegree);
+            objBrush.Dispose();
 
             // Add the sum of the fDegree to the variable fStartPoint
             fStartPoint = fStartPoint + fDegree;
         }
 
+        objGraphics.Dispose();
         MemoryStream imageStream = new MemoryStream();
         objBitmap.Save(imageStream, System.Drawing.Imaging.ImageFormat.Png);
+        objBitmap.Dispose();
         imageStream.Position = 0;
         return imageStream.ToArray();
     }
