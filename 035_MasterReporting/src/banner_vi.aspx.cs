@@ -30,8 +30,10 @@ public partial class CalriMexV2_banner_vi : System.Web.UI.Page
                {
                    //do the downloading and saving here
                    string url = CoSettings.sWebsiteOnline + imgurlst;
-                   WebClient webClient = new WebClient();
-                   webClient.DownloadFile(url, filePath);
+                   using (WebClient webClient = new WebClient())
+                   {
+                       webClient.DownloadFile(url, filePath);
+                   }
                }
                catch (Exception) { }
            }
