@@ -165,6 +165,12 @@ public partial class CalriMexV2_clientajax : System.Web.UI.Page
 
             if (nvcQueryString["RqType"].ToUpper() == "SETDEFAULTADDRESS".ToUpper())
             {
+                if (!CalriMex.UserPermission.Get(12))
+                {
+                    Response.Clear();
+                    Response.Write("You do not have enough right, Contact Administrator.");
+                    Response.End();
+                }
 
                 CalriMex.CommFunctions.dataConnSQL dmm = new CalriMex.CommFunctions.dataConnSQL();
                 dmm.ExecNonQry("usp_mst_SetDefaultAddress", "@CodeNo~@AddId~@addtype",
