@@ -26,7 +26,7 @@ public partial class CalriMexV2_setup_dmscloudsetup : System.Web.UI.Page
     {
         q = new NameValueCollection(Request.QueryString);
 
-        if (q.Count > 0)
+        if (q.Count > 0 && Session["UserId"] != null)
         {
             if (q["RqType"] == "ValidateDomain")
             {
@@ -40,7 +40,8 @@ public partial class CalriMexV2_setup_dmscloudsetup : System.Web.UI.Page
             {
                 dcn = new CalriMex.CommFunctions.dataConnSQL();
                 DataSet dsParties = dcn.FillDataset("usp_co_DocSyncSetup", "@exec_type~@Parties", new object[] { 45, q["parties"].Replace("'", "") });
-                Response.Clear(); Response.Write("Successfully Deleted" + dcn.LastError); Response.End();
+                string _err = Convert.ToString(dcn.LastError);
+                Response.Clear(); Response.Write(string.IsNullOrEmpty(_err) ? "Successfully Deleted" : _err); Response.End();
             }
             else if (q["RqType"] == "GetPartyList")
             {
