@@ -27,7 +27,10 @@ public partial class Master_Forms_downloadCoserver : System.Web.UI.Page
         else if (Request.QueryString["ondown"] == "downwith953zxb")
         {
             downloadActivex();
-            Response.Write("SUCCESS1");
+            if (sErr == "")
+            {
+                Response.Write("SUCCESS1");
+            }
         }
         Response.Write("SUCCESS2");
     }
@@ -47,6 +50,7 @@ public partial class Master_Forms_downloadCoserver : System.Web.UI.Page
         {
             CalriMex.CoSettings.Writefile(ex.Message);
             CalriMex.CoSettings.Writefile(ex.StackTrace);
+            sErr = sErr + "<br>" + ex.Message;
         }
     }
     private void downloadFiles()
@@ -86,7 +90,10 @@ public partial class Master_Forms_downloadCoserver : System.Web.UI.Page
             string lpExistingFileName = Targetfile;
             string lpNewFileName = Targetfile2;
 
-            MoveFileEx(lpExistingFileName,lpNewFileName ,  MoveFileFlags.MOVEFILE_REPLACE_EXISTING | MoveFileFlags.MOVEFILE_DELAY_UNTIL_REBOOT);
+            if (!MoveFileEx(lpExistingFileName,lpNewFileName ,  MoveFileFlags.MOVEFILE_REPLACE_EXISTING | MoveFileFlags.MOVEFILE_DELAY_UNTIL_REBOOT))
+            {
+                throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error());
+            }
             return sVl;
         }
         catch (Exception ex)
