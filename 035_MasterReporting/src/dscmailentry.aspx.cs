@@ -71,7 +71,7 @@ public partial class dscmailentry : System.Web.UI.Page
                         tblSmtp.Style.Add(HtmlTextWriterStyle.Display, "none");
                     }
 
-                    this.ViewState["pw"] = frn.FQSDecrypt(dr["belvanex"].ToString());
+                    this.ViewState["pw"] = dr["belvanex"].ToString();
                 }
             }
         }
@@ -87,9 +87,9 @@ public partial class dscmailentry : System.Web.UI.Page
             return;
         }
 
-        if (txtBelvanex.Text.Trim() == "")
+        if (txtBelvanex.Text.Trim() == "" && this.ViewState["pw"] != null)
         {
-            txtBelvanex.Text = this.ViewState["pw"].ToString();
+            txtBelvanex.Text = frn.FQSDecrypt(this.ViewState["pw"].ToString());
         }
 
         if (DdlSProvider.SelectedValue != "5")

@@ -56,6 +56,9 @@ namespace Tests.Part035
             Assert.Contains("value=\"mail.office.example\"", page);
             Assert.Contains("value=\"995\"", page);
             Assert.Contains("<option selected=\"selected\" value=\"5\">", page);
+            // its password is not sent back in the page's view state
+            string state = Regex.Match(page, "id=\"__VIEWSTATE\" value=\"([^\"]*)\"").Groups[1].Value;
+            Assert.DoesNotContain("secret", Encoding.UTF8.GetString(Convert.FromBase64String(WebUtility.HtmlDecode(state))));
 
             // its filters (the list's link beside it): a sender added with its PFX password as the grid sends a row, the same
             // sender refused, the password changed, the sender deleted
