@@ -16,8 +16,8 @@ public partial class Master_OfficeAssistance_frm26as : System.Web.UI.Page
     string FlNm;
     protected void Page_Load(object sender, EventArgs e)
     {
-        CodeNo = Request.QueryString["CodeNo"].ToString();
-        LblPCode.Text = CodeNo;
+        CodeNo = Request.QueryString["CodeNo"] ?? string.Empty;
+        LblPCode.Text = HttpUtility.HtmlEncode(CodeNo);
         Session["TStatus"] = Session["Status"];
         btnview.Attributes.Add("onClick", "return ImportForm26AS(2,'" + HttpUtility.JavaScriptStringEncode(CodeNo) + "')");
     }
