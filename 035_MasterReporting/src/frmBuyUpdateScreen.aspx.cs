@@ -108,6 +108,10 @@ using System.Net;
                     sMsg = "Error Occure during the process : Internet not connected properly ";
                 }
             }
+            finally
+            {
+                w.Dispose();
+            }
             ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('" + HttpUtility.JavaScriptStringEncode(sMsg) + "');", true);
         }
     }
