@@ -54,7 +54,7 @@ public class Master_BackupRestore_frmDBRestore : System.Web.UI.Page
         string fp = TxtPath.Text.Trim();
         string fn = new FileInfo(fp).Name;
 
-        if (!fn.Substring(fn.LastIndexOf('.')).ToLower().Equals(".bak") && !fn.Substring(fn.LastIndexOf('.')).ToLower().Equals(".zip"))
+        if (!Path.GetExtension(fn).ToLower().Equals(".bak") && !Path.GetExtension(fn).ToLower().Equals(".zip"))
         {
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js1", "alert('Please Select a Valild Backup File.');", true);
             return;
@@ -77,6 +77,7 @@ public class Master_BackupRestore_frmDBRestore : System.Web.UI.Page
             if (ze == null)
             {
                 ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js1", "alert('Zip File Does Not Contains Any Backup File.Please Select a Valid Backup File.');", true);
+                x1.Close();
                 return;
             }
             else
@@ -84,6 +85,7 @@ public class Master_BackupRestore_frmDBRestore : System.Web.UI.Page
                 if (!ze.Name.ToLower().Contains("backup"))
                 {
                     ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js1", "alert('Zip File Does Not Contains Any Backup File.Please Select a Valid Backup File.');", true);
+                    x1.Close();
                     return;
                 }
             }
@@ -208,7 +210,7 @@ public class Master_BackupRestore_frmDBRestore : System.Web.UI.Page
         string fp = TxtPath.Text.Trim();
         string fn = new FileInfo(fp).Name;
 
-        if (!fn.Substring(fn.LastIndexOf('.')).ToLower().Equals(".bak") && !fn.Substring(fn.LastIndexOf('.')).ToLower().Equals(".zip"))
+        if (!Path.GetExtension(fn).ToLower().Equals(".bak") && !Path.GetExtension(fn).ToLower().Equals(".zip"))
         {
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js1", "alert('Please Select Valild Backup File.');", true);
             return;
