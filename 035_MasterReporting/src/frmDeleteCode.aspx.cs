@@ -23,9 +23,12 @@ public partial class Master_Forms_FrmDeleteCode : System.Web.UI.Page
         {
             UserId = Convert.ToInt32(Session["UserId"]);
         }
+        else
+        {
+            Session["SoftType"] = "OFFLINE";
+        }
         Session["Software"] = "CalriMex";
         Session["FinancialYear"] = "2008-2009";
-        Session["SoftType"] = "OFFLINE";
         if (!IsPostBack)
         {
             FillSWList();
