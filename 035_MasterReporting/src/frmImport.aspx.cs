@@ -66,7 +66,8 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
         if (Request.QueryString["ExitForm"] != null)
         {
             RedirectPath = Request.QueryString["ExitForm"].ToString().Trim();
-            Session["ExitUrl_Import"] = RedirectPath;
+            if (IsLocalUrl(RedirectPath))
+                Session["ExitUrl_Import"] = RedirectPath;
         }
 
         // get software id
@@ -230,6 +231,16 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
         }
     }
 
+    private static bool IsLocalUrl(string url)
+    {
+        if (string.IsNullOrEmpty(url) || url.Any(char.IsControl))
+            return false;
+        if (url[0] == '\\' || (url.Length > 1 && url[0] == '/' && (url[1] == '/' || url[1] == '\\')))
+            return false;
+        Uri absolute;
+        return url[0] == '/' || !Uri.TryCreate(url, UriKind.Absolute, out absolute);
+    }
+
     private void viewFileList(string sFileVPath)
     {
         string _backupPath = "";
@@ -389,9 +400,9 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
             if (errorMsg == 1 || errorMsg == 2)
             {
                 if (_softwareAssYear != 0)
-                    validMessage += "Export File Detail : " + _softwareName + "   Year : " + _softwareAssYear + "\\n\\n";
+                    validMessage += "Export File Detail : " + HttpUtility.JavaScriptStringEncode(_softwareName) + "   Year : " + _softwareAssYear + "\\n\\n";
                 else
-                    validMessage += "Export File Detail : " + _softwareName + "\\n\\n";
+                    validMessage += "Export File Detail : " + HttpUtility.JavaScriptStringEncode(_softwareName) + "\\n\\n";
 
                 if (errorMsg == 1)
                     validMessage += "Please Select Appropriate Software.\\n\\n";
@@ -462,6 +473,8 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
                 string _compuTdsXmlFile = _drCode + "_Backup_Tds.xml";
                 string _compuDataXmlFile = _drCode + "_CompuData.xml";
                 string _CommonData = _drCode + "Back.xml";
+
+                restoreResult = string.Empty;
 
                 if (File.Exists(restorePath + "/" + _CommonData) && IsInsideFolder(restorePath, restorePath + "/" + _CommonData))
                 {
@@ -712,9 +725,10 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
         }        
         if (ID > 0)
         {
-            if (((HiddenField)row.FindControl("hdnDown")).Value == "Down")
+            string storedPath = Convert.ToString(Session["CmsDownPath_" + ID]);
+            if (((HiddenField)row.FindControl("hdnDown")).Value == "Down" && storedPath != "")
             {
-                path = ((HiddenField)row.FindControl("hdnDownPath")).Value;
+                path = storedPath;
             }
             else 
             {
@@ -724,6 +738,7 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
                 string[] val2 = val.Split('~');
                 ((HiddenField)row.FindControl("hdnDown")).Value = "Down";
                 ((HiddenField)row.FindControl("hdnDownPath")).Value = val2[val2.Length - 1];
+                Session["CmsDownPath_" + ID] = val2[val2.Length - 1];
                 path = ((HiddenField)row.FindControl("hdnDownPath")).Value;
             }
             if (path != "")
