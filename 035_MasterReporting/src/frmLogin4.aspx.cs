@@ -27,11 +27,11 @@ public partial class CalriMex_Form16Config_ForgotBELVANEX_TMPL : System.Web.UI.P
             DataSet ds = sqlobj.FillDataset("GetUser", "@UserName~@CarporateId", new object[] { txtUserId.Text, txtCorporateID.Text });
 
             int irslt = 0;
-            // A DBNull userid passes the null check and makes Convert throw.
-            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["userid"] != null)
+            // A null or DBNull userid leaves irslt at zero.
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["userid"] != null && ds.Tables[0].Rows[0]["userid"] != DBNull.Value)
             {
-                // Convert.ToInt16 throws for IDs above 32767.
-                irslt = Convert.ToInt16(ds.Tables[0].Rows[0]["userid"]);
+                // Convert.ToInt32 covers the full range of the int result.
+                irslt = Convert.ToInt32(ds.Tables[0].Rows[0]["userid"]);
             }
 
             // The same message is shown for a wrong user and a wrong corporate ID, so neither can
