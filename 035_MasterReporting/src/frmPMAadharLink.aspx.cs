@@ -18,7 +18,13 @@ public partial class Master_OfficeAssistance_frmPMAadharLink : System.Web.UI.Pag
     {
         q = new NameValueCollection(Request.QueryString);
         dcn = new dataConnSQL();
-        System.IO.File.AppendAllText(Server.MapPath("RES1.txt"), "\r\n" + Request.QueryString.ToString());
+        try
+        {
+            System.IO.File.AppendAllText(Server.MapPath("RES1.txt"), "\r\n" + q["RqType"]);
+        }
+        catch (System.IO.IOException)
+        {
+        }
 
         if (q.Count > 0)
         {
@@ -29,7 +35,7 @@ public partial class Master_OfficeAssistance_frmPMAadharLink : System.Web.UI.Pag
                 _ds.DataSetName = "DS";
                 _ds.Tables[0].TableName = "RECORD";
                 string _rVal = _ds.GetXml();
-                _rVal = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(_rVal));
+                _rVal = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(_rVal));
                 if (_ds.Tables[0].Rows.Count <= 0) { _rVal = "NA"; }
                 Response.Write(_rVal);
                 Response.End();
