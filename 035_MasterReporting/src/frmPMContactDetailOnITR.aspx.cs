@@ -42,7 +42,7 @@ public partial class Master_OfficeAssistance_frmPMContactDetailOnITR : System.We
             }
 
             Response.Clear();
-            Response.Write(id + "~" + "true" + "~");
+            Response.Write(HttpUtility.HtmlEncode(id) + "~" + "true" + "~");
             Response.End();
         }
 
