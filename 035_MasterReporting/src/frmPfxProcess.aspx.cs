@@ -39,7 +39,7 @@ public partial class Master_Setup_frmPfxProcess : System.Web.UI.Page
             if (q["RqType"] == "ProcessUploaded")
             {
                 this.RunBy = "UP";               
-                StringCollection scList = (StringCollection)Session["PFXuploadedFiles"];
+                StringCollection scList = (StringCollection)Session["PFXuploadedFiles"] ?? new StringCollection();
                 SetPFXTable(scList);
                 RunFileProcess();
             }
@@ -137,10 +137,12 @@ public partial class Master_Setup_frmPfxProcess : System.Web.UI.Page
 
                 ds.Tables[0].Rows.Add(new object[] { "PANINSERTD", "", "PAN INSERTED IN LIST" });
 
-                System.Data.SqlClient.SqlBulkCopy sbs = new System.Data.SqlClient.SqlBulkCopy(dcn.entDb.CreateConnection().ConnectionString);
+                using (System.Data.SqlClient.SqlBulkCopy sbs = new System.Data.SqlClient.SqlBulkCopy(dcn.entDb.CreateConnection().ConnectionString))
+                {
                 sbs.DestinationTableName = "tbl_co_dsc_ClientPANList";
                 sbs.BulkCopyTimeout = int.MaxValue;
                 sbs.WriteToServer(ds.Tables[0]);
+                }
 
             }
         }
@@ -430,6 +432,7 @@ public partial class Master_Setup_frmPfxProcess : System.Web.UI.Page
                     string ClientId = "";
                     String PfxFileNm = PfxFileInfo.Name;
                     PfxPanNo = dr["PanNo"].ToString();
+                    ClientId = dr["codeno"].ToString();
                     string Chk = dcn.ExecSclrQry("usp_tax_processPfx", "@qrytype~@pfxPan~@PfxSrNo", "GetPfxExist", PfxPanNo, serialnumber);
                     if (Convert.ToInt16(Chk) <= 0)
                     {
