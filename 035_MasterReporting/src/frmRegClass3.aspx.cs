@@ -41,7 +41,7 @@ public partial class Master_dsc_frmRegClass3 : System.Web.UI.Page
         if (!IsPostBack)
         {
             if (q["CodeNO"] != null)
-                FillCodeData(Request.QueryString["CodeNo"]);
+                FillCodeData(q["CodeNO"]);
         }
         if(q["CodeNO"] != null)
             frn.SetAddress(btnAddress,HiddenField1,q["CodeNO"],txtComAdd,txtComAdd,txtComAdd,txtComAdd,txtComCity,txtComPin,txtComState,HiddenField1,txtComFax,HiddenField1);
@@ -82,15 +82,15 @@ public partial class Master_dsc_frmRegClass3 : System.Web.UI.Page
                 strParams = "Ok=1";
                 if (q["PanNo"] != null)
                 {
-                    strParams = "&PanNo=" + q["PanNo"];
+                    strParams += "&PanNo=" + q["PanNo"];
                 }
                 if (q["Dob"] != null)
                 {
-                    strParams = "&Dob=" + q["Dob"];
+                    strParams += "&Dob=" + q["Dob"];
                 }
-                strParams = "~/master/dsc/frmregclass3.aspx";
+                strParams = "~/master/dsc/frmregclass3.aspx?" + strParams;
                 
-                Response.Redirect("../Forms/SelectAddress.aspx?By=1&To="+strParams+"&CodeNo="+sCodeNO  );
+                Response.Redirect("../Forms/SelectAddress.aspx?By=1&To="+HttpUtility.UrlEncode(strParams)+"&CodeNo="+sCodeNO  );
 
             }
             CalriMex.Pridedor clsCoffice1 = new CalriMex.Pridedor();
