@@ -111,7 +111,8 @@ public partial class Master_Reports_frmReturnFiled35 : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-
+            System.Diagnostics.Trace.TraceError(ex.ToString());
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ErrScript", "alert('The report could not be generated.');", true);
         }
 
     }
