@@ -73,8 +73,11 @@ public partial class Forms_FrmSelectCompuTax : System.Web.UI.Page
 		OleDbDataAdapter DaSource = new OleDbDataAdapter();
 		string YearTemp = Session["FinancialYear"].ToString().Substring(0, 4);
 		SetConnection(YearTemp);
+		if (FoxTable == "")
+			return;
 		DaSource.SelectCommand = new OleDbCommand("Select CodeNo,Name as Name,Paccno as Pan,Fname as Father from " + FoxTable + " order by name", conFox);
 		DaSource.Fill(DsSource, "Table1");
+		conFox.Close();
 		if ((DsSource.Tables.Count > 0 && DsSource.Tables[0].Rows.Count > 0))
 		{
 			GridClient.DataSource = DsSource;
@@ -125,9 +128,12 @@ public partial class Forms_FrmSelectCompuTax : System.Web.UI.Page
 		OleDbDataAdapter DaSource = new OleDbDataAdapter();
 		string YearTemp = Session["FinancialYear"].ToString().Substring(0, 4);
 		SetConnection(YearTemp);
+		if (FoxTable == "")
+			return;
 		DaSource.SelectCommand = new OleDbCommand("Select * from " + FoxTable + " where CodeNo=?", conFox);
 		DaSource.SelectCommand.Parameters.AddWithValue("CodeNo", CodeNo ?? "");
 		DaSource.Fill(DsSource, "Table1");
+		conFox.Close();
 
 		if ((DsSource.Tables.Count > 0 && DsSource.Tables[0].Rows.Count > 0))
 		{
@@ -232,6 +238,7 @@ public partial class Forms_FrmSelectCompuTax : System.Web.UI.Page
 				db.AddInParameter(dcmd, "@phone1", System.Data.DbType.String, Convert.ToString(DsSource.Tables[0].Rows[0]["MNTELO"]));
 				db.AddInParameter(dcmd, "@phone2", System.Data.DbType.String, Convert.ToString(DsSource.Tables[0].Rows[0]["PHOF2"]));
 				db.AddInParameter(dcmd, "@mobile", System.Data.DbType.String, Convert.ToString(DsSource.Tables[0].Rows[0]["PHOF3"]));
+				db.ExecuteNonQuery(dcmd);
 
 			}
 
@@ -264,6 +271,7 @@ public partial class Forms_FrmSelectCompuTax : System.Web.UI.Page
 					db.AddInParameter(dcmd, "@phone1", System.Data.DbType.String, Convert.ToString(DsSource.Tables[0].Rows[0]["MNTELO"]));
 					db.AddInParameter(dcmd, "@phone2", System.Data.DbType.String, Convert.ToString(DsSource.Tables[0].Rows[0]["PHOF2"]));
 					db.AddInParameter(dcmd, "@mobile", System.Data.DbType.String, Convert.ToString(DsSource.Tables[0].Rows[0]["PHOF3"]));
+					db.ExecuteNonQuery(dcmd);
 
 				}
 			}
@@ -303,7 +311,7 @@ public partial class Forms_FrmSelectCompuTax : System.Web.UI.Page
 		}
 		else
 		{
-			mYear = Convert.ToString(Convert.ToInt32(Session["FinancialYear"].ToString().Substring(3, 1)) + 10);
+			mYear = Convert.ToString(Convert.ToInt32(Session["FinancialYear"].ToString().Substring(2, 2)) + 10);
 			if (Directory.Exists(CompuTaxPath + @"\Database\data9" + mYear))
 			{
 				int iyr;
