@@ -49,7 +49,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
                 {
                     param = param.Substring(3);
                 }
-                otherParameters += "" + "&" + Request.QueryString.GetKey(i) + "=" + param;
+                otherParameters += "" + "&" + HttpUtility.UrlEncode(Request.QueryString.GetKey(i)) + "=" + HttpUtility.UrlEncode(param);
             }
             Response.Redirect("~/CalriMexV2/partyselection.aspx?swId=999" + otherParameters);
             return;
@@ -239,7 +239,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
         lblPageHead.InnerHtml += "<font color=red>   Press [F8] to view Contact Information</font>";
 
         string str1 = "var fHTML = \"<object id='swfSelectParty' classid='clsid:D27CDB6E-AE6D-11cf-96B8-444553540000' height='84%' width='100%'>"
-                                + "<param name='src' value='SelectParty.swf'/><param name='flashVars' value='sortColumn=" + flashVal + "'/></object>\";";
+                                + "<param name='src' value='SelectParty.swf'/><param name='flashVars' value='sortColumn=" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(flashVal)) + "'/></object>\";";
         str1 += " var fHTML1 = \"<object id='swfSelectParty' classid='clsid:D27CDB6E-AE6D-11cf-96B8-444553540000' height='84%' width='100%'>"
                                  + "<param name='src' value='SelectParty.swf'/><param name='flashVars' value='sortColumn=\";";
         str1 += " var fHTML2 = \"'/></object>\";";
@@ -282,7 +282,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
         db.AddInParameter(cmd, "@QryType", DbType.String, "Status");
         db.AddInParameter(cmd, "@CodeNo", DbType.String, System.Convert.ToString(Hddnselect.Value));
         string status = "";
-        status = ((object)db.ExecuteScalar(cmd)).ToString();
+        status = Convert.ToString(db.ExecuteScalar(cmd));
         Session["Status"] = status;
         Session["StatusName"] = Fun.StatusName(status);
         string fieldName = "tax";
@@ -342,7 +342,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
         db.AddInParameter(cmd, "@QryType", DbType.String, "Status");
         db.AddInParameter(cmd, "@CodeNo", DbType.String, System.Convert.ToString(Hddnselect.Value));
         string status = "";
-        status = ((object)db.ExecuteScalar(cmd)).ToString();
+        status = Convert.ToString(db.ExecuteScalar(cmd));
         Session["Status"] = status;
         Session["StatusName"] = Fun.StatusName(status);
         if (Session["Software"].ToString().ToUpper() == "COMPUTDS")
@@ -423,7 +423,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
         string otherParameters = "";
         for (int i = 0; i < Request1.QueryString.Keys.Count; i++)
         {
-            otherParameters = "" + "&" + Request1.QueryString.GetKey(i) + "=" + Request1.QueryString[i];
+            otherParameters += "" + "&" + HttpUtility.UrlEncode(Request1.QueryString.GetKey(i)) + "=" + HttpUtility.UrlEncode(Request1.QueryString[i]);
         }
 
         Response.Redirect("FrmSelectParty.aspx?" + otherParameters);
@@ -438,7 +438,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
 
         for (int i = 0; i < Request1.QueryString.Keys.Count; i++)
         {
-            otherParameters += "" + "&" + Request1.QueryString.GetKey(i) + "=" + Request1.QueryString[i];
+            otherParameters += "" + "&" + HttpUtility.UrlEncode(Request1.QueryString.GetKey(i)) + "=" + HttpUtility.UrlEncode(Request1.QueryString[i]);
         }
 
         Response.Redirect("FrmSelectParty.aspx?" + otherParameters);
