@@ -247,8 +247,10 @@ public partial class CalriMexV2_frmSelectPartyXML : System.Web.UI.Page, System.W
             objDs.Tables.RemoveAt(0);
             objDs.Tables.Add(dtsort);
         }
-        string strXsl = objDs.GetXml().Replace("NewDataSet", "rec").Replace("<rec>", "<rec>\n" + strHdr);
-        strXsl = strXsl.Replace("\n", "").Replace("\r", "").Replace("    ", "");
+        System.IO.StringWriter xmlText = new System.IO.StringWriter();
+        using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(xmlText, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true, NewLineHandling = System.Xml.NewLineHandling.None }))
+            objDs.WriteXml(xmlWriter);
+        string strXsl = xmlText.ToString().Replace("NewDataSet", "rec").Replace("<rec>", "<rec>" + strHdr);
         if (strXsl.Length < 10)
         {
             strXsl = "<rec>" + strHdr + "</rec>";

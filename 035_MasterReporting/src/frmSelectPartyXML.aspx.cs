@@ -170,11 +170,17 @@ public partial class Master_Forms_frmSelectPartyXML : System.Web.UI.Page
         }
         catch { }
 
-        // Renames the dataset root to "rec" and puts the header row first inside it.
-        string result = ds.GetXml().Replace("NewDataSet", "rec").Replace("<rec>", "<rec>\n" + headersDef);
+        // The XML is written without indentation, so no spaces or line breaks are added around elements.
+        System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
+        xmlSettings.Indent = false;
+        xmlSettings.OmitXmlDeclaration = true;
+        xmlSettings.NewLineHandling = System.Xml.NewLineHandling.None;
+        System.IO.StringWriter xmlText = new System.IO.StringWriter();
+        using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(xmlText, xmlSettings))
+            ds.WriteXml(xmlWriter);
 
-        // removing spaces from XML
-        result = result.Replace("\n", "").Replace("\r", "").Replace("    ", "");
+        // Renames the dataset root to "rec" and puts the header row first inside it.
+        string result = xmlText.ToString().Replace("NewDataSet", "rec").Replace("<rec>", "<rec>" + headersDef);
 
         // With no rows GetXml gives a bare empty element, so a root holding only the headers is
         // sent instead.
