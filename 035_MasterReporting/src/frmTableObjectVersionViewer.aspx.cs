@@ -26,15 +26,22 @@ using CalriMex;
             {
                 Directory.CreateDirectory(Server.MapPath("~/Master/Forms/ObjectViewer"));
             }
-            string sfilename1 = Server.MapPath("~/Master/Forms/ObjectViewer/ObjFile.xml");
+            string sfilename1 = Server.MapPath("~/Master/Forms/ObjectViewer/ObjFile_" + Guid.NewGuid().ToString("N") + ".xml");
             FileUpload1.PostedFile.SaveAs(sfilename1);
             DataSet ds1 = new DataSet();
             XmlReaderSettings xs = new XmlReaderSettings();
             xs.DtdProcessing = DtdProcessing.Ignore;
             xs.XmlResolver = null;
-            using (XmlReader xr = XmlReader.Create(sfilename1, xs))
+            try
             {
-                ds1.ReadXml(xr);
+                using (XmlReader xr = XmlReader.Create(sfilename1, xs))
+                {
+                    ds1.ReadXml(xr);
+                }
+            }
+            finally
+            {
+                File.Delete(sfilename1);
             }
             GridView1.DataSource = ds1;
             GridView1.DataBind();
