@@ -44,7 +44,7 @@ public partial class Master_OfficeAssistance_FrmOfsgroup : System.Web.UI.Page
 
         q = new CalriMex.CommFunctions.frontEndFunctions().FQSDecrypt(Request.QueryString);
         
-        sCodeNo = q["GrpCode"].ToString();
+        sCodeNo = q["GrpCode"];
         if (sCodeNo != null)
         {
             LblPCode.Text = sCodeNo + " " + new CalriMex.Function.Function().GetGroupNameByRefCode(sCodeNo);

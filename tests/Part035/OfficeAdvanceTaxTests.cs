@@ -116,6 +116,16 @@ namespace Tests.Part035
             Assert.Contains("55400", rtf);
         }
 
+        // The group-wise list opened with no group (no GrpCode) sends the user to the group picker, which comes back with one.
+        [Fact]
+        public void GroupWiseListWithNoGroupAsksForTheGroup()
+        {
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx")); // the office assistance's year
+            browser.FollowRedirects = false;
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmOfsgroup.aspx"));
+            Assert.Contains("/Master/Forms/frmSelectGroup.aspx?GoToPage=", browser.LastResponse.Headers["Location"]);
+        }
+
         // A deposit against a demand typed in the demand's deposit grid (its cells saved one by one, the first making the row)
         // is listed with its date and amount; deleted, it is gone.
         [Fact]
