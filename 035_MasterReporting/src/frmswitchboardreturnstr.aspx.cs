@@ -231,10 +231,10 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
         }
 
 
-        if (Session[swId.ToString() + "SwRights"] != null)
+        if (Session[swIdR.ToString() + "SwRights"] != null)
         {
             
-            SwRights = Session[swId.ToString() + "SwRights"].ToString();
+            SwRights = Session[swIdR.ToString() + "SwRights"].ToString();
         }
         else
         {
@@ -255,7 +255,7 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         SwRights = ds.Tables[0].Rows[0][0].ToString();
-                        Session[swId.ToString() + "SwRights"] = SwRights;
+                        Session[swIdR.ToString() + "SwRights"] = SwRights;
                     }
                 }
             }
@@ -305,11 +305,11 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
         if (nsid > 0 && !CalriMex.UserPermission.Get(nsid - 1))
         {
             sRes = "7";
-            string sw = ((CommFunctions.sSoftwares)swId).ToString();
-            switch ((CommFunctions.sSoftwares)swId)
+            string sw = ((CommFunctions.sSoftwares)nsid).ToString();
+            switch ((CommFunctions.sSoftwares)nsid)
             {
-                case CommFunctions.sSoftwares.CompuSchedule:
-                    sw = StrSw;
+                case CommFunctions.sSoftwares.Bill:
+                    if (StrSw != "") sw = StrSw;
                     break;
                 case CommFunctions.sSoftwares.UTILITIES:
                     sw = "Sft";
