@@ -260,9 +260,12 @@ public class Master_OfficeAssistance_fvu_Download : System.Web.UI.Page
     protected void btnOK_Click(object sender, EventArgs e)
     {
         Session["new_belvanex"] = txtBelvanex.Text;
-        Button5_Click(sender, e);
-        SaveData();
         DisablePnl();
+        Button5_Click(sender, e);
+        if (pnlBelvanex.Style[HtmlTextWriterStyle.Display] != "inline")
+        {
+            SaveData();
+        }
     }
     protected void btnCancel_Click(object sender, EventArgs e)
     {
