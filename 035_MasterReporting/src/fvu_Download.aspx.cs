@@ -45,7 +45,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
         if (result)
             lblResult.Text = strMessage;
         else
-            funIncorrectInput(strMessage);
+            funIncorrectInput(IncorrectInput && strHTML != "" ? strHTML : strMessage);
     }
 
     /// <summary>
@@ -91,7 +91,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
             request.Method = "GET";
             request.CookieContainer = ccCookies_reg;
             response = (HttpWebResponse)request.GetResponse();
-            strPageOutput = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            strPageOutput = ReadPage(response);
             // This takes the first cookie of the login page; the next URL needs it. If the page
             // sets no cookie, this throws and lands in the outer catch.
             Cookie c = response.Cookies[0];
@@ -118,7 +118,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
 
             response = (HttpWebResponse)request.GetResponse();
 
-            strPageOutput = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            strPageOutput = ReadPage(response);
 
             if (strPageOutput.IndexOf("Your Session Has Expired.Please Login Again.") > -1)
             {
@@ -187,7 +187,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
             // header has to be built by hand with the current auth key.
             request.Headers.Add("Cookie", strCookieDataServerCSV + strCookieAuthKey);
             response = (HttpWebResponse)request.GetResponse();
-            strPageOutput = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            strPageOutput = ReadPage(response);
 
             if (strPageOutput.IndexOf("Your Session Has Expired.Please Login Again.") > -1)
             {
@@ -241,7 +241,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
             }
 
             response = (HttpWebResponse)request.GetResponse();
-            strPageOutput = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            strPageOutput = ReadPage(response);
 
             if (strPageOutput.IndexOf("Your Session Has Expired.Please Login Again.") > -1)
             {
@@ -328,7 +328,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
 
             response = (HttpWebResponse)request.GetResponse();
 
-            strPageOutput = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            strPageOutput = ReadPage(response);
             if (strPageOutput.IndexOf("Your Session Has Expired.Please Login Again.") > -1)
             {
                 sStatusMessage = "Your session has been expired. There is some login problem on SELVOTEC site. Please Try Again [5].";
@@ -385,13 +385,20 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
         finally
         {
             // Logging off runs on success and on failure once the login got a request id. An
-            // exception from this request escapes the method.
+            // exception from this request is ignored.
             if (blnLogoutDone)
             {
-                request = (HttpWebRequest)WebRequest.Create("https://onlineservices.tin.selvotec.com/TIN/Log-Off.do?ID=" + strRequestID);
-                request.Method = "GET";
-                request.Headers.Add("Cookie", strCookieDataServerCSV + strCookieAuthKey);
-                response = (HttpWebResponse)request.GetResponse();
+                try
+                {
+                    request = (HttpWebRequest)WebRequest.Create("https://onlineservices.tin.selvotec.com/TIN/Log-Off.do?ID=" + strRequestID);
+                    request.Method = "GET";
+                    request.Headers.Add("Cookie", strCookieDataServerCSV + strCookieAuthKey);
+                    response = (HttpWebResponse)request.GetResponse();
+                    response.Close();
+                }
+                catch
+                {
+                }
             }
         }
     }
@@ -414,7 +421,7 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
             // This cuts out the whole opening form tag, up to its ">", so the tag can be swapped
             // as a whole.
             string temp = sStatusMessage.Substring(iStartPos, ((iEnd + 1) - iStartPos));
-            sStatusMessage = sStatusMessage.Replace(temp, "<form name=\"ConsAnswerValidateForm\" method=\"Post\" action=\"" + absurl + "Return_fvu_Download.aspx\">");
+            sStatusMessage = sStatusMessage.Replace(temp, "<form name=\"ConsAnswerValidateForm\" method=\"Post\" action=\"" + absurl + Path.GetFileName(Request.Url.AbsolutePath) + "\">");
         }
 
 
@@ -433,6 +440,8 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
         try
         {
             int startPos = strPageOutput.IndexOf("Log-Off.do?ID=");
+            if (startPos == -1)
+                return strMessage;
             startPos = startPos + "Log-Off.do?ID=".Length;
             int endPos = strPageOutput.IndexOf("','", startPos);
             strMessage = strPageOutput.Substring(startPos, (endPos - startPos));
@@ -443,6 +452,14 @@ public partial class Master_OfficeAssistance_Return_fvu_Download : System.Web.UI
         }
 
         return strMessage;
+    }
+
+    private string ReadPage(HttpWebResponse res)
+    {
+        using (StreamReader sr = new StreamReader(res.GetResponseStream()))
+        {
+            return sr.ReadToEnd();
+        }
     }
 
     private DataSet GetDetails()
