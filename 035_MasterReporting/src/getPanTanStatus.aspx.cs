@@ -42,7 +42,7 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
                 ScriptManager.RegisterClientScriptBlock(this.Page, this.GetType(), "Js", "alert('This facility not available due to changes on dept. website. Wait for update.');window.close();", true);
                 iType = 2; }
             sValue = Request.QueryString["svalue"];
-            Label2.Text = "Verification of " + Request.QueryString["ctype"] + " : " + Request.QueryString["svalue"]+ " is in progress. ";
+            Label2.Text = "Verification of " + HttpUtility.HtmlEncode(Request.QueryString["ctype"]) + " : " + HttpUtility.HtmlEncode(Request.QueryString["svalue"])+ " is in progress. ";
         }
     }
     protected void BttnOk_Click(object sender, EventArgs e)
@@ -72,7 +72,7 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
             Session.Remove("JsessionIdofPan");
             Session.Remove("last_url");
 
-            if (sValue.Substring(3, 1).ToUpper().Equals("C"))
+            if (sValue.Length > 3 && sValue.Substring(3, 1).ToUpper().Equals("C"))
             {
                 strCompCode = "0020";
                 
@@ -100,13 +100,10 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
             string lastname = "";
             string FullName = "";
             string sData = Session["innHtml"].ToString();
-            string TmpFileName= Server.MapPath("~/master/panres.htm");
-            File.WriteAllText(TmpFileName, sData);
 
 
             sData = "<table>" +  sData + "</table>";
             sData=sData.Replace("\r", "").Replace("\n", "").Replace("\t", "");
-            File.WriteAllText(TmpFileName.Replace(".htm", "_final.htm"), sData);
 
             Session.Remove("innHtml");
             if (sData.ToLower().Contains("your session has expired"))
@@ -190,7 +187,6 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
                     dtTest.Columns.Add("c0");
                     dtTest.Columns.Add("c1");
                     FullName = GetDataFromHTML(sData, "<input type=\"hidden\" name=\"Name\" value=\"", "\">");
-                    File.WriteAllText(TmpFileName.Replace(".htm", "_Name.txt")  , FullName);
                     dtTest.Rows.Add("Name", FullName);
                 }
                 
@@ -379,7 +375,7 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
             else
             {
                 lblError.Visible = true;
-                lblError.Text = "<br/><br/><br/><br/><br/><br/>This facility not available due to changes on dept. website. Wait for update.<br/>" + sStatusMessage + "dfs";
+                lblError.Text = "<br/><br/><br/><br/><br/><br/>This facility not available due to changes on dept. website. Wait for update.<br/>" + sStatusMessage;
                 dvCont.Visible = false;
                 Panel4.Visible = false;
             }
