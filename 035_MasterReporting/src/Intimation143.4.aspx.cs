@@ -386,6 +386,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
                     }
                     catch
                     {
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to open the file.');", true);
                     }
 
                     FillData(Convert.ToInt32(DdlAssYear.SelectedValue), false);
@@ -792,7 +793,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
         }
         catch (Exception)
         {
-
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to generate the report.');", true);
         }
     }
     protected void DDLItrTypes_SelectedIndexChanged(object sender, EventArgs e)
