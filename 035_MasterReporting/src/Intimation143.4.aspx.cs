@@ -810,7 +810,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
         if (HdnSelectedRow.Value == "") return;
 
         string codeno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
-        string cpcrefno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[6].Text;
+        string cpcrefno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[6].Text.Replace("&nbsp;", "");
         int Assyr = Convert.ToInt32(GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text);
 
         Database db = new Function().GetDatabaseConnection(99, 0);

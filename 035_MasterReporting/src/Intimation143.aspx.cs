@@ -882,7 +882,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
             return;
         }
         string s1 = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
-        string CPCRefNo = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[6].Text;
+        string CPCRefNo = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[6].Text.Replace("&nbsp;", "");
 
         int AssYr = Convert.ToInt32(GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text);
         Database DB = (new CalriMex.Function.Function()).GetDatabaseConnection(99, 0);

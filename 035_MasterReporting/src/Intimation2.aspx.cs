@@ -398,6 +398,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
                     }
                     catch
                     {
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to open the file.');", true);
                     }
 
                     FillData(Convert.ToInt32(DdlAssYear.SelectedValue), false);
@@ -810,6 +811,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
         }
         catch (Exception)
         {
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsReportErr", "alert('Unable to generate the report.');", true);
         }
 
     }
@@ -831,7 +833,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
 
 
         string codeno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
-        string CpcRef = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[6].Text;
+        string CpcRef = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[6].Text.Replace("&nbsp;", "");
         int ASYear = Convert.ToInt32(GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text);
 
         Function fn = new CalriMex.Function.Function();

@@ -212,6 +212,25 @@ namespace Tests.Part035
             Assert.Matches("<div id=\"[^\"]*DivActionDone[^>]*display:block", page); // an intimation agreed to shows what was done
         }
 
+        // An intimation with no CPC reference, mailed from the second intimation page, goes to the mail's compose page.
+        [Fact]
+        public void IntimationWithNoCpcReferenceIsMailedFromTheSecondPage()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax) VALUES ('I004', 'Uma Nair', 1)");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, Itr, ActionCode, Int143Data) VALUES ('I004', 2023, 'ITR-1', 1, 0x255044462D)");
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation2.aspx");
+            string page = browser.DownloadString(url);
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            post["HdnSelectedRow"] = Regex.Match(page, "SelectRowClick\\((\\d+),this,[^>]*>\\s*<td>I004</td>").Groups[1].Value;
+            post["BtnMail"] = "Mail";
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, post);
+            browser.FollowRedirects = true;
+            Assert.Contains("/Master/Forms/FrmMailCompose.aspx?CodeNo=I004&Guid=", browser.LastResponse.Headers["Location"]);
+        }
+
         [Fact]
         public void FirstIntimationPageOffersTheActionsOfTheIntimationsKind()
         {
