@@ -339,7 +339,7 @@ public partial class Master_OfficeAssistance_IntimationToDelete : System.Web.UI.
 
                     catch (Exception)
                     {
-
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('Unable to open the file.');", true);
                     }
 
 

@@ -732,6 +732,23 @@ namespace Tests.Part035
             }
         }
 
+        // An intimation to archive (the setup archives the ITR-Vs not received) whose kept PDF does not open: opened on
+        // IntimationToDelete, the page says so.
+        [Fact]
+        public void IntimationThatDoesNotOpenIsSaidSo()
+        {
+            app.Sql.Scalar("CompuData", "DELETE FROM tbl_tax_IntimationSetup; INSERT INTO tbl_tax_IntimationSetup (ItrvToArchive) VALUES (1); "
+                + "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, PanNo, belvanex, Int143Data) "
+                + "VALUES ('OV01', 2022, 'CPC/OV01', 'Non-Receipt of ITR-V at CPC,Bangalore', 'ABCPV1111K', 'abcpv1111k', 0x00)");
+            using (var c = Dashboard(app))
+            {
+                c.Open("/Master/OfficeAssistance/IntimationToDelete.aspx");
+                RowOf(c, "OV01").FindElement(By.TagName("a")).Click();
+                Assert.Equal("Unable to open the file.", c.Alert());
+            }
+            app.Sql.Scalar("CompuData", "DELETE FROM tbl_tax_Intimation143 WHERE ClientId = 'OV01'");
+        }
+
         // Issue 114: Bulk remarks: two parties ticked in the multi-party picker are given one remark (the reason "Return not
         // due"), entered in the register for each; issue 133: from the GST dashboard, under GST with the return and period chosen;
         // issue 138: the form left for the dashboard after the save.
