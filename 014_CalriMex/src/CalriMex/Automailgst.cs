@@ -289,9 +289,9 @@ namespace CalriMex
                         int currtime = Convert.ToInt16(sMon) * 60 + DateTime.Now.Minute;
                         int sendtime = 0;
                         string[] sctime = ttime.Split(':');
-                        int shour = Convert.ToInt16(sctime[0]);
+                        int shour = Convert.ToInt16(sctime[0]) % 12;
                         // Converts 12-hour settings to minutes since midnight: "2:15" PM gives
-                        // 14*60+15 = 855. A value of "12:xx" AM is left as hour 12, not 0.
+                        // 14*60+15 = 855; "12:xx" AM is hour 0.
                         if (ampm == "PM" && shour < 12)
                         {
                             shour += 12;
@@ -733,7 +733,7 @@ namespace CalriMex
             objMsg.Append(mybody);
             objmail.MailSubject = "Report of Return Filed";
             string filename = "Return_Filed.pdf";
-            objmail.AddAttachment(ms, filename, "text/pdf");
+            objmail.AddAttachment(ms, filename, "application/pdf");
             try
             {
                 System.Web.HttpContext.Current.Session["sMailSendingErr"] = "";

@@ -347,7 +347,7 @@ namespace MasterReporting
                         // FLG_time is expected as "h:mm". PM adds 12 hours; for example, 3:15 PM
                         // gives 15*60+15 = 915 minutes.
                         string[] timeparts = mailtime.Split(':');
-                        int sendhour = Convert.ToInt16(timeparts[0]);
+                        int sendhour = Convert.ToInt16(timeparts[0]) % 12;
                         if (ampm == "PM")
                         {
                             sendhour = sendhour + 12;
@@ -510,7 +510,7 @@ namespace MasterReporting
         /// <summary>
         /// Gathers filed-return clients for one schedule. Form "11" uses the GSTR10 procedure with
         /// a fixed year of 2017 and ignores AssYear, quarter and turnover. Any exception is
-        /// swallowed, and null is returned.
+        /// logged, and null is returned.
         /// </summary>
         private System.Data.DataSet get_Returnfiled(int AssYear, int Trunoverflag, int sort, string formtype, int quarter)
         {
@@ -913,7 +913,7 @@ namespace MasterReporting
             mailMgt.MailSubject = "Return Filed";
 
             string fn = "Return_Filed.pdf";
-            mailMgt.AddAttachment(ms, fn, "text/pdf");
+            mailMgt.AddAttachment(ms, fn, "application/pdf");
 
             try
             {
@@ -956,7 +956,7 @@ namespace MasterReporting
             }
             if (sErr != "")
             {
-                if (sErr.IndexOf(str1) > 0 || sErr.IndexOf(str2) > 0)
+                if (sErr.IndexOf(str1) >= 0 || sErr.IndexOf(str2) >= 0)
                 {
                     err = true;
                 }
