@@ -883,8 +883,8 @@ public partial class Bill_Ajex_SendMail : System.Web.UI.Page
         SMSText = SMSText.Replace("\n", "<br>");
         SMSText = SMSText.Replace("\n", "<br>");
         strb.Append(SMSText);
-        sSubject = sSubject.Replace("\r\n", "<br>");
-        sSubject = sSubject.Replace("\r\n", "<br>");
+        sSubject = sSubject.Replace("\r\n", " ");
+        sSubject = sSubject.Replace("\r\n", " ");
         mc.MailSubject = sSubject;
 
         try
