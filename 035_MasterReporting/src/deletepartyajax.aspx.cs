@@ -60,7 +60,7 @@ public partial class Master_Forms_deletepartyajax : System.Web.UI.Page
             while (runFor)
             {
                 if (cnt > 15)
-                    runFor = false;
+                    break;
                 connection.Open();
 
                 DbTransaction transation = connection.BeginTransaction();
@@ -108,7 +108,11 @@ public partial class Master_Forms_deletepartyajax : System.Web.UI.Page
                     connection.Close();
                     st = "01~Success";
                     runFor = false;
-                    File.AppendAllText(Server.MapPath("ErrorFile_DeleteParty.txt"), System.Environment.NewLine + " Code Successfully Deleted Old Code:[" + code +"] New Code:["+ newcode + "]  Date:" + DateTime.Now.ToString(@"dd-MMM-yyyy hh:mm:ss ttt"));
+                    try
+                    {
+                        File.AppendAllText(Server.MapPath("ErrorFile_DeleteParty.txt"), System.Environment.NewLine + " Code Successfully Deleted Old Code:[" + code +"] New Code:["+ newcode + "]  Date:" + DateTime.Now.ToString(@"dd-MMM-yyyy hh:mm:ss ttt"));
+                    }
+                    catch (Exception) { }
 
                 }
                 catch (Exception ex)
