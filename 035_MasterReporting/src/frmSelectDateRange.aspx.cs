@@ -109,7 +109,7 @@ public partial class Master_Reports_frmSelectDateRange : System.Web.UI.Page
         }
         else
         {
-            busrresponse = prn + "&rpttype=6&swstr=" + swstr.ToString() + "&bid=" + bid.ToString() + "&mmflag=" + mmflag.ToString() + "&entrytype=" + entrytype.ToString() + "&modeRet=" + modeRet.ToString() + "&qtr=0&bPrintExcel=" + bPrintExcel.ToString() + "&salpha=" + salpha.ToString() + "&qtr=" + qtr.ToString();
+            busrresponse = prn + "&rpttype=6&swstr=" + swstr.ToString() + "&bid=" + bid.ToString() + "&mmflag=" + mmflag.ToString() + "&entrytype=" + entrytype.ToString() + "&modeRet=" + modeRet.ToString() + "&bPrintExcel=" + bPrintExcel.ToString() + "&salpha=" + salpha.ToString() + "&qtr=" + qtr.ToString();
             Response.Redirect("frmRepSMSmaster.aspx?id=2&prn=" + busrresponse);
         }
         QryStr.Value = "";

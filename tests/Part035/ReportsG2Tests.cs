@@ -55,5 +55,19 @@ namespace Tests.Part035
             Assert.Contains("July Filer", rtf);
             Assert.DoesNotContain("March Filer", rtf);
         }
+
+        // The same range for an SMS (smsflag) goes to the SMS list with the quarter asked for, once.
+        [Fact]
+        public void ReturnsFiledForAnSmsGoToTheListWithTheQuarterOnce()
+        {
+            var url = app.Host.Url("/Master/Reports/frmSelectDateRange.aspx?rid=1&prn=1&mmflag=0&bid=0&swstr=1&entrytype=0&modeRet=0&smsflag=1&qtr=2");
+            string page = browser.DownloadString(url);
+            browser.FollowRedirects = false;
+            Post(url, page, "txtdatefrom", "01/07/2023", "txtdateto", "31/07/2023", "btnok", "OK");
+            string location = browser.LastResponse.Headers["Location"];
+            Assert.Contains("frmRepSMSmaster.aspx?id=2&prn=1", location);
+            Assert.Equal(1, Regex.Matches(location, "[?&]qtr=").Count);
+            Assert.Contains("&qtr=2", location);
+        }
     }
 }
