@@ -996,12 +996,6 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
             swstr = "(1,2,3,4,5,6,7,8,9,16)";
         }
 
-        //print start debug info
-        string rootDir = HttpContext.Current.Server.MapPath("~/");
-        string UtilPath = System.IO.Path.Combine(rootDir, "Master");
-        UtilPath = System.IO.Path.Combine(UtilPath, "Reports");
-        UtilPath = System.IO.Path.Combine(UtilPath, "log.txt");
-        //print end debug
         CalriMex.Function.Function fdc = new CalriMex.Function.Function();
         Microsoft.Practices.EnterpriseLibrary.Data.Database dbo = fdc.GetDatabaseConnection(0, 0);
         System.Data.Common.DbCommand cmd = dbo.GetStoredProcCommand("usp_Mst_ProcRTF");
@@ -1009,16 +1003,6 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
         dbo.AddInParameter(cmd, "@Sw", System.Data.DbType.String, return_swstr(swstr));
         dbo.AddInParameter(cmd, "@Fields", System.Data.DbType.String, return_Field(swstr));
         dbo.AddInParameter(cmd, "@cmsassid", System.Data.DbType.Int16, CoUserSettings.UserAssociationId);
-
-        //print start debug info
-        string PContents = "@Sw" + "=" + return_swstr(swstr) + System.Environment.NewLine;
-        PContents += "@Fields" + "=" + return_Field(swstr) + System.Environment.NewLine;
-        if (Session["swstrForReg"] != null)
-        {
-            PContents += "swstrForReg" + "=" + Session["swstrForReg"].ToString() + System.Environment.NewLine;
-        }
-        System.Diagnostics.Debug.WriteLine(PContents);
-        //print end debug
 
         System.Data.DataSet ds = new GF().ExeDsQuery(ref dbo, ref cmd);
         ds.Tables[0].TableName = "RECORD";
