@@ -374,8 +374,8 @@ namespace ITForms
             rtfFunc.PrintInTable(ref mrtf, "\\L", "", "Wholly", "\\B", wholly + "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "", "Mainly", "\\B", Mainly + "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "", "Partly", "\\B", partly1 + "");
-            rtfFunc.PrintInTable(ref mrtf, "\\L", "", "", "\\B", partly2 + "");
-            rtfFunc.PrintInTable(ref mrtf, "\\L", "", "", "\\B", partly3 + "");
+            rtfFunc.PrintInTable(ref mrtf, "\\L", "", "Partly", "\\B", partly2 + "");
+            rtfFunc.PrintInTable(ref mrtf, "\\L", "", "Partly", "\\B", partly3 + "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "8.", "Particulars relating to registration license, permission etc. issued under any law for the time being in force, of the dealer.", "\\B", Particulars_license + "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "9.", "We are member of ", "\\B", Memberof + "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "10.", "We Keep our accounts in the following language and script.", "\\B", account_Language + "");
