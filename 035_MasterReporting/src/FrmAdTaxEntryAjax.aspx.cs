@@ -28,8 +28,6 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
 
     bool isExist = false;
 
-    private static readonly object testFileLock = new object();
-
     #endregion property
 
     #region Page Events
@@ -55,8 +53,6 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
         {
             softid = q["softid"].ToString();
         }
-
-        lock (testFileLock) File.WriteAllText(Server.MapPath("test.txt"), q["Action"]);
 
         isExist = CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
 
@@ -109,8 +105,6 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
     {
         #region Json Converstion to dataset
 
-        lock (testFileLock) File.WriteAllText(Server.MapPath("test.txt"), "come in save grid function");
-
         string JSONString = string.Empty;
 
         using (StreamReader sr = new StreamReader(Request.InputStream))
@@ -119,11 +113,6 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntryAjax : System.Web.UI.P
         }
 
         DataSet ds = JsonConvert.DeserializeObject<DataSet>(JSONString);
-        lock (testFileLock)
-        {
-            File.WriteAllText(Server.MapPath("test.txt"), "length: " + JSONString.Length);
-            File.WriteAllText(Server.MapPath("test_ds.txt"), "tables: " + ds.Tables.Count);
-        }
 
         #endregion
         isExist = CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
