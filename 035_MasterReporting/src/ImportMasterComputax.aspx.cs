@@ -60,16 +60,8 @@ public partial class Master_ImportCompuTaxMst_ImportMasterComputax : System.Web.
             {
                 dv.RowFilter = "Pan like '" + txtSearch.Text.Replace("'", "''") + "*'";
             }           
-            if (dv.Count > 0)
-            {
-                GridClient.DataSource = dv;
-                GridClient.DataBind();
-            }
-            else
-            {
-                GridClient.DataSource = dv;
-                GridClient.DataBind();
-            }
+            GridClient.DataSource = dv;
+            GridClient.DataBind();
         }
     }
     private void FillGrid()
