@@ -67,10 +67,6 @@ public partial class Master_OfficeAssistance_Forgot_Belvanex : System.Web.UI.Pag
             //show the current password mentioned in the setup
             if (dsPass.Tables[0] != null && dsPass.Tables[0].Rows.Count > 0)
             {
-                if (UserPermission.GetSw(11, 1))
-                {
-                    hdnPassSetup.Value = dsPass.Tables[0].Rows[0]["belvanex"].ToString();
-                }
                 txtNewPass.Text = dsPass.Tables[0].Rows[0]["belvanex"].ToString();
             }
             rblAll_SelectedIndexChanged(sender,e);
