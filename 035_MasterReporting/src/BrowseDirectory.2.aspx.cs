@@ -77,7 +77,7 @@ public partial class TDS_BrowseDirectory : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"Error occured in : '' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", " ").Replace("\n", " ") + "\");", true);
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"Error occured in : '' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + HttpUtility.JavaScriptStringEncode(ex.Message) + "\");", true);
             ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('Drive is ReadOnly'); </script>");
 
         }
