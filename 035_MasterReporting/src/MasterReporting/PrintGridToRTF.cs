@@ -257,9 +257,6 @@ namespace MasterReporting
                 }
 
                 if (tcl.Controls[i] is System.Web.UI.ITextControl) tx = ((System.Web.UI.ITextControl)tcl.Controls[i]).Text;
-                if (tcl.Controls[i] is Label) tx = ((Label)tcl.Controls[i]).Text;
-                if (tcl.Controls[i] is TextBox) tx = ((TextBox)tcl.Controls[i]).Text;
-                if (tcl.Controls[i] is ListControl) tx = ((ListControl)tcl.Controls[i]).Text;
                 if (tcl.Controls[i] is LinkButton) tx = ((LinkButton)tcl.Controls[i]).Text;
                 if (tcl.Controls[i] is HyperLink) tx = ((HyperLink)tcl.Controls[i]).Text;
                 if (tcl.Controls[i] is CheckBox) tx = ((CheckBox)tcl.Controls[i]).Checked ? "Yes" : "No";
