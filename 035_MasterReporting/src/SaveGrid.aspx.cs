@@ -266,7 +266,7 @@ public partial class Master_OfficeAssistance_SaveGrid : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            System.Diagnostics.Trace.TraceError(ex.ToString());
+            CalriMex.PrideDorDb.WriteLog(ex.Message + ex.StackTrace);
             Response.Write("~" + "false" + "~" + "" + "~");
         }
         finally
