@@ -361,6 +361,19 @@ namespace Master_deploy
                 sStatusMessage = ex.Message;
                 return false;
             }
+            finally
+            {
+                DeleteTraceFiles();
+            }
+        }
+
+        // The trace files carry a per-instance name, so they are removed once an import is done.
+        private void DeleteTraceFiles()
+        {
+            foreach (string sFile in new string[] { strFlPath, strFlPath.Replace(".txt", ".htm"), strFlPath.Replace(".txt", "_fileStatus.htm"), strFlPath.Replace(".txt", "St3FileStaus.html") })
+            {
+                if (System.IO.File.Exists(sFile)) System.IO.File.Delete(sFile);
+            }
         }
 
         private DataTable getTable(string sHtml)
@@ -529,6 +542,10 @@ namespace Master_deploy
             {
                 sStatusMessage = ex.Message;
                 return false;
+            }
+            finally
+            {
+                DeleteTraceFiles();
             }
         }
 
