@@ -313,7 +313,6 @@ namespace MasterReporting
             catch (Exception ex)
             {
 
-                string stmp = "";
                 throw;
             }
             return fsRtfVal;
@@ -552,7 +551,6 @@ namespace MasterReporting
             catch (Exception ex)
             {
 
-                string stmp = "";
                 throw;
             }
             return fsRtfVal;
@@ -851,7 +849,6 @@ namespace MasterReporting
 
             catch (Exception ex)
             {
-                string stmp = "";
                 throw;
             }
             return fsRtfVal;
