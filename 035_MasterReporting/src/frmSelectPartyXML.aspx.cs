@@ -182,7 +182,7 @@ public partial class Master_Forms_frmSelectPartyXML : System.Web.UI.Page
         // Renames the dataset root to "rec" and puts the header row first inside it.
         string result = xmlText.ToString().Replace("NewDataSet", "rec").Replace("<rec>", "<rec>" + headersDef);
 
-        // With no rows GetXml gives a bare empty element, so a root holding only the headers is
+        // With no rows WriteXml gives a bare empty element, so a root holding only the headers is
         // sent instead.
         if (result.Length < 10)
         {
