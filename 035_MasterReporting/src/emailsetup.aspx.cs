@@ -29,7 +29,7 @@ public partial class Master_dsc_emailsetup : System.Web.UI.Page
             {
                 dcn.ExecNonQry("usp_co_dsc_emailaccounts","@Qtype~@accid",106,Request.QueryString["AccId"]);
                 Response.Clear();
-                Response.Write(string.IsNullOrEmpty(Convert.ToString(dcn.LastError)) ? "OK" : "ERROR");
+                Response.Write(string.IsNullOrEmpty(dcn.LastError) ? "OK" : "ERROR");
                 Response.End();
             }
 
