@@ -69,7 +69,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                     objClientCreation.SaveClientAddress("Insert", SearchKey, 1, 2, drCompany["CompanyAddress1"].ToString(), drCompany["CompanyAddress2"].ToString(), drCompany["CompanyAddress3"].ToString(), drCompany["CompanyAddress4"].ToString(), "", "", drCompany["CompanyCity"].ToString(), "", "", drCompany["CompanyPinCode"].ToString(), objFun.GetStateCodeByName(drCompany["CompanyState"].ToString()), drCompany["CompanyPhoneNo"].ToString(), "", drCompany["CompanyMobileNo"].ToString(), "", drCompany["CompanyEmail"].ToString(), "", "", drCompany["CompanySTDCode"].ToString(), "", "", "", "", "", "");
 
-                    CmnTDS.ImportAdditionalInfo(SearchKey, drCompany["CompanyTCN"].ToString(), "", "", "", SignName, Father, drCompany["PersonAddress1"].ToString(), drCompany["PersonAddress1"].ToString(), drCompany["PersonAddress1"].ToString(), drCompany["PersonAddress1"].ToString(), drCompany["PersonCity"].ToString(), objFun.GetStateCodeByName(drCompany["PersonState"].ToString()).ToString(), drCompany["PersonPinCode"].ToString(), drCompany["PersonEmail"].ToString(), drCompany["PersonSTDCode"].ToString(), drCompany["PersonPhoneNo"].ToString(), "", Designation, CompanyStatus, drCompany["PersonPinCode"].ToString(), "", "", "", drCompany["PAOCode"].ToString(), drCompany["DDOCode"].ToString(), drCompany["PAORegNo"].ToString(), drCompany["DDORegNo"].ToString(), "", "", "", drCompany["PersonMobileNO"].ToString());
+                    CmnTDS.ImportAdditionalInfo(SearchKey, drCompany["CompanyTCN"].ToString(), "", "", "", SignName, Father, drCompany["PersonAddress1"].ToString(), drCompany["PersonAddress2"].ToString(), drCompany["PersonAddress3"].ToString(), drCompany["PersonAddress4"].ToString(), drCompany["PersonCity"].ToString(), objFun.GetStateCodeByName(drCompany["PersonState"].ToString()).ToString(), drCompany["PersonPinCode"].ToString(), drCompany["PersonEmail"].ToString(), drCompany["PersonSTDCode"].ToString(), drCompany["PersonPhoneNo"].ToString(), "", Designation, CompanyStatus, drCompany["PersonPinCode"].ToString(), "", "", "", drCompany["PAOCode"].ToString(), drCompany["DDOCode"].ToString(), drCompany["PAORegNo"].ToString(), drCompany["DDORegNo"].ToString(), "", "", "", drCompany["PersonMobileNO"].ToString());
 
                     if (drAdr.Length > 0)
                     {
@@ -90,6 +90,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                             CmnTDS.ImportDeductee(strClientid, "27Q", dr["Name"].ToString(), FullAddress, PinCode, State, dr["PanNumber"].ToString(), PanCode, "2011-2012");
                             CmnTDS.ImportDeductee(strClientid, "27EQ", dr["Name"].ToString(), FullAddress, PinCode, State, dr["PanNumber"].ToString(), PanCode, "2011-2012");
                         }
+                    }
 
                         for (int j = 0; j < drEmp.Length; j++)//Employee Masters
                         {
@@ -107,7 +108,6 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                 new CalriMex.Function.Function().GetStateCodeByName(dr["State"].ToString()).ToString(),
                                 dr["PinNumber"].ToString(), "", 0, 0, dr["DateOfBirth"].ToString(), "", "", "", "", "", "", "", "", "", false, false, false, "", "", false);
                         }
-                    }
                 }
             }
         }
@@ -195,7 +195,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                         string PhoneNo1 = drC["Tel1"].ToString().Trim();
                         string PhoneNo2 = "";
-                        int j = 1;
+                        int j = 2;
                         for (; j <= 4; j++)
                         {
                             if (PhoneNo1.Trim() != "")
@@ -317,7 +317,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     int Stateid = 0;
                     string PAN1 = "";
                     string PIN = drC["PINCode"].ToString().Replace(" ", "");
-                    string FaxNo = "";
+                    string FaxNo = drC["FaxNo"].ToString().Trim();
                     string PAN = drC["TinNo"].ToString();
                     string emailId = drC["eMail"].ToString().Trim();
                     string PhoneNo1 = drC["PhonNo"].ToString().Trim();
@@ -358,7 +358,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     objClientCreation.SaveClientAddress(SearchType, SearchKey, M_F, 2, Add11, Add22, "", Add33, Add44, Showroom, City1, "", "", PIN, Stateid, PhoneNo1, PhoneNo2, MobileNo, FaxNo, emailId, "", "", StdCode, "", "", "", "", "", "");
 
                     // Bank Details
-                    objClientCreation.SaveBankDetail(SearchKey, "", "", "", Ecs, "", PhoneNo, "", "", "");
+                    objClientCreation.SaveBankDetail(SearchKey, "", "", "", Ecs, "", "", "", "", "");
                 }
             }
         }
