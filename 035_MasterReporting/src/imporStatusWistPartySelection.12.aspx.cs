@@ -430,7 +430,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                 {
                                     // IndexOf('-') > 0 means a dash after the first character, so
                                     // "12-Retail" adds "Retail," to the list; a value with no
-                                    // dash, or one starting with a dash, is appended whole with no
+                                    // dash, or one starting with a dash, is appended whole with a
                                     // comma after it.
                                     if (NBs[j].IndexOf('-') > 0)
                                     {
@@ -438,14 +438,13 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                     }
                                     else
                                     {
-                                        NatureBussiness += NBs[j];
+                                        NatureBussiness += NBs[j] + ",";
                                     }
                                 }
                             }
                             // The last character is dropped to remove the trailing comma; for
-                            // "1-A,2-B" the text "A,B," becomes "A,B". If the last entry had no
-                            // dash it has no trailing comma, and the cut removes its last real
-                            // character instead.
+                            // "1-A,2-B" the text "A,B," becomes "A,B". An entry with no dash also
+                            // ends with a comma, so the cut removes only that comma.
                             if (NatureBussiness.Trim().Length > 0)
                             {
                                 NatureBussiness = NatureBussiness.Substring(0, NatureBussiness.Length - 1);
@@ -663,6 +662,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                             if (mName != "")
                             {
                                 mName = lName;
+                                lName = "";
                             }
                             else
                             {
