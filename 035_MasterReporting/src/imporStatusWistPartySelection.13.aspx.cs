@@ -333,8 +333,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     && sClientCode != "-1" 
                     && pmnamcodeno == "")
                 {
-                    // This chain has no fallback branch. A status outside the three lists creates
-                    // no client here, and clientid keeps its earlier value.
+                    // A status outside the three lists falls back to the individual form.
                     if (TaxResStatus == "01")
                     {
                         clientid = objClientCreation.SaveClientDetailsIndivdual(sAddCode, sClientCode, 1, gender.Trim(), TaxResStatus.ToString().Trim(), "", Dob.Trim(), "", Name.Trim(),
@@ -350,6 +349,11 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         // Company statuses here exclude "11", unlike the Kit Ret import.
                         clientid = objClientCreation.SaveClientDetailsCompany(sAddCode, sClientCode, 1, TaxResStatus.ToString().Trim(), "", Dob.Trim(), Name.Trim(),
                     "", "", "", "", PAN, TAN, "", "", "", "", "", "", "", "", "", "", "", "", "", 0, "", "", "", "");
+                    }
+                    else
+                    {
+                        clientid = objClientCreation.SaveClientDetailsIndivdual(sAddCode, sClientCode, 1, gender.Trim(), TaxResStatus.ToString().Trim(), "", Dob.Trim(), "", Name.Trim(),
+                    "", "", "", Father.Trim(), "", "", "", "", "", "", "", "", "", "", "", PAN, TAN, "", "", "", "", "", "", "", "", "", "", "", "", "");
                     }
                 }
                 else
@@ -444,6 +448,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 {
                     clients = dsPartyData.Tables[0].Rows[0];
                 }
+                if (clients == null)
+                    continue;
 
 
 
@@ -451,6 +457,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                 #region Import Masters
                 TaxResStatus = CmnTDS.getStatus(drpDwnlist);
+                if (TaxResStatus == "")
+                    TaxResStatus = "01";
 
                 string sAddCode = "Insert";
                 string sClientCode = TxtClientCode.Text;
@@ -581,6 +589,13 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                 (sAddCode, sClientCode, 1, TaxResStatus.ToString().Trim(), Resident, Dob, Name.Trim(),
                                 "", stringCompanyName, Title, "", PAN, "", "", "", "", "", SignPerson, Father,
                                 "", "", "", "", "", "", "", 0, "", "", "", "");
+                        }
+                        else
+                        {
+                            clientid = objClientCreation.SaveClientDetailsIndivdual
+                                (sAddCode, sClientCode, 1, gender, TaxResStatus.ToString().Trim(), Resident, Dob, "", Name, MidName, LastName
+                                , "", Father, "", "", "", "", "", "", "", stringCompanyName
+                                , "", Title, "", PAN, "", "", "", "", "", "", "", "", "", "", "", "", "", "");
                         }
                     }
                     else
