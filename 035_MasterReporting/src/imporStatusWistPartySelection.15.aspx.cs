@@ -287,7 +287,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
         }
         else
         {
-            Label1.Text = ImpITaxData.sError;
+            Label1.Text = ImpMDAData.sError;
         }
 
         string sMax = dcn.ExecSclrQryText("SELECT MAX(CAST(codeno AS float)) FROM pmnam WHERE codeno not like '%[^-0-9.]%'");
@@ -358,7 +358,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
         }
         else
         {
-            Label1.Text = ImpFuVatData.sError;
+            Label1.Text = ImpPwareData.sError;
         }
 
 
@@ -428,6 +428,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
         if (ChkUpdatePmNam.Checked)
         {
             ChkUpdateNameInBussNm.Visible = true;
+        }
+        else
+        {
+            ChkUpdateNameInBussNm.Visible = false;
         }
         FillAllSoftGrd();
     }
