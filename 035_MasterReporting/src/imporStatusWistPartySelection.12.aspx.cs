@@ -618,7 +618,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 DataRow RandR = null;
                 // The first character of the hidden party code is removed before the lookup, so
                 // the value must have at least one character or Substring throws.
-                RandR = ImpCompuTAX.GetPartyData(HdnSPCode.Value.Substring(1), ImportCompuTAXData._SessionId);
+                RandR = ImpCompuTAX.GetPartyData(HdnSPCode.Value.Substring(1), Session.SessionID.Substring(0, 5));
                 if (RandR != null)
                 {
                     string cType = "Insert";

@@ -346,6 +346,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 {
                     WriteLog(MapPath("DisLog.txt"), e.StackTrace);
                     WriteLog(MapPath("DisLog.txt"), e.Message);
+                    lblTotalNoOfRec.Text = "Unable to read SmartBiz data: " + e.Message;
+                    return;
                 }
                 WriteLog(MapPath("DisLog.txt"), ImpSmartBizTAX.sError);
                 WriteLog(MapPath("DisLog.txt"), "SmartBiz Total No Of Rec =" + dt.Rows.Count);
@@ -597,18 +599,22 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
 
                 }
-                catch (Exception)
-                { return; }
+                catch (Exception ex)
+                {
+                    lblTotalNoOfRec.Text = "Unable to prepare the CompuTAX import: " + ex.Message;
+                    return;
+                }
 
                 ProcessStartInfo _psi = new ProcessStartInfo();
-                ImportSoftwareData.ImportCompuTAXData._SessionId = Session.SessionID.Substring(0, 5);
+                string compuSessionId = Session.SessionID.Substring(0, 5);
+                ImportSoftwareData.ImportCompuTAXData._SessionId = compuSessionId;
                 _psi.CreateNoWindow = true;
                 _psi.UseShellExecute = false;
                 _psi.FileName = serverVarible;
 
                 string DatabaseName = "Gopu" + sFolderPath.Split('.')[0].Substring(sFolderPath.Split('.')[0].Length - 4);
-                _psi.Arguments = sFolderPath + "#" + DatabaseName + "#tempdb..tblMaster" + ImportSoftwareData.ImportCompuTAXData._SessionId.ToString() + "#" + new CalriMex.Function.Function().GetDatabaseString(0, 0) + ";";
-                WriteLog(MapPath("DisLog.txt"), "_psi.Arguments =" + sFolderPath + "#" + DatabaseName + "#tempdb..tblMaster" + ImportSoftwareData.ImportCompuTAXData._SessionId.ToString());
+                _psi.Arguments = sFolderPath + "#" + DatabaseName + "#tempdb..tblMaster" + compuSessionId + "#" + new CalriMex.Function.Function().GetDatabaseString(0, 0) + ";";
+                WriteLog(MapPath("DisLog.txt"), "_psi.Arguments =" + sFolderPath + "#" + DatabaseName + "#tempdb..tblMaster" + compuSessionId);
 
 
                 Stopwatch sw = new Stopwatch();
@@ -638,6 +644,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 break;
         }
 
+        if (dt == null)
+        { return; }
         if (!dt.Columns.Contains("StatusCode"))
         {
             dt.Columns.Add("StatusCode");
