@@ -53,18 +53,22 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
             drpDwnLst.SelectedIndex = 0;
             drpDwnLst.Attributes.Add("onchange", "SetStatus(this);");
             e.Row.Cells[5].Controls.Add(drpDwnLst);
-            // The year and filing columns are shown only for xml imports.
+            // The year and filing columns are shown only for xml imports. The spectrum import also
+            // reads the password typed in the grid.
             if (impType != "xml")
             {
                 e.Row.Cells[7].Visible = false;
-                e.Row.Cells[8].Visible = false;
+                e.Row.Cells[8].Visible = impType == "spectrum";
             }
         }
         else if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            // Data rows hide the year column to match the header.
+            // Data rows hide the same columns as the header.
             if ((impType != "xml"))
+            {
                 e.Row.Cells[7].Visible = false;
+                e.Row.Cells[8].Visible = impType == "spectrum";
+            }
             TextBox txt1 = (TextBox)e.Row.Cells[1].FindControl("TextBox1");
             TextBox txtcode = (TextBox)e.Row.Cells[1].FindControl("txtCodeDbExist");
             HiddenField hdn4Pan = (HiddenField)e.Row.FindControl("HdnCode4Pan");
@@ -290,6 +294,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         }
                         iMaxCode = iMaxCode + 1;
                         txt1.Text = iMaxCode.ToString();
+                        iMaxCode = iMaxCode + 1;
                     }
                 }
             }

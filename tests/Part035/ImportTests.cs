@@ -214,6 +214,29 @@ namespace Tests.Part035
             Assert.Equal("", Party("GT2"));
         }
 
+        // The codes the grid proposes (issue 183): a deductor whose code is on file under another name moves to the next
+        // number, and the deductor after it, whose code is too long to keep, does not get that same number again.
+        [Fact]
+        public void CodesProposedAfterACodeOnFileAreNotRepeated()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('GDUP1', 'ANOTHER PARTY', '05')", con).ExecuteNonQuery();
+            }
+            MySql("DROP DATABASE IF EXISTS geniustds3; CREATE DATABASE geniustds3; USE geniustds3;" +
+                "CREATE TABLE deductor (code varchar(20), name varchar(60), PanNo varchar(10), tanno varchar(10));" +
+                "INSERT INTO deductor VALUES ('GDUP1', 'ALPHA AGENCIES', 'AAAFA7777K', 'BPLA12345E'), ('LONGCODE12345', 'BETA AGENCIES', 'AAAFB8888K', 'BPLB12345E')");
+
+            string page = Body(() => browser.DownloadString(app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" +
+                CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software26&folderpath=geniustds3"))));
+            Func<string, string> code = row => Regex.Match(Regex.Match(page, "<input[^>]*name=\"GridView1\\$" + row + "\\$TextBox1\"[^>]*>").Value,
+                "value=\"([^\"]*)\"").Groups[1].Value;
+
+            Assert.NotEqual("", code("ctl02"));
+            Assert.NotEqual(code("ctl02"), code("ctl03"));
+        }
+
         // Genius TDS's deductees (issue 45): the deductor ticked comes with its 26Q deductee and its 24Q employee, in the
         // TDS software's database (ImportCommonTDS: usp_tds_ImportExistData, usp_tds_CreateEmployee_24 under its id); the
         // employee, 65 on 15/02/2013, before 1 April of the year before the import's (2014-15), is a senior citizen ("S").
