@@ -55,10 +55,14 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 hdnCode4Pan.Value = txt_code1.Text;
             }
 
-            // Indexing [0] assumes every grid label matches a FileName in the XML table. A label
-            // with no match throws and ends the whole import. A label containing a single quote
-            // breaks the filter expression.
-            DataRow dr = dtData.Select("FileName='" + lbl.Text + "'")[0];
+            // A grid label with no matching FileName in the XML table is skipped. Single quotes in
+            // the label are escaped for the filter expression.
+            DataRow[] drMatches = dtData.Select("FileName='" + lbl.Text.Replace("'", "''") + "'");
+            if (drMatches.Length == 0)
+            {
+                continue;
+            }
+            DataRow dr = drMatches[0];
 
             // The name is checked again ignoring case and spaces, and rows whose PAN fails
             // isValidPAN are not created or updated. Such a row can still reach the data import
@@ -69,10 +73,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                 string opr = "Insert";
                 string ClintCode = txt_code.Text;
-                // A code that already exists skips the row entirely, including the data import at
-                // the bottom of the loop. This check runs before the PAN/TAN lookup, so it applies
-                // even when the row would have updated an existing client.
-                if (IsClientExist(ClintCode))
+                // When no existing client code is known, a code that already exists skips the row
+                // entirely, including the data import at the bottom of the loop. This check runs
+                // before the PAN/TAN lookup.
+                if (hdnCode4Pan.Value == "" && IsClientExist(ClintCode))
                 {
                     continue;
                 }
@@ -157,9 +161,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                 string IFSCCode = dr["IFSCCode"].ToString();
 
-                // Only the flag value "Y" maps to "YES". Every other value, blank included, maps
-                // to "NO".
-                string AadharCardNo = dr["AadhaarCardNo"].ToString() == "Y" ? "YES" : "NO";
+                // The Aadhaar number is taken as given in the XML.
+                string AadharCardNo = dr["AadhaarCardNo"].ToString();
 
                 string AadharAvailable = dr["AadhaarCardFlg"].ToString();
                 string PassportNo = dr["PassportNo"].ToString();
@@ -195,8 +198,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                 int AType = 1;
                 // An empty code means no existing client, so a new one is created by status group.
-                // A status outside the three listed groups creates nothing and leaves temcd empty.
-                // The address and bank saves below then run with that empty code.
+                // A status outside the three listed groups is created through the individual save.
                 if (hdnCode4Pan.Value == "")
                 {
                     ClientCreationCls.AadharCardNo = AadharCardNo;
@@ -221,6 +223,11 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     else if (SName == "07" || SName == "08" || SName == "11" || SName == "12" || SName == "13" || SName == "14")
                     {
                         temcd = ClientCreationCls.SaveClientDetailsCompany(opr, ClintCode, 1, SName.ToString().Trim(), "", s_DOB, Name.Trim(), "", "", Mobileno, "", s_Pan, TanNo, "", "", "", "", AssesseeVerName, s_FHNAME, s_Capacity, "", "", "", "", "", "", 0, "", "", "", "");
+                    }
+                    else
+                    {
+                        // other than individual
+                        temcd = ClientCreationCls.SaveClientDetailsIndivdual(opr, ClintCode, 1, s_SEX, SName.ToString().Trim(), "", s_DOB, PassportNo, FName, MName, LName, "", "", "", "", "", "", "", "", "", "", "", Mobileno, "", s_Pan, TanNo, "", "", "", "", AssesseeVerName, s_FHNAME, s_Capacity, "", "", "", "", "", "");
                     }
                 }
                 else
@@ -255,10 +262,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     "", Mobileno1, "", email, "", "", STDCode, "", "", "", "", "", "");
 
 
-                // GridParty holds the labels of all rows processed so far joined together. After
-                // the first row, it no longer equals a single file name, so the lookup can find
-                // nothing. In that case the single account from the main record is saved instead.
-                DataRow[] atakeBankDetails = itxml.DtBankAccountDtls.Select("FileFullName='" + GridParty + ".xml'");
+                // The bank accounts are looked up by this row's file name. When the lookup finds
+                // nothing, the single account from the main record is saved instead.
+                DataRow[] atakeBankDetails = itxml.DtBankAccountDtls.Select("FileFullName='" + lbl.Text.Replace("'", "''") + ".xml'");
 
                 if (atakeBankDetails.Length == 0)
                 {
