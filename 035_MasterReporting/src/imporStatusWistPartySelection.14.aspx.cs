@@ -308,6 +308,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                         TptyInfo["A_Tan"].ToString(), TptyInfo["A_VAT"].ToString(),
                                         "", "", "", TptyInfo["A_Compname"].ToString(), "", "", "", "", "", "", "", "", 0, "", "", "", "");
                                     }
+                                    else
+                                    {
+                                        continue;
+                                    }
                             CC.SaveClientAddress(strAction, ReturnCodeNo, 1, 2, TptyInfo["A_Add1"].ToString(),
                             TptyInfo["A_Add2"].ToString(), "", TptyInfo["A_Add3"].ToString(),
                             TptyInfo["A_Add4"].ToString(), "", TptyInfo["A_City"].ToString(),
@@ -469,6 +473,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                             "", "", "", "", "", dr["Name"].ToString(), "", "", "", "", "", "", "", "", 0, "", "",
                                             "", "");
                                     }
+                                    else
+                                    {
+                                        continue;
+                                    }
 
                             // The whole address goes into the first line. STD is always 0 and is
                             // passed where the other importers pass the state code.
@@ -607,6 +615,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                         "", Name, "",
                                        "", PAN, TAN, Ctaxrgno, Ctaxrgno,
                                        "", "", Name3, "", Desig, "", "", "", "", "", "", 0, "", "", "", "");
+                                    }
+                                    else
+                                    {
+                                        continue;
                                     }
                         }
                         else

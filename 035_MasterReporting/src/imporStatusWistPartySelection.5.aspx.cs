@@ -152,12 +152,14 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                 DataSet ds = impZenVat.GetPartyData(lblParty.Text);
                 DataRow dr = null;
-                // When no table or row comes back, dr stays null. The field reads that follow
-                // still run, so this loop relies on GetPartyData returning a row for every code
-                // shown in the grid.
+                // When no table or row comes back, dr stays null and the row is skipped.
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     dr = ds.Tables[0].Rows[0];
+                }
+                if (dr == null)
+                {
+                    continue;
                 }
 
                 #region VatData
@@ -214,8 +216,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     Gender = "";
                 }
 
-                // No else branch exists here. A status outside the three groups leaves retmsg as
-                // "", and SaveClientAddress is then called with an empty client reference.
+                // A status outside the three groups creates no client, so the row is skipped and
+                // no address is saved.
                 if (Status == "01")
                 {
                     retmsg = objClientCreation.SaveClientDetailsIndivdual(mode, PartyName, 6, Gender, Status.ToString().Trim(), ResidenceStatus, DOB, "", FullName, FirstName, MidName, Salutation, LastName, "", "", "", "", "", "", "", OfficeName, "", Salutation, "", PANno, "", TIN, "", "", "", AuthorisedName, LastName, "", "", "", "", "", "", "");
@@ -227,6 +229,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 else if (Status == "07" || Status == "08" || Status == "11" || Status == "12" || Status == "13" || Status == "14")
                 {
                     retmsg = objClientCreation.SaveClientDetailsCompany(mode, PartyName, 6, Status.ToString().Trim(), ResidenceStatus, DOB, FullName.Trim(), "", OfficeName, Salutation, "", PANno, "", TIN, "", "", "", AuthorisedName, LastName, "", "", "", "", "", "", "", 0, "", "", "", "");
+                }
+                else
+                {
+                    continue;
                 }
 
                 // FatherLstName and FatherHndName carry the house name and house number from
@@ -351,6 +357,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     {
                         retmsg = objClientCreation.SaveClientDetailsCompany(mode, PartyName, 6, Status.ToString().Trim(), ResidenceStatus, DOB, FullName.Trim(), "", OfficeName, Salutation, "", PANno, MidName, TIN, "", "", "", FatherName, AuthorisedName, "", "", "", "", "", "", "", 0, "", "", "", "");
                     }
+                    else
+                    {
+                        continue;
+                    }
 
                     objClientCreation.SaveClientAddress(mode, retmsg, CPDays, 2, "", FatherLstName, FatherHndName, Add1, Add2, "", Add3, "", Add4, PIN, StateID, Phone1, "", cellno, Fax1, email, "", "", Phone2, "", "", "", "", "", "");
 
@@ -435,6 +445,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         else if (Status == "07" || Status == "08" || Status == "11" || Status == "12" || Status == "13" || Status == "14")
                         {
                             retmsg = objClientCreation.SaveClientDetailsCompany(mode, PartyName, 2, Status.ToString(), "", DOB, dr["name"].ToString(), dr["prifix1"].ToString(), dr["name"].ToString(), dr["prifix1"].ToString(), "", dr["panno"].ToString(), dr["tanno"].ToString(), "", "", "", "", dr["name1"].ToString(), "", dr["Designation"].ToString(), "", "", "", "", "", "", 0, "", "", "", "");
+                        }
+                        else
+                        {
+                            continue;
                         }
 
                         // The contact-person days value is 1 here, the same as CPDays elsewhere.
@@ -601,6 +615,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     {
                         retmsg = objClientCreation.SaveClientDetailsCompany(mode, PartyName, 1, Status.ToString().Trim(), "", DOB, FirstName.Trim(), "", FullName, Salutation, "", PANno, TANno, "", "", "", "", AuthorisedPerson, FatherName, Designation, "", "", "", "", "", "", 0, "", "", "", "");
                     }
+                    else
+                    {
+                        continue;
+                    }
 
                     objClientCreation.SaveClientAddress(mode, retmsg, CPDays, 2, Add1, Add2, Add3, Add4, Add5, "", City, "", "", PIN, StateCode, Phone1, "", "", Fax1, email, "", "", STD, "", "", "", "", "", "");
                 }
@@ -699,6 +717,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     {
                         retmsg = objClientCreation.SaveClientDetailsCompany(mode, PartyName, 2, Status.ToString().Trim(), "", DOB, FirstName.Trim(), "", FullName, Salutation, "", PANno, TANno, "", "", "", "", AuthorisedPerson, FatherName, Designation, "", "", "", "", "", "", 0, "", "", "", "");
                     }
+                    else
+                    {
+                        continue;
+                    }
 
                     objClientCreation.SaveClientAddress(mode, retmsg, CPDays, 2, Add1, Add2, Add3, Add4, Add5, "", City, "", "", PIN, StateCode, Phone1, "", "", Fax1, email, "", "", STD, "", "", "", "", "", "");
 
@@ -719,10 +741,10 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         int DType = 0;
                         int.TryParse(CmnTDS.getStatus(dr1["PAN"].ToString(), ""), out DType);
 
-                        // Convert.ToInt16 throws on a null or non-numeric StateID, unlike the
-                        // TryParse used for the PIN. One bad deductee row therefore stops the
-                        // import of the rows after it.
-                        CmnTDS.ImportDeductee(PartyName, "26Q", dr1["Name"].ToString(), deductee_add, PinCode, Convert.ToInt16(dr1["StateID"]), dr1["PAN"].ToString(), DType, "2011-2012");
+                        // A null or non-numeric StateID gives 0, like the TryParse used for the PIN.
+                        short DStateID = 0;
+                        short.TryParse(dr1["StateID"].ToString(), out DStateID);
+                        CmnTDS.ImportDeductee(PartyName, "26Q", dr1["Name"].ToString(), deductee_add, PinCode, DStateID, dr1["PAN"].ToString(), DType, "2011-2012");
                     }
                     DataTable dtEmployee = impSureTDS.GetEmployeeList(lblParty.Text.Trim());
 
