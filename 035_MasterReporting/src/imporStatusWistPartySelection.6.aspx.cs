@@ -353,7 +353,8 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         string clientName1 = CmnTDS.ConcatenateString(tobelater, firstname, middlename, lastname);
                         CmnTDS.UpdateParmanentInformation(ClientNo, tobelater, firstname, middlename, lastname, clientName1, "", "", FatherFNm, "", "", FatherFNm, "", "", "", "", "", Gender, DOB, "", "", "", Pan, Tan, Phone1, "", "", (ChkUpdateNameInBussNm.Checked ? clientName1 : ""), "", "", "", "", "", "", "", Area, FatherFNm, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "TAX");
                     }
-                    clientCreation1.SaveClientAddress(Opt, ClientNo, CountryCode1, 2, "", HouseNm, HouseNo, Street, City, "", Town, "", "", Pin1, State, ContactNo1, "", MobileNo1, MobileNo2, EmailId1, "", "", Website, "", "", "", "", "", "");
+                    if (CmnTDS.IsAddressExist(ClientNo, 2) == 0)
+                        clientCreation1.SaveClientAddress(Opt, ClientNo, CountryCode1, 2, "", HouseNm, HouseNo, Street, City, "", Town, "", "", Pin1, State, ContactNo1, "", MobileNo1, MobileNo2, EmailId1, "", "", Website, "", "", "", "", "", "");
 
                 }
             }
