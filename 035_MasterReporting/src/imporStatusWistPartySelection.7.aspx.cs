@@ -452,25 +452,25 @@ using System.Xml.Serialization;
                                     for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                                     {
 
-                                        // Pincode is converted strictly, so an empty or
-                                        // non-numeric pincode throws and stops the whole import
-                                        // loop. The deductee status is derived from the PAN alone.
+                                        // An empty or non-numeric pincode is taken as 0. The
+                                        // deductee status is derived from the PAN alone.
+                                        int pin = 0; int.TryParse(ds.Tables[0].Rows[j]["Pincode"].ToString(), out pin);
                                         CmnTDS.ImportDeductee(sClientCode, "26Q", ds.Tables[0].Rows[j]["ReceipientName"].ToString(), ds.Tables[0].Rows[j]["Address"].ToString(),
-                                                            Convert.ToInt32(ds.Tables[0].Rows[j]["Pincode"]),
+                                                            pin,
                                                             Orgfun.GetStateCodeByName(ds.Tables[0].Rows[j]["State"].ToString()),
                                                             ds.Tables[0].Rows[j]["PAN"].ToString(),
                                                             Convert.ToInt32(CmnTDS.getStatus(ds.Tables[0].Rows[j]["PAN"].ToString(), "")),
                                                             "2008-2009");
 
                                         CmnTDS.ImportDeductee(sClientCode, "27Q", ds.Tables[0].Rows[j]["ReceipientName"].ToString(), ds.Tables[0].Rows[j]["Address"].ToString(),
-                                                            Convert.ToInt32(ds.Tables[0].Rows[j]["Pincode"]),
+                                                            pin,
                                                             Orgfun.GetStateCodeByName(ds.Tables[0].Rows[j]["State"].ToString()),
                                                             ds.Tables[0].Rows[j]["PAN"].ToString(),
                                                             Convert.ToInt32(CmnTDS.getStatus(ds.Tables[0].Rows[j]["PAN"].ToString(), "")),
                                                             "2008-2009");
 
                                         CmnTDS.ImportDeductee(sClientCode, "27EQ", ds.Tables[0].Rows[j]["ReceipientName"].ToString(), ds.Tables[0].Rows[j]["Address"].ToString(),
-                                                            Convert.ToInt32(ds.Tables[0].Rows[j]["Pincode"]),
+                                                            pin,
                                                             Orgfun.GetStateCodeByName(ds.Tables[0].Rows[j]["State"].ToString()),
                                                             ds.Tables[0].Rows[j]["PAN"].ToString(),
                                                             Convert.ToInt32(CmnTDS.getStatus(ds.Tables[0].Rows[j]["PAN"].ToString(), "")),
