@@ -217,7 +217,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         // The address, bank and login saves below then attach to the matched
                         // existing client instead of a new one.
                         sNewCode = HdnCode4Pan.Value;
-                        CmnTDS.UpdateParmanentInformation(strClientCode, "", sTitle, sTitle1, sTitle2, CmnTDS.ConcatenateString(new string[] { sTitle, sTitle1, sTitle2 }), "", "", sTitle3, "", "", "", "", "", "", "", "", "", sBirth, "", "", "", sPAN, sTAN, sFax, "", "", sGroup, "", "", "", "", "", "", "", sName, sTitle3, "", sSex, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", impType == "TaxProITSQL" ? "TDS" : "TAX");
+                        CmnTDS.UpdateParmanentInformation(sNewCode, "", sTitle, sTitle1, sTitle2, CmnTDS.ConcatenateString(new string[] { sTitle, sTitle1, sTitle2 }), "", "", sTitle3, "", "", "", "", "", "", "", "", "", sBirth, "", "", "", sPAN, sTAN, sFax, "", "", sGroup, "", "", "", "", "", "", "", sName, sTitle3, "", sSex, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", impType == "TaxProITSQL" ? "TDS" : "TAX");
                     }
 
                     cl.SaveClientAddress(AutoCode, sNewCode, sBillType, 2, "", sPremises, sFlat, sRoad, sArea, "", sTown, "", "", sPin, sState, sPhone, "", sMobile, sWeb, sMail, "", "", sSTD, "", "", "", "", "", "");

@@ -155,6 +155,38 @@ namespace Tests.Part035
             }
         }
 
+        // TaxPro's income-tax edition through the party selection (software44): an assessee whose PAN is on file under
+        // another code, offered once "Update existing parties" is ticked and imported under a code typed, updates the
+        // party on file; no party is made under the code typed.
+        [Fact]
+        public void TaxProAssesseeOnFileByItsPanUpdatesThatParty()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, statu, tax) VALUES ('TX8', 'OLD NAME', 'AKRPR8888M', '01', 1)", con).ExecuteNonQuery();
+            }
+            Sql("TaxProIT8", "CREATE TABLE Assessee (ClientCode varchar(10), Name_Prefix varchar(10), FirstName varchar(40), MiddleName varchar(40), LastName varchar(40)," +
+                " FatherName varchar(40), PAN varchar(10), TAN varchar(10), Sex varchar(6), DOB varchar(10), OfficeName varchar(40), PAFlat varchar(20)," +
+                " PAPremises varchar(40), PARoad varchar(40), PAArea varchar(40), PATown varchar(40), PADistrict varchar(40), PaState varchar(40), PaPIN varchar(6)," +
+                " PaSTDCode varchar(6), PaPhone varchar(12), PaMobileNo varchar(12), eFileMail varchar(60), Status varchar(20), Bank_Name varchar(40)," +
+                " Branch_Address varchar(60), Account_Number varchar(20), Account_Type varchar(10), MICR_Code varchar(9), IFSCCode varchar(11), eFileBelvanex varchar(20));" +
+                "INSERT INTO Assessee (ClientCode, FirstName, LastName, PAN, PATown, Status) VALUES ('T8', 'Kavita', 'Rao', 'AKRPR8888M', 'Indore', 'Individual')");
+
+            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software44&folderpath=TaxProIT8"));
+            string page = Body(() => browser.DownloadString(url));
+            page = Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "__EVENTTARGET", "ChkUpdatePmNam", "ChkUpdatePmNam", "on"))));
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "ChkUpdatePmNam", "on", "GridView1$ctl02$CheckBox1", "on",
+                "GridView1$ctl02$TextBox1", "TP8", "GridView1$ctl02$DrpDwnStatusLst", "01", "btnOK", "OK"))));
+
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("Kavita Rao", new SqlCommand("SELECT name FROM pmnam WHERE codeno = 'TX8'", con).ExecuteScalar());
+            }
+            Assert.Equal("", Party("TP8"));
+        }
+
         // MDA's income-tax data on SQL Server (the handler's software35): its clients listed, one imported with its
         // office address and its e-filing login.
         [Fact]
