@@ -1473,7 +1473,7 @@ namespace ImportSoftwareData
                 PmtPIN = dRwPartyDetails["PinCode_C"].ToString().Trim();
 
                 // State_C is used directly as a numeric state code, not looked up by name.
-                int StateCode = Convert.ToInt16(dRwPartyDetails["State_C"]);
+                int StateCode = (dRwPartyDetails["State_C"].ToString().Trim() != "" ? Convert.ToInt16(dRwPartyDetails["State_C"]) : 0);
 
                 PmtPhoneNo = dRwPartyDetails["PhoneNumber_C"].ToString().Trim();
 

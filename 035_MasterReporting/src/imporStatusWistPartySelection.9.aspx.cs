@@ -131,7 +131,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         }
                         // For Address Save
                         objClientCreation.SaveClientAddress(IsInsert, ClientCode, 1, 2, "", dr["FLATNO"].ToString(), dr["BUILDING"].ToString(), dr["ROAD"].ToString(),
-                            dr["AREA"].ToString(), dr["TDSCIRCL"].ToString(), dr["CITY"].ToString(), "", "", dr["rpincode"].ToString(), Convert.ToInt16(dr["STATE"]), dr["PHONE"].ToString(),
+                            dr["AREA"].ToString(), dr["TDSCIRCL"].ToString(), dr["CITY"].ToString(), "", "", dr["rpincode"].ToString(), (dr["STATE"].ToString().Trim() != "" ? Convert.ToInt16(dr["STATE"]) : 0), dr["PHONE"].ToString(),
                             "", dr["MOBILE"].ToString().Trim(), dr["FAXNO"].ToString(),
                             dr["EMAIL"].ToString().Trim(), dr["REMAIL"].ToString(), dr["WEBSITE"].ToString(), dr["STDCODE"].ToString(),
                             "", "", "", "", "", "");
@@ -156,14 +156,15 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                                         string DAddressL1 = drDeductee["FlatNo"].ToString();
                                         // Each part is added with a leading space only when it is
-                                        // non-blank, and the whole piece is then trimmed. For
+                                        // non-blank, each part and then the whole are trimmed. For
                                         // example, FlatNo "12", a blank BUILDING and ROAD "MG Rd"
-                                        // give "12MG Rd". The trim removes the separating space,
-                                        // so parts can run together.
-                                        DAddressL1 += (drDeductee["BUILDING"].ToString().Trim() != "" ? " " + drDeductee["BUILDING"].ToString() : "" ).Trim();
-                                        DAddressL1 += (drDeductee["ROAD"].ToString().Trim() != "" ? " " + drDeductee["ROAD"].ToString() : "" ).Trim();
-                                        DAddressL1 += (drDeductee["AREA"].ToString().Trim() != "" ? " " + drDeductee["AREA"].ToString() : "" ).Trim();
-                                        DAddressL1 += (drDeductee["CITY"].ToString().Trim() != "" ? " " + drDeductee["CITY"].ToString() : "" ).Trim();
+                                        // give "12 MG Rd". The separating space is kept,
+                                        // so parts do not run together.
+                                        DAddressL1 += (drDeductee["BUILDING"].ToString().Trim() != "" ? " " + drDeductee["BUILDING"].ToString().Trim() : "" );
+                                        DAddressL1 += (drDeductee["ROAD"].ToString().Trim() != "" ? " " + drDeductee["ROAD"].ToString().Trim() : "" );
+                                        DAddressL1 += (drDeductee["AREA"].ToString().Trim() != "" ? " " + drDeductee["AREA"].ToString().Trim() : "" );
+                                        DAddressL1 += (drDeductee["CITY"].ToString().Trim() != "" ? " " + drDeductee["CITY"].ToString().Trim() : "" );
+                                        DAddressL1 = DAddressL1.Trim();
 
                                         // StateCode is reused for each deductee. When the state
                                         // field does not parse, TryParse sets it to 0, so a
@@ -373,10 +374,11 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                     DataRow drDeductee = dsClient.Rows[j];
 
                                     string DAddressL1 = drDeductee["DAdd1"].ToString();
-                                    DAddressL1 += (drDeductee["DAdd2"].ToString().Trim() != "" ? " " + drDeductee["DAdd2"].ToString() : "").Trim();
-                                    DAddressL1 += (drDeductee["DAdd3"].ToString().Trim() != "" ? " " + drDeductee["DAdd3"].ToString() : "").Trim();
-                                    DAddressL1 += (drDeductee["DAdd4"].ToString().Trim() != "" ? " " + drDeductee["DAdd4"].ToString() : "").Trim();
-                                    DAddressL1 += (drDeductee["DAdd5"].ToString().Trim() != "" ? " " + drDeductee["DAdd5"].ToString() : "").Trim();
+                                    DAddressL1 += (drDeductee["DAdd2"].ToString().Trim() != "" ? " " + drDeductee["DAdd2"].ToString().Trim() : "");
+                                    DAddressL1 += (drDeductee["DAdd3"].ToString().Trim() != "" ? " " + drDeductee["DAdd3"].ToString().Trim() : "");
+                                    DAddressL1 += (drDeductee["DAdd4"].ToString().Trim() != "" ? " " + drDeductee["DAdd4"].ToString().Trim() : "");
+                                    DAddressL1 += (drDeductee["DAdd5"].ToString().Trim() != "" ? " " + drDeductee["DAdd5"].ToString().Trim() : "");
+                                    DAddressL1 = DAddressL1.Trim();
 
                                     // A state that does not parse gives 0, and this replaces the
                                     // party's state code worked out above.
