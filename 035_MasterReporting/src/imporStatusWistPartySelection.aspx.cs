@@ -163,9 +163,9 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
             // variant can overwrite it.
             case "software10":
             case "software47":
-                // Unlike the switch, this compares the raw value without lower-casing it. A
-                // mixed-case "Software47" reaches this case but leaves the flag false.
-                if (q["imptype"] == "software47")
+                // Like the switch, this compares the lower-cased value, so a mixed-case
+                // "Software47" also sets the flag.
+                if (q["imptype"].ToString().ToLower() == "software47")
                 {
                     ImportTaxMannTDS.IsSqlImport = true;
                 }
