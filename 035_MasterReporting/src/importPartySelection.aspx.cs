@@ -456,7 +456,7 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
 
                 if (dvMst.Count > 0)
                 {
-                    dvMst.RowFilter = "codeno='" + tb.Text + "' and name='" + e.Row.Cells[2].Text + "'";
+                    dvMst.RowFilter = "codeno='" + tb.Text + "' and name='" + e.Row.Cells[2].Text.Replace("'", "''") + "'";
                     if (dvMst.Count > 0)
                     {
                         e.Row.Enabled = false;
@@ -667,7 +667,11 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
             {
                 Label l = (Label)GridView1.Rows[i].Cells[0].Controls[3];
                 str = str + l.Text;
-                DataRow[] dr = dt.Select("FileName='" + l.Text + "'");
+                DataRow[] dr = dt.Select("FileName='" + l.Text.Replace("'", "''") + "'");
+                if (dr.Length == 0)
+                {
+                    continue;
+                }
                 DataRow dr1 = dr[0];
                 // Only rows with a valid PAN are imported, because the client status is derived
                 // from that PAN.
@@ -909,7 +913,7 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                         straddress5 = dr1["CompanyCity_C"].ToString().Trim();
                         straddress2 = dr1["Premises_C"].ToString().Trim();
                         strpincode = dr1["PinCode_C"].ToString().Trim();
-                        state = Convert.ToInt16(dr1["State_C"]);
+                        state = (dr1["State_C"].ToString().Trim() != "" ? Convert.ToInt16(dr1["State_C"]) : 0);
                         bilmobile = dr1["PhoneNumber_C"].ToString().Trim();
                         const int billadd = 1;
                         string GenderCode = dr1["Gender"].ToString().Trim();
@@ -939,8 +943,9 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                             ResiStatus = "N";
                         }
 
-                        // BirthDate is a field. With no incorporation date it keeps its earlier
-                        // value, which is DateTime.MinValue unless an earlier row set it.
+                        // BirthDate is a field, so it is reset for each party. With no
+                        // incorporation date it stays DateTime.MinValue.
+                        BirthDate = DateTime.MinValue;
                         string incorpDate = dr1["IncorporateDate_N"].ToString().Trim();
 
                         if (!incorpDate.Trim().Equals(""))
@@ -1306,9 +1311,9 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                         dr = ds.Tables[0].Rows[0];
                     }
                 }
-                // dr is dereferenced before the null check below, so a party with no row throws
-                // here.
-                string status = dr["cStatus"].ToString().Trim();
+                // A party with no row gets an empty status here and is skipped by the null check
+                // below.
+                string status = dr != null ? dr["cStatus"].ToString().Trim() : "";
 
                 // The source's status codes 01–12 are renumbered into this system's status codes.
                 // Unmapped values become 01.
@@ -1509,9 +1514,10 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                         string strassesseeOwnerFather = "";
 
                         string strdob = dr["Bdate"].ToString();
-                        // Bdate must parse as a date, or Convert.ToDateTime throws. Dates before 1
-                        // January 1900 are dropped.
-                        if (Convert.ToDateTime(strdob)<Convert.ToDateTime("01/01/1900"))
+                        // A Bdate that does not parse as a date, or falls before 1 January 1900, is
+                        // dropped.
+                        DateTime dob;
+                        if (!DateTime.TryParse(strdob, out dob) || dob<Convert.ToDateTime("01/01/1900"))
                         {
                             strdob = "";
                         }
@@ -1921,9 +1927,9 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                 if (dt1.Rows.Count > 0)
                 {
                     string maxcode = dcn.ExecSclrQryText("select max(cast(codeno as float)) from pmnam where codeno not like '%[^-0-9.]%'");
-                    // On a clash the code becomes the current numeric maximum plus one.
-                    // Convert.ToInt32 needs that maximum to be a whole number within Int32 range.
-                    maxCode = Convert.ToString((Convert.ToInt32(maxcode) + 1));
+                    // On a clash the code becomes the current numeric maximum, rounded to a
+                    // whole number, plus one.
+                    maxCode = Convert.ToString((Convert.ToInt64(Convert.ToDouble(maxcode)) + 1));
                 }
                 const int billadd = 1;
                 mode = "Insert";

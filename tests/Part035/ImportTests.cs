@@ -125,6 +125,37 @@ namespace Tests.Part035
             Assert.Equal("", Party("SP2"));
         }
 
+        // Webtel (importPartySelection, "software2"): each company imported keeps its own incorporation date; one with
+        // none gets none, not the date of the company imported before it.
+        [Fact]
+        public void WebtelCompanyWithoutIncorporationDateGetsNone()
+        {
+            MySql("DROP DATABASE IF EXISTS webtel1; CREATE DATABASE webtel1; USE webtel1;" +
+                "CREATE TABLE CompanyMaster (ID int, DisplayName_C varchar(60), PAN_C varchar(10), HouseNo_C varchar(20), Premises_C varchar(40), Road_C varchar(40)," +
+                " Area_C varchar(40), CompanyCity_C varchar(40), FatherName varchar(40), AckName_C varchar(40), Status_N int, TanNo_C varchar(10), PinCode_C varchar(6)," +
+                " State_C int, PhoneNumber_C varchar(12), Gender int, Email_C varchar(60), StdCode_C varchar(6), Residentstatus_N int, IncorporateDate_N varchar(8));" +
+                "CREATE TABLE CompanyMasterpart2 (CompanyID int, FYear int);" +
+                "CREATE TABLE schedule18 (CompanyId int, FYear int);" +
+                "INSERT INTO CompanyMaster VALUES (1, 'ALPHA AGENCIES', '', '1', 'Alpha House', 'MG Road', 'Camp', 'Pune', '', '', 1, '', '411001', 27, '', 1, '', '', 1, '20150331')," +
+                " (2, 'BETA AGENCIES', '', '2', 'Beta House', 'JM Road', 'Deccan', 'Pune', '', '', 1, '', '411004', 27, '', 1, '', '', 1, '');" +
+                "INSERT INTO CompanyMasterpart2 VALUES (1, 2012), (2, 2012)");
+
+            var url = app.Host.Url(Others + "importPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software2&DataBaseName=webtel1&UserName=root&Password="));
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("BETA AGENCIES", page);
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$chk", "on", "GridView1$ctl02$txtCode", "WT1",
+                "GridView1$ctl03$chk", "on", "GridView1$ctl03$txtCode", "WT2", "btnOK", "OK"))));
+
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand("SELECT codeno, Birth FROM pmnam WHERE codeno IN ('WT1', 'WT2') ORDER BY codeno", con))
+            {
+                con.Open();
+                var got = new System.Collections.Generic.List<string>();
+                using (var r = cmd.ExecuteReader()) while (r.Read()) got.Add(r.GetString(0) + "|" + (r.IsDBNull(1) ? "" : r.GetDateTime(1).ToString("yyyy-MM-dd")));
+                Assert.Equal(new[] { "WT1|2015-03-31", "WT2|" }, got);
+            }
+        }
+
         // TaxPro's income-tax edition on SQL Server (AjxV2 over 031's ImportOther_ashx, software44): its assessees listed,
         // each with the code it will get, and one imported.
         [Fact]
