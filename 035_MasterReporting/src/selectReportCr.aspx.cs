@@ -208,7 +208,7 @@ public partial class Master_Reports_selectReportCr : System.Web.UI.Page
 
         string tmpdir = System.IO.Path.GetTempPath();
 
-        string mcsvpath = System.IO.Path.Combine(tmpdir, "tmp_list.csv");
+        string mcsvpath = System.IO.Path.Combine(tmpdir, "tmp_list_" + Guid.NewGuid().ToString("N") + ".csv");
 
         if (System.IO.File.Exists(mcsvpath))
         {
@@ -249,7 +249,8 @@ public partial class Master_Reports_selectReportCr : System.Web.UI.Page
         }
 
         string base64 = System.IO.File.ReadAllText(mcsvpath);
-        Byte[] bytes = System.Text.Encoding.ASCII.GetBytes(base64);
+        System.IO.File.Delete(mcsvpath);
+        Byte[] bytes = System.Text.Encoding.UTF8.GetBytes(base64);
         string strBytes = System.Convert.ToBase64String(bytes);
 
 
