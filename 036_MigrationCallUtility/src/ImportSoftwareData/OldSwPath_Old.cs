@@ -37,13 +37,12 @@ namespace ImportSoftwareData
             System.Xml.XmlElement xRoot;
             xRoot = xDoc.DocumentElement;
             System.Xml.XmlElement xElemNew;
-            // GetElementById only finds elements whose ID attribute is declared in a DTD, and the
-            // file created here has none, so in practice every call takes the else branch and
-            // appends a new element.
-            if (xDoc.GetElementById(swId.ToString()) != null)
+            // Each software id is stored as a child element of Root with that name, so an
+            // existing element is found there and updated in place.
+            if (xRoot[swId.ToString()] != null)
             {
-                xElemNew = xDoc.GetElementById(swId.ToString());
-                xElemNew.Value = sSwPath;
+                xElemNew = xRoot[swId.ToString()];
+                xElemNew.InnerText = sSwPath;
             }
             else
             {
