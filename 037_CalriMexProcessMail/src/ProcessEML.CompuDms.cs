@@ -81,9 +81,21 @@ namespace CalriMex.ProcessMail
                     string cmsUserIdAndHash = userName + "-" + hash.ToUpper();
                     string downloadedCodes = "";
                     bool calldms = false;
+                    int done = 0;
                     foreach (DataRow dro in dt.Rows)
                     {
-                        string o = ProcessWebData(dro, cmsUserIdAndHash);
+                        string o;
+                        try
+                        {
+                            o = ProcessWebData(dro, cmsUserIdAndHash);
+                        }
+                        catch (WebException)
+                        {
+                            // An attachment could not be fetched: this row and the ones after it
+                            // are taken again on the next run.
+                            break;
+                        }
+                        done++;
                         if (o != "")
                         {
                             calldms = true;
@@ -115,8 +127,15 @@ namespace CalriMex.ProcessMail
                         }
 
                     }
-                    object obj = dt.Compute("max(id)", "");
-                    int.TryParse(obj.ToString(), out maxid);
+                    while (dt.Rows.Count > done)
+                    {
+                        dt.Rows.RemoveAt(done);
+                    }
+                    if (done > 0)
+                    {
+                        object obj = dt.Compute("max(id)", "");
+                        int.TryParse(obj.ToString(), out maxid);
+                    }
                     dcn.ExecNonQryText("update tbl_mail_EmailAccounts set outPort=" + maxid.ToString() + " where emailAutoId=" + CompuDmsAutoId.ToString());
                     WriteLog(dcn.LastError);
                 }
@@ -290,6 +309,12 @@ namespace CalriMex.ProcessMail
                 catch (Exception ex)
                 {
                     WriteLog("Downloading Attachment File Error : " + myUrl_test + " :" + ex.Message);
+                    WebException we = ex as WebException;
+                    HttpWebResponse wr = we == null ? null : we.Response as HttpWebResponse;
+                    if (we != null && (wr == null || (int)wr.StatusCode >= 500))
+                    {
+                        throw;
+                    }
                 }
             }
             #endregion
