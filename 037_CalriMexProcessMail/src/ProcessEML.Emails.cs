@@ -76,13 +76,16 @@ namespace CalriMex.ProcessMail
                                     loopCnt++;
                                 }
                             }
-                            convertedPlainText = messageText.Body;
+                            if (!isHtmlBody)
+                            {
+                                convertedPlainText = messageText.Body;
+                            }
                             s4 = "<pre>" + s4 + "</pre>";
                             string emaildtlFrom = messageText.From;
                             string emaildtlFromEmail = messageText.FromAddress;
                             string mailTo = messageText.To.ToString();
                             string mailCc = messageText.Cc.ToString();
-                            string sReplyTo = messageText.Headers["ReplyTo"];
+                            string sReplyTo = messageText.Headers["Reply-To"];
                             string sBcc = messageText.Headers["BCC"];
                             // Email Date
                             DateTime emaildtldate = DateTime.Now;
@@ -152,7 +155,7 @@ namespace CalriMex.ProcessMail
                                         break;
                                 }
                                 scontentId = mattach.ContentID;
-                                if (scontentId != null && scontentId.Length > 10)
+                                if (scontentId != null && scontentId.Length > 2)
                                 {
                                     scontentId = scontentId.Substring(1, scontentId.Length - 2);
                                 }
@@ -199,13 +202,21 @@ namespace CalriMex.ProcessMail
                             string axml = ds.GetXml();
                             ProcessedEmlFilePathRel = Path.Combine(ProcessedEmlFilePathRel, eFile.Name);
                             #endregion
+                            if (File.Exists(ProcessedEmlFilePathAbs))
+                            {
+                                // A mail of the same name was processed before: this one is kept beside it under a name of its own.
+                                string sEmlName = Guid.NewGuid().ToString().Replace("-", "") + "_" + eFile.Name;
+                                ProcessedEmlFilePathAbs = PathCombine(ProcessedEmlDirPathAbs, EmailAccountName, YearMonth, sEmlName);
+                                ProcessedEmlFilePathRel = PathCombine(ProcessedEmlDirPathRel, EmailAccountName, YearMonth, sEmlName);
+                            }
                             try
                             {
                                 File.Move(file, ProcessedEmlFilePathAbs);
                             }
-                            catch
+                            catch (Exception eM)
                             {
-                                File.Delete(file);
+                                WriteLog("Error in Move File : " + file + " : " + eM.Message);
+                                throw;
                             }
                             int nUpdRowCount =
                                 dcn.ExecNonQry("usp_mail_EmailList",

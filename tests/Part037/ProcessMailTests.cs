@@ -94,6 +94,32 @@ namespace Tests.Part037
         }
 
         [Fact]
+        public void HtmlMailKeepsItsReplyToItsTextAndAShortInlineImage()
+        {
+            string subject = "Html " + Guid.NewGuid().ToString("N");
+            var bb = new BodyBuilder { HtmlBody = "<p>Logo: <img src=\"cid:logo1\"></p>" };
+            bb.LinkedResources.Add("logo.png", new byte[] { 0x89, 0x50, 0x4E, 0x47 }, new ContentType("image", "png")).ContentId = "logo1";
+            var m = new MimeMessage(new[] { new MailboxAddress("", "bob@mail.test") }, new[] { new MailboxAddress("", "alice@mail.test") }, subject, bb.ToMessageBody());
+            m.ReplyTo.Add(new MailboxAddress("", "office@mail.test"));
+            using (var smtp = new MailKit.Net.Smtp.SmtpClient())
+            {
+                smtp.Connect("127.0.0.1", env.Servers.SmtpPort, MailKit.Security.SecureSocketOptions.None);
+                smtp.Send(m);
+                smtp.Disconnect(true);
+            }
+            env.Servers.WaitForDrop("alice", 1);
+
+            env.Engine.Receive(env.Root, env.Alice);
+
+            DataRow r = env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0];
+            Assert.Equal("office@mail.test", r["ReplyTo"]);
+            Assert.Equal("Logo: ", r["emailText"]);
+            DataRow a = env.Query("SELECT * FROM tbl_mail_Attachments WHERE emailuniqueid = @id", "@id", r["emailuniqueid"]).Rows[0];
+            Assert.Equal("logo1", a["contentId"]);
+            Assert.Contains("Attachments\\" + a["attGuId"] + ".fl", File.ReadAllText(Abs(r["emailHtmlFile"].ToString())));
+        }
+
+        [Fact]
         public void MailForNoAccountStaysOnTheServerWithoutCatchAll()
         {
             string subject = "Stray " + Guid.NewGuid().ToString("N");
