@@ -185,6 +185,7 @@ namespace CalriMex.ProcessMail
                     if (!authenticate)
                     {
                         WriteLog("Error on connection : pop3.Authenticate for " + emailIDusername);
+                        pop3.Dispose();
                     }
                     else
                     {
@@ -200,6 +201,9 @@ namespace CalriMex.ProcessMail
                                 if (nlst.Count == 0)
                                 {
                                     WriteLog("Empty Mailbox " + emailIDusername + "");
+                                    pop3.ExecuteQuit();
+                                    pop3.Close();
+                                    pop3.Dispose();
                                     continue;
                                 }
                                 WriteLog("Total queued email(s) found " + emailIDusername + ": " + nlst.Count);
@@ -227,6 +231,8 @@ namespace CalriMex.ProcessMail
                             catch
                             {
                                 WriteLog("Error on connection(2) " + emailIDusername + "");
+                                pop3.Close();
+                                pop3.Dispose();
                                 continue;
                             }
                             WriteLog("Net Receiveing:" + emaildirsHash.Keys.Count);
