@@ -159,10 +159,12 @@ namespace Ribbon.SetRibbon
                             try
                             {
                                 ret = _dcn.ExecSclrQry("Usp_Py_PeriodN", "@QryType~@CmpId~@PeriodId~@verStatus", "InsertNextPeriod", CmpId, (Convert.ToInt32(ddlm.SelectedValue) - 1),verStatus);
+                                if (_dcn.LastError != null) throw new Exception(_dcn.LastError);
                                 if (ret.Length <= 5)
                                 {
                                     HttpContext.Current.Session["PeriodId"] = (!string.IsNullOrEmpty(ret) ? Convert.ToInt32(ret) : 0);
                                     ret = _dcn.ExecSclrQry("Usp_Py_UpdateSalaryOnChange", "@QryType~@CmpId~@PeriodId", "InsertSalary", CmpId, Convert.ToInt32(HttpContext.Current.Session["PeriodId"]));
+                                    if (_dcn.LastError != null) throw new Exception(_dcn.LastError);
                                     if (ret.Length <= 5)
                                     {
                                         ret = _dcn.ExecSclrQry("Usp_Py_Emp_Particulars", "@cmdType~@CmpId~@RowId", "Select_particular_id", CmpId, 55);
@@ -180,6 +182,7 @@ namespace Ribbon.SetRibbon
                             }
                             catch (Exception ex)
                             {
+                                throw;
 
                             }
                         }
@@ -310,10 +313,12 @@ namespace Ribbon.SetRibbon
                                 try
                                 {
                                     ret = _dcn.ExecSclrQry("Usp_Py_PeriodN", "@QryType~@CmpId~@PeriodId~@verStatus", "InsertNextPeriod", CmpId, (Convert.ToInt32(ddlm.SelectedValue) - 1),verStatus);
+                                    if (_dcn.LastError != null) throw new Exception(_dcn.LastError);
                                     if (ret.Length <= 5)
                                     {
                                         HttpContext.Current.Session["PeriodId"] = (!string.IsNullOrEmpty(ret) ? Convert.ToInt32(ret) : 0);
                                         ret = _dcn.ExecSclrQry("Usp_Py_UpdateSalaryOnChange", "@QryType~@CmpId~@PeriodId", "InsertSalary", CmpId, Convert.ToInt32(HttpContext.Current.Session["PeriodId"]));
+                                        if (_dcn.LastError != null) throw new Exception(_dcn.LastError);
                                         if (ret.Length <= 5)
                                         {
                                             ret = _dcn.ExecSclrQry("Usp_Py_Emp_Particulars", "@cmdType~@CmpId~@RowId", "Select_particular_id", CmpId, 55);
@@ -330,6 +335,7 @@ namespace Ribbon.SetRibbon
                                 }
                                 catch (Exception)
                                 {
+                                    throw;
 
                                 }
                             }
@@ -549,7 +555,7 @@ namespace Ribbon.SetRibbon
                     }
                     string MPeriodId = string.Empty;
                     MPeriodId = _dcn.ExecSclrQry("usp_py_period", "@QryType~@CmpID", "MaxPeriodid", CodeNo.Trim()).ToString();
-                    int maxperiodId = Convert.ToInt16(MPeriodId);
+                    int maxperiodId = Convert.ToInt32(MPeriodId);
                     if (maxperiodId > 0)
                     {
                         HttpContext.Current.Session["CmpId"] = CodeNo.Trim();
