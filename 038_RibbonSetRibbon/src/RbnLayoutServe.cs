@@ -49,10 +49,17 @@ namespace Ribbon.SetRibbon
             // bound below.
             IDataReader dr = RC.GetCompanyForGrid(System.Web.HttpContext.Current.Session["UserId"].ToString());
             DropDownList RDDL = (DropDownList)Ctrl[10];
-            RDDL.DataSource = dr;
-            RDDL.DataTextField = "Name";
-            RDDL.DataValueField = "company_id";
-            RDDL.DataBind();
+            try
+            {
+                RDDL.DataSource = dr;
+                RDDL.DataTextField = "Name";
+                RDDL.DataValueField = "company_id";
+                RDDL.DataBind();
+            }
+            finally
+            {
+                dr.Close();
+            }
 
 
             // For bind Service Tax Range 
