@@ -54,11 +54,12 @@ namespace Ribbon.SetRibbon
             // The cast fails if the control at index 29 is not a DropDownList, so the order of the
             // ribbon controls passed in must not change.
             DropDownList comp = ((DropDownList)Ctrl[29]);
-            // The reader from GetCompanyForGrid is consumed by DataBind; it is never closed here.
+            // The reader from GetCompanyForGrid is consumed by DataBind and closed after it.
             comp.DataSource = Ireader;
             comp.DataTextField = "Name";
             comp.DataValueField = "company_id";
             comp.DataBind();
+            Ireader.Close();
 
 
                        

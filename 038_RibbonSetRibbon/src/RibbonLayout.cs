@@ -66,6 +66,7 @@ namespace Ribbon.SetRibbon
             DDLLayoutTax.DataTextField = "Name";
             DDLLayoutTax.DataValueField = "company_id";
             DDLLayoutTax.DataBind();
+            dr.Close();
             // The catch swallows a missing TaxDefaultBillFirm value and a value that is not among
             // the bound items. In either case the list keeps its default first item.
             try
@@ -187,9 +188,9 @@ namespace Ribbon.SetRibbon
                 case "TaxCHLN":
                     if (CalriMex.UserPermission.GetSw(21, 1))
                     {
-                        // The gotopage value is not URL-encoded, so its "&RefCodeNo=" arrives as a
-                        // separate top-level query parameter and not as part of gotopage.
-                        System.Web.HttpContext.Current.Response.Redirect("~/ChallanRegister/ChallanEntry.aspx?CodeNo=" + tcodeno + "&comefrom=TAX&gotopage=~/Tax/frmComputation.aspx?CodeNo=" + tcodeno + "&RefCodeNo=" + tcodeno);
+                        // The gotopage value is URL-encoded, so its "&RefCodeNo=" stays part of
+                        // gotopage.
+                        System.Web.HttpContext.Current.Response.Redirect("~/ChallanRegister/ChallanEntry.aspx?CodeNo=" + tcodeno + "&comefrom=TAX&gotopage=" + System.Web.HttpUtility.UrlEncode("~/Tax/frmComputation.aspx?CodeNo=" + tcodeno + "&RefCodeNo=" + tcodeno));
                     }
                     break;
                 case "TaxFLN":
@@ -216,10 +217,8 @@ namespace Ribbon.SetRibbon
                     break;
                 case "TaxRECPT":
                     System.Web.HttpContext.Current.Session["BillingAssYear"] = System.Web.HttpContext.Current.Session["AssYear"].ToString() + "-" + System.Convert.ToString((System.Convert.ToInt64(System.Web.HttpContext.Current.Session["AssYear"].ToString()) + 1));
-                    // This sets "Computax" with a lower-case t, while the check in SetRibbonLayout
-                    // compares against "CompuTax". After a receipt, the last-page tracking and the
-                    // TempImport hiding stop matching until something sets the value again.
-                    System.Web.HttpContext.Current.Session["Software"] = "Computax";
+                    // This sets "CompuTax", matching the check in SetRibbonLayout.
+                    System.Web.HttpContext.Current.Session["Software"] = "CompuTax";
                     System.Web.HttpContext.Current.Session["Company_id"] = billcmpid;
                     System.Web.HttpContext.Current.Session["Receipt_id"] = -1;
                     System.Web.HttpContext.Current.Response.Redirect("~/Bill/FrmReceipt.aspx?Cid=" + billcmpid);

@@ -115,6 +115,31 @@ namespace Tests.Part038
             Assert.Matches("<input type=\"text\" name=\"Ribbon1\\$txtRibbonCodeNo\" disabled=\"disabled\"", html);
         }
 
+        [Fact]
+        public void TaxPagesAreStillRememberedAfterAReceipt()
+        {
+            var browser = new Browser { FollowRedirects = false };
+            browser.DownloadString(host.Url("/RibbonProduct.aspx?Software=CompuServe&UserId=198&TCodeNo=G01&TStatus=1&AssYear=2024&cmd=TaxRECPT"));
+            Assert.Equal(HttpStatusCode.Found, browser.LastResponse.StatusCode);
+            Uri url = host.Url("/RibbonProduct.aspx");
+            string html = RibbonHost.PostBack(browser, url, browser.DownloadString(url), "Ribbon1$LbtTax");
+
+            // The receipt command leaves the tax product as the session's software, so this page is the last tax page.
+            Assert.Contains("<a id=\"Ribbon1_RGTaxSelect_LbtRibbon_Group\" class=\"RbnLnk\"", html);
+        }
+
+        [Fact]
+        public void ChallanCommandReturnsToTheComputationOfTheClient()
+        {
+            var browser = new Browser { FollowRedirects = false };
+            browser.DownloadString(host.Url("/RibbonProduct.aspx?Software=CompuTax&UserId=198&TCodeNo=G01&TStatus=1&cmd=TaxCHLN"));
+            Assert.Equal(HttpStatusCode.Found, browser.LastResponse.StatusCode);
+            string location = browser.LastResponse.Headers["Location"];
+            var query = System.Web.HttpUtility.ParseQueryString(location.Substring(location.IndexOf('?') + 1));
+            Assert.Equal("G01", query["CodeNo"]);
+            Assert.Equal("~/Tax/frmComputation.aspx?CodeNo=G01&RefCodeNo=G01", query["gotopage"]);
+        }
+
         [Theory]
         [InlineData("13", "Frmcompany", "Company Public Not Interested")]
         [InlineData("3", "Frmhuf", "H.U.F.")]
