@@ -890,7 +890,7 @@ namespace RTFDoc
 			string functionReturnValue = null;
 			short lTemp;
 			functionReturnValue = "";
-			lTemp = Convert.ToInt16(decimal.Multiply(Conversions.ToDecimal(Margin), 1442m));
+			lTemp = Convert.ToInt16(decimal.Multiply(Conversions.ToDecimal(Margin), 1440m));
 			functionReturnValue = functionReturnValue + Conversions.ToString(lTemp);
 			return functionReturnValue;
 		}

@@ -282,7 +282,7 @@ namespace RTFDoc
 		{
 			short marg;
 			string Tempmargin = "";
-			marg = Convert.ToInt16(Conversions.ToDecimal(Margin) * 1442);
+			marg = Convert.ToInt16(Conversions.ToDecimal(Margin) * 1440);
 			return Tempmargin + Conversions.ToString(marg);
 		}
 		//    Inserting para end
@@ -332,7 +332,7 @@ namespace RTFDoc
 				StrToPrint = "\\highlight";
 			string chr = colour.ToUpper();
 			if (chr == "WHITE")
-				StrToPrint = StrToPrint + "0 ";
+				StrToPrint = StrToPrint + "8 ";
 			else if (chr == "BLACK")
 				StrToPrint = StrToPrint + "1 ";
 			else if (chr == "BLUE")

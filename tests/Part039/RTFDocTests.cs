@@ -37,6 +37,21 @@ namespace Tests.Part039
         }
 
         [Fact]
+        public void WhiteTextTakesTheWhiteOfTheColourTable()
+        {
+            var rtf = new RTF();
+            string name = "colours";
+            rtf.Add(ref name);
+            string white = "White", fore = "F";
+            rtf.colour(ref white, ref fore);
+            byte open = 1, app = 0;
+            bool ro = true, ask = true;
+            string doc = rtf.closeRTFWeb(ref open, ref app, ref ro, ref ask);
+            // \colortbl; leaves entry 0 to the automatic colour; entry 8 is \red255\green255\blue255.
+            Assert.Contains("\\cf8 ", doc);
+        }
+
+        [Fact]
         public void TextEscaping()
         {
             var rtf = new RTF();
