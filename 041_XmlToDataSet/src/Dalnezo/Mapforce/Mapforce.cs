@@ -68,15 +68,22 @@ namespace Dalnezo.Mapforce
 		public static object CollectTypedValue(IEnumerable from)
 		{
 			IEnumerator e = from.GetEnumerator();
-			if (!e.MoveNext()) return null;
-			object value = UnboxTypedValue(e.Current);
-			if (!e.MoveNext()) return value;
-			ArrayList array = new ArrayList();
-			Add(array, value);
-			Add(array, e.Current);
-			while (e.MoveNext())
+			try
+			{
+				if (!e.MoveNext()) return null;
+				object value = UnboxTypedValue(e.Current);
+				if (!e.MoveNext()) return value;
+				ArrayList array = new ArrayList();
+				Add(array, value);
 				Add(array, e.Current);
-			return array.ToArray();
+				while (e.MoveNext())
+					Add(array, e.Current);
+				return array.ToArray();
+			}
+			finally
+			{
+				MFEnumerator.Dispose(e);
+			}
 		}
     }
 
