@@ -238,7 +238,7 @@ namespace XmlToDataSet
 	
 				public void Reset()
 				{
-					state = 0; pos = 0;
+					state = 1; pos = 0;
 				}
 	
 				public int Position { get { return pos; } }
