@@ -432,8 +432,8 @@ namespace XmlToDataSet
 
 				public void Reset()
 				{
-					// Reset sets state to 0, not 1, so MoveNext returns false after a Reset.
-					state = 0;
+					// Reset sets state back to 1, so MoveNext yields the first item again.
+					state = 1;
 					pos = 0;
 				}
 
