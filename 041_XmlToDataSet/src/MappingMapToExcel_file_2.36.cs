@@ -68,7 +68,7 @@ namespace XmlToDataSet {
 							state = 2;
 							// Only the first item of the input sequence is searched. Every other
 							// input item is ignored, and an empty input gives an empty result.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							if (var2_filter_elements_qname == null) var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -84,8 +84,8 @@ namespace XmlToDataSet {
 								state = 2;
 							}
 							// The loop is left with state 2, so the next MoveNext goes back into
-							// case 2 and creates the inner enumerator again, starting over from
-							// the first ITR2 element.
+							// case 2 and continues with the existing inner enumerator after
+							// the last returned ITR2 element.
 							current = var2_filter_elements_qname.Current; pos ++;
 							return true;
 							L1:
@@ -259,7 +259,7 @@ namespace XmlToDataSet {
 							// The chain is seq359, then seq360, then seq361. Each stage filters on
 							// one deeper element, so the order of the stages fixes which check
 							// runs first.
-							var2_filter = new seq360_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							if (var2_filter == null) var2_filter = new seq360_filter(closure.var1_filter_elements_qname).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -350,7 +350,7 @@ namespace XmlToDataSet {
 							goto case 2;
 							case 2:
 							state = 2;
-							var2_filter = new seq361_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							if (var2_filter == null) var2_filter = new seq361_filter(closure.var1_filter_elements_qname).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -440,7 +440,7 @@ namespace XmlToDataSet {
 							state = 2;
 							// Same ITR2 and ScheduleVIA stage as seq357, used here as the
 							// innermost source for Section80IB.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							if (var2_filter_elements_qname == null) var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -607,7 +607,7 @@ namespace XmlToDataSet {
 							state = 2;
 							// The chain is seq363, then seq364, then seq365, following the same
 							// layering as the Section80IB chain.
-							var2_filter = new seq364_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							if (var2_filter == null) var2_filter = new seq364_filter(closure.var1_filter_elements_qname).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -697,7 +697,7 @@ namespace XmlToDataSet {
 							state = 2;
 							// Feeds from the ITR2 stage. Only nodes that already have a
 							// ScheduleVIA reach this check.
-							var2_filter = new seq365_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							if (var2_filter == null) var2_filter = new seq365_filter(closure.var1_filter_elements_qname).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -783,7 +783,7 @@ namespace XmlToDataSet {
 							case 2:
 							state = 2;
 							// Innermost ITR2 and ScheduleVIA stage for the Section80IC chain.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							if (var2_filter_elements_qname == null) var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -947,7 +947,7 @@ namespace XmlToDataSet {
 							goto case 2;
 							case 2:
 							state = 2;
-							var2_filter = new seq368_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							if (var2_filter == null) var2_filter = new seq368_filter(closure.var1_filter_elements_qname).GetEnumerator();
 							L0:
 							while (true)
 							{
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet {
 							state = 2;
 							// The chain is seq368, then seq369, the same pattern as the other
 							// sections. seq369 takes the place of the ITR2 and ScheduleVIA stage.
-							var2_filter = new seq369_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							if (var2_filter == null) var2_filter = new seq369_filter(closure.var1_filter_elements_qname).GetEnumerator();
 							L0:
 							while (true)
 							{
