@@ -148,7 +148,7 @@ namespace XmlToDataSet {
 				}
 				private seq845_seq_ closure;
 				public void Reset() {
-					this.state = 0;
+					this.state = 1;
 					this.pos = 0;
 				}
 				/// <summary>
