@@ -42,7 +42,7 @@ namespace XmlToDataSet {
 					this.closure = closure;
 				}
 				public void Reset() {
-					state = 0;
+					state = 1;
 					pos = 0;
 			}
 #region IMFEnumerator Members
