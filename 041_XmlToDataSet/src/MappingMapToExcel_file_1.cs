@@ -39,7 +39,16 @@ namespace XmlToDataSet
         public DataSet Run(Stream ITRMain122Source)
         {
           // The entire input stream is read into an XmlDocument before any mapping starts.
-          XmlDocument ITRMain122InputFile = Dalnezo.Xml.XmlTreeOperations.LoadDocument(ITRMain122Source);
+          XmlDocument ITRMain122InputFile;
+          try
+          {
+            ITRMain122InputFile = Dalnezo.Xml.XmlTreeOperations.LoadDocument(ITRMain122Source);
+          }
+          catch
+          {
+            if (runDoesCloseAll) ITRMain122Source.Close();
+            throw;
+          }
 
           
     // The loaded document is stored in a field so the mapping can reach it as its source.

@@ -34,7 +34,19 @@ namespace XmlToDataSet
     {
       // The source stream is fully read into an XmlDocument here. Nothing later reads from the
       // stream, which is why closing it straight after this line is possible.
-      XmlDocument ITRMain122XmlDocument = XmlTreeOperations.LoadDocument(ITRMain122Source);
+      XmlDocument ITRMain122XmlDocument;
+      try
+      {
+        ITRMain122XmlDocument = XmlTreeOperations.LoadDocument(ITRMain122Source);
+      }
+      catch
+      {
+        if (runDoesCloseAll)
+        {
+          ITRMain122Source.Close();
+        }
+        throw;
+      }
       m_ITRMain122Instance = ITRMain122XmlDocument;
   
       // When CloseObjectsAfterRun is true (the default), the caller's stream is closed as soon as
@@ -43,7 +55,7 @@ namespace XmlToDataSet
       if (runDoesCloseAll)
       {
         // Closing here happens before the mapping runs. If loading throws, this line is never
-        // reached and the stream stays open whatever the flag says.
+        // reached and the stream is closed in the catch above when the flag is set.
         ITRMain122Source.Close();
       }
   

@@ -40,7 +40,16 @@ namespace XmlToDataSet
     {
       // Create document containers for all input XML trees
       
-      XmlDocument doc_ITRMain122=XmlTreeOperations.LoadDocument(ITRMain122Source);
+      XmlDocument doc_ITRMain122;
+      try
+      {
+        doc_ITRMain122=XmlTreeOperations.LoadDocument(ITRMain122Source);
+      }
+      catch
+      {
+        if(runDoesCloseAll) ITRMain122Source.Close();
+        throw;
+      }
       // Kept in a field so the mapping reads the parsed tree and no longer needs the stream.
       m_ITRMain122Instance = doc_ITRMain122;
       // The XmlDocument holds the whole parsed tree in memory, so the source stream can be closed

@@ -34,7 +34,17 @@ namespace XmlToDataSet
     public DataSet Run(Stream ITRMain122Source)
     {
       // The local and the field hold the same node; the mapping below reads the field.
-      XmlNode n_ITRMain122Instance = Dalnezo.Xml.XmlTreeOperations.LoadDocument(ITRMain122Source);
+      XmlNode n_ITRMain122Instance;
+      try
+      {
+        n_ITRMain122Instance = Dalnezo.Xml.XmlTreeOperations.LoadDocument(ITRMain122Source);
+      }
+      catch
+      {
+        if (runDoesCloseAll)
+          ITRMain122Source.Close();
+        throw;
+      }
       m_ITRMain122Instance = n_ITRMain122Instance;
       // Closing here is possible because LoadDocument has already read the whole stream into an
       // in-memory tree; moving this above the load would leave nothing to read. When the flag is

@@ -45,7 +45,19 @@ namespace XmlToDataSet
 				// Loads the whole input into a DOM before anything else runs. The mapping reads
 				// from this in-memory copy, so the source stream is no longer needed after this
 				// line and can be closed straight away.
-				XmlDocument doc = XmlTreeOperations.LoadDocument( ITRMain122Source );
+				XmlDocument doc;
+				try
+				{
+					doc = XmlTreeOperations.LoadDocument( ITRMain122Source );
+				}
+				catch
+				{
+					if ( runDoesCloseAll )
+					{
+						ITRMain122Source.Close();
+					}
+					throw;
+				}
 				m_ITRMain122Instance = doc;
 			}
 

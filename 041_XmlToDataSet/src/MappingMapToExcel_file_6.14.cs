@@ -39,7 +39,17 @@ namespace XmlToDataSet
 		{
 			// The whole input is parsed into memory here, so the stream is no longer needed after
 			// this line; that is why it can be closed before the mapping runs.
-			XmlDocument sourceCorpITRMain122 = XmlTreeOperations.LoadDocument(CorpITRMain122Source);
+			XmlDocument sourceCorpITRMain122;
+			try
+			{
+				sourceCorpITRMain122 = XmlTreeOperations.LoadDocument(CorpITRMain122Source);
+			}
+			catch
+			{
+				if(runDoesCloseAll)
+					CorpITRMain122Source.Close();
+				throw;
+			}
 			m_CorpITRMain122Instance = sourceCorpITRMain122;
 			// When CloseObjectsAfterRun is true (the default) the caller's stream is closed here
 			// and must not be read again after Run returns. When false, the caller keeps ownership

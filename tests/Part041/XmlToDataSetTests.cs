@@ -78,7 +78,9 @@ namespace Tests.Part041
         [Fact]
         public void MalformedXmlThrowsTheParserError()
         {
-            Assert.Throws<XmlException>(() => new XmlToDataSet.GetDataSet().GetDsFromXml("ITR-1", Text("<ITRETURN:ITR xmlns:ITRETURN=\"x\"><a>")));
+            Stream input = Text("<ITRETURN:ITR xmlns:ITRETURN=\"x\"><a>");
+            Assert.Throws<XmlException>(() => new XmlToDataSet.GetDataSet().GetDsFromXml("ITR-1", input));
+            Assert.False(input.CanRead);
         }
 
         [Fact]
