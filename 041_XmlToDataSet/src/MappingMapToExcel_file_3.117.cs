@@ -75,7 +75,7 @@ namespace XmlToDataSet
 				}
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 
