@@ -95,7 +95,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			}
 			public void Reset()
 			{
-				state = 0;
+				state = 1;
 				pos = 0;
 			}
 			/// <summary>
