@@ -40,12 +40,12 @@ namespace XmlToDataSet
 				
 				#region System.Collections.IEnumerator Members
 				/// <summary>
-				/// Reset sets the finished state, so the three items are not produced again after a
+				/// Reset returns to the start state, so the three items are produced again after a
 				/// reset.
 				/// </summary>
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 				
