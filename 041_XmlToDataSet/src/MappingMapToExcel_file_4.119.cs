@@ -639,7 +639,7 @@ namespace XmlToDataSet
 				#region Reset
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 				#endregion
@@ -703,7 +703,7 @@ namespace XmlToDataSet
 				#region Reset
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 				#endregion

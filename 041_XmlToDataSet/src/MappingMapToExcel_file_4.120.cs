@@ -11,9 +11,9 @@ namespace XmlToDataSet {
                 /// </summary>
                 public bool MoveNext() {
                     switch (state) {
-                        // State 0 is the finished state, reached after the third item or after
-                        // Reset. From here MoveNext keeps returning false, and Current keeps
-                        // whatever it last held.
+                        // State 0 is the finished state, reached after the third item. From
+                        // here MoveNext keeps returning false, and Current keeps whatever it last
+                        // held.
                         case 0: return false;
                         case 1:
                             // Each case sets the next state, stores its item and bumps pos before
