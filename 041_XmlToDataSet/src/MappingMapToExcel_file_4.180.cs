@@ -157,10 +157,10 @@ namespace XmlToDataSet {
                 }
                 
                 /// <summary>
-                /// Reset sets the state to 0, which is the finished state, and sets pos back to 0.
+                /// Reset sets the state back to 1, the first output step, and sets pos back to 0.
                 /// </summary>
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -240,8 +240,7 @@ namespace XmlToDataSet {
                                 return true;
                         }
                     }
-                    // This line is reached only when the state is 0, either after the fourth item
-                    // or after Reset.
+                    // This line is reached only when the state is 0, after the fourth item.
                     return false;
                 }
                 
