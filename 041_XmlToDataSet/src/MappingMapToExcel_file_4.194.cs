@@ -119,7 +119,7 @@ namespace XmlToDataSet {
       this.closure = closure;
       }
 
-      public void Reset() { state = 0; pos = 0; }
+      public void Reset() { state = 1; pos = 0; }
       /// <summary>
       /// Position is the number of items already yielded: 1 after the info attribute, and 4 after
       /// the last element.
