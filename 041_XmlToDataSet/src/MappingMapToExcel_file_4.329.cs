@@ -31,7 +31,7 @@ namespace XmlToDataSet
 				}
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 				public int Position
@@ -46,8 +46,8 @@ namespace XmlToDataSet
 				{
 					// Hand-written state machine replacing a yield block: state 1 yields the first
 					// attribute, 2 the second, 3 the fixed label, and state 0 ends the sequence.
-					// Reset sets state to 0, not 1, so a reset enumerator yields nothing until a
-					// fresh one is created.
+					// Reset sets state back to 1, so a reset enumerator yields the sequence again
+					// from the start.
 					switch (state)
 					{
 						case 1:
