@@ -158,7 +158,7 @@ namespace XmlToDataSet
 				}
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 
