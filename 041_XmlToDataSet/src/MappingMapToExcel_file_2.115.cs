@@ -208,7 +208,8 @@ namespace XmlToDataSet
 		}
 		/// <summary>
 		/// This filter passes on ITR2 elements whose first ScheduleCFL contains a
-		/// LossCFFromPrev8thYearFromAY. Its input comes from seq1262_filter, so it only sees
+		/// LossCFFromPrev8thYearFromAY with a DateOfFiling under its first CarryFwdLossDetail.
+		/// Its input comes from seq1262_filter, so it only sees
 		/// elements that already have a ScheduleCFL.
 		/// </summary>
 		private class seq1261_filter : System.Collections.IEnumerable
@@ -307,7 +308,8 @@ namespace XmlToDataSet
 							// Only the first ScheduleCFL under each ITR2 element is checked. A
 							// return that lists several ScheduleCFL elements passes or fails on
 							// the first one alone, and the later ones are never looked at.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))
+								&& Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
 							break;
 							state = 2;
 						}
@@ -566,9 +568,9 @@ namespace XmlToDataSet
 								// under the first LossCFFromPrev8thYearFromAY, under the first
 								// ScheduleCFL. It is parsed as a date, turned into an Excel serial
 								// day number and written out as a number string. The filter chain
-								// feeding this row is what makes sure ScheduleCFL and
-								// LossCFFromPrev8thYearFromAY exist. Nothing in this class checks
-								// CarryFwdLossDetail or DateOfFiling before reading them.
+								// feeding this row is what makes sure ScheduleCFL,
+								// LossCFFromPrev8thYearFromAY, CarryFwdLossDetail and DateOfFiling
+								// exist; this class reads them without a check of its own.
 								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;

@@ -114,7 +114,8 @@ namespace XmlToDataSet
 		
 		/// <summary>
 		/// This filter yields ITR3 elements whose first ScheduleCFL has a
-		/// LossCFFromPrev8thYearFromAY child. It feeds the filing-date chain built from
+		/// LossCFFromPrev8thYearFromAY child with a DateOfFiling under its first
+		/// CarryFwdLossDetail. It feeds the filing-date chain built from
 		/// seq1292_seq_.
 		/// </summary>
 		private class seq1290_filter : IEnumerable
@@ -162,9 +163,11 @@ namespace XmlToDataSet
 							// returned from then on.
 							if (!var2_filter.MoveNext())	{ state = 3; goto L1; }
 							// A record passes only if its first ScheduleCFL has a
-							// LossCFFromPrev8thYearFromAY child. Later ScheduleCFL siblings are
-							// never tested, so a match in them alone does not count.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) { break; }
+							// LossCFFromPrev8thYearFromAY child with a filing date. Later
+							// ScheduleCFL siblings are never tested, so a match in them alone does
+							// not count.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))
+								&& Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))))) { break; }
 							state = 2;
 						}
 						
@@ -311,8 +314,8 @@ namespace XmlToDataSet
 								// LossCFFromPrev8thYearFromAY and CarryFwdLossDetail is read;
 								// later siblings are ignored. The text is parsed as a date and
 								// turned into an Excel date serial, so a text of 2000-01-01
-								// becomes 36526. A missing or malformed node is not caught here
-								// and surfaces from the parse call.
+								// becomes 36526. A malformed date is not caught here and
+								// surfaces from the parse call.
 								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								++pos;
 								return true;

@@ -212,7 +212,8 @@ namespace XmlToDataSet
 
 		/// <summary>
 		/// Passes on only those ITR4 elements, taken from seq1358_filter, whose first ScheduleCFL
-		/// child has a LossCFFromPrev8thYearFromAY child. It feeds the date-of-filing column.
+		/// child has a LossCFFromPrev8thYearFromAY child with a DateOfFiling under its first
+		/// CarryFwdLossDetail. It feeds the date-of-filing column.
 		/// </summary>
 		private class seq1357_filter : System.Collections.IEnumerable
 		{
@@ -283,7 +284,8 @@ namespace XmlToDataSet
 							// Only the first ScheduleCFL is checked. If a return holds several, a
 							// LossCFFromPrev8thYearFromAY under a later one does not let the
 							// return through.
-							if (Exists(FilterElements(CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
+							if (Exists(FilterElements(CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))
+								&& Exists(FilterElements(CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
 							{
 								current = var2_filter.Current;
 								pos++;

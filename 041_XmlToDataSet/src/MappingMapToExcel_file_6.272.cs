@@ -293,14 +293,23 @@ namespace XmlToDataSet
 							}
 
 							// This keeps only ITR6 nodes (from seq3007_filter) whose first
-							// ScheduleCFL has a LossCFFromPrev8thYearFromAY child. Downstream code
-							// then reads that path through First, so this check ensures the path
-							// reaches at least that deep.
+							// ScheduleCFL has a LossCFFromPrev8thYearFromAY child with a DateOfFiling
+							// under its first CarryFwdLossDetail. Downstream code then reads that
+							// path through First, so this check ensures the date is there.
 							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
 								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
 								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)var2_filter.Current)))))
+								(IMFNode)var2_filter.Current))))
+								&& Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
+								Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
+								Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
+								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
+								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)var2_filter.Current)))))))))
 							{
 								current = var2_filter.Current;
 								this.pos = this.pos + 1;
