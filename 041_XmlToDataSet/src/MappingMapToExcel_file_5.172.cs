@@ -481,12 +481,11 @@ namespace XmlToDataSet {
 				}
 
 				/// <summary>
-				/// Sets state to 0, the finished state, rather than to 1, the before-start state.
-				/// After this call MoveNext returns false until a new enumerator is made through
-				/// GetEnumerator.
+				/// Sets state to 1, the before-start state.
+				/// After this call MoveNext yields the four items again from the start.
 				/// </summary>
 				public void Reset() {
-					state = 0;
+					state = 1;
 						pos = 0;
 				}
 
@@ -566,7 +565,7 @@ namespace XmlToDataSet {
 					}
 					
 					// Reached only when state is 0 on entry, meaning all four items were already
-					// yielded or Reset was called.
+					// yielded.
 					return false;
 				}
 
