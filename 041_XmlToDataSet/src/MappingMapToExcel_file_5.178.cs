@@ -59,7 +59,7 @@ namespace XmlToDataSet
 				
 				public void Reset()
 				{
-					this.state = 0;
+					this.state = 1;
 					this.pos = 0;
 				}
 				
