@@ -70,9 +70,10 @@ namespace XmlToDataSet
 								state = 3;
 								goto label3;
 							}
-							// An ITR4 record is yielded only if it has at least one PARTA_OI
-							// child. Records without one are skipped, not returned as empty.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+							// An ITR4 record is yielded only if its first PARTA_OI has the
+							// TotExciseCustomsVAT total. Records without one are skipped, not
+							// returned as empty.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"TotExciseCustomsVAT", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ExciseCustomsVAT", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtExciseCustomsVATOutstanding", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))))))))))))))
 							{
 								break;
 							}
@@ -222,8 +223,8 @@ namespace XmlToDataSet
 		}
 		
 		/// <summary>
-		/// Same filter as the PARTA_OI one above: it yields the ITR4 records under the first input
-		/// node that contain a PARTA_OI section.
+		/// Like the filter above: it yields the ITR4 records under the first input node whose first
+		/// PARTA_OI section has a DeemedProfUs33ABs child.
 		/// </summary>
 		private class seq2454_filter : System.Collections.IEnumerable
 		{
@@ -314,8 +315,8 @@ namespace XmlToDataSet
 								state = 3;
 								goto label3;
 							}
-							// A record is kept only when a PARTA_OI child exists.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+							// A record is kept only when its PARTA_OI has a DeemedProfUs33ABs child.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeemedProfUs33ABs", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))))))
 							{
 								break;
 							}

@@ -441,8 +441,8 @@ namespace XmlToDataSet
 			}
 		}
 		/// <summary>
-		/// Same selection as seq2347_filter. It feeds the TotExciseCustomsVAT cell without checking
-		/// that the leaf exists.
+		/// Same shape as seq2346_filter, but the existence test targets the TotExciseCustomsVAT
+		/// leaf.
 		/// </summary>
 		class seq2352_filter : IEnumerable
 		{
@@ -486,7 +486,7 @@ namespace XmlToDataSet
 							break;
 						case 2:
 							if (!var2_filter_elements_qname.MoveNext()) {state = 3;break;}
-							if (!Core.Exists(Core.FilterElements(Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (!Core.Exists(Core.FilterElements(Core.CreateQName("TotExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AmtExciseCustomsVATOutstanding", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))))))))
 								break;
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -561,9 +561,8 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							// Reads TotExciseCustomsVAT with the same integer conversion as the
-							// other amounts. Its filter, seq2352_filter, checks only that PARTA_OI
-							// exists, not this leaf. A missing total therefore reaches the parse
-							// step with no value.
+							// other amounts. Its filter, seq2352_filter, checks that this leaf
+							// exists, so the read never starts from an absent element.
 							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AmtExciseCustomsVATOutstanding", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							state = 0;
 							pos++;
@@ -577,7 +576,7 @@ namespace XmlToDataSet
 			}
 		}
 		/// <summary>
-		/// Same selection as seq2347_filter, used for the DeemedProfUs33ABs cell.
+		/// Like seq2347_filter, but it also requires a DeemedProfUs33ABs child under PARTA_OI.
 		/// </summary>
 		class seq2354_filter : IEnumerable
 		{
@@ -621,7 +620,7 @@ namespace XmlToDataSet
 							break;
 						case 2:
 							if (!var2_filter_elements_qname.MoveNext()) {state = 3;break;}
-							if (!Core.Exists(Core.FilterElements(Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (!Core.Exists(Core.FilterElements(Core.CreateQName("DeemedProfUs33ABs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))))
 								break;
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -697,7 +696,7 @@ namespace XmlToDataSet
 						case 3:
 							// DeemedProfUs33ABs sits directly under PARTA_OI, two levels shallower
 							// than the duty amounts. It goes through the same truncating, unsigned
-							// conversion. Its filter checks only that PARTA_OI exists.
+							// conversion. Its filter checks that this element exists.
 							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeemedProfUs33ABs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 							state = 0;
 							pos++;

@@ -440,8 +440,8 @@ namespace XmlToDataSet
             }
         }
         /// <summary>
-        /// Yields the ITR6 returns that have PARTA_OI. It is used directly before the total, with
-        /// no check that the total element itself exists.
+        /// Yields the ITR6 returns whose PARTA_OI has the TotExciseCustomsVAT total. It is used
+        /// directly before the total.
         /// </summary>
         private class seq909_filter : System.Collections.IEnumerable
         {
@@ -488,7 +488,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     break;
                                 }
-                                if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
+                                if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName(@"TotExciseCustomsVAT", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"ExciseCustomsVAT", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"AmtExciseCustomsVATOutstanding", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))))))))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -555,9 +555,8 @@ namespace XmlToDataSet
                             case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
                             case 2: state = 3; current = Functions.Core.CreateAttribute(closure.var2_create_qname, Functions.Core.Box(@"n")); pos++; return true;
                             // Reads TotExciseCustomsVAT with the same first-match path and
-                            // conversion. Its paired filter, seq911_filter, only checks that
-                            // PARTA_OI exists. A return without this element still reaches this
-                            // step.
+                            // conversion. Its filter, seq909_filter, checks that this element
+                            // exists.
                             case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"TotExciseCustomsVAT", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"ExciseCustomsVAT", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"AmtExciseCustomsVATOutstanding", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
                         }
                     }
@@ -569,7 +568,8 @@ namespace XmlToDataSet
             }
         }
         /// <summary>
-        /// Yields the ITR6 returns that have PARTA_OI, used before the deemed-profit cell.
+        /// Yields the ITR6 returns whose PARTA_OI has a DeemedProfUs33ABs child, used before the
+        /// deemed-profit cell.
         /// </summary>
         private class seq911_filter : System.Collections.IEnumerable
         {
@@ -616,7 +616,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     break;
                                 }
-                                if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
+                                if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName(@"DeemedProfUs33ABs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -683,8 +683,8 @@ namespace XmlToDataSet
                             case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
                             case 2: state = 3; current = Functions.Core.CreateAttribute(closure.var2_create_qname, Functions.Core.Box(@"n")); pos++; return true;
                             // DeemedProfUs33ABs sits directly under PARTA_OI, so the path is two
-                            // levels deep instead of four. The conversion is the same, and only
-                            // PARTA_OI is checked by seq913_filter.
+                            // levels deep instead of four. The conversion is the same, and
+                            // seq911_filter checks that this element exists.
                             case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"DeemedProfUs33ABs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))); pos++; return true;
                         }
                     }
