@@ -596,11 +596,11 @@ namespace XmlToDataSet
 								while(var2_filter.MoveNext())
 								{
 									// Only candidates whose first ScheduleDOA/Building has at
-									// least one Rate100 child are yielded. Because this filter
+									// least one Rate10 child are yielded. Because this filter
 									// sits on top of the Building and ScheduleDOA filters, each
 									// stage narrows the same ITR5 nodes, and a return without
-									// Rate100 produces no row at all.
-									if(Core.Exists(Core.FilterElements(Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
+									// Rate10 produces no row at all.
+									if(Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
