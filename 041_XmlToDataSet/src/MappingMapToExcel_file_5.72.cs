@@ -274,7 +274,7 @@ namespace XmlToDataSet
 				}
 				public void Reset()
 				{
-					state = 0;
+					state = 1;
 					pos = 0;
 				}
 				public int Position
