@@ -44,7 +44,16 @@ namespace XmlToDataSet
 		/// </summary>
 		public DataSet Run(System.IO.Stream CorpITRMain122Source)
 		{
-      XmlDocument var0_doc = Dalnezo.Xml.XmlTreeOperations.LoadDocument(CorpITRMain122Source);
+      XmlDocument var0_doc;
+      try
+      {
+        var0_doc = Dalnezo.Xml.XmlTreeOperations.LoadDocument(CorpITRMain122Source);
+      }
+      catch
+      {
+        if (this.runDoesCloseAll) CorpITRMain122Source.Close();
+        throw;
+      }
 
       // The loaded source document is kept in a field rather than a local, so it outlives the call
       // and is replaced on each run.
@@ -111,8 +120,8 @@ namespace XmlToDataSet
 				private object current; 
 				 
 				/// <summary>
-				/// The enumerator starts in state 2, but Reset puts it in state 0, so a reset
-				/// enumerator does not begin in the same state as a new one. Keep this in mind when
+				/// The enumerator starts in state 2, and Reset puts it back in state 2, so a reset
+				/// enumerator begins in the same state as a new one. Keep this in mind when
 				/// changing either value.
 				/// </summary>
 				private int state = 2; 
@@ -257,12 +266,12 @@ namespace XmlToDataSet
 				}
 				
 				/// <summary>
-				/// Reset sets the state and position back to 0. It does not clear current or any of
+				/// Reset sets the state back to 2 and the position back to 0. It does not clear current or any of
 				/// the cached name and node fields, so those keep whatever values they held before.
 				/// </summary>
 				public void Reset()
 				{
-					state = 0; 
+					state = 2; 
 					pos = 0; 
 
 				}
