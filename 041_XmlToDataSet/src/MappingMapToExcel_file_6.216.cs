@@ -580,9 +580,8 @@ namespace XmlToDataSet
 		}
 		
 		/// <summary>
-		/// Filter for the Up16Of6To15Of9 column. It checks only down to Long-Term-112_1_Applicable,
-		/// not to DateRange or the period element itself, so seq2439_seq_ can reach a node that has
-		/// no Up16Of6To15Of9.
+		/// Filter for the Up16Of6To15Of9 column. It checks the full path down to DateRange and the
+		/// period element itself, so seq2439_seq_ only reaches nodes that have Up16Of6To15Of9.
 		/// </summary>
 		class seq2437_filter : IEnumerable
 		{
@@ -637,7 +636,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!var2_filter.MoveNext()) { state = 3; goto label3; }
-							if (Core.Exists(Core.FilterElements(Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))) break;
+							if (Core.Exists(Core.FilterElements(Core.CreateQName("Up16Of6To15Of9", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))))))) break;
 							state = 2;
 						}
 						
@@ -862,7 +861,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!var2_filter.MoveNext()) { state = 3; goto label3; }
-							if (Core.Exists(Core.FilterElements(Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))) break;
+							if (Core.Exists(Core.FilterElements(Core.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))))))) break;
 							state = 2;
 						}
 						

@@ -254,10 +254,10 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							// This test keeps only returns whose capital-gains schedule has the
-							// Long-Term-112_1_Applicable branch. Returns that pass feed seq2442
-							// and seq2445, which read the date-range amounts under that branch.
-							if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Long-Term-112_1_Applicable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AccruOrRecOfCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))) break;
+							// This test keeps only returns whose capital-gains schedule has
+							// Up16Of12To15Of3 under the Long-Term-112_1_Applicable DateRange, the
+							// path seq2445 reads.
+							if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Up16Of12To15Of3", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DateRange", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Long-Term-112_1_Applicable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AccruOrRecOfCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))))))) break;
 							state = 2;
 						}
 						current = var2_filter.Current;
