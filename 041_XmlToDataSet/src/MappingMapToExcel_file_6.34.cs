@@ -51,7 +51,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -171,7 +171,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -266,7 +266,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -362,7 +362,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -456,7 +456,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -551,7 +551,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -739,7 +739,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -833,7 +833,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -927,7 +927,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1020,7 +1020,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1114,7 +1114,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1208,7 +1208,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1302,7 +1302,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1396,7 +1396,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1489,7 +1489,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1582,7 +1582,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1675,7 +1675,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
@@ -1772,7 +1772,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Reset() {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
                 
