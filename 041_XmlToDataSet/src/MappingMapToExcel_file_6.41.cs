@@ -196,7 +196,7 @@ namespace XmlToDataSet
 
                 public void Reset()
                 {
-                    state = 0;
+                    state = 1;
                     pos = 0;
                 }
 
