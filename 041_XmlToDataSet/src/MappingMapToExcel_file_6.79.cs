@@ -109,7 +109,7 @@ namespace XmlToDataSet {
 				/// </summary>
 				private int state = 1;
 				public Enumerator(seq1021_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				/// <summary>
@@ -167,7 +167,7 @@ namespace XmlToDataSet {
 				private seq1022_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1022_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -220,7 +220,7 @@ namespace XmlToDataSet {
 				private seq1023_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1023_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -273,7 +273,7 @@ namespace XmlToDataSet {
 				private seq1024_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1024_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
 				private seq1025_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1025_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -379,7 +379,7 @@ namespace XmlToDataSet {
 				private seq1026_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1026_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -432,7 +432,7 @@ namespace XmlToDataSet {
 				private seq1027_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1027_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -485,7 +485,7 @@ namespace XmlToDataSet {
 				private seq1028_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1028_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -538,7 +538,7 @@ namespace XmlToDataSet {
 				private seq1029_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1029_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -591,7 +591,7 @@ namespace XmlToDataSet {
 				private seq1030_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1030_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -644,7 +644,7 @@ namespace XmlToDataSet {
 				private seq1031_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1031_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -697,7 +697,7 @@ namespace XmlToDataSet {
 				private seq1032_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1032_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -750,7 +750,7 @@ namespace XmlToDataSet {
 				private seq1033_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1033_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -803,7 +803,7 @@ namespace XmlToDataSet {
 				private seq1034_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1034_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -856,7 +856,7 @@ namespace XmlToDataSet {
 				private seq1035_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1035_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -909,7 +909,7 @@ namespace XmlToDataSet {
 				private seq1036_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1036_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -962,7 +962,7 @@ namespace XmlToDataSet {
 				private seq1037_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1037_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
@@ -1015,7 +1015,7 @@ namespace XmlToDataSet {
 				private seq1038_seq_ closure;
 				private int state = 1;
 				public Enumerator(seq1038_seq_ closure) { this.closure = closure; }
-				public void Reset() { state = 0; pos = 0; }
+				public void Reset() { state = 1; pos = 0; }
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
 				public bool MoveNext() {
