@@ -2,7 +2,7 @@ using System;
 namespace Bill_collection
 {
     // Members the callers use and no fragment holds: the all-company collection report that 017's report pages call
-    // (the company-wise one is Print_CollectionPeriodComp), and the day padding that clscollection.11/.12 use. Of the
+    // (the company-wise one is Print_CollectionPeriodComp), and the day padding that clscollection.PrintCollectionMonthSummary/.PrintCollectionMonthSummaryComp use. Of the
     // all-company period report only the layout with the cash and cheque parts (Print_CollectionPeriodNew) stands in any
     // fragment, so it serves either setting of the cash flag.
     public partial class clscollection

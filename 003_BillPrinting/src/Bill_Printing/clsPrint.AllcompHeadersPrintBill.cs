@@ -4,7 +4,7 @@ namespace Bill_Printing
 {
     // The page headers of the all-company registers (service tax, GST and TDS receipts, GST debit/credit notes),
     // called by their Print_* methods and held by no fragment: the company row reads "All Company" and the
-    // caption row carries the "Comp." column, as the company-wise headers of clsPrint.43/.44 do for one company.
+    // caption row carries the "Comp." column, as the company-wise headers of clsPrint.TDSDUEReceiptHeaders/.TaxCompHeaders do for one company.
     public partial class clsPrint
     {
         bool NORMAL;
