@@ -4,7 +4,7 @@ using OpenQA.Selenium;
 namespace ChromeHelper
 {
     /// <summary>
-    /// TAX actions that Main (TAX.4.cs) and TAX.5.cs call and no file of the first commit holds. Their portal steps
+    /// TAX actions that Main (TAX.TanDscAndMain.cs) and TAX.Form26AsAndReturns.cs call and no file of the first commit holds. Their portal steps
     /// are not known here: each logs in and leaves the user on the portal to finish, reporting to the web application
     /// as the other actions do.
     /// </summary>
