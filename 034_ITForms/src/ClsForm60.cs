@@ -3,7 +3,7 @@ using System.Data;
 using RTFDoc;
 
 // The print of Form No. 60 (the declaration of a person without a PAN, rule 114B) that the
-// dashboard's preview calls (Default.4.aspx.cs) and no file held. It takes the saved form
+// dashboard's preview calls (Default.Preview.aspx.cs) and no file held. It takes the saved form
 // (tbl_itf_form60: the transaction, Aadhaar, the PAN application, the incomes and the verification)
 // and its annexure (tbl_itf_Form60Annesure: the documents, doc_code/doc_id/authority_name/
 // authority_address), with the person's names, birth date, status and address from the caller.

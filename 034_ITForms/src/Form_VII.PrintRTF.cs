@@ -3,7 +3,7 @@ using System.Data;
 using RTFDoc;
 
 // The print of UP VAT Form VII (application for registration) that the dashboard's preview calls
-// (Default.4.aspx.cs): no file held it. The page, heading and declaration are Form VIIA's (the same
+// (Default.Preview.aspx.cs): no file held it. The page, heading and declaration are Form VIIA's (the same
 // application, of casual traders there); between them it lays out the tables the caller hands in ("Main",
 // the application; "Commodity", its goods; "PPB", its places of business; "BankDetail", its bank accounts; "Property",
 // its immovable properties; "AnnexA", annexure A's persons) with the class's own table helpers.
