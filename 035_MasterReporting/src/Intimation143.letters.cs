@@ -1,4 +1,4 @@
-// The reading of the CPC's PDF letters that ProcessFile (Intimation143.3.aspx.cs) hands on: the intimation u/s 143(1)
+// The reading of the CPC's PDF letters that ProcessFile (Intimation143.Intimation143Page.aspx.cs) hands on: the intimation u/s 143(1)
 // itself (InsertInDatabase, opened with the password the caller builds: the PAN in small letters and the date of birth;
 // false makes the caller try the HUF's date), the appreciation letter (`-CA.pdf`), the reminder of an amount
 // outstanding (`-C80.pdf`) and the bank's response sheet (`-G3C.pdf`). These members stand in no file of the code base,

@@ -1,4 +1,4 @@
-// The controls of ~/Master/OfficeAssistance/Intimation143.aspx (Intimation143.3.aspx.cs) the page uses.
+// The controls of ~/Master/OfficeAssistance/Intimation143.aspx (Intimation143.Intimation143Page.aspx.cs) the page uses.
 public partial class Master_OfficeAssistance_Intimation143
 {
     protected System.Web.UI.WebControls.Button BtnComputation;
