@@ -1,5 +1,5 @@
 // Stand-in for Aspose.Words (see Document.cs): the control characters the code puts into replacement text
-// (003 clsPrint.4). A line break is written as RTF \line by Range.Replace.
+// (003 clsPrint.PrintBillTmp). A line break is written as RTF \line by Range.Replace.
 namespace Aspose.Words
 {
     public static class ControlChar

@@ -193,7 +193,7 @@ namespace Tests.Part035
             Assert.Equal(pdf, System.IO.File.ReadAllBytes(System.IO.Path.Combine(app.Host.Root, "tempdata", "RenlarelTax", "2017", "CP1", "5.pdf")));
         }
 
-        // The office-assistance dashboard (Default.4) opens on the income-tax software (its button's caption names it) in the
+        // The office-assistance dashboard (Master_OfficeAssistance_Default) opens on the income-tax software (its button's caption names it) in the
         // year set for that software on the year page (SwYearSetting), and keeps the year after it as the office's year.
         [Fact]
         public void DashboardOpensInTheTaxSoftwaresYear()

@@ -106,7 +106,7 @@ namespace Tests.Part035
         }
 
         // An application u/s 154 added on the entry page is listed there. The page reads the session's OfsFinancialYear,
-        // which only the office-assistance home (Default.4, not built) sets for the year chosen; of the pages built, the
+        // which only the office-assistance home (Master_OfficeAssistance_Default, not built) sets for the year chosen; of the pages built, the
         // password list of the e-filing portal (Forgot_Belvanex) sets its default year (2012), which is passed first.
         [Fact]
         public void ApplicationUs154AddedOnTheEntryPageIsListed()

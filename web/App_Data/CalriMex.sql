@@ -166,7 +166,7 @@ GO
 CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm, COUOption FROM tblAppDatabases
 GO
 -- The name of each software (SoftwareId as in tblAppDatabases), filled at install with the softwares' ids and names as the
--- code names them (035's backup_list_cloud, getSoftwareName); 024's FrmImportExport and Default.6 read it as SoftName.
+-- code names them (035's backup_list_cloud, getSoftwareName); 024's FrmImportExport and Master_BackupRestore_Default read it as SoftName.
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,
     SoftwareName varchar(100) NOT NULL,
@@ -2392,7 +2392,7 @@ SELECT COUNT(*) FROM pmnam
 GO
 -- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
 -- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
--- @Codes (quoted codes separated by commas, SetPartyPassword, 035's Default.6 backup): those parties alone.
+-- @Codes (quoted codes separated by commas, SetPartyPassword, 035's Master_BackupRestore_Default backup): those parties alone.
 -- (@NameType, @forcolumns, @year, @remarkflag: SelectMultipleParty's, @Apk: AjaxV2's; the list is the same for them)
 CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50) = '', @GroupCode varchar(4000) = 'All', @UserId int = 0,
     @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0, @Codes varchar(8000) = NULL, @NameType int = -1,

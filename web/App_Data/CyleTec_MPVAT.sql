@@ -241,7 +241,7 @@ ELSE IF @QryType = 11
     SELECT * FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
 
--- issue 42: the address of a party that its MP VAT forms print (005 ChallanEntry.8's e-payment, @FormNo 10: Form 10), as
+-- issue 42: the address of a party that its MP VAT forms print (005 ChallanEntry.VatAndMPCTD's e-payment, @FormNo 10: Form 10), as
 -- the common database keeps its addresses: its default one, else its first (AddID its id, AddType its kind).
 CREATE PROCEDURE usp_mpvat_GetClientDetails @QryType int = 1, @ClientId varchar(20), @FormNo varchar(10) = NULL AS
 SELECT TOP 1 a.id AS AddID, a.addresstype AS AddType FROM CalriMex..tbl_Mst_PartyAddress a WHERE a.codeno = @ClientId ORDER BY a.isdefault DESC, a.id

@@ -285,7 +285,7 @@ BEGIN
     END
 END
 GO
--- Form C.S.T.-A (034 ITForms_upvat_CSTA, FormCST-A.2; the dashboard's preview prints it with ITForms_UPVAT.Form_CSTA): one row
+-- Form C.S.T.-A (034 ITForms_upvat_CSTA; the dashboard's preview prints it with ITForms_UPVAT.Form_CSTA): one row
 -- per party and form number (EntryId the master id its grids keep).
 CREATE TABLE tbl_upvat_MastCSTA (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

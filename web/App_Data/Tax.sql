@@ -423,7 +423,7 @@ SELECT @wealth AS taxpayable, 0 AS interestAmt
 GO
 
 
--- issue 41: Form 29C's start from the year's computation (034 Form29C.aspx, Default.2's LLP check). The natures of
+-- issue 41: Form 29C's start from the year's computation (034 Form29C.aspx, Default.CreatedFormsGrid's LLP check). The natures of
 -- business that the ITR import keeps as 'BNATU' rows (031 ImportBusNature: sector, subsector, code) are the general
 -- information's; the LLP flag is the party's, in the main database (PartyCreation's "Whether LLP").
 CREATE TABLE TblGinfoDetail (ClientId varchar(20), GType varchar(10), RowID int, Parti1 varchar(200), Parti2 varchar(200),
