@@ -168,7 +168,7 @@ namespace Tests.Part017
                 // the company's state no union territory: its bills take SGST, not UTGST
                 Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001' AND apply_UTGST = 1"));
 
-                // Its party's account (Account): the date range page in a window of its own, whose Cancel closes it (issue 149),
+                // Its party's account (Account): the date range page in a window of its own, whose Cancel closes it,
                 // whose OK prints the party's ledger (the next download).
                 var before = c.Driver.WindowHandles;
                 Posted(c, () => c.Click("#BtnAccount"));
@@ -444,7 +444,7 @@ namespace Tests.Part017
                 Query("UPDATE pmnam SET GRPNO = 'G6' WHERE codeno = 'GR01'");
                 Bill(c, "GR01", "1000");
                 Bill(c, "GR02", "2000");
-                // Issue 143: the third party's bill goes with it to its ZZXX code when it is deleted (Utility, Delete party), and
+                // The third party's bill goes with it to its ZZXX code when it is deleted (Utility, Delete party), and
                 // the group's receipt and the bills' SMS and mail lists below leave it out.
                 Bill(c, "GR03", "500");
                 c.Open("/CalriMexV2/switchboard.aspx");

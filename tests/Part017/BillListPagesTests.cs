@@ -65,7 +65,7 @@ namespace Tests.Part017
 
         // The group bill page of the years before 2017 (~/Bill/FrmGroupBill.aspx, service tax): a bill made for a party of
         // the group from its row.
-        // Issue 169: on the group bill page a row with its particular but no amount (its bill saved all the same) before the
+        // On the group bill page a row with its particular but no amount (its bill saved all the same) before the
         // others: Preview prints the bills of the rows ticked to print, and only those.
         [Fact]
         public void TheGroupBillPagePrintsTheBillsOfTheTickedRowsOnly()

@@ -149,7 +149,7 @@ namespace Tests.Part017
             Assert.Contains("FrmBill.aspx?RefCodeNo=K101&amp;CodeNo=K101&amp;Billid=" + id, page);
         }
 
-        // Issue 169: a bill made on the bill page with an empty line between its lines keeps the lines after it, and the state
+        // A bill made on the bill page with an empty line between its lines keeps the lines after it, and the state
         // chosen as its place of supply stays in the state list when the page clears for the next bill.
         [Fact]
         public void ABillsLinesAfterAnEmptyLineAreSavedAndItsStateStaysListed()
@@ -242,7 +242,7 @@ namespace Tests.Part017
             return BillSteps.Post(browser, url, page, "TxtCodeNo", party, "__EVENTTARGET", "BtnfillData");
         }
 
-        // Issue 169: another party's code filled in after a party with an opening balance: the page shows that party's (none),
+        // Another party's code filled in after a party with an opening balance: the page shows that party's (none),
         // not the earlier party's amount and particulars, which its save would keep for it.
         [Fact]
         public void AnotherPartysCodeShowsNoneOfTheEarlierPartysOpeningBalance()
@@ -259,7 +259,7 @@ namespace Tests.Part017
             Assert.DoesNotContain("Fees of earlier years", page);
         }
 
-        // Issue 169: a party's opening balance that a receipt has settled in part is not deleted on its page (its Delete keeps
+        // A party's opening balance that a receipt has settled in part is not deleted on its page (its Delete keeps
         // the page, to have the receipt deleted first).
         [Fact]
         public void AnOpeningBalanceWithAReceiptAgainstItIsNotDeleted()
@@ -301,7 +301,7 @@ namespace Tests.Part017
             Assert.Contains("value=\"Fees of earlier years\"", page);
         }
 
-        // Issue 153: the first screen's Year report (~/Bill/frmYearRange.aspx), in Chromium: the bills' amounts group-wise, a column
+        // The first screen's Year report (~/Bill/frmYearRange.aspx), in Chromium: the bills' amounts group-wise, a column
         // for each year, of all parties, of a party (picked on the party selection) and of a group (on the group page); a party
         // with no bills answered 'No record to print'; its Exit back to the first screen. The bills are made with SQL (the bill
         // page has its tests).
@@ -360,7 +360,7 @@ namespace Tests.Part017
             Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
         }
 
-        // Issue 169: an empty line between the user's standard narrations: the ones after it are kept too.
+        // An empty line between the user's standard narrations: the ones after it are kept too.
         [Fact]
         public void StandardNarrationsAfterAnEmptyLineAreKept()
         {
@@ -374,7 +374,7 @@ namespace Tests.Part017
             Assert.Contains("value=\"GST return fees\"", page);
         }
 
-        // Issue 169: billing's first page's Delete with no company chosen asks for one.
+        // Billing's first page's Delete with no company chosen asks for one.
         [Fact]
         public void DeleteWithNoCompanyChosenAsksForOne()
         {
@@ -383,14 +383,14 @@ namespace Tests.Part017
             Assert.Contains("alert('Please Select a Company');", BillSteps.Post(browser, first, BillSteps.Get(browser, first), "BtnDelete", "Delete"));
         }
 
-        // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one. Issue 156: the chosen company
+        // Billing's first page in Chromium: Archive with no company chosen asks for one. The chosen company
         // archived, its bills and receipts of two parties dated before 1 April of this financial year (made with SQL: the bill and
         // receipt pages have their tests; the company's year too, the company page's list ending at 2024-2025) are its archive
         // view's (the first screen's View Archive Data): the report page's outstanding bills and ledger of all parties; View
         // Original Data's outstanding and each party's ledger (its period the date range page's) give each party's opening
-        // balance, what it still owed, and an SMS's fees due counts it. Another company's bill stays as it was. Issue 161: Archive
+        // balance, what it still owed, and an SMS's fees due counts it. Another company's bill stays as it was. Archive
         // clicked twice leaves the figures as once; the receipt page lists no archived bill, and what it takes on account comes
-        // off the opening balance in the outstanding, its group summary and the ledger (issue 164: the party's outstanding, which
+        // off the opening balance in the outstanding, its group summary and the ledger (the party's outstanding, which
         // takes it off as its advance, once). The company's earlier year opens in
         // archive mode, bills closed; Exit goes back to the switchboard.
         [Fact]
@@ -499,7 +499,7 @@ namespace Tests.Part017
             }
         }
 
-        // Issue 169: a company's year before its archive year opens its first screen in archive mode: its buttons that make or
+        // A company's year before its archive year opens its first screen in archive mode: its buttons that make or
         // delete bills, notes and receipts are closed, the reimbursement bill, credit and debit note, cheque dishonour and bill
         // delete among them.
         [Fact]
@@ -513,7 +513,7 @@ namespace Tests.Part017
                 Assert.Matches("name=\"" + button + "\"[^>]*disabled=\"disabled\"", page);
         }
 
-        // Issue 153: billing's first page's lists in Chromium: a company unticked in the companies of the all-company reports is
+        // Billing's first page's lists in Chromium: a company unticked in the companies of the all-company reports is
         // left out of the report page's outstanding bills of all companies; one ticked in Delete companies is no longer listed
         // on the first page, and stays ticked in its list. The bills are made with SQL (the bill page has its tests).
         [Fact]
@@ -556,7 +556,7 @@ namespace Tests.Part017
             }
         }
 
-        // Issue 169: bills numbered past 32767 are printed by their numbers' range (the first screen's Print bills (range),
+        // Bills numbered past 32767 are printed by their numbers' range (the first screen's Print bills (range),
         // ~/Bill/frmSelectBillNoRange.aspx). The bills are made with SQL (the bill page has its tests).
         [Fact]
         public void BillsNumberedPast32767ArePrintedByTheirRange()

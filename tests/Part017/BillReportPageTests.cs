@@ -165,7 +165,7 @@ namespace Tests.Part017
                 Assert.Contains("Free Case", rtf);
                 Assert.DoesNotContain("Vij Traders", rtf);
 
-                // Issue 153 item 3: the outstanding tab's choices saved as the company's (Save settings): after Exit (to the first
+                // The outstanding tab's choices saved as the company's (Save settings): after Exit (to the first
                 // screen) and Reports, each tab has this company chosen and the outstanding its sort by party name.
                 c.Click("#RadioButtonCMPout_1");
                 c.Click("#RadioSortOut_1");
@@ -179,7 +179,7 @@ namespace Tests.Part017
         }
 
         // The reports of a period chosen first on the date range page: the GST registers of bills and of receipts, the monthly
-        // collection summary. Issue 152: the date range cancelled first makes and prints nothing (the next download is that
+        // collection summary. The date range cancelled first makes and prints nothing (the next download is that
         // of the period then chosen).
         [Fact]
         public void TheRegistersAndTheMonthlySummaryOfAPeriodAreShown()
@@ -302,7 +302,7 @@ namespace Tests.Part017
         }
 
         // The outstanding tab's Group (this company's): the group picked on the group page, its period on the date range page, whose
-        // closing ticks the page's Timer1, which prints the outstanding bills of the group's parties. Issue 146: the other tab's
+        // closing ticks the page's Timer1, which prints the outstanding bills of the group's parties. The other tab's
         // TDS details due and TDS details (their lists: all parties, a party, a group) print the TDS the receipts took (with SQL:
         // the receipt page has its tests), a deleted party's (ZZXX) left out of the group's.
         [Fact]
@@ -351,7 +351,7 @@ namespace Tests.Part017
                 rtf = Tds(c, "#cmbAllind1", "All parties", null, "Certificate received");
                 Assert.Contains("SR/1", rtf);
                 Assert.DoesNotContain("SR/3", rtf);
-                // Issue 149: a date range page cancelled after that report: the window closed, the page's Timer1 posted, nothing
+                // A date range page cancelled after that report: the window closed, the page's Timer1 posted, nothing
                 // printed (the next download is the next report, a party's).
                 Cancelled(c, () => c.SelectAndWait("#cmbAllind2", "All parties"));
                 rtf = Tds(c, "#cmbAllind1", "Party", () => c.PickParty("S702"));
@@ -411,7 +411,7 @@ namespace Tests.Part017
             c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
         }
 
-        // Issue 153 item 3: the report page's reports of a party and of a group (this company's), each picked on its selection
+        // The report page's reports of a party and of a group (this company's), each picked on its selection
         // page, its period on the date range page, printed by the page's Timer1: the outstanding bills, the collection and the
         // ledger; the outstanding's group summary and group detail, printed at once. A party's date range cancelled prints nothing.
         [Fact]
@@ -699,7 +699,7 @@ namespace Tests.Part017
             Assert.DoesNotContain("Nanda Agencies", rtf);
         }
 
-        // Issue 126: an individual changed once and a company twice through the deductor master (TDS, party selection, Modify: each
+        // An individual changed once and a company twice through the deductor master (TDS, party selection, Modify: each
         // change keeps the party's old row) and one deleted, in a group, with bills and a receipt (with SQL: their pages have tests):
         // billing's Activate parties and the group bill page list each party once and not the deleted one; the outstanding bills
         // report, the bill register and the collection report each bill and receipt once, with their totals.
@@ -769,7 +769,7 @@ namespace Tests.Part017
             }
         }
 
-        // Issue 127 item 1: Reports, SMS, Bills (frmRepbillSMS2) with a template asking #fees Due# (frmSMSmsgconvBill): a party with two
+        // Reports, SMS, Bills (frmRepbillSMS2) with a template asking #fees Due# (frmSMSmsgconvBill): a party with two
         // bills due at this company and one at another is sent what it owes on the three, on each of its rows.
         [Fact]
         public void AnSmsFeesDueIsWhatThePartyOwes()

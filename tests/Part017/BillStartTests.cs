@@ -82,7 +82,7 @@ namespace Tests.Part017
             Assert.Contains("value=\"High Court\"", page);
         }
 
-        // Issue 169: an empty line between the captions: the ones after it are kept too.
+        // An empty line between the captions: the ones after it are kept too.
         [Fact]
         public void CaptionsAfterAnEmptyLineAreKept()
         {

@@ -270,7 +270,7 @@ namespace Tests.Part018
                 Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?OpenDoc=Y&Soft=SERV&codeno=C0059&AssYear=2015&hdnCheckAX=true&rowid=" + LastDoc("C0059", "SERV")));
         }
 
-        // Issue 171: a client with no GST registration of the year (no row of tbl_gst_ginfo) has his GST documents' page,
+        // A client with no GST registration of the year (no row of tbl_gst_ginfo) has his GST documents' page,
         // with a regular taxpayer's returns.
         [Fact]
         public void TheGstPageOfAClientNotRegisteredForTheYearOpens()
@@ -282,7 +282,7 @@ namespace Tests.Part018
             Assert.Contains("<option selected=\"selected\" value=\"1\">Reguler</option>", page);
         }
 
-        // Issue 171: documents downloaded together come as their zip alone, nothing of the page after it.
+        // Documents downloaded together come as their zip alone, nothing of the page after it.
         [Fact]
         public void DocumentsDownloadedTogetherComeAsTheirZipAlone()
         {
@@ -301,7 +301,7 @@ namespace Tests.Part018
             }
         }
 
-        // Issue 171: a service-tax client's documents of a kind of the user's, downloaded together, are the files linked to it.
+        // A service-tax client's documents of a kind of the user's, downloaded together, are the files linked to it.
         [Fact]
         public void ServiceTaxDocumentsOfAKindOfTheUsersAreDownloadedTogether()
         {

@@ -176,7 +176,7 @@ namespace Tests.Part018
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("TDS payment Pay by the 9th Bank")), day);
         }
 
-        // Issue 171: an office past 32767 contacts makes a contact and saves its later fields (its id read as 32-bit);
+        // An office past 32767 contacts makes a contact and saves its later fields (its id read as 32-bit);
         // a first field refused (a date that is none) answers the error alone and leaves no contact behind.
         [Fact]
         public void AContactNumberedPast32767IsSavedAndABadFirstFieldMakesNone()

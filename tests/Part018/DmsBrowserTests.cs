@@ -493,7 +493,7 @@ namespace Tests.Part018
                 Assert.Equal("06:45", TimeOf(c, P + "TxtAlertTime_Birth"));
                 c.Driver.FindElement(By.XPath("//tr[contains(., 'Auditors')]//input[@type='checkbox']")).Click();
 
-                // her family: two members added, each in its own window, their dates typed day first (issue 142; Tara left
+                // her family: two members added, each in its own window, their dates typed day first (Tara left
                 // with no anniversary, stored empty)
                 c.Click(P + "BttnFamily");
                 c.WaitForPage("/FamilyDetail.aspx");
@@ -511,7 +511,7 @@ namespace Tests.Part018
                         c.Leave("#TxtAnniDate");
                         if (member[1] == "Tara") SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
                         if (member[1] != "Nikhil") return;
-                        // issue 146: a birth date that is none refused by the server, its alert date left as it was
+                        // a birth date that is none refused by the server, its alert date left as it was
                         c.Find("#TxtDOB").SendKeys(Keys.Control + "a" + Keys.Null + "31/02/2024"); // typed over: Type's clear leaves the box
                         c.Leave("#TxtDOB");
                         c.Alert();
@@ -549,7 +549,7 @@ namespace Tests.Part018
                     () => c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Tara")).Click());
                 c.Wait(() => c.Find("#tblContacts").Text.Contains("Tara"));
 
-                // Issue 153: contacts shared on request (Sharing; the DocMan service stood in): two requests made to a login id
+                // Contacts shared on request (Sharing; the DocMan service stood in): two requests made to a login id
                 // validated (none typed: refused), both asked of this user (its own login id); the first accepted with Asha's
                 // and Tara's cards, the second rejected, then resent; the new one edited and deleted.
                 c.Click("#ctl00_lnkSharing");
@@ -578,7 +578,7 @@ namespace Tests.Part018
                 Assert.Contains("REJECTED", c.Find("#tblResponses").Text);
                 c.Open("/MelveVo/ContactSharing.aspx");
                 Assert.Matches("ACCEPT[^\\n]*Show[\\s\\S]*REJECT[^\\n]*Resend", c.Find("#tblRequests").Text);
-                // Issue 156: the accepted request's Show lists the two given; Import adds them to this user's contacts
+                // The accepted request's Show lists the two given; Import adds them to this user's contacts
                 c.Find("#tblRequests").FindElement(By.LinkText("Show")).Click();
                 c.SwitchToNewWindow(new[] { main });
                 c.WaitForPage("/ImportShared.aspx");
@@ -605,9 +605,9 @@ namespace Tests.Part018
             }
         }
 
-        // Issue 132: their birthday, anniversary and alert dates typed day first (the birthday's alert on the birthday, the
-        // anniversary's on the anniversary), kept, listed and shown again as typed. Issue 137: one contact's typed with their
-        // slashes, the other's as digits; a date that is none is refused (the box emptied). Issue 138: one's office in the
+        // Their birthday, anniversary and alert dates typed day first (the birthday's alert on the birthday, the
+        // anniversary's on the anniversary), kept, listed and shown again as typed. One contact's typed with their
+        // slashes, the other's as digits; a date that is none is refused (the box emptied). One's office in the
         // United Kingdom, shown again with its country and its typed state.
         [Fact]
         public void TwoContactsAreGivenTheirDatesAResidenceAndAnOfficeAddress()
@@ -665,7 +665,7 @@ namespace Tests.Part018
                     for (int i = 0; i < dateBoxes.Length; i++)
                     {
                         Assert.Equal(dateOf(name, i), c.Find(P + dateBoxes[i]).GetAttribute("value"));
-                        c.Leave(P + dateBoxes[i]); // tabbed through (issue 142): kept, and saved as it is
+                        c.Leave(P + dateBoxes[i]); // tabbed through: kept, and saved as it is
                         Assert.Equal(DateTime.ParseExact(dateOf(name, i), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), Convert.ToDateTime(app.Sql.Scalar("compudms",
                             "SELECT " + dateBoxes[i].Substring(3) + " FROM tbl_DMS_ContactMaster WHERE ContactId = " + c.Find(P + "HdnContactId").GetAttribute("value"))));
                     }
@@ -1135,7 +1135,7 @@ namespace Tests.Part018
                         Assert.Equal("Please enter mobile numbers of 10 digits, separated by commas.", c.Alert());
                         c.Type("#TxtOthers", "9833333333,9844444444");
                         string alert = c.Find("#TxtAlertDate").GetAttribute("value");
-                        c.Type("#TxtSMSDate", "31/Feb/2024"); // none (issue 146): the alert date left as it was
+                        c.Type("#TxtSMSDate", "31/Feb/2024"); // none: the alert date left as it was
                         c.Leave("#TxtSMSDate");
                         Assert.Equal(alert, c.Find("#TxtAlertDate").GetAttribute("value"));
                         c.Type("#TxtSMSDate", "25/Dec/2024");

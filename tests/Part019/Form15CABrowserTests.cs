@@ -79,8 +79,8 @@ namespace Tests.Part019
                 {
                     Create(c, "CA1" + p, 61, "/MireBex/Forms/Form15CA.aspx");
                     Fill(c, "A_RemitterNm", "REMITTER " + p, "A_RemiteeNm", "GLOBEX " + p, "A_RemitanceAmout", p == "A" ? "2500" : "7100",
-                        "A_RemitancePrpsdDate", "25/11/2024", // the date typed with its slashes (issue 137)
-                        "BA_AooCertDate", "31/02/2024"); // a date the box refuses, emptied as it is left and so saved (issue 142)
+                        "A_RemitancePrpsdDate", "25/11/2024", // the date typed with its slashes
+                        "BA_AooCertDate", "31/02/2024"); // a date the box refuses, emptied as it is left and so saved
                 }
                 Create(c, "CA1A", 61, "/MireBex/Forms/Form15CA.aspx");
                 Assert.Equal("GLOBEX A", Value(c, "A_RemiteeNm"));

@@ -495,7 +495,7 @@ namespace Tests.Part019
             Assert.Matches("ColId=\"Amount\"[^>]*>7000.00<", html);
         }
 
-        // Entries are numbered on as they accumulate: a form's pages open on an entry numbered above 32767 (issue 171).
+        // Entries are numbered on as they accumulate: a form's pages open on an entry numbered above 32767.
         [Fact]
         public void FormsPagesOpenOnAnEntryNumberedAbove32767()
         {
@@ -520,7 +520,7 @@ namespace Tests.Part019
         }
 
         // A 15CB XML as the utility writes it (the remittee's address with its zip code, the accountant's with its PIN), here
-        // without a bank code, fills Part C of the new screen of Form 15CA with the accountant's PIN (issue 171).
+        // without a bank code, fills Part C of the new screen of Form 15CA with the accountant's PIN.
         [Fact]
         public void NewScreenForm15CAPartCTakesTheAccountantsPinFromA15CBXmlWithoutABankCode()
         {
@@ -541,7 +541,7 @@ namespace Tests.Part019
         }
 
         // Import's list of the party's remittees (Form 15CA's new screen) gives a state by its name where a code is kept,
-        // and a state typed as text as it was typed (issue 171).
+        // and a state typed as text as it was typed.
         [Fact]
         public void RemitteesListedForImportShowTheirStatesName()
         {

@@ -181,7 +181,7 @@ namespace Tests.Part020
             Assert.DoesNotContain(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
         }
 
-        // Issue 171: a user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
+        // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
         // mailbox's lists and the templates answered.
         [Fact]
         public void UserNumberedPast32767HasTheMailboxListed()
@@ -195,7 +195,7 @@ namespace Tests.Part020
             Assert.StartsWith("{\"Table0\":[", nisha.DownloadString(web.App.Host.Url("/MailManager/GetAjxData.aspx?ReqType=GETTEMPLATELIST")));
         }
 
-        // Issue 171: a template opened in the templates' window leaves the files attached to a mail being written.
+        // A template opened in the templates' window leaves the files attached to a mail being written.
         [Fact]
         public void TemplateOpenedLeavesTheAttachmentsOfAMailBeingWritten()
         {
@@ -207,7 +207,7 @@ namespace Tests.Part020
             Assert.Contains("\"filename\":\"notes.pdf\"", web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId));
         }
 
-        // Issue 171: pages opened for a mail, a contact, a user or a signature that is no longer there answer without a server error.
+        // Pages opened for a mail, a contact, a user or a signature that is no longer there answer without a server error.
         [Fact]
         public void PagesOpenedForWhatIsGoneAnswer()
         {

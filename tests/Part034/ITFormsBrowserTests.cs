@@ -695,7 +695,7 @@ namespace Tests.Part034
             }
         }
 
-        // Issue 152: Forms 49A Modify, 49B and 49B Modify of two parties show the PAN typed on the party creation page (pmnam's
+        // Forms 49A Modify, 49B and 49B Modify of two parties show the PAN typed on the party creation page (pmnam's
         // alone, as that page saves it).
         [Fact]
         public void Forms49AModifyAnd49BShowThePanOfTheParty()

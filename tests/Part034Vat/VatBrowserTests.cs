@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part034Vat
 {
-    // The VAT forms in Chromium from the login (issue 77): the user's VAT state chosen on the page the switchboard links
+    // The VAT forms in Chromium from the login: the user's VAT state chosen on the page the switchboard links
     // (FrmSwitchBoardVatSelect), then the party's dashboard (the switchboard's Forms), its VAT list and the forms' pages.
     public class VatBrowserTests : IClassFixture<WebAppFixture>
     {

@@ -5,7 +5,7 @@ namespace Tests.Part034Vat
 {
     public partial class VatFormsTests
     {
-        // A VAT form of the user's state (issue 44): offered by the dashboard's VAT list, created, saved on its page, listed
+        // A VAT form of the user's state: offered by the dashboard's VAT list, created, saved on its page, listed
         // among the party's forms and opened again from there. The state is the one FrmSwitchBoardVatSelect saves
         // (usp_Coo_DefaultSetup QType 3).
         [Theory]

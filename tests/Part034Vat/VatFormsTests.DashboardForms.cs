@@ -5,7 +5,7 @@ namespace Tests.Part034Vat
 {
     public partial class VatFormsTests
     {
-        // Two forms of a state, each its table's number 1 for the party (issue 44): both created from the dashboard's
+        // Two forms of a state, each its table's number 1 for the party: both created from the dashboard's
         // VAT list, both listed, each opened again from the list with its own values, and one deleted from it.
         [Fact]
         public void TwoVatFormsOfTheSameNumberAreListedReopenedAndDeletedEachFromTheDashboard()

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests.Part034Vat
 {
-    // UP VAT Form XIV (issue 19): the form opened from the dashboard, saved on Exit and opened again; its annexures'
+    // UP VAT Form XIV: the form opened from the dashboard, saved on Exit and opened again; its annexures'
     // and points' grids saved through their endpoints; its Preview printing Cls_UPVat_14 with them.
     public partial class VatFormsTests
     {

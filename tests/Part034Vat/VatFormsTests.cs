@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.Part034Vat
 {
-    // The VAT forms of 034 (Rajasthan, issue 19): an entry page loaded and saved through the dashboard's session, an
+    // The VAT forms of 034 (Rajasthan): an entry page loaded and saved through the dashboard's session, an
     // annexure grid saved cell by cell through its save endpoint, a form printed from its DataSet, and the dealer
     // lookups on the state's site, answered here by a saved page (setting RajTaxSite).
     public partial class VatFormsTests : IClassFixture<WebAppFixture>
@@ -86,7 +86,7 @@ namespace Tests.Part034Vat
         }
 
         // A form of the user's VAT state (usp_Coo_DefaultSetup QType 3, as FrmSwitchBoardVatSelect saves it) created from
-        // the dashboard's VAT list for 2012 (issue 44).
+        // the dashboard's VAT list for 2012.
         string Create(int state, string form, string desc)
         {
             Run("CalriMex", "DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'V034'; EXEC usp_Coo_DefaultSetup @QType = 3, @UserId = 1, @VatId = " + state);

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.Part034Vat
 {
-    // The dashboard's previews of the UP and MP VAT forms (034, issue 19): a saved form printed as RTF from the
+    // The dashboard's previews of the UP and MP VAT forms (034): a saved form printed as RTF from the
     // dashboard of the user's VAT state (his defaults), from the state's database or the main one as the dashboard reads it.
     public class VatPreviewTests : IClassFixture<WebAppFixture>
     {

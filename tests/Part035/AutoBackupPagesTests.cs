@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 35, G2: the pages that show what the automatic backup left (its error, the old backups to delete). The automatic
+    // The pages that show what the automatic backup left (its error, the old backups to delete). The automatic
     // backup itself is no part here: its files are put where it writes them (~/Database/AutoBackup).
     public class AutoBackupPagesTests : IClassFixture<WebAppFixture>
     {

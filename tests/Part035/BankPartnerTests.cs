@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // A party's bank accounts (the bank page and its Excel import) and partners (issue 20).
+    // A party's bank accounts (the bank page and its Excel import) and partners.
     public class BankPartnerTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

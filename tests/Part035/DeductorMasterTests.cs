@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 38: the TDS deductor master (~/Master/PMPages/FrmPM_TDS.aspx, as the TDS software opens it: swid=2 and the year)
+    // The TDS deductor master (~/Master/PMPages/FrmPM_TDS.aspx, as the TDS software opens it: swid=2 and the year)
     // and the office's own records behind the online-service pages, through the host, signed in as the administrator.
     public class DeductorMasterTests : IClassFixture<WebAppFixture>
     {
@@ -167,9 +167,9 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 126: parties changed through the deductor master (one of them in a group) and one of them deleted on the utility
+        // Parties changed through the deductor master (one of them in a group) and one of them deleted on the utility
         // menu: the client-wise report by code, the groups' report and the index register (with the ward of the party's city)
-        // list each party once and the deleted one not at all; the groups names only lists the group with its contact (issue 134).
+        // list each party once and the deleted one not at all; the groups names only lists the group with its contact.
         [Fact]
         public void ChangedPartiesAreListedOnceByTheClientWiseReports()
         {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The imports from other packages (issue 21) through the host: 035's import pages over 031's importers, the
+    // The imports from other packages through the host: 035's import pages over 031's importers, the
     // packages' MySQL databases on the MariaDB of Tests.Import.MariaDbFixture, their SQL Server databases on the stand-in.
     [Collection("MariaDb")]
     public class ImportTests : IClassFixture<WebAppFixture>
@@ -277,7 +277,7 @@ namespace Tests.Part035
             Assert.Equal("", Party("GT2"));
         }
 
-        // The codes the grid proposes (issue 183): a deductor whose code is on file under another name moves to the next
+        // The codes the grid proposes: a deductor whose code is on file under another name moves to the next
         // number, and the deductor after it, whose code is too long to keep, does not get that same number again.
         [Fact]
         public void CodesProposedAfterACodeOnFileAreNotRepeated()
@@ -300,7 +300,7 @@ namespace Tests.Part035
             Assert.NotEqual(code("ctl02"), code("ctl03"));
         }
 
-        // Genius TDS's deductees (issue 45): the deductor ticked comes with its 26Q deductee and its 24Q employee, in the
+        // Genius TDS's deductees: the deductor ticked comes with its 26Q deductee and its 24Q employee, in the
         // TDS software's database (ImportCommonTDS: usp_tds_ImportExistData, usp_tds_CreateEmployee_24 under its id); the
         // employee, 65 on 15/02/2013, before 1 April of the year before the import's (2014-15), is a senior citizen ("S").
         [Fact]
@@ -365,7 +365,7 @@ namespace Tests.Part035
             }
         }
 
-        // ITR JSONs of AY 2022 of forms 2 and 3 (issue 109), zipped and uploaded on the import page in Chromium, listed, given
+        // ITR JSONs of AY 2022 of forms 2 and 3, zipped and uploaded on the import page in Chromium, listed, given
         // codes and imported: the ITR-2's representative (tblGinfo) and its short-term sale of a flat (tblSG and its buyer),
         // the ITR-3's balance sheet (TblRetuBalPL_Master) in the year's tax database.
         [Fact]

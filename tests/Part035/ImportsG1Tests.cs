@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The imports and data exchange pages (issue 34, G1 of the files not built yet) through the host.
+    // The imports and data exchange pages through the host.
     public class ImportsG1Tests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 67: the master area worked in Chromium from the login: users and groups made on the user management screen and
+    // The master area worked in Chromium from the login: users and groups made on the user management screen and
     // their rights unticked (its login system switched off and on), a code changed, a party's addresses, a bank account with
     // an unknown IFSC, the balance-sheet module's party list; the reports page's address changes and deleted parties.
     public class MasterBrowserTests : IClassFixture<WebAppFixture>
@@ -110,7 +110,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 132: an individual and a firm added from the Forms module's party selection with their and their signatory's
+        // An individual and a firm added from the Forms module's party selection with their and their signatory's
         // dates of birth typed day first, then modified on the party page (its own link back, ?CodeNo=) with the two dates
         // swapped: each kept and shown again as typed.
         [Fact]
@@ -240,7 +240,7 @@ namespace Tests.Part035
             c.ClickAndWait("#btn_PartB");
         }
 
-        // From the utility menu's link; Exit goes back to the menu. Issue 138: a return filed and a remark entered in the return
+        // From the utility menu's link; Exit goes back to the menu. A return filed and a remark entered in the return
         // register (the office assistance's) and a bill (billing's bill page) for each of two parties follow its code, one
         // changed here, the other merged into a third party's (Merge code, where the third is in no software the second is in):
         // the new codes' registers list the returns and remarks, the bill search prints the bills.
@@ -326,9 +326,9 @@ namespace Tests.Part035
         // the fields, Save), the kind the party has not offered again after any post, the second made the default; Exit goes
         // back to the party selection, whose Address opens the page again listing both: one corrected (only its street
         // retyped), the other changed twice, each kept with its area, city, district and PIN, no kind offered after the row
-        // clicked, Correct or Change, each shown with its state (issue 119: any state, here Karnataka and Chandigarh) and
-        // country (issue 138: the office's in Nepal); the corrected one deleted. The reports page's Address Changed and Clients
-        // Added (issue 119) for today.
+        // clicked, Correct or Change, each shown with its state (any state, here Karnataka and Chandigarh) and
+        // country (the office's in Nepal); the corrected one deleted. The reports page's Address Changed and Clients
+        // Added for today.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
@@ -408,10 +408,10 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 114: the utility menu's Delete party: two parties ticked in the multi-party picker are deleted (a reason given
+        // The utility menu's Delete party: two parties ticked in the multi-party picker are deleted (a reason given
         // to one, the other taking the page's "Party Deleted on .."), then listed by the reports page's Clients Deleted for
         // today under their old codes with their PAN, address in use (one changed), the day and the reason; one deleted
-        // before (with SQL: the page deletes today only) not listed; none of them listed by the pickers (issue 119).
+        // before (with SQL: the page deletes today only) not listed; none of them listed by the pickers.
         [Fact]
         public void PartiesPickedAreDeletedAndListedWithTheirReason()
         {
@@ -478,7 +478,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 134: two parties given a password on SetPartyPassword (ticked in the multi-party picker) listed by the reports
+        // Two parties given a password on SetPartyPassword (ticked in the multi-party picker) listed by the reports
         // page's Password Protected, a third by Password Unprotected.
         [Fact]
         public void PasswordProtectedAndUnprotectedListTheirParties()
@@ -505,7 +505,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 134: the reports page's Deactive with CompuTds ticked, then CompuTax and CompuTds: the parties out of one of
+        // The reports page's Deactive with CompuTds ticked, then CompuTax and CompuTds: the parties out of one of
         // them, each with its mobile and group under their headings and No where it is out; a party in both not listed.
         [Fact]
         public void DeactiveListsThePartiesOutOfTheSoftwaresTicked()
@@ -531,7 +531,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 134: two branches added on the bank master's page listed by the reports page's Bank List with their fields.
+        // Two branches added on the bank master's page listed by the reports page's Bank List with their fields.
         [Fact]
         public void BankListShowsTheBranchesOfTheBankMaster()
         {
@@ -558,7 +558,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 134: the reports page's All ticks every software; with CompuTax ticked, the Preview of Pending Return and of
+        // The reports page's All ticks every software; with CompuTax ticked, the Preview of Pending Return and of
         // Return Filed for the year (the session's year set by the page's Challan List): the two parties with no return of the
         // year, then the two with one filed, with its acknowledgement and filing date; both dated day first; each with the From
         // and To empty and typed.
@@ -579,7 +579,7 @@ namespace Tests.Part035
                 c.Click("#CheckBox1");
                 Assert.All(c.Driver.FindElements(By.CssSelector("#CheckBoxList1 input")), box => Assert.True(box.Selected));
                 c.Click("#CheckBox1");
-                // each with the page's From and To empty, then typed (issue 142: left, the boxes write them 13-Jan-2025)
+                // each with the page's From and To empty, then typed (left, the boxes write them 13-Jan-2025)
                 foreach (string[] range in new[] { new[] { "", "" }, new[] { "13/01/2025", "31/03/2025" } })
                     foreach (string link in new[] { "Pending Return", "Return Filed" })
                     {
@@ -600,8 +600,8 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 134: the reports page's Return Filed (35), the year chosen, previewed: the two appeals in Form 35 of the year
-        // with their acknowledgements, not the one drafted; its Exit back on the reports page (issue 138).
+        // The reports page's Return Filed (35), the year chosen, previewed: the two appeals in Form 35 of the year
+        // with their acknowledgements, not the one drafted; its Exit back on the reports page.
         [Fact]
         public void AppealsInForm35OfTheYearArePreviewed()
         {

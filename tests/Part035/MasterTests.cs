@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The master area (issue 20) through the host, signed in as the administrator the login made.
+    // The master area through the host, signed in as the administrator the login made.
     public class MasterTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The rest of the master area (issue 20) through the host: merging codes, addresses and banks, user pages.
+    // The rest of the master area through the host: merging codes, addresses and banks, user pages.
     public class Masters2Tests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The master area tried as a new user would (issue 44): the party's code, the users' pages, the licence page after
+    // The master area tried as a new user would: the party's code, the users' pages, the licence page after
     // the CMS setup, the start path, the picker of a user given parties.
     public class NewUserTests : IClassFixture<WebAppFixture>
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 37 (G4): the office assistance's advance tax (estimate, challans) and the other jobs whose procedures it left,
+    // The office assistance's advance tax (estimate, challans) and the other jobs whose procedures it left,
     // through the host, signed in as the administrator.
     public class OfficeAdvanceTaxTests : IClassFixture<WebAppFixture>
     {

@@ -7,9 +7,9 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 68: the office assistance's jobs in Chromium as a user works them, from the login through the switchboard's
+    // The office assistance's jobs in Chromium as a user works them, from the login through the switchboard's
     // "Office Assistance" and its dashboard: the return register's edit, delete, remark and refund, the applications
-    // u/s 154, the advance-tax estimate with its print and the challan register's 280, ERI status; issue 92: the intimations
+    // u/s 154, the advance-tax estimate with its print and the challan register's 280, ERI status; the intimations
 // u/s 143(1).
     public class OfficeAssistanceBrowserTests : IClassFixture<WebAppFixture>
     {
@@ -148,7 +148,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 123: a party's bank (the dashboard's Return filing (new), the party's row, Bank, Add New) picked from the bank
+        // A party's bank (the dashboard's Return filing (new), the party's row, Bank, Add New) picked from the bank
         // window (the page's Bank): the branch, made on the bank master by the window's Add new bank for the first party, picked
         // there fills the page's boxes, and the account is saved; the second party picks the same branch from the list.
         [Fact]
@@ -200,8 +200,8 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 133: the dashboard's Return filing (new) through the old party selection (FrmSelect_Party): each of two parties,
-        // OK'd, opens in the register (issue 152: its header with the party's PAN), where a return is saved and listed, the
+        // The dashboard's Return filing (new) through the old party selection (FrmSelect_Party): each of two parties,
+        // OK'd, opens in the register (its header with the party's PAN), where a return is saved and listed, the
         // register telling its filing date day first; the selection's Group lists the group typed.
         [Fact]
         public void ReturnsOfTwoPartiesAreSavedInTheRegisterThroughThePartySelectionAndItsGroupListsThem()
@@ -237,7 +237,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 133: the dashboard's FVU download through the old party selection: each of two deductors, OK'd, opens with its
+        // The dashboard's FVU download through the old party selection: each of two deductors, OK'd, opens with its
         // name and TAN, and Download asks TRACES (refusing here) with the deductor's log-in the office keeps.
         [Fact]
         public void FvuDownloadOfTwoDeductorsReachedThroughThePartySelectionAsksTraces()
@@ -310,7 +310,7 @@ namespace Tests.Part035
 
         // The estimate of each of two parties (the dashboard's year 2024-25 chosen: the estimate of A.Y. 2026-27 after its
         // A.Y. 2025-26): last year's figures (its return's, tblct, as the ITR import writes them: ImportTests) copied into it
-        // by Import, computed and kept (issue 123), then computed again as its TDS is typed, printed as RTF, and its first
+        // by Import, computed and kept, then computed again as its TDS is typed, printed as RTF, and its first
         // instalment's balance taken by the challan register's 280.
         [Fact]
         public void AdvanceTaxOfTwoPartiesEstimatedPrintedAndTakenByThe280()
@@ -414,8 +414,8 @@ namespace Tests.Part035
 
         // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
         // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run;
-        // issue 146: the statement ticked and imported, and processed; issue 149: a second statement, both ticked and requested,
-        // and Enter in a date box showing the statements filed in the dates; issue 152: Enter after an impossible date refused.
+        // the statement ticked and imported, and processed; a second statement, both ticked and requested,
+        // and Enter in a date box showing the statements filed in the dates; Enter after an impossible date refused.
         [Fact]
         public void ChallanStatusStatementIsPickedAndItsReportRun()
         {
@@ -548,7 +548,7 @@ namespace Tests.Part035
             return app.Sql.Scalar("CompuData", "SELECT " + column + " FROM tbl_tax_Intimation143 WHERE ClientId = '" + code + "'");
         }
 
-        // Intimation1 (all years): its report listing both intimations (issue 153), a party's intimation viewed (its PAN: the
+        // Intimation1 (all years): its report listing both intimations, a party's intimation viewed (its PAN: the
         // mail kept, in the office editor's window), the other's action chosen in its row's list (it leaves the list: its action
         // is decided), the first's departmental letter and its mail opened for the row picked.
         [Fact]
@@ -611,7 +611,7 @@ namespace Tests.Part035
 
         // Intimation2-4 list what they are for: two intimations given an action on Intimation1 (its row's list, dated the day
         // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, the report
-        // lists both (issue 153: Intimation2's), its departmental letter on Intimation3, and a row's computation in the
+        // lists both (Intimation2's), its departmental letter on Intimation3, and a row's computation in the
         // intimation's year (the tax module's page, in no part); one then archived on Intimation143 is listed on Intimation4
         // alone (and its report, "(Archived)"), and its computation opened there; the reports' dates day first.
         [Fact]
@@ -749,9 +749,9 @@ namespace Tests.Part035
             app.Sql.Scalar("CompuData", "DELETE FROM tbl_tax_Intimation143 WHERE ClientId = 'OV01'");
         }
 
-        // Issue 114: Bulk remarks: two parties ticked in the multi-party picker are given one remark (the reason "Return not
-        // due"), entered in the register for each; issue 133: from the GST dashboard, under GST with the return and period chosen;
-        // issue 138: the form left for the dashboard after the save.
+        // Bulk remarks: two parties ticked in the multi-party picker are given one remark (the reason "Return not
+        // due"), entered in the register for each; from the GST dashboard, under GST with the return and period chosen;
+        // the form left for the dashboard after the save.
         [Fact]
         public void BulkRemarkIsGivenToThePartiesPicked()
         {

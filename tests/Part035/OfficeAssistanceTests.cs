@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The office-assistance pages of issue 21 through the host, signed in as the administrator.
+    // The office-assistance pages through the host, signed in as the administrator.
     public class OfficeAssistanceTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 37 (G4): the office assistance's pages of the returns (TRPs, refunds) through the host, signed in as the
+    // The office assistance's pages of the returns (TRPs, refunds) through the host, signed in as the
     // administrator.
     public class OfficeReturnsTests : IClassFixture<WebAppFixture>
     {

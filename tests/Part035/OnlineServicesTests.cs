@@ -18,7 +18,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 38 (G5): the online-service, DSC and mail pages through the host, signed in as the administrator.
+    // The online-service, DSC and mail pages through the host, signed in as the administrator.
     public class OnlineServicesTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // A user's forgotten password (issue 20) through the host, with the local mail servers: the reset link is mailed
+    // A user's forgotten password through the host, with the local mail servers: the reset link is mailed
     // through the office's outgoing account, opened, and sets the new password once.
     public class PasswordResetTests : IClassFixture<MailWebFixture>
     {

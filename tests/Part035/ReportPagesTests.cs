@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The report pages of ~/Master/Reports (issue 21) through the host, signed in as the administrator.
+    // The report pages of ~/Master/Reports through the host, signed in as the administrator.
     public class ReportPagesTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 35, G2: the master area's reports through the host, signed in as the administrator.
+    // The master area's reports through the host, signed in as the administrator.
     public class ReportsG2Tests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

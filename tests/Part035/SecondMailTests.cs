@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // 035's mail to a party (issue 21) through the host, with the local mail servers: the office's SMTP account is set up
+    // 035's mail to a party through the host, with the local mail servers: the office's SMTP account is set up
     // on the settings page, then a mail is composed to a party's address and sent.
     public class SecondMailTests : IClassFixture<MailWebFixture>
     {
@@ -82,7 +82,7 @@ namespace Tests.Part035
             Assert.DoesNotContain("Papers due", web.Get("/Master/Forms/FrmMailSent.aspx?CodeNo=M002"));
         }
 
-        // Issue 38: the compose page's Ajax send (Ajex_SendMailcompose): the fields posted as its script does, in the order
+        // The compose page's Ajax send (Ajex_SendMailcompose): the fields posted as its script does, in the order
         // the page reads them, go through the office's account to the party and are logged.
         [Fact]
         public void AjaxSendGoesToThePartyAndIsLogged()
@@ -108,7 +108,7 @@ namespace Tests.Part035
             Assert.Equal("", web.Query("SELECT [Error] FROM tblMail WHERE Client_id = 'M003' AND [Subject] = @s", "@s", subject).Rows[0][0].ToString());
         }
 
-        // Issue 37: the advance tax estimate mailed from its page (FrmAdTax's mail button): the compose page opens on the party
+        // The advance tax estimate mailed from its page (FrmAdTax's mail button): the compose page opens on the party
         // with the estimate's subject, and the mail sent through the office's account carries the estimate's RTF.
         [Fact]
         public void AdvanceTaxEstimateMailedToTheParty()
@@ -143,7 +143,7 @@ namespace Tests.Part035
             Assert.Contains("55400", System.Text.Encoding.ASCII.GetString(text.ToArray()));
         }
 
-        // Issue 38: the birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) and those born
+        // The birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) and those born
         // on the day asked are mailed through the office's account and taken off the list once mailed.
         [Fact]
         public void BulkMailGoesToThePartiesOnItsList()
@@ -171,7 +171,7 @@ namespace Tests.Part035
             Assert.Equal(0, Convert.ToInt32(web.Query("SELECT COUNT(*) FROM CompuData.dbo.tbl_mst_SetMail").Rows[0][0]));
         }
 
-        // Issue 38: the birthday page lists the parties born on the day asked, in the seven days from it and in its month; the
+        // The birthday page lists the parties born on the day asked, in the seven days from it and in its month; the
         // birthday mail's template is edited and saved on BREditTemplate, and the page's mail to a party goes out with it.
         [Fact]
         public void BirthdayPageListsThePartiesBornThenAndMailsWithTheSavedTemplate()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The master area's second half (issue 21) through the host, signed in as the administrator the login made.
+    // The master area's SMS templates, backup, reports, intimations and DSC list through the host, signed in as the administrator the login made.
     public class SecondTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The procedures the new switchboard's calls reach (issue 44 point 8).
+    // The procedures the new switchboard's calls reach.
     public class SwitchboardProcsTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

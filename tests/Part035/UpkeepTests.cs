@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 35, G2: the database upkeep pages of the master area through the host (the years' settings, the database
+    // The database upkeep pages of the master area through the host (the years' settings, the database
     // update and its errors).
     public class UpkeepTests : IClassFixture<WebAppFixture>
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Users' one-time passwords and the parties' passwords (issue 20) through the host.
+    // Users' one-time passwords and the parties' passwords through the host.
     public class UserSecurityTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 36 (035 G3), the last of its procedures: a party's Aadhaar link, the parties of a group, the pickers' lists
+    // The last of the user and group pages' procedures: a party's Aadhaar link, the parties of a group, the pickers' lists
     public class UsersGroupsG3LastTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

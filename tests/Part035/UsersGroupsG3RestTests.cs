@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN, the parties' contact details for the portal
+    // The user and group jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN, the parties' contact details for the portal
     public class UsersGroupsG3RestTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

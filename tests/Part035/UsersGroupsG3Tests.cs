@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 36 (035 G3): users' passwords, user groups, party groups and a party's contacts, through their pages.
+    // Users' passwords, user groups, party groups and a party's contacts, through their pages.
     public class UsersGroupsG3Tests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;

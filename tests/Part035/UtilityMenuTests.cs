@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 69: the utility menu and the upkeep pages it leads to, worked in Chromium from the login.
+    // The utility menu and the upkeep pages it leads to, worked in Chromium from the login.
     public class UtilityMenuTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -63,7 +63,7 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 134: the menu's Objects' versions of databases with CalriMex, Tax and CompuTds ticked: Generate gives a zip of
+        // The menu's Objects' versions of databases with CalriMex, Tax and CompuTds ticked: Generate gives a zip of
         // the three databases' objects' versions.
         [Fact]
         public void ObjectsVersionsOfTheDatabasesTickedAreGenerated()
@@ -86,11 +86,11 @@ namespace Tests.Part035
             }
         }
 
-        // Issue 161: Backup databases' "..." opens the folder browser, where the folders are opened from the root with double
+        // Backup databases' "..." opens the folder browser, where the folders are opened from the root with double
         // clicks and OK puts the folder open in the path box, which Backup hands on to the backup utility (BrariVia: its own
         // window makes the backup, made here as it makes it, with 026's BackupDatabase). Restore databases' "..." opens the file
         // browser: the backup picked there and OK, the page lists its databases; the one ticked is restored, the database as it
-        // was backed up first. Issue 164: CompuTax unticked in Backup databases, none of its years is in the backup's list.
+        // was backed up first. CompuTax unticked in Backup databases, none of its years is in the backup's list.
         [Fact]
         public void ABackupChosenInTheRestoresFileBrowserIsRestored()
         {
@@ -165,7 +165,7 @@ namespace Tests.Part035
         }
 
         // The user management screen reached from the switchboard (the setup page's link, the administrator's): a user made
-        // there, its OTP setup button opening the OTP setup in its frame (Save and exit back to the screen: issue 119); the
+        // there, its OTP setup button opening the OTP setup in its frame (Save and exit back to the screen); the
         // user made, signed in, is offered no such link.
         [Fact]
         public void UserManagementIsReachedFromTheSwitchboard()
@@ -279,8 +279,8 @@ namespace Tests.Part035
             Assert.Equal("1|0", Scalar("SELECT CAST(tax AS varchar) + '|' + CAST(tds AS varchar) FROM pmnam WHERE codeno = 'DL1'"));
         }
 
-        // Issue 114: two parties ticked in the multi-party picker are deactivated in TDS, then activated again; a third, not
-        // ticked, keeps its TDS. Issue 119: the picker lists only the parties the action changes (UA03 active, UA04 not).
+        // Two parties ticked in the multi-party picker are deactivated in TDS, then activated again; a third, not
+        // ticked, keeps its TDS. The picker lists only the parties the action changes (UA03 active, UA04 not).
         [Fact]
         public void PartiesPickedAreDeactivatedInTdsAndActivatedAgain()
         {
