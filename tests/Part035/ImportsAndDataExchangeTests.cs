@@ -9,11 +9,11 @@ using Xunit;
 namespace Tests.Part035
 {
     // The imports and data exchange pages through the host.
-    public class ImportsG1Tests : IClassFixture<WebAppFixture>
+    public class ImportsAndDataExchangeTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
 
-        public ImportsG1Tests(WebAppFixture app) { this.app = app; }
+        public ImportsAndDataExchangeTests(WebAppFixture app) { this.app = app; }
 
         object Scalar(string sql)
         {
