@@ -8,12 +8,12 @@ using Xunit;
 namespace Tests.Part035
 {
     // The master area's reports through the host, signed in as the administrator.
-    public class ReportsG2Tests : IClassFixture<WebAppFixture>
+    public class ReturnsFiledReportTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
         readonly Browser browser;
 
-        public ReportsG2Tests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+        public ReturnsFiledReportTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
 
         static NameValueCollection Form(string page, params string[] pairs)
         {
