@@ -9,11 +9,11 @@ using Xunit;
 namespace Tests.Part035
 {
     // Users' passwords, user groups, party groups and a party's contacts, through their pages.
-    public class UsersGroupsG3Tests : IClassFixture<WebAppFixture>
+    public class UsersAndGroupsTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
 
-        public UsersGroupsG3Tests(WebAppFixture app) { this.app = app; }
+        public UsersAndGroupsTests(WebAppFixture app) { this.app = app; }
 
         object Scalar(string sql)
         {
