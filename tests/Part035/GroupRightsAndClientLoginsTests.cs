@@ -9,11 +9,11 @@ using Xunit;
 namespace Tests.Part035
 {
     // The user and group jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN, the parties' contact details for the portal
-    public class UsersGroupsG3RestTests : IClassFixture<WebAppFixture>
+    public class GroupRightsAndClientLoginsTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
 
-        public UsersGroupsG3RestTests(WebAppFixture app) { this.app = app; }
+        public GroupRightsAndClientLoginsTests(WebAppFixture app) { this.app = app; }
 
         void Sql(string sql)
         {
