@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests.Part035
 {
     // The last of the user and group pages' procedures: a party's Aadhaar link, the parties of a group, the pickers' lists
-    public class UsersGroupsG3LastTests : IClassFixture<WebAppFixture>
+    public class AadhaarGroupsAndLabelsTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
 
-        public UsersGroupsG3LastTests(WebAppFixture app) { this.app = app; }
+        public AadhaarGroupsAndLabelsTests(WebAppFixture app) { this.app = app; }
 
         object Scalar(string sql)
         {
