@@ -10,11 +10,11 @@ using Xunit;
 namespace Tests.Part035
 {
     // The rest of the master area through the host: merging codes, addresses and banks, user pages.
-    public class Masters2Tests : IClassFixture<WebAppFixture>
+    public class CodesAddressesAndBanksTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
 
-        public Masters2Tests(WebAppFixture app) { this.app = app; }
+        public CodesAddressesAndBanksTests(WebAppFixture app) { this.app = app; }
 
         // The page's own post-back fields (view state, event validation) with the given values.
         static NameValueCollection Form(string page, params string[] pairs)
