@@ -10,12 +10,12 @@ using Xunit;
 namespace Tests.Part035
 {
     // The master area's SMS templates, backup, reports, intimations and DSC list through the host, signed in as the administrator the login made.
-    public class SecondTests : IClassFixture<WebAppFixture>
+    public class SmsBackupReportsAndDscTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
         readonly Browser browser;
 
-        public SecondTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+        public SmsBackupReportsAndDscTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
 
         // The page's own post-back fields (view state, event validation) with the given values.
         static NameValueCollection Form(string page, params string[] pairs)
