@@ -12,11 +12,11 @@ namespace Tests.Part035
 {
     // 035's mail to a party through the host, with the local mail servers: the office's SMTP account is set up
     // on the settings page, then a mail is composed to a party's address and sent.
-    public class SecondMailTests : IClassFixture<MailWebFixture>
+    public class PartyMailTests : IClassFixture<MailWebFixture>
     {
         readonly MailWebFixture web;
 
-        public SecondMailTests(MailWebFixture web) { this.web = web; }
+        public PartyMailTests(MailWebFixture web) { this.web = web; }
 
         void SetUpOutgoingAccount()
         {
