@@ -80,12 +80,12 @@ namespace Tests.Part035
         }
     }
 
-    public class FourthSmsTests : IClassFixture<SmsAppFixture>
+    public class SmsGatewayTests : IClassFixture<SmsAppFixture>
     {
         readonly SmsAppFixture app;
         readonly Browser browser;
 
-        public FourthSmsTests(SmsAppFixture app) { this.app = app; browser = app.SignedInWithAccount(); }
+        public SmsGatewayTests(SmsAppFixture app) { this.app = app; browser = app.SignedInWithAccount(); }
 
         string Post(Uri url, string page, params string[] pairs)
         {
@@ -168,12 +168,12 @@ namespace Tests.Part035
 
 namespace Tests.Part035
 {
-    public class FourthIntimationTests : IClassFixture<WebAppFixture>
+    public class IntimationPagesTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
         readonly Browser browser;
 
-        public FourthIntimationTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+        public IntimationPagesTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
 
         void Exec(string db, string sql)
         {
