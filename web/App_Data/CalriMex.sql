@@ -2057,7 +2057,7 @@ GO
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (12, 0, 'compudms')
 GO
 -- The balance-sheet (SoftId 3, QuareVex.sql) and GST (16, CompuGst.sql) softwares' databases, one for every year: the
--- DMS download pages read the client's particulars and registration there. The earlier Form 49A pages (issue 41) read
+-- DMS download pages read the client's particulars and registration there. The earlier Form 49A pages read
 -- the party's ward, range and AO code from tblpm of sSoftwares.Accounting's (323, Form49A) and sSoftwares.ITDPro's (284,
 -- Form49AModify) database of the year, where the later page (Form49ANew) reads the same row of the income-tax database of
 -- the year (Tax.sql, whose tblpm the ITR import writes): they are registered as it.
@@ -4619,7 +4619,7 @@ ELSE IF @QryTyp = 6
 ELSE
     SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
 GO
--- 035 (issue 21). A party's addresses under the name most pages read them by (the mail pages read their mail ids): the
+-- 035. A party's addresses under the name most pages read them by (the mail pages read their mail ids): the
 -- address pages' tbl_Mst_PartyAddress, an address in force (not replaced by a later one) being a default one.
 CREATE VIEW pmadd AS
 SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
@@ -7467,7 +7467,7 @@ BEGIN
 END
 GO
 GO
--- 035 G5: the mail accounts the DSC certificates arrive by (dscmailentry saves one, emailsetup lists and deletes them).
+-- 035: the mail accounts the DSC certificates arrive by (dscmailentry saves one, emailsetup lists and deletes them).
 -- QType 0 the accounts; 1 one account (@accid); 101 adds, 102 changes an account; 106 deletes one.
 CREATE TABLE tbl_co_dsc_EmailAccounts (
     accid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -7496,7 +7496,7 @@ ELSE IF @Qtype = 102
 ELSE IF @Qtype = 106
     DELETE FROM tbl_co_dsc_EmailAccounts WHERE accid = @accid
 GO
--- 035 G1 (imports and data exchange). The parties' codes as the old editions knew them (swid: the old package; the
+-- 035 (imports and data exchange). The parties' codes as the old editions knew them (swid: the old package; the
 -- imports write them, the balance-only import and the repairs read them) and the log of codes added and deleted: the
 -- table repairs (~/Master/Forms/RepairDB.aspx) trim their codes.
 CREATE TABLE tbl_Mst_OldCodes (codeno varchar(20) NOT NULL, oldcode varchar(20) NOT NULL, swid int NOT NULL)
@@ -7542,7 +7542,7 @@ CREATE TABLE tbl_Mst_BankMICRMaster (
     city varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
 )
 GO
--- 035 G3: a party's contact persons (Master/Forms/ContactDetails.aspx makes, changes and deletes them; QType 9 lists the
+-- 035: a party's contact persons (Master/Forms/ContactDetails.aspx makes, changes and deletes them; QType 9 lists the
 -- office's for ContactListSelection, its first column moved last by the page).
 CREATE TABLE tblPmContact (
     AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -7578,7 +7578,7 @@ ELSE
     SELECT Name, AutoId, Designation, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
 GO
 GO
--- Issue 37 (035 G4, office assistance). The TRPs (tax return preparers) of the office's association (TrpsDetail): 1 lists
+-- 035 (office assistance). The TRPs (tax return preparers) of the office's association (TrpsDetail): 1 lists
 -- them, 2 adds one (none when the id is there: the page says so), 3 renames one, 4 deletes one.
 CREATE TABLE tbl_mst_TRP (trpid varchar(50) NOT NULL, trpname varchar(200) NULL, AssId int NULL)
 GO
@@ -7705,7 +7705,7 @@ ELSE
     FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND p.changedt IS NULL
     WHERE r.SoftwareId = @SwId AND ISNULL(r.ReturnType, 0) <> 99
 GO
--- 035 G2: the year each user works in, a software each (035's SwYearSetting sets it, 014's SwYear.GetDBYear reads it).
+-- 035: the year each user works in, a software each (035's SwYearSetting sets it, 014's SwYear.GetDBYear reads it).
 CREATE TABLE tbl_Mst_Sw_Year (
     SoftwareId int NOT NULL,
     UserId int NOT NULL,
@@ -8072,7 +8072,7 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('FrmRvatETLA01', 'Form ETLA-01, application for registration under the entry tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastETLA01'),
     ('FrmRvatLTH01', 'Form LTH-01, luxury tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastLTH01')
 GO
--- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
+-- A party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).
 CREATE PROCEDURE usp_co_sw_Switchboard_Detail @QryType int, @Soft_Id int = 0, @UserId int = 0, @CodeNo varchar(20) = NULL AS
 IF @QryType = 2
@@ -8082,25 +8082,25 @@ BEGIN
 END
 GO
 
--- issue 45: a TDS deductor's id by its code (the TDS software's employees name their deductor by it; usp_tds_GetUpdateDeductorCodeId).
+-- A TDS deductor's id by its code (the TDS software's employees name their deductor by it; usp_tds_GetUpdateDeductorCodeId).
 CREATE TABLE tbl_tds_DeductorCodeID (
     DeductorId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NOT NULL UNIQUE
 )
 GO
 
 
--- issue 42: the GST challan (PMT-6) entry saves its challans to the register through the head office's database (HO, 285).
+-- The GST challan (PMT-6) entry saves its challans to the register through the head office's database (HO, 285).
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (285, 0, 'CalriMex')
 GO
 
--- issue 42: the service-tax categories as the challans read them in the common database (005's GAR-7 e-payment, QryType 3:
+-- The service-tax categories as the challans read them in the common database (005's GAR-7 e-payment, QryType 3:
 -- a category's accounting codes, Code1 the tax, Code2 interest and other receipts, Code the penalty; 0: every category).
 CREATE PROCEDURE usp_srv_CategoryMasterUserDef @QryType int = 0, @CategoryId int = NULL, @MergeId int = NULL AS
 SELECT ServiceNo AS CategoryId, ServiceName AS CategoryName, Code1, Code2, Code FROM tbl_cr_Services
 WHERE @QryType <> 3 OR ServiceNo = @CategoryId ORDER BY ServiceNo
 GO
 
--- issue 42: the fringe benefit tax software's database (SoftId 4, CompuFbt.sql) for the years FBT was paid.
+-- The fringe benefit tax software's database (SoftId 4, CompuFbt.sql) for the years FBT was paid.
 DECLARE @y int
 SET @y = 2006
 WHILE @y <= 2010
@@ -8110,19 +8110,19 @@ BEGIN
 END
 GO
 
--- issue 43: whether a party code exists (DMS capture, search, approval, CheckClientExist; 035 IsClientExist): its code and name
+-- Whether a party code exists (DMS capture, search, approval, CheckClientExist; 035 IsClientExist): its code and name
 CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
 SELECT codeno AS CodeNo, name AS PartyName FROM pmnam WHERE codeno = LTRIM(RTRIM(@CodeNo)) AND changedt IS NULL
 GO
 
--- issue 43: the DMS departments, kept in the DMS database, as the setup page reads them through the common one
+-- The DMS departments, kept in the DMS database, as the setup page reads them through the common one
 CREATE SYNONYM tbl_CO_DMS_DeptType FOR compudms.dbo.tbl_CO_DMS_DeptType
 GO
 CREATE SYNONYM tbl_CO_DMS_DefaultDeptType FOR compudms.dbo.tbl_CO_DMS_DefaultDeptType
 GO
 
 
--- issue 41: the office's parties as the statutory forms read them (019/029; the forms database's synonym frm_Party,
+-- The office's parties as the statutory forms read them (019/029; the forms database's synonym frm_Party,
 -- made by CompuData's usp_frm_General 24): the party with its PAN and its first address in force.
 CREATE VIEW vw_frm_Party AS
 SELECT p.codeno, p.name, ISNULL(p.NameRt, p.name) AS namert, p.statu AS Statu, ISNULL(p.Paccno, i.paccno) AS Paccno,
@@ -8364,14 +8364,14 @@ WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
 
 
--- issue 36: a party's password asked before a module opens it (FrmAskPassword): the password kept for it (encrypted, with
+-- A party's password asked before a module opens it (FrmAskPassword): the password kept for it (encrypted, with
 -- its hint; SetPartyPassword), then the party's name.
 CREATE PROCEDURE usp_Mst_GetPartyPassword @CodeNo varchar(20) AS
 SELECT Belvanex, BelvanexHint FROM tbl_Mst_PartyPassword WHERE CodeNo = @CodeNo
 SELECT name AS Name FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 GO
 
--- issue 36: a group's feature rights (EditGroup): its rights string of a software (tblUserGroupPermission, a character a
+-- A group's feature rights (EditGroup): its rights string of a software (tblUserGroupPermission, a character a
 -- feature in FID order; a place past the string allows, as usp_coo_UserFeatureRights reads it). @QryType 1 allows a feature
 -- to the group or not (@featureid; the DMS's security level and departments, -991 and -992, are not kept); other: the
 -- features of the software with the group's right to each, every feature applicable to every level.
@@ -8399,7 +8399,7 @@ ELSE IF @QryType = 0
     FROM tbl_co_sw_features f WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
 GO
 
--- issue 36: where a party's physical file of each software and year is kept (FilingViewer: its grid lists the softwares' year
+-- Where a party's physical file of each software and year is kept (FilingViewer: its grid lists the softwares' year
 -- databases, @Qtype 1; a cell changed is saved, 3).
 CREATE TABLE tbl_Mst_PartyFilingDetail (
     CodeNo varchar(20) NOT NULL, SwId int NOT NULL, SwYr int NOT NULL, FilingDesc varchar(500) NULL
@@ -8418,7 +8418,7 @@ ELSE
     WHERE d.[Year] > 0 ORDER BY d.SoftId, d.[Year] DESC
 GO
 
--- issue 36: a client's login asked for by its PAN (ClientUserCreation): the parties of the PAN with their birth date as the page
+-- A client's login asked for by its PAN (ClientUserCreation): the parties of the PAN with their birth date as the page
 -- takes it (dd/mm/yyyy), the party's contact persons and its addresses' mobiles and mails (either confirms the client).
 CREATE PROCEDURE usp_Coo_GetUserByPanNo @PanNo varchar(20) AS
 SELECT codeno, name, 1 AS nameid, CONVERT(varchar(10), Birth, 103) AS birth FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%'
@@ -8427,7 +8427,7 @@ SELECT a.Mobile AS mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2 FROM tbl_M
 WHERE p.Paccno = @PanNo AND @PanNo <> ''
 GO
 
--- issue 37: the register's returns whose ITR-V date is picked from the e-filing portal (PickCPCDate, ChormePostServices'
+-- The register's returns whose ITR-V date is picked from the e-filing portal (PickCPCDate, ChormePostServices'
 -- RUPDCR): each filed return with its party, acknowledgement, CPC date and the party's e-filing login (CompuData's
 -- tbl_tax_nt); the remark entries (ReturnType 99) are left out.
 CREATE PROCEDURE usp_Mst_VFormDateEntryByPickUp @QType int = 0, @cmsassid int = 0 AS
@@ -8438,7 +8438,7 @@ FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo AND p.changedt 
 WHERE ISNULL(r.ReturnType, 0) <> 99 AND r.FilingDate IS NOT NULL
 GO
 
--- issue 36: the contact details the parties gave on their returns, as the e-filing portal's contact update takes them
+-- The contact details the parties gave on their returns, as the e-filing portal's contact update takes them
 -- (frmPMContactDetailOnITR's grid, its cells saved by the page itself): @QType 2 makes a row for each party of @CodeList
 -- (codes separated by commas, the parties picked) that has none, from its master (name, status, PAN, birth date), its
 -- e-filing password (CompuData's tbl_tax_nt) and its latest address's mobile and mail, then lists them.
@@ -8462,7 +8462,7 @@ SELECT RecordId, CodeNo, PartyName, Status, ISNULL(DOBOther, '') AS DOBOther, PA
 FROM pmContactDetailOnItr WHERE ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + CodeNo + ',%' ORDER BY CodeNo
 GO
 
--- issue 36: what a user (@listType 0) or a group (1) may open (ViewPermissionList): its parties (CodeType 1) with their names,
+-- What a user (@listType 0) or a group (1) may open (ViewPermissionList): its parties (CodeType 1) with their names,
 -- then its party groups (CodeType 2).
 CREATE PROCEDURE usp_co_getpermissionlist @listType int = 0, @listId int = 0 AS
 SELECT p.CodeGroup AS [Code No], ISNULL(n.name, '') AS [Name] FROM tblUserPartyPermission p LEFT JOIN pmnam n ON n.codeno = p.CodeGroup AND n.changedt IS NULL
@@ -8472,9 +8472,9 @@ WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 2
 GO
 
 
--- issue 38: the TRACES registration page (~/TDS/Tan_Reg/TanReg.aspx, Update_UserId): QType 5 the latest year of the TDS
+-- The TRACES registration page (~/TDS/Tan_Reg/TanReg.aspx, Update_UserId): QType 5 the latest year of the TDS
 -- software's databases, whose database keeps the deductor's registration (usp_TDS_UpdateChallanStatus).
--- issue 55: 22 the years of the TDS software's databases (the challan status page's "All"); 6-15 the TAN registration
+-- 22 the years of the TDS software's databases (the challan status page's "All"); 6-15 the TAN registration
 -- report (Tan_Reg_Rpt): the TDS parties (of the user's association) whose registration number (6, 14), user id (8),
 -- password (10) or changed password (12) is kept on TanReg, the odd QTypes those without it; 14 and 15 only the parties
 -- with a TAN; @Order 2 by name, else by code.
@@ -8497,7 +8497,7 @@ ELSE IF @QType BETWEEN 6 AND 15
     WHERE (@QType % 2 = 0 AND Kept <> '') OR (@QType % 2 = 1 AND Kept = '')
     ORDER BY CASE WHEN @Order = 2 THEN [Name] ELSE [Code No] END
 GO
--- issue 55: the receipt number of a deductor's original (not revised) statement of a year, form and quarter in the
+-- The receipt number of a deductor's original (not revised) statement of a year, form and quarter in the
 -- return-filing register (GetChallanStatus2: the defaults' file from TRACES is opened with it).
 CREATE PROCEDURE getOriginalRRNo @CodeNo varchar(20), @Quarter int, @Yr varchar(10), @FormNo varchar(10), @SoftwareId int = 2 AS
 SELECT TOP 1 SNo AS SNO FROM tblReturnFilingMaster
@@ -8505,7 +8505,7 @@ WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @F
 ORDER BY autoReturnId
 GO
 
--- issue 36: the parties' Aadhaar link (frmPMAadharLink, ajaxPrintAadhar): a party is linked (AadharLinkStatus 1) once its
+-- The parties' Aadhaar link (frmPMAadharLink, ajaxPrintAadhar): a party is linked (AadharLinkStatus 1) once its
 -- Aadhaar number is kept in its master; @QType 1 (and 11) lists the parties linked (@AadharLinkStatus 1) or not (0), only those
 -- of the tax software when @Tax is 1, of the user's association (@cmsassid, 0: any), with the portal's answer the page keeps
 -- in pmcid; 2 lists their bank accounts (or those of the parties of @CodeList, codes separated by commas) for pre-validation.
@@ -8527,14 +8527,14 @@ ELSE
     ORDER BY p.codeno
 GO
 
--- issue 36: the parties picked on ManageGroup (@Codes, codes separated by commas, quoted or not) put in the group whose id is
+-- The parties picked on ManageGroup (@Codes, codes separated by commas, quoted or not) put in the group whose id is
 -- @GroupNo (0: in no group).
 CREATE PROCEDURE usp_Mst_MultiGroupCodeSave @GroupNo int = 0, @Codes varchar(8000) = '' AS
 UPDATE pmnam SET GRPNO = (SELECT g.grpno FROM pmgroup g WHERE g.GroupId = @GroupNo)
 WHERE ',' + REPLACE(REPLACE(@Codes, '''', ''), ' ', '') + ',' LIKE '%,' + codeno + ',%' AND changedt IS NULL
 GO
 
--- issue 41: Form 3 of the Income Declaration Scheme, 2016 (Form3.aspx, where the dashboard's name leads: Default's
+-- Form 3 of the Income Declaration Scheme, 2016 (Form3.aspx, where the dashboard's name leads: Default's
 -- get_formname): the form's row and its annexures (tbl_itf_Form3_Annex: ntype 1-3 the payments, from GetData1;
 -- tbl_itf_Form3_Detailsofclaim: ntype 4 the tax deducted claimed, from GetData2), read back through usp_itf_GetFormData.
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 3 (Income Declaration Scheme, 2016)',
@@ -8611,7 +8611,7 @@ BEGIN
 END
 GO
 
--- issue 41: Forms ST-6 and ST-7 in their later versions (FormSt-6New.aspx, FormSt-7New.aspx): saved in the forms' tables
+-- Forms ST-6 and ST-7 in their later versions (FormSt-6New.aspx, FormSt-7New.aspx): saved in the forms' tables
 -- with their later points; their own names in the party's list lead the dashboard's Edit to their pages.
 CREATE PROCEDURE usp_srv_DataFormST6_New @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0,
     @ClientId varchar(20) = NULL, @AssYear int = NULL, @CrossObjectionNo varchar(500) = NULL,
@@ -8691,7 +8691,7 @@ BEGIN
 END
 GO
 
--- issue 41: Form A (statement for the registration of a firm; FormA.aspx) with its branches (formABranch.aspx) and
+-- Form A (statement for the registration of a firm; FormA.aspx) with its branches (formABranch.aspx) and
 -- partners (FormAPartner.aspx), each a grid of rows of the form's number: a new form's first open writes the party's
 -- branch addresses under the number usp_itf_GetMax gives, which its first save then takes (and answers as srno for the
 -- branch and partner pages); BranchId / PartnerId 0 adds a row, another updates that row.
@@ -8774,7 +8774,7 @@ DELETE FROM tbl_itf_FormAPartner WHERE SrNo = @SrNo AND PartyCode = @PartyCode A
 GO
 
 
--- issue 45: a party's data taken out and put back table by table (026's BackupData and RestoreDataBase, from 035's
+-- A party's data taken out and put back table by table (026's BackupData and RestoreDataBase, from 035's
 -- ExportParty and frmImport; 024's MigrationWindow): the tables of each database (DbId 0 this one, else the SoftId of
 -- tblAppDatabases) with the column that holds the party's code.
 CREATE TABLE tbl_co_SoftTableDetails (
@@ -8879,7 +8879,7 @@ ELSE
 RETURN 0
 GO
 
--- issue 34: the partners, members (the party's status; 3 an HUF's members, no shares), directors (12-14, 16) and trustees
+-- The partners, members (the party's status; 3 an HUF's members, no shares), directors (12-14, 16) and trustees
 -- (8) of a party imported from a workbook (XlImportExport, SaveExcelData), as UspPartner's Insert* keep them: the rows
 -- of @gridList (<TblPartner Name=".." Percent=".." .../>, <TblDirector Designation=".." .../>; dates day first, month by
 -- name) replace the party's of the year, the share given as a percentage (PrShare 1); trustees come through
@@ -8933,12 +8933,12 @@ BEGIN
 END
 GO
 
--- issue 42: a party's login to the GST portal (031's import keeps it, SaveGstUserIdBelvanex; 005's GST challan reads it
+-- A party's login to the GST portal (031's import keeps it, SaveGstUserIdBelvanex; 005's GST challan reads it
 -- here and through the GST database's usp_gst_OnlineActivity).
 CREATE TABLE tbl_co_gst_onlineinfo (codeno varchar(20) NOT NULL PRIMARY KEY, Username varchar(100) NULL, Password varchar(100) NULL)
 GO
 
--- issue 42: a 26QB purchaser's login to the TDS portal for its Form 16B (005 ConsoOnlineActivities, Frm26QB_OnlineAjax,
+-- A 26QB purchaser's login to the TDS portal for its Form 16B (005 ConsoOnlineActivities, Frm26QB_OnlineAjax,
 -- Form26QB_webdriver's LoginDetail): usp_cr_Form26QB QryType 11 reads it (with @UserStatus: the TAN's registration
 -- status kept first), 111 keeps it, on the party's row of tbl_cr_Form16BTraces marked isPermanent and on each of its
 -- requests' rows, where the webdriver reads it (SaveStatus, SaveReqid); 12 gives the party's particulars and its default address for the portal's form.
@@ -9010,7 +9010,7 @@ ELSE IF @QryType = 10
     ORDER BY Id DESC
 GO
 
--- issue 37: the UDIN register (UDIN_Ajax_report's print, action=PRINTUDIN): the documents certified with their UDIN, the
+-- The UDIN register (UDIN_Ajax_report's print, action=PRINTUDIN): the documents certified with their UDIN, the
 -- kind of certificate (TypeOfCert, the print's numbers 1..) and the party. QType 1: the entries whose AID is in @AIDsTR
 -- (ids separated by commas; none given: all), of @DocStatus (0: any).
 CREATE TABLE tbl_Mst_UDIN_Register (
@@ -9027,7 +9027,7 @@ IF @QType = 1
     ORDER BY u.UDINDate, u.AID
 GO
 
--- issue 38: Qtype 2: the parties whose birthday (pmnam.Birth) falls on @dt's day and month, with the e-mails of their first
+-- Qtype 2: the parties whose birthday (pmnam.Birth) falls on @dt's day and month, with the e-mails of their first
 -- address (Email its first, mailid1 its second), for the birthday mail (035's clstaxprint.Print_ClientlistDobreportMasterSMS,
 -- whose list AjaxSendmailmst's startmail=7 puts on the mail list). The birthday page's kinds (BirthdayReminder's ddlBdType):
 -- 1 the birthdays of @dt's day, 51 of its month, 52 of the seven days from it; two lists, the parties born then (their
@@ -9058,7 +9058,7 @@ BEGIN
     ORDER BY MONTH(p.SignDob), DAY(p.SignDob), p.codeno
 END
 GO
--- issue 36: the parties whose balance sheet is opened from their tax data (FrmSetPartySw): QType 0 lists the parties with
+-- The parties whose balance sheet is opened from their tax data (FrmSetPartySw): QType 0 lists the parties with
 -- the tax software and not the balance sheet (@DbName, the year's tax database, is not read: the master says which
 -- software a party has); 1 gives the balance sheet to the codes of @CodeList (quoted codes, comma separated).
 CREATE PROCEDURE usp_mst_TaxToBalApplicable @QType int, @CodeList varchar(max) = NULL, @DbName varchar(100) = NULL AS
@@ -9067,7 +9067,7 @@ IF @QType = 1
 ELSE
     SELECT codeno AS CodeNo, name AS Name FROM pmnam WHERE tax = 1 AND ISNULL(bal, 0) = 0 AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%' ORDER BY codeno
 GO
--- issue 37: the payers as the outstanding demand report (035 ajaxPrintOutstanding) reads them: the tax parties of pmnam,
+-- The payers as the outstanding demand report (035 ajaxPrintOutstanding) reads them: the tax parties of pmnam,
 -- TaxID their code (the key of their e-filing login, CompuData's tbl_tax_nt); a party here is deactivated per software
 -- (its tax flag, ActiveDactiveParty), so none is deactive. groupnam: the party groups (pmgroup) under the name it reads.
 CREATE VIEW groupnam AS SELECT * FROM pmgroup
@@ -9077,7 +9077,7 @@ SELECT codeno, name, Paccno AS paccno, GRPNO AS grpno, changedt, tax, CAST(0 AS 
 GO
 
 
--- issue 41: Form 49A's earlier page (Form49A.aspx, reached by its address once the dashboard has begun a form; the
+-- Form 49A's earlier page (Form49A.aspx, reached by its address once the dashboard has begun a form; the
 -- dashboard's Create and Edit of Form 49A open Form49ANew): saved in tbl_itf_F49AMaster under the name Form 49A, opened
 -- again (usp_itf_GetFormData) and printed by the dashboard's preview (Cls_ITForm_Form49A).
 CREATE TABLE tbl_itf_F49AMaster (
@@ -9097,7 +9097,7 @@ END
 UPDATE tbl_itf_F49AMaster SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = CONVERT(datetime, NULLIF(@DOB, '')), Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, Ward = @Ward, IWeName = @IWeName, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), Range2 = @Range2, CIT = @CIT, AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
--- issue 41: Form 49A modify's earlier page (Form49AModify.aspx, reached by its address once the dashboard has begun a form;
+-- Form 49A modify's earlier page (Form49AModify.aspx, reached by its address once the dashboard has begun a form;
 -- the dashboard's Create and Edit of it open Form49AModifyNew): the request for a new PAN card or changes in PAN data, saved
 -- in tbl_itf_F49AModify under the name Form 49A Modify (its title, sex and address for communication as their lists'
 -- indexes), opened again and printed by the dashboard's preview (ClsF49ModifyInBox).
@@ -9120,6 +9120,6 @@ UPDATE tbl_itf_F49AModify SET AreaO = @AreaO, CardName = @CardName, Communicatio
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
 
--- issue 55: the parties' e-filing logins, kept in CompuData, as the common database names them (BulkXMLImport's update)
+-- The parties' e-filing logins, kept in CompuData, as the common database names them (BulkXMLImport's update)
 CREATE SYNONYM tbl_tax_Nt FOR CompuData.dbo.tbl_tax_nt
 GO

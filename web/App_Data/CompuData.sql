@@ -1239,7 +1239,7 @@ ELSE IF @QryType = 43
     SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND RowIndex = @RowIndex
 GO
 
--- 035 (issue 21). The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns; the
+-- 035. The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns; the
 -- SMS lists' template list gives its text, selectmsgbyid).
 CREATE TABLE tblSMSTemplate (
     TemplateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1272,7 +1272,7 @@ ELSE IF @qrytype = 'update'
 ELSE IF @qrytype = 'remove'
     DELETE FROM tblSMSTemplate WHERE TemplateId = @TemplateId
 GO
--- 035 (issue 21). The digital signature certificates (PFX) processed for the parties (frmPfxProcess, usp_tax_processPfx)
+-- 035. The digital signature certificates (PFX) processed for the parties (frmPfxProcess, usp_tax_processPfx)
 -- with the details of their renewal form (PrintDSCRenewalForm), and the DSC settings: the proposer and place of the
 -- renewal forms and the passwords tried on uploaded PFX files (tbl_co_DscSetup, one row).
 CREATE TABLE tbl_tax_ProcessPfx (
@@ -1345,7 +1345,7 @@ ELSE
         AND (@GenerateFlag NOT IN (0, 1) OR (@GenerateFlag = 0 AND ISNULL(GeneratedFile, '') = '') OR (@GenerateFlag = 1 AND ISNULL(GeneratedFile, '') <> ''))
     ORDER BY pfxExpiryDt
 GO
--- 035 (issue 21). The intimations u/s 143(1) received for the parties (the CPC's mails, one row per party, year and CPC
+-- 035. The intimations u/s 143(1) received for the parties (the CPC's mails, one row per party, year and CPC
 -- reference; the file itself as bytes or under ~/PData/CompuTax/<year>/<code>/; isZeroReturn 1 for a return of no
 -- income, which Intimation1 marks archived), what was done about them, and the
 -- setup of their archiving (one row). usp_tax_Intimation143: Select (a year) / ALLYEAR list them for the search
@@ -1496,7 +1496,7 @@ ELSE IF @QryId = 'UPOldStatusA213'
 ELSE IF @QryId = 'UPOldStatusA4413'
     UPDATE tbl_tax_IntimationUpdateStatus SET A4413Update = 'Y'
 GO
--- 035 (issue 21). Where the intimation page (Intimation143.aspx) was left when it opened the tax computation, by session
+-- 035. Where the intimation page (Intimation143.aspx) was left when it opened the tax computation, by session
 -- (usp_IntimationLastPageStatus Save; Select gives it back when the computation returns with FromTax=1).
 CREATE TABLE tbl_tax_IntimationLastPageStatus (
     Sessionid varchar(100) NOT NULL, AssYear int NULL, SearchStr varchar(200) NULL, FirstSort int NULL, SecSort int NULL,
@@ -1537,7 +1537,7 @@ CREATE TABLE tbl_cr_Master (
     ITDUserid varchar(100) NULL
 )
 GO
--- 035 (issue 21): a party's income-tax e-filing login as the imports from other packages bring it in
+-- 035: a party's income-tax e-filing login as the imports from other packages bring it in
 -- (031 ImportCommonTDS.SaveTaxUserIdBelvanex). TaxID (the party's code, one login a party) and isActive are what the
 -- outstanding demand report (035 ajaxPrintOutstanding) joins its payers on.
 CREATE TABLE tbl_tax_nt (
@@ -1573,7 +1573,7 @@ CREATE TABLE tbl_srv_MiscInfo (
 )
 GO
 GO
--- 035 G5: the DSC Class 2 applications (frmRegClass2 saves one, PrintDSCRenewalForm fills the form from it). QType 101 adds
+-- 035: the DSC Class 2 applications (frmRegClass2 saves one, PrintDSCRenewalForm fills the form from it). QType 101 adds
 -- an application and answers its regid; 1 reads one (@regid); 103 records the file generated for it.
 CREATE TABLE tbl_co_dsc_reg_class2 (
     regid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1615,7 +1615,7 @@ ELSE IF @QType = 103
     UPDATE tbl_co_dsc_reg_class2 SET GeneratedFile = @GeneratedFile WHERE regid = @regid
 GO
 GO
--- 035 G5: the DSC Class 3 applications (frmRegClass3 saves one, PrintDSCRenewalForm fills the form from it). QType 101 adds
+-- 035: the DSC Class 3 applications (frmRegClass3 saves one, PrintDSCRenewalForm fills the form from it). QType 101 adds
 -- an application and answers its regid; 1 reads one (@regid); 103 records the file generated for it.
 CREATE TABLE tbl_co_dsc_reg_class3 (
     regid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1663,7 +1663,7 @@ ELSE IF @QType = 1
 ELSE IF @QType = 103
     UPDATE tbl_co_dsc_reg_class3 SET GeneratedFile = @GeneratedFile WHERE regid = @regid
 GO
--- 035 G3: the reminders of a software's entry (035's clientajax saves, reads and deletes them; CalriMexV2/Reminder.aspx
+-- 035: the reminders of a software's entry (035's clientajax saves, reads and deletes them; CalriMexV2/Reminder.aspx
 -- lists those due on a day and month: the day between RDFrom and RDTo, the month between RMFrom and RMTo, 0 for every one).
 -- insertupdatecopy saves as insertupdate: no column shows where the year copied to (@copyyear) is kept.
 CREATE TABLE tbl_mst_reminders (
@@ -1705,7 +1705,7 @@ ELSE IF @Qtype = 'selectfiltered'
     WHERE (ISNULL(RDFrom, 0) = 0 OR @RDFrom BETWEEN RDFrom AND CASE WHEN ISNULL(RDTo, 0) = 0 THEN RDFrom ELSE RDTo END)
         AND (ISNULL(RMFrom, 0) = 0 OR @RMFrom BETWEEN RMFrom AND CASE WHEN ISNULL(RMTo, 0) = 0 THEN RMFrom ELSE RMTo END)
 GO
--- issue 44: the common database's objects a software's database names as its own (DBConnect.UpdateSynonym and the
+-- The common database's objects a software's database names as its own (DBConnect.UpdateSynonym and the
 -- pages that list them): a synonym for each object of @ObjXML (<objects><object name='x'/>...) this database lacks.
 CREATE PROCEDURE usp_co_CheckSynonyms @CO_DB varchar(128), @ObjXML varchar(max) AS
 DECLARE @pos int, @end int, @name varchar(128), @sql varchar(1000)
@@ -1724,7 +1724,7 @@ END
 GO
 
 
--- issue 43: the DMS's "documents online" mail list (AjaxSendmaildms, frmRepMaildms; 028 SendMailDms mails it) and the
+-- The DMS's "documents online" mail list (AjaxSendmaildms, frmRepMaildms; 028 SendMailDms mails it) and the
 -- log of the mails sent (usp_Mst_getEmail), beside the SMS queue
 CREATE TABLE tbl_dms_SetMail (
     CodeNo varchar(50) NOT NULL, sname varchar(200) NULL, panno varchar(50) NULL, Email varchar(200) NULL,
@@ -1797,7 +1797,7 @@ ORDER BY DeliveryTime
 GO
 
 
--- issue 37: the deposits made against a party's outstanding demand of a year (DemandDepositDetail's grid: @MainRowid the
+-- The deposits made against a party's outstanding demand of a year (DemandDepositDetail's grid: @MainRowid the
 -- demand's row): listed ('Select': the row's id, then its date and amount), a cell saved ('UPDATE', @FieldName the grid's
 -- column; a new row (@RowId 0) is made first; answers the row's id), a row added ('INSERT') and deleted.
 CREATE TABLE tbl_tax_DemandDeposit (
@@ -1827,7 +1827,7 @@ BEGIN
 END
 GO
 
--- issue 40: the mail templates of the outstanding-bill mails (Bill_Mailoutstanding lists them, selectnameid; the mail endpoint
+-- The mail templates of the outstanding-bill mails (Bill_Mailoutstanding lists them, selectnameid; the mail endpoint
 -- Ajex_SendMail keeps a new one, insert, and gives one's subject and text, selectmsgbyid); @outstandingflag 1 for the mails
 -- of many bills, 2 for one bill's.
 CREATE TABLE tblEmailTemplate (
@@ -1850,7 +1850,7 @@ ELSE IF @qrytype = 'insert'
 GO
 
 
--- issue 42: the GST interest setup (005 ChallanEntryGSTAjax getintrate_new: the page reads the CMP-08 quarters here,
+-- The GST interest setup (005 ChallanEntryGSTAjax getintrate_new: the page reads the CMP-08 quarters here,
 -- formtype 2; the GST database's usp_gst_G3BIntrst_Reports the GSTR-3B months): by financial year (finyear, its first
 -- year), month (1-12) or quarter (1-4), the states it holds for (statecd, their codes), turnover over 5 crore (1) and
 -- the quarterly scheme (qrmp 0; NULL: either), the periods of interest after the due date (from/to, to NULL: open) and
@@ -1883,7 +1883,7 @@ BEGIN
 END
 GO
 
--- issue 37: cash transactions. tbl_Tax_CashTran holds the deposits the e-filing portal lists for a party (its page's table
+-- Cash transactions. tbl_Tax_CashTran holds the deposits the e-filing portal lists for a party (its page's table
 -- posted to FrmSavePostFile, Usp_Tax_CashTran XML_TAX_..: C0 the transaction's number (accSeqNo), C1 bank, C2 account,
 -- C3 amount; rows whose first cell is no number are headings), listed by FrmCashDep_Ajax (select: the transactions, then the
 -- responses entered). A transaction's response (OnlineTrans, usp_tax_OnlineCash_details; OnlineCash_Ajax writes its fields)
@@ -2046,7 +2046,7 @@ BEGIN
 END
 GO
 
--- issue 38: the list of parties the office's bulk mail (035's AjaxSendmailmst, SendMailmstLocal: the birthday mails) goes to.
+-- The list of parties the office's bulk mail (035's AjaxSendmailmst, SendMailmstLocal: the birthday mails) goes to.
 -- qtype 0: the list; 1: a party put on it (again); 2: a party taken off; 3: the list emptied; 5: the parties AjaxSendmailmst
 -- copied into tempdb..tbltmpMST put on it; 6: the parties mailed (@MaxStr: <E><I codeno=".."/>..</E>) taken off.
 CREATE TABLE tbl_mst_SetMail (
@@ -2086,7 +2086,7 @@ BEGIN
     END
 END
 GO
--- issue 37: the intimations the archiving setup (tbl_tax_IntimationSetup, IntimationSetup.aspx) picks, not archived
+-- The intimations the archiving setup (tbl_tax_IntimationSetup, IntimationSetup.aspx) picks, not archived
 -- (Archive) nor kept out of it (NotDel): ITR intimations whose difference is up to the amount set, the ITR-V ones,
 -- those whose action is taken (processed), those whose demand is deposited (a demand with its action date).
 -- GetFileToDel lists them (IntimationToDelete's grid, then those kept out); ApplyAsSetup archives them (UpdateIntStatus).
@@ -2114,7 +2114,7 @@ END
 ELSE IF @QryId = 'ApplyAsSetup'
     UPDATE tbl_tax_Intimation143 SET Archive = 1 WHERE RowId IN (SELECT RowId FROM #todel)
 GO
--- issue 38: the DSC mail filters (~/Master/dsc/Adddscfilters.aspx?AccId=.., opened from the DSC mail accounts' list): the
+-- The DSC mail filters (~/Master/dsc/Adddscfilters.aspx?AccId=.., opened from the DSC mail accounts' list): the
 -- senders an account's PFX mails come from and the passwords tried on their certificates (the mail reader, ReadIEmail.exe,
 -- is Windows only and in no part). QType 2: the account (the main database's tbl_co_dsc_EmailAccounts) and its filters in
 -- the grid's order (DtlId, the row id, first); 103 adds a filter, 104 changes one (@DtlId): each answers its DtlId, -2 when
@@ -2158,7 +2158,7 @@ ELSE IF @Qtype = 105
     DELETE FROM tbl_co_dsc_EmailFilters WHERE DtlId = CAST(@DtlId AS int)
 GO
 
--- 035 (issue 68). The returns sent through the vendor's ERI gateway and its last answer for each (GetEriStatus.aspx): the
+-- 035. The returns sent through the vendor's ERI gateway and its last answer for each (GetEriStatus.aspx): the
 -- tax module's upload that queues them is in no part, so a new install lists none. SELECT2 those of a year (@ayear, 0 all)
 -- with the party's name, PAN and birth date (the ITR-V's password), the register's filing date of the acknowledgement and
 -- the status the page reads; @Filter 0 all, 1 not filed yet, 2 filed, 3 ITR-V downloaded; @sortcol 1 code, 2 name, 3 PAN,

@@ -20,7 +20,7 @@ VALUES (@ClientId, @AssYear, @TransactionCash, @PaymentType, @Tax, @Surcharge, @
     @Penalty, @Other, @Total, @DraweeBankId, @ChequeNo, @ChequeDate, @Challanno, @ClearingDate, @BSRCode, @DispatchDate, @ChSrNo)
 GO
 
--- issue 42: challan 283's amounts (005 getSwAmount.aspx, @Forchallan 1): the fringe benefit tax of the party's year and
+-- Challan 283's amounts (005 getSwAmount.aspx, @Forchallan 1): the fringe benefit tax of the party's year and
 -- its interest, as the FBT return computes them (tbl_fbt_TaxComputed: the return's computation, which no part here
 -- writes), less the tax of the challans of the year already passed on (tbl_fbt_Challan).
 CREATE TABLE tbl_fbt_TaxComputed (ClientId varchar(20) NOT NULL, AssYear int NOT NULL, TaxPayable decimal(18,2) NULL, Interest decimal(18,2) NULL)

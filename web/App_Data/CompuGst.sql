@@ -10,7 +10,7 @@ IF @QryType = 'GETALLDATA'
     SELECT * FROM tbl_gst_ginfo WHERE codeno = @codeno
 GO
 
--- issue 42: what 005's GST challan (ChallanEntryGSTAjax) reads of the software's GSTR-3B. The return's summary of a
+-- What 005's GST challan (ChallanEntryGSTAjax) reads of the software's GSTR-3B. The return's summary of a
 -- month (Period 1-12, the calendar month; this database is the year's): the tax on outward supplies (tag 'taxl_os'),
 -- on inward supplies liable to reverse charge ('tloi') and the input tax credit ('tiitc'), by IGST, CGST, SGST and cess.
 CREATE TABLE tbl_gst_3BSummary (codeno varchar(20) NOT NULL, Period int NOT NULL, tag varchar(20) NOT NULL,

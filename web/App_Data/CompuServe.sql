@@ -30,7 +30,7 @@ CREATE PROCEDURE usp_srv_CategoryMaster @QryType int = 0, @CodeNo varchar(20) = 
 SELECT CategoryId, CategoryName FROM tbl_srv_CategoryMaster ORDER BY CategoryId
 GO
 
--- issue 42: the service-tax challans (TR-6 / GAR-7) that 005's register passes on once cleared (ClearingEntry) or saved
+-- The service-tax challans (TR-6 / GAR-7) that 005's register passes on once cleared (ClearingEntry) or saved
 -- cleared on the entry page (ChallanEntry1): usp_srv_InsertUpdateChallanRegister, keyed by the register's challan id ChSrNo.
 CREATE TABLE tbl_srv_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, TransactionCash int NULL,
     Tax decimal(18,2) NULL, Surcharge decimal(18,2) NULL, EdCessAmount decimal(18,2) NULL, HigherEdCessAmount decimal(18,2) NULL,
@@ -60,7 +60,7 @@ VALUES (@ClientId, @TransactionCash, @Tax, @Surcharge, @EdCessAmount, @HigherEdC
 GO
 
 
--- issue 43: a party's login to the service-tax e-return portal by period (018's LoginServe saves it, QType 1; 035's
+-- A party's login to the service-tax e-return portal by period (018's LoginServe saves it, QType 1; 035's
 -- FrmServAjax reads it, QType 2)
 CREATE TABLE tbl_srv_EReturnInfo (
     ClientId varchar(20) NOT NULL, Period int NOT NULL, userid varchar(100) NULL, belvanex varchar(100) NULL
@@ -78,7 +78,7 @@ ELSE IF @QType = 2
 GO
 
 
--- issue 41: the assessee's jurisdiction and signatory as the service-tax software keeps them (034 Form 49B reads them
+-- The assessee's jurisdiction and signatory as the service-tax software keeps them (034 Form 49B reads them
 -- from the service-tax database of the year, which is registered for every year).
 CREATE TABLE tblpm (
     clientid varchar(20) NOT NULL, WARD varchar(50) NULL, RANGE varchar(50) NULL, WDNO varchar(20) NULL, AOCODE varchar(50) NULL,
@@ -87,7 +87,7 @@ CREATE TABLE tblpm (
 GO
 
 
--- issue 42: the software's service categories as the challans and 035's user-defined services read them: QryType 0 every
+-- The software's service categories as the challans and 035's user-defined services read them: QryType 0 every
 -- category not merged into another, 3 the category @CategoryId with its accounting codes; with @MergeId (035 FrmServAjax)
 -- @CategoryId is merged into that category (0: the merge taken back).
 CREATE PROCEDURE usp_srv_CategoryMasterUserDef @QryType int = 0, @CategoryId int = NULL, @MergeId int = NULL AS
@@ -98,7 +98,7 @@ ELSE
     WHERE (@QryType = 3 AND CategoryId = @CategoryId) OR (@QryType <> 3 AND MergeId IS NULL) ORDER BY CategoryId
 GO
 
--- issue 43: the ST-3 returns filed (AYEAR '2015-2016', Period the half year, srvQuater the quarter of the 2012-13 first half's
+-- The ST-3 returns filed (AYEAR '2015-2016', Period the half year, srvQuater the quarter of the 2012-13 first half's
 -- two returns, else 0), which the DMS's service-tax documents page (018 OpenMultiDocSoftWise) asks before it offers the
 -- current, not yet filed, return and challans (QryType 6: the latest).
 CREATE TABLE tbl_srv_ReturnFiling (

@@ -93,7 +93,7 @@ ELSE IF @QryTyp IN (39, 205, 206)
     SELECT Code AS MisntCode, Particular FROM tbl_tds_DedTyp_MinstryCd
     WHERE Typ = CASE @QryTyp WHEN 39 THEN 'M' WHEN 205 THEN 'F' ELSE 'S' END ORDER BY Particular
 GO
--- issue 45: the deductees and employees a deductor's data brings from another package (031 ImportCommonTDS, through
+-- The deductees and employees a deductor's data brings from another package (031 ImportCommonTDS, through
 -- 035's imporStatusWistPartySelection): a deductee of a form (26Q, 27Q, 27EQ) once by name and PAN, an employee (24Q)
 -- under the deductor's id (the common database's tbl_tds_DeductorCodeID, made at its first employee).
 CREATE TABLE tbl_tds_DeducteeMaster (
@@ -154,7 +154,7 @@ END
 GO
 
 
--- issue 42: the challans 281 that 005's register passes on once cleared (ClearingEntry: UpdateInsertChallanFromRegister,
+-- The challans 281 that 005's register passes on once cleared (ClearingEntry: UpdateInsertChallanFromRegister,
 -- keyed by the register's challan id ChSrNo; a challan cleared again changes its row).
 CREATE TABLE tbl_tds_ChallanEntry (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NULL, Quarter int NULL,
     ChallanNo varchar(20) NULL, ChallanDate datetime NULL, TDSAmount decimal(18,2) NULL, ScAmount decimal(18,2) NULL,
@@ -178,7 +178,7 @@ ELSE
 GO
 
 
--- issue 38: the deductor master (~/Master/PMPages/FrmPM_TDS.aspx): the deductor types and ministries (Typ D, M; F and S Form
+-- The deductor master (~/Master/PMPages/FrmPM_TDS.aspx): the deductor types and ministries (Typ D, M; F and S Form
 -- 24G's ministries and sub-ministries, empty here), the CIT (TDS) addresses by state (empty here), the signature image.
 CREATE TABLE tbl_tds_DedTyp_MinstryCd (Typ char(1) NOT NULL, Code varchar(10) NOT NULL, Particular varchar(200) NOT NULL)
 GO
@@ -205,7 +205,7 @@ ELSE IF @QryTyp = 78
     DELETE FROM tbl_tds_DeductorSign WHERE DeductorCode = @DeductorCode
 GO
 
--- issue 38: a deductor's TRACES registration as the office keeps it (~/TDS/Tan_Reg/TanReg.aspx): QType 10 reads it (by
+-- A deductor's TRACES registration as the office keeps it (~/TDS/Tan_Reg/TanReg.aspx): QType 10 reads it (by
 -- position: the registration number, user id, old and new password, e-mail, question, answer; Tan_RefNo by name), 12 keeps
 -- what the page was given, 15 the TDS software's TRACES defaults (its setup, not in this schema: none) and the deductor's
 -- registration (Update_UserId).
@@ -240,8 +240,8 @@ BEGIN
 END
 GO
 
--- issue 55: the deductors' statements of a year (@AssYear '2023-2024') with the status of their challans on the TIN site,
--- as the challan status page filters them. issue 80: the statements are those of the return-filing register (the TDS
+-- The deductors' statements of a year (@AssYear '2023-2024') with the status of their challans on the TIN site,
+-- as the challan status page filters them. The statements are those of the return-filing register (the TDS
 -- software's, 2, as getOriginalRRNo reads them); their status on the TIN site is the TDS package's data, which no part
 -- holds: none checked. (usp_TDS_UpdateChallanStatus 26, the statement's last import from the TIN site, finds none either.)
 CREATE PROCEDURE usp_tds_getdata @AssYear varchar(10), @FormNo varchar(10) = NULL, @Quarter smallint = NULL,

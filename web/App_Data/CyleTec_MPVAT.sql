@@ -241,13 +241,13 @@ ELSE IF @QryType = 11
     SELECT * FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
 
--- issue 42: the address of a party that its MP VAT forms print (005 ChallanEntry.VatAndMPCTD's e-payment, @FormNo 10: Form 10), as
+-- The address of a party that its MP VAT forms print (005 ChallanEntry.VatAndMPCTD's e-payment, @FormNo 10: Form 10), as
 -- the common database keeps its addresses: its default one, else its first (AddID its id, AddType its kind).
 CREATE PROCEDURE usp_mpvat_GetClientDetails @QryType int = 1, @ClientId varchar(20), @FormNo varchar(10) = NULL AS
 SELECT TOP 1 a.id AS AddID, a.addresstype AS AddType FROM CalriMex..tbl_Mst_PartyAddress a WHERE a.codeno = @ClientId ORDER BY a.isdefault DESC, a.id
 GO
 
--- issue 109: the dealers of an MP VAT party that 031's import of SYNC's MP VAT data (ImportMPVatDealerInfo) writes.
+-- The dealers of an MP VAT party that 031's import of SYNC's MP VAT data (ImportMPVatDealerInfo) writes.
 CREATE TABLE tbl_mpvat_dealer (ClientID varchar(20), Dealer_Name varchar(100), TIN varchar(20))
 GO
 -- The objects' versions of the database, written by the software's update files (035's version list and download).

@@ -3392,7 +3392,7 @@ ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_05_Security WHERE Id = @RowId AND ClientId = @ClientId
 GO
 
--- issue 42: the Rajasthan VAT challans that 005's register passes on once cleared (ClearingEntry: usp_rvt_InsertChallanFromRegister,
+-- The Rajasthan VAT challans that 005's register passes on once cleared (ClearingEntry: usp_rvt_InsertChallanFromRegister,
 -- keyed by the register's challan id ChSrNo; a challan cleared again changes its row).
 CREATE TABLE tbl_rvt_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, IntervalNo int NULL,
     MonthId int NULL, QuarterType int NULL, DepositDate datetime NULL, ChallanNo varchar(20) NULL, BankName varchar(200) NULL,

@@ -1245,7 +1245,7 @@ CREATE PROCEDURE usp_upvat_ActOutstandingDue @CodeNo varchar(20), @AssYear int, 
 SELECT * FROM tbl_upvat_ActOutstandingDue WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
 GO
 
--- issue 42: the UP VAT challans that 005's register passes on once cleared (ClearingEntry: usp_UpVat_InsertChallanFromRegister,
+-- The UP VAT challans that 005's register passes on once cleared (ClearingEntry: usp_UpVat_InsertChallanFromRegister,
 -- keyed by the register's challan id CHSRNO; a challan cleared again changes its row).
 CREATE TABLE tbl_upvat_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, Quarter int NULL,
     Month int NULL, BsrCode varchar(20) NULL, BankName varchar(200) NULL, CDate datetime NULL, ChNo varchar(20) NULL,

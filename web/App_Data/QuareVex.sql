@@ -14,7 +14,7 @@ BEGIN
     SELECT BranchId, BussinessName FROM tbl_bal_pinfo WHERE codeno = @Client_id AND BranchId > 0 ORDER BY BranchId
 END
 GO
--- issue 43: what the DMS's balance-sheet documents page (018 OpenMultiDocSoftWise) asks of the year's audit before it
+-- What the DMS's balance-sheet documents page (018 OpenMultiDocSoftWise) asks of the year's audit before it
 -- offers the current, not yet final, financial statement, Form 3CA/3CB and statutory audit report: the audit's filing date
 -- (years to 2011), the 3CD's form (3CA or 3CB), the form's upload and approval (also 034's 29B/29C), the letters and the
 -- CARO report made for the audit. From 2013 each branch (BranchId) has its own.

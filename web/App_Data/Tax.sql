@@ -141,7 +141,7 @@ GO
 -- the e-filing passwords of tblnt).
 CREATE SYNONYM syn_co_pmnam FOR CalriMex.dbo.pmnam
 GO
--- issue 44: the common database's objects a software's database names as its own (DBConnect.UpdateSynonym and the
+-- The common database's objects a software's database names as its own (DBConnect.UpdateSynonym and the
 -- pages that list them): a synonym for each object of @ObjXML (<objects><object name='x'/>...) this database lacks.
 CREATE PROCEDURE usp_co_CheckSynonyms @CO_DB varchar(128), @ObjXML varchar(max) AS
 DECLARE @pos int, @end int, @name varchar(128), @sql varchar(1000)
@@ -160,7 +160,7 @@ END
 GO
 
 
--- issue 42: the wealth tax paid (challan 282) that 005's register passes on once cleared, and its entry page on a
+-- The wealth tax paid (challan 282) that 005's register passes on once cleared, and its entry page on a
 -- challan's save (Usp_wtx_InsertUpdatePrepaidTaxData, keyed by the register's challan id ChSrNo; its row's id in @OutPPTID).
 CREATE TABLE tbl_wtx_PrepaidTax (PPTID int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientID varchar(20) NULL, ChallanDate datetime NULL,
     Bsr varchar(20) NULL, BankNameBranch varchar(200) NULL, ChNo varchar(20) NULL, Amount bigint NULL, ChSrNo int NULL, FromChallan tinyint NULL)
@@ -182,13 +182,13 @@ END
 SET @OutPPTID = @PPTID
 GO
 
--- issue 41: the party's income-tax data of the year that a new statutory form starts from (019 AllForms, Form 8:
+-- The party's income-tax data of the year that a new statutory form starts from (019 AllForms, Form 8:
 -- each column fills the form's element of that name): its relief rows under s.89 (TblDU, the party's own).
 CREATE PROCEDURE usp_tax_forms_10E @QryType int = 1, @ClientID varchar(20), @AYear int = NULL AS
 SELECT * FROM TblDU WHERE clientid = @ClientID AND ISNULL(MinorId, 0) = 0
 GO
 
--- issue 37: advance tax (035's FrmAdTax, FrmAdTaxEntry(Ajax), frmofsAjax, frmofsgroup). Each year's database holds its
+-- Advance tax (035's FrmAdTax, FrmAdTaxEntry(Ajax), frmofsAjax, frmofsgroup). Each year's database holds its
 -- own rows (here one database serves every year). The challans of the advance tax: usp_OFS_Adtx those of the year's
 -- database (@isCY 1: a copy of those entered for the year after it, whose database is there), usp_OFS_An those of the
 -- year after it; @QryType 0 adds a challan, 1 lists the party's, 2 deletes them (the page writes them all again).
@@ -357,7 +357,7 @@ FROM tblct c WHERE c.clientid = @ClientID
 GO
 
 
--- issue 43: a party's incomes by head from the year's computation, and the tax at special rates (ctsgtx10) that the
+-- A party's incomes by head from the year's computation, and the tax at special rates (ctsgtx10) that the
 -- client letters add to the tax due (008 clsClientLetters, FrmCLReportViewer); no capital gains are kept in tblct.
 ALTER TABLE tblct ADD ctsgtx10 decimal(18,2)
 GO
@@ -368,7 +368,7 @@ FROM tblct WHERE clientid = @ClientID
 GO
 
 
--- issue 45: a party's balance sheet groups and accounts (tbl_bal_Group, tbl_bal_Account, at the end of this file), exported
+-- A party's balance sheet groups and accounts (tbl_bal_Group, tbl_bal_Account, at the end of this file), exported
 -- with its tax data (026 BackupData: usp_bal_BalExport's two tables become tbl_bal_Import_Group and _Account) and carried
 -- back after a restore (RestoreDataBase: the file's rows land in those two tables, then usp_bal_balImport replaces the
 -- party's with them, under the code restored, and empties them).
@@ -394,7 +394,7 @@ DELETE FROM tbl_bal_Import_Account
 GO
 
 
--- issue 42: the amounts 005's challan entry takes from this database (getSwAmount.aspx). Challan 280's self-assessment
+-- The amounts 005's challan entry takes from this database (getSwAmount.aspx). Challan 280's self-assessment
 -- tax (usp_ch_GetSelfAssAmount): the party's tax still due (TblDU's DUTAXNT), its interest u/s 234A-C (DUINTA-C) and the
 -- fee (DUINTF) the page adds from 2014 on; the page adds the return's additional tax (tbl_tax_itru's TaxNtAddl, its total
 -- TotalTaxNt, as 031's ITR import keeps the return's row by code).
@@ -423,7 +423,7 @@ SELECT @wealth AS taxpayable, 0 AS interestAmt
 GO
 
 
--- issue 41: Form 29C's start from the year's computation (034 Form29C.aspx, Default.CreatedFormsGrid's LLP check). The natures of
+-- Form 29C's start from the year's computation (034 Form29C.aspx, Default.CreatedFormsGrid's LLP check). The natures of
 -- business that the ITR import keeps as 'BNATU' rows (031 ImportBusNature: sector, subsector, code) are the general
 -- information's; the LLP flag is the party's, in the main database (PartyCreation's "Whether LLP").
 CREATE TABLE TblGinfoDetail (ClientId varchar(20), GType varchar(10), RowID int, Parti1 varchar(200), Parti2 varchar(200),
@@ -450,7 +450,7 @@ END
 GO
 
 
--- issue 45 (review): the balance sheet's groups and ledgers (tbl_bal_Group: a ledger's id, its parent, its statement
+-- The balance sheet's groups and ledgers (tbl_bal_Group: a ledger's id, its parent, its statement
 -- in Group_Type_id) and each statement's lines (tbl_bal_Account: master_id the statement, acc_id its number,
 -- ledger_grp_id the ledger), per party (Client_id), as 025's ImportF9Bal writes them; the two tables a restore fills
 -- from an exported file before usp_bal_balImport moves their rows to the party.
@@ -471,7 +471,7 @@ CREATE TABLE tbl_bal_Import_Account (master_id int NOT NULL, acc_id int NOT NULL
     CrAmount decimal(18,2) NULL, CrAmount_Prv decimal(18,2) NULL, Client_id varchar(20) NULL)
 GO
 
--- issue 109: the tables and columns 031's ITR import (ImportTaxDataFromXml, forms ITR-1 to ITR-7, XML and JSON) writes and
+-- The tables and columns 031's ITR import (ImportTaxDataFromXml, forms ITR-1 to ITR-7, XML and JSON) writes and
 -- reads beside those above: the schedules of capital gains, house property, other sources, losses, business and
 -- profession, the balance sheet and profit and loss account, the trusts' and companies' schedules.
 CREATE TABLE tbl_bfla (ClientId varchar(20), BP1 decimal(18,2), BP2 decimal(18,2), BP3 decimal(18,2), BP4 decimal(18,2), BP5 decimal(18,2),

@@ -183,7 +183,7 @@ CREATE TABLE tbl_DMS_MainSetup (
     DocPlaceApply bit NULL, DocStatusRemarkApply bit NULL, DocKeepVersionApply bit NULL, DocLevel2Apply bit NULL,
     DocLevel3Apply bit NULL, DocAcess int NULL, DocDefaultSecLevel int NULL, DocPertainPdStyle int NULL,
     DocKeepVersionNos int NULL, ScanSetting bit NULL,
-    -- what the setup page shows and keeps besides (issue 43)
+    -- what the setup page shows and keeps besides
     DocCapDt bit NULL, DocVersionNew bit NULL, DocDefaultLevel varchar(20) NULL, DocExpiryType int NULL, DocOnExpiry int NULL,
     DocAfterCapture int NULL, DefaultScreen varchar(50) NULL
 )
@@ -409,7 +409,7 @@ CREATE TABLE tbl_DMS_MailAttachmentDetail (
     AttachmentEncName varchar(255) NULL, AttachmentSize bigint NULL
 )
 GO
--- issue 43: the document types and departments a user's DMS setup starts from (the setup page copies them for the user)
+-- The document types and departments a user's DMS setup starts from (the setup page copies them for the user)
 CREATE TABLE tbl_DMS_DefaultDocLevel (
     LevelId int NOT NULL,
     ParentId int NULL,
